@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Builds everything and runs the tests; the last line is "N passed, N failed".
+set -uo pipefail
+source "$(dirname "$0")/env.sh"
+start_postgres
+build_all || { echo "0 passed, 1 failed"; exit 1; }
+start_display
+export ZALVANEX_DB=zalvanex_test
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+mono "$runner" "$OUT/bin/zalvaNex.Tests/Debug/net48/zalvaNex.Tests.dll" -noappdomain -parallel none | tee "$OUT/test.log"
+line=$(grep -E "Total: [0-9]+" "$OUT/test.log" | tail -1)
+total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/'); failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
+errors=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
+[ -n "$line" ] || { total=0; failed=1; errors=0; }
+echo "$((total - failed)) passed, $((failed + errors)) failed"
+[ "$failed" = 0 ] && [ "$errors" = 0 ] && [ "$total" -gt 0 ]
