@@ -14,18 +14,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports;
 
-using DBA = zalvaNex.Member.Common.DBA;
-using Tooltip = zalvaNex.Member.Common.Tooltip;
-using GroupType = zalvaNex.Member.Biz.GroupType;
-using JSql = zalvaNex.Member.Common.JSql;
-using Enums = zalvaNex.Member.Common.Enums;
-using StringUtils = zalvaNex.Member.Common.StringUtils;
-using Desktop = zalvaNex.Member.Common.Desktop;
-using Rpt = zalvaNex.Member.Report.Rpt;
-using DimType = zalvaNex.Member.Report.DimType;
-using SmsSender = zalvaNex.Sms.SmsSender;
-using FindDlg = zalvaNex.Member.Common.Finder;
-using SearchDlg = zalvaNex.Member.Common.Searcher;
 
 namespace zalvaNex.Member.UI
 {

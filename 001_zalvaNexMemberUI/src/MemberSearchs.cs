@@ -22,10 +22,6 @@ namespace zalvaNex.Member.UI
     /// </summary>
     public partial class MemberSearchs : UserControl
     {		
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
         private DevExpress.XtraLayout.LayoutControl layoutControlBase;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
         private DevExpress.XtraEditors.TextEdit textEdit1;
@@ -52,10 +48,7 @@ namespace zalvaNex.Member.UI
         private DevExpress.XtraEditors.TextEdit textEdit14;
         private DevExpress.Utils.ImageCollection imageCollection4;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit5;
-        private DevExpress.XtraBars.Alerter.AlertControl alertControl1;
         private DevExpress.Utils.ImageCollection imageCollection5;
-        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
-        private DevExpress.XtraLayout.SplitterItem splitterItem1;
         private DevExpress.XtraEditors.CheckEdit checkEdu;
         private DevExpress.XtraEditors.TextEdit textEdit15;
         private DevExpress.XtraEditors.TextEdit textEdit16;

@@ -21,7 +21,6 @@ using zalvaNex.Member.Report;
 using zalvaNex.Member.Report.BaseInfo;
 using zalvaNex.Member.Report.BaseInfo.QrCardInfo;
 using zalvaNex.Report;
-using DevExpress.XtraTreeList.Blending;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Security.Principal;
 using zalvaNex.Common;

@@ -13,17 +13,14 @@ using zalvaNex.User.UI;
 
 using zalvaNex.Common.Biz;
 using zalvaNex.Tax.UI;
-using zalvaNex.BongGyeol.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using zalvaNex.SMS.UI;
 using zalvaNex.Alimi.UI;
 using zalvaNex.Member.UI;
 using zalvaNex.ImportExport;
 using zalvaNex.Manager;
 using zalvaNex.Member.Common;
 using zalvaNex.Member.Chart;
-using zalvaNex.SMS;
 using zalvaNex.Files.UI;
 
 namespace zalvaNex
@@ -82,7 +79,7 @@ namespace zalvaNex
                 {
                     return;
                 }
-                this.contextMenuGroup(new Point(e.X, e.Y));
+                this.ShowGroupTreeMenu(new Point(e.X, e.Y));
             }
             catch (System.Exception ex)
             {
@@ -98,7 +95,7 @@ namespace zalvaNex
                 {
                     return;
                 }
-                this.contextMenuMember(new Point(e.X, e.Y));
+                this.ShowMemberTreeMenu(new Point(e.X, e.Y));
             }
             catch (System.Exception ex)
             {
@@ -114,7 +111,7 @@ namespace zalvaNex
                 {
                     return;
                 }
-                this.contextMenuFiles(new Point(e.X, e.Y));
+                this.ShowDepartmentTreeMenu(new Point(e.X, e.Y));
             }
             catch (System.Exception ex)
             {
@@ -221,7 +218,7 @@ namespace zalvaNex
                 this.groupDoc.RowIndexUpdate(rowArray);
                 // The group list is reloaded only after the new order is written, so it shows the
                 // saved order.
-                this.GroupPopulated();
+                this.Reload();
             }
             catch (System.Exception ex)
             {
@@ -249,7 +246,7 @@ namespace zalvaNex
 
                 this.groupDoc.RowIndexUpdate(rowArray);
                 // After the order is written, the member list is reloaded, not the group list.
-                this.MemberPopulated();
+                this.InitDepTree();
             }
             catch (System.Exception ex)
             {
@@ -308,19 +305,19 @@ namespace zalvaNex
             }
             else if (e.KeyCode == Keys.F1)
             {
-                this.OpenMembersByGroup();
+                this.OpenMemberSearchByGroup();
             }
             else if (e.KeyCode == Keys.F2)
             {
-                this.OpenMembersByEntryDate();
+                this.OpenEntryDateSearch();
             }
             else if (e.KeyCode == Keys.F3)
             {
-                this.OpenMembersWithoutGroup();
+                this.OpenNoGroupSearch();
             }
             else if (e.KeyCode == Keys.F4)
             {
-                this.OpenMembersByBirthDate();
+                this.OpenBirthDateSearch();
             }
         }
 
@@ -494,10 +491,6 @@ namespace zalvaNex
         private void HandleHelpItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.CloseForm();
-        }
-
-        private void OnRibbonPageChanging(object sender, DevExpress.XtraBars.Ribbon.RibbonPageChangingEventArgs e)
-        {
         }
 
         private void OnMenuListItemClick(object sender, DevExpress.XtraBars.ListItemClickEventArgs e)

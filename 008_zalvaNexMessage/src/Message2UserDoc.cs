@@ -42,6 +42,10 @@ namespace zalvaNex.Message
 		// 欄位 : cost
 		//
 		public double Cost = 0; 
+		/// <summary>
+		/// Index of the recipient table in the data sets returned here.
+		/// </summary>
+		public static int DF_TABLE = 0;
 
 		//
 		// 建構子

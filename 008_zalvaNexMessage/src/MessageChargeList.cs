@@ -3,7 +3,6 @@ using System;
 using zalvaNex.Common.Biz;
 using zalvaNex.Member.Biz;
 using zalvaNex.Member.Common;
-using zalvaNex.Message.Biz;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

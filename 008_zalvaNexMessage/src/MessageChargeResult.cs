@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 
 using zalvaNex.Common.Biz;
-using zalvaNex.Common.Doc;
 
 namespace zalvaNex.Message
 {

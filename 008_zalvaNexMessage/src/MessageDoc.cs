@@ -62,6 +62,12 @@ namespace zalvaNex.Message
         public static string DF_RECVER = "SMSRecver";
         public static string DF_CALLNAME = "SMSCallName";
 
+        // Unit prices of one message, in the units of the SMS account's cash (MessageUserDoc.Cash):
+        // the service charges one a message, as its pages do (stubs/vendor).
+        double CostSMS = 1;
+        double CostLMS = 1;
+        double CostMMS = 1;
+
         #endregion
 
         #region By Cost

@@ -36,6 +36,10 @@ namespace zalvaNex.Message
         public string aspx_returnphone_update = "returnphone_update.aspx";
         public string aspx_returnphone_findbyUserID = "returnphone_findbyUserID.aspx";
         /// <summary>
+        /// The service's address the page names above are relative to (setting MessageInterfaceUrl).
+        /// </summary>
+        public static string PageHost = zalvaNex.Common.Biz.Properties.Settings.Default.MessageInterfaceUrl;
+        /// <summary>
         /// 사용자 비밀번호의 MD5 해시를
         /// 16진수 소문자 문자열로 리턴
         /// </summary>
@@ -108,7 +112,7 @@ namespace zalvaNex.Message
                 const string pageType = "application/x-www-form-urlencoded";
 
                 //요청을 보낼 페이지
-                HttpWebRequest objWebRequest = (HttpWebRequest)(WebRequest.Create(url));
+                HttpWebRequest objWebRequest = (HttpWebRequest)(WebRequest.Create(new Uri(new Uri(PageHost), url)));
                 UTF8Encoding encoding = new UTF8Encoding();
                 byte[] bytes = encoding.GetBytes(data);
                 objWebRequest.ContentType = pageType;
@@ -146,7 +150,7 @@ namespace zalvaNex.Message
             string str = "";
             try
             {
-                HttpWebRequest objWebRequest = (HttpWebRequest)(WebRequest.Create(Url));
+                HttpWebRequest objWebRequest = (HttpWebRequest)(WebRequest.Create(new Uri(new Uri(PageHost), Url)));
                 // No body is sent, so any parameters must be in the URL's query string.
                 objWebRequest.Method = "GET";
 

@@ -13,8 +13,6 @@ namespace zalvaNex.Message
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using zalvaNex.Common.Biz;
-    using Ministry.Member.Biz;
-    using Ministry.Member.Common;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -95,7 +93,7 @@ namespace zalvaNex.Message
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                this.txtJinian.Value = DecimalConverter.ToDecimal(DateTime.Today.Year);
+                this.txtJinian.Value = App.DecimalConverter.ToDecimal(DateTime.Today.Year);
                 // The "##" format gives no leading zero, so March becomes "3", matching the "1" to
                 // "12" items in txtMonth. Month is never 0, so the text is never empty.
                 this.txtMonth.Text = DateTime.Today.Month.ToString("##");

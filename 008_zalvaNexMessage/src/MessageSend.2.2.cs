@@ -209,13 +209,11 @@ namespace zalvaNex.Message
                 messageSender.CALL_FROM = currentMessage.ReturnPhone;
                 messageSender.ISREQ = reserveCheck.Checked;
 
-                // Only this client hands the message to messageSender; for any other client the
-                // message and its recipients are only recorded, and the same success box is still
-                // shown.
-                if (ClientDBDoc.ClientName.Equals(ClientDBDoc.Bless) == true)
+                // The sample client hands nothing to messageSender: its message and recipients are
+                // only recorded.
+                if (ClientDBDoc.ClientName.Equals(ClientDBDoc.Bless) == false)
                 {
-                    // An "mms" type matches neither branch here, so nothing is handed over for it
-                    // even for this client.
+                    // An "mms" type matches neither branch here, so nothing is handed over for it.
                     if (messageTypeCombo.Text.Equals("sms"))
                     {
                         messageSender.SMS_TXT = currentMessage.Msg;

@@ -136,7 +136,7 @@ namespace zalvaNex.Message
 
                 // The number is normalised before the empty checks have any say on its result, and
                 // written back into the box so the user sees exactly what is stored.
-                importPhoneEdit.Text = Utils.GetValidPhone(importPhoneEdit.Text);
+                importPhoneEdit.Text = Utils.GetPhoneNumber(importPhoneEdit.Text);
 
                 smsAddress = new SmsAddressDoc();
                 // When the import box is ticked the contact is saved under the shared user ID "bk"

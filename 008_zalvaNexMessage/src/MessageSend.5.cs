@@ -362,9 +362,9 @@ namespace zalvaNex.Message
             int rt = 0;
             try
             {
-                // Tab index 1 holds the import grid, where every row counts as a recipient. On any
-                // other tab, only rows whose "selected" column is true are counted.
-                if (mainTabs.SelectedTabPageIndex == 1)
+                // Tab index 0 holds the recipient grid, where every row counts as a recipient. On any
+                // other tab, only address-book rows whose "AA" column is true are counted.
+                if (mainTabs.SelectedTabPageIndex == 0)
                 {
                     rt = addressGrid.RowCount;
                 }
@@ -374,9 +374,9 @@ namespace zalvaNex.Message
                     // filter are not counted.
                     for (int i = 0; i < recipientGridView.RowCount; i++)
                     {
-                        // A DBNull in "selected" makes Convert.ToBoolean throw, and the catch
+                        // A DBNull in "AA" makes Convert.ToBoolean throw, and the catch
                         // below returns the partial count reached so far.
-                        if (Convert.ToBoolean(recipientGridView.GetDataRow(i)["selected"]))
+                        if (Convert.ToBoolean(recipientGridView.GetDataRow(i)["AA"]))
                             rt++;
                     }
                 }            

@@ -23,6 +23,10 @@ namespace zalvaNex.Message
         public string CrUserID;
         public string UpUserID;
         public bool Deleted;
+        /// <summary>
+        /// The address-book grid's column that marks a row to be sent to.
+        /// </summary>
+        public static string DF_ISSEND = "AA";
 
         public MessageUserDoc()
         {

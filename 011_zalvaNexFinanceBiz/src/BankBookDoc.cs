@@ -65,8 +65,9 @@ namespace zalvaNex.Finance.Biz
 				Command.Parameters.AddWithValue("@BankOwner", BankOwner);
 				Command.Parameters.AddWithValue("@InitAmount", InitAmount);
 				Command.Parameters.AddWithValue("@Comment", Comment);
-				Command.Parameters.AddWithValue("@Createdt", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
+				Command.Parameters.AddWithValue("@Createdt", DateTime.Now);
 				Command.Parameters.AddWithValue("@CreateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+				Command.Parameters.AddWithValue("@UpdateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
 				ExecuteNonQuery();
 				// @@IDENTITY is scoped to the connection, so this must run on the same open
 				// connection as the INSERT, before CloseDB in the finally block.
@@ -107,7 +108,7 @@ namespace zalvaNex.Finance.Biz
 				Command.Parameters.AddWithValue("@InitAmount", InitAmount);
 				Command.Parameters.AddWithValue("@Comment", Comment);
 				Command.Parameters.AddWithValue("@UpdateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
-				Command.Parameters.AddWithValue("@Updatedt", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
+				Command.Parameters.AddWithValue("@Updatedt", DateTime.Now);
 				Command.Parameters.AddWithValue("@BankBookId", BankBookId);
 				ExecuteNonQuery();
 				iResult = BankBookId;
@@ -149,6 +150,7 @@ namespace zalvaNex.Finance.Biz
 				// The row is only flagged deleted, never removed, so history that refers to its
 				// key keeps resolving.
 				Command.CommandText = "UPDATE Church_BankBook SET [Deleted] = @Deleted WHERE ([BankBookId] = @BankBookId);";
+				Command.Parameters.AddWithValue("@Deleted", 1);
 				Command.Parameters.AddWithValue("@BankBookId", BankBookId);
 				Command.Parameters.AddWithValue("@UpdateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
 				int iRtn = ExecuteNonQuery();	
@@ -179,7 +181,7 @@ namespace zalvaNex.Finance.Biz
 				// Only rows changed after the given value are returned; deleted rows are included
 				// and carry their flag.
 				Command.CommandText = "SELECT * FROM Church_BankBook WHERE Updatedt>@Updatedt";
-				Command.Parameters.AddWithValue("@Updatedt", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
+				Command.Parameters.AddWithValue("@Updatedt", DateTime.MinValue);
 				dsResult = ExecuteDataSet();
 				// A null Deleted column is turned into 0, so callers can read every row as not
 				// deleted without checking for DBNull first.

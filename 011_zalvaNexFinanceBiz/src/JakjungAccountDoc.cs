@@ -58,7 +58,7 @@ namespace zalvaNex.Finance.Biz
 							Comment, 
 							Createdt, 
 							Updatedt, 
-							CreateUser, 
+							The_ClientName, 
 							UpdateUser
 						)
 						VALUES (
@@ -69,7 +69,7 @@ namespace zalvaNex.Finance.Biz
 							@Comment, 
 							GETDATE(), 
 							GETDATE(),  
-							@CreateUser, 
+							@The_ClientName, 
 							@UpdateUser
 						)";
 				this.Command.Parameters.AddWithValue("@JakjungName", this.JakjungName);

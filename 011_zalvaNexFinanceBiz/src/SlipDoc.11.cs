@@ -6,7 +6,7 @@ using zalvaNex.Common.Biz;
 
 namespace zalvaNex.Finance.Biz
 {
-    public class SlipDoc : Base
+    public partial class SlipDoc : Base
     {
         public DataSet DailyReportHang(int transType, int budgetYear, DateTime prevStartdt, DateTime prevEndDt, DateTime startDt, DateTime endDt, string gwan)
         {

@@ -8,7 +8,7 @@ namespace zalvaNex.Finance.Biz {
     /// closes the database in a finally block, so the connection is released even when the query
     /// throws.
     /// </summary>
-    public class SlipDoc : Base {
+    public partial class SlipDoc : Base {
         public DataSet TotalLedger_FindByAccount(int budgetYear, DateTime startDate, DateTime endDate, int transType, int accountID) {
             DataSet _result;
 

@@ -5,7 +5,7 @@ using zalvaNex.Common.Biz;
 
 namespace zalvaNex.Finance.Biz
 {
-	public class SlipDoc : Base
+	public partial class SlipDoc : Base
 	{
 
         /// <summary>

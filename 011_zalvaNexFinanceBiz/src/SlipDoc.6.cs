@@ -5,7 +5,7 @@ using System.Linq;
 using zalvaNex.Common.Biz;
 namespace zalvaNex.Finance.Biz
 {
-    public class SlipDoc : zalvaNex.Common.Biz.Base
+    public partial class SlipDoc : zalvaNex.Common.Biz.Base
     {
         /// <summary>
         /// 查询某一时间段所有入账总金额和出账总金额

@@ -10,7 +10,7 @@ namespace zalvaNex.Finance.Biz
     /// Data access for slip (전표) records; connection and command handling come from Base via
     /// OpenDB, InitSqlCommand, ExecuteScalar, ExecuteDataSet and CloseDB.
     /// </summary>
-    public class SlipDoc : Base
+    public partial class SlipDoc : Base
     {
         /// <summary>
         /// 기간동안의 입출금 정보를 반환함.

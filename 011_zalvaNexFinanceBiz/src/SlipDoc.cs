@@ -9,7 +9,7 @@ namespace zalvaNex.Finance.Biz
     /// <summary>
     /// 收支明细类
     /// </summary>
-    public class SlipDoc : Base
+    public partial class SlipDoc : Base
     {
        public SlipDoc()
         {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using IP.Core.IPCommon;
 using System.Data.SqlClient;
-using IP.Core.IPCommonBiz;
 
 namespace zalvaNex.Common.Biz
 {

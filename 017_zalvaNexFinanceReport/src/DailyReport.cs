@@ -11,17 +11,17 @@ using DevExpress.XtraPrinting;
 using zalvaNex.Common;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
-using zalvaNex.Common.Extension;
+// using zalvaNex.Common.Extension; (a namespace declared nowhere)
 using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraGrid.Columns;
-using EntityState = zalvaNex.Common.Biz.EntityState;
+// using EntityState = zalvaNex.Common.Biz.EntityState; (a namespace declared nowhere)
 using System.Windows.Forms;
-using pmStore = zalvaNex.Common.Biz.pmStore;
-using zalvaNex.Files.Biz;
+// using pmStore = zalvaNex.Common.Biz.pmStore; (a namespace declared nowhere)
+// using zalvaNex.Files.Biz; (a namespace declared nowhere)
 using DevExpress.Printing.Core;
 using DevExpress.Printing.Core.Native;
-using Utils;
-using Member.Common;
+// using Utils; (a namespace declared nowhere)
+// using Member.Common; (a namespace declared nowhere)
 using IntConstants = ReportSupport.ConstantLookup.IntConstants;
 using StringConstants = ReportSupport.ConstantLookup.StringConstants;
 

@@ -22,6 +22,7 @@ namespace zalvaNex.Common.Biz
 		public static string LinkedMemberDbName = "";
 		public static string Alias = "CM.dbo";
 		public static Hashtable LookupTable = new Hashtable();
+		public string ClientName = "";
 
 		/// <summary>
 		/// These settings are static, so one ReadXml or Backup call updates them for every Base
@@ -37,10 +38,6 @@ namespace zalvaNex.Common.Biz
 		/// Evaluates to 60 * 2 * 60 * 7 = 50400.
 		/// </summary>
 		private int mCommandTimeOut = 60 * 2 * 60 * 7;
-        /// <summary>
-        /// No trailing separator is added here; the file name is joined by plain string
-        /// concatenation where the path is built.
-        /// </summary>
         private String mModuleFolder = Application.StartupPath + System.IO.Path.DirectorySeparatorChar + "conf";
         private String mModuleFile = "zalvaNex.xml";
 
@@ -89,6 +86,10 @@ namespace zalvaNex.Common.Biz
 		/// <param></param>
 		/// <returns></returns>
 		/// <remarks></remarks>
+		/// <summary>Table and row of a single-row lookup in a DataSet (JakjungAccountDoc).</summary>
+		public int DOC_TABLE_NO { get { return 0; } }
+		public int DOC_ROW_INDEX { get { return 0; } }
+
 		public OleDbCommand Command
 		{
 			get
@@ -156,6 +157,15 @@ namespace zalvaNex.Common.Biz
 				throw exception;
 			}
 
+		}
+
+		/// <summary>Closes the connection OpenDB opened.</summary>
+		public void CloseDB()
+		{
+			if (mDbConnection != null)
+			{
+				mDbConnection.Close();
+			}
 		}
 
 		/// <summary></summary>
@@ -367,9 +377,8 @@ namespace zalvaNex.Common.Biz
 
             try
             {
-                // Combine with a single element returns it unchanged, so the path is the folder
-                // and file joined as strings. WriteXml builds it the same way; keep both in step.
-                doc.Load(System.IO.Path.Combine(new[] { mModuleFolder + mModuleFile }));
+                // WriteXml builds the same path; keep both in step.
+                doc.Load(System.IO.Path.Combine(new[] { mModuleFolder, mModuleFile }));
 
                 XmlElement root = doc.DocumentElement;
                 // Only direct children of the root are searched, matching the layout WriteXml
@@ -422,7 +431,7 @@ namespace zalvaNex.Common.Biz
             try
             {
                 // Creates or overwrites the whole file; the conf folder has to exist already.
-                System.Xml.XmlTextWriter writer = new System.Xml.XmlTextWriter(System.IO.Path.Combine(new[] { mModuleFolder + mModuleFile }), System.Text.Encoding.UTF8);
+                System.Xml.XmlTextWriter writer = new System.Xml.XmlTextWriter(System.IO.Path.Combine(new[] { mModuleFolder, mModuleFile }), System.Text.Encoding.UTF8);
                 
                 writer.Formatting = Formatting.Indented;
                 writer.WriteStartDocument();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
-using zalvaNex.Common.DataAccess;
 
 namespace zalvaNex.Common.Biz
 {

@@ -23,6 +23,7 @@ namespace zalvaNex.Common.Biz
         public static string DbID = "";
         //db 계정
         public static string DbPassword = "";
+        public static string ConnString = "";
         public static string ClientName = "100,  000";
         public static string Denomination = "";
         public static string Association = "";

@@ -70,6 +70,7 @@ namespace zalvaNex.Common.Biz
                 Command.Parameters.AddWithValue("@Subject", Subject);
                 Command.Parameters.AddWithValue("@Notice", Notice);
                 Command.Parameters.AddWithValue("@CreateUser", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
                 // A null or DBNull scalar result sets ClientNoticeId to 0, the same value a new
                 // object starts with.
                 Object obj1 = ExecuteScalar();

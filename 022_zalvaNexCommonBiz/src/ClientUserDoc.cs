@@ -112,6 +112,7 @@ namespace zalvaNex.Common.Biz
                 OleDbParameter paramUserUip = Command.Parameters.AddWithValue("@uid", uip);
                 OleDbParameter paramUserIp = Command.Parameters.AddWithValue("@userIp", ip);
                 OleDbParameter paramUserDevice = Command.Parameters.AddWithValue("@deviceid", deviceid);
+                OleDbParameter paramLocal = Command.Parameters.AddWithValue("@local", Environment.MachineName);
                 int result = this.ExecuteNonQuery();
             }
             catch (Exception e)
@@ -140,6 +141,7 @@ namespace zalvaNex.Common.Biz
                 OleDbParameter paramUserId = Command.Parameters.AddWithValue("@userId", UserID);
                 OleDbParameter paramUserUip = Command.Parameters.AddWithValue("@uid", uip);
                 OleDbParameter paramUserIp = Command.Parameters.AddWithValue("@userIp", ip);
+                OleDbParameter paramLocal = Command.Parameters.AddWithValue("@local", Environment.MachineName);
 
                 int result = this.ExecuteNonQuery();
             }

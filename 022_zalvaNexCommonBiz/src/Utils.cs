@@ -357,6 +357,18 @@ namespace zalvaNex.Common.Biz
             return sb.ToString();
         }
 
+        /// <summary>Sets an amount to 0 (finance carry sums, SlipDoc.8).</summary>
+        public static void ToZero(ref decimal value) { value = 0; }
+
+        /// <summary>An amount as an SQL literal with two decimals, e.g. 1200 gives "1200.00" (SlipDoc.9).</summary>
+        public static string ToString2p(decimal value) { return value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture); }
+
+        /// <summary>True when a network interface other than loopback is up.</summary>
+        public static bool IsInternetConnected()
+        {
+            return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
+        }
+
         public static DateTime ToSmallDateTime(DateTime dt)
         {
 

@@ -67,7 +67,7 @@ namespace zalvaNex.Common.Biz
                 var base64 = Convert.ToBase64String(bytes).Replace("+", "-").Replace("/", "_").Replace("=", ""); ;
                 base64 = Crpytography.EncodeBase64_StringToString("utf-8", base64);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/collectdata";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/collectdata";
                 string method = "POST";
 
                 strResult = SendRequest(url, base64, method);
@@ -123,7 +123,7 @@ namespace zalvaNex.Common.Biz
                 var base64 = Convert.ToBase64String(bytes).Replace("+", "-").Replace("/", "_").Replace("=", ""); ;
                 base64 = Crpytography.EncodeBase64_StringToString("utf-8", base64);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/collectdata";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/collectdata";
                 string method = "POST";
 
                 strResult = SendRequest(url, base64, method);
@@ -180,7 +180,7 @@ namespace zalvaNex.Common.Biz
                 var base64 = Convert.ToBase64String(bytes).Replace("+", "-").Replace("/", "_").Replace("=", ""); ;
                 base64 = Crpytography.EncodeBase64_StringToString("utf-8", base64);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/collectdata";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/collectdata";
                 string method = "POST";
 
                 strResult = SendRequest(url, base64, method);
@@ -243,7 +243,7 @@ namespace zalvaNex.Common.Biz
                 var base64 = Convert.ToBase64String(bytes).Replace("+", "-").Replace("/", "_").Replace("=", ""); ;
                 base64 = Crpytography.EncodeBase64_StringToString("utf-8", base64);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/collectdata";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/collectdata";
                 string method = "POST";
 
                 strResult = SendRequest(url, base64, method);
@@ -285,7 +285,7 @@ namespace zalvaNex.Common.Biz
                 var base64 = Convert.ToBase64String(bytes).Replace("+", "-").Replace("/", "_").Replace("=", ""); ;
                 base64 = Crpytography.EncodeBase64_StringToString("utf-8", base64);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/collectdata";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/collectdata";
                 string method = "POST";
 
                 strResult = SendRequest(url, base64, method);
@@ -307,7 +307,7 @@ namespace zalvaNex.Common.Biz
             {
                 string inStr = Crpytography.EncodeBase64_StringToString("utf-8", clientName);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/countbyclientname";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/countbyclientname";
                 string method = "POST";
 
                 strResult = SendRequest(url, inStr, method);
@@ -329,7 +329,7 @@ namespace zalvaNex.Common.Biz
             {
                 string inStr = Crpytography.EncodeBase64_StringToString("utf-8", userId);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/countbyuserid";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/countbyuserid";
                 string method = "POST";
 
                 strResult = SendRequest(url, inStr, method);
@@ -351,7 +351,7 @@ namespace zalvaNex.Common.Biz
             {
                 string inStr = Crpytography.EncodeBase64_StringToString("utf-8", certCode);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/countbycertcode";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/countbycertcode";
                 string method = "POST";
 
                 strResult = SendRequest(url, inStr, method);
@@ -373,7 +373,7 @@ namespace zalvaNex.Common.Biz
             {
                 string inStr = Crpytography.EncodeBase64_StringToString("utf-8", recommendCode);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/countbyrecomentcode";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/countbyrecomentcode";
                 string method = "POST";
 
                 strResult = SendRequest(url, inStr, method);
@@ -395,7 +395,7 @@ namespace zalvaNex.Common.Biz
             {
                 string inStr = Crpytography.EncodeBase64_StringToString("utf-8", clientName);
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/isexoired";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/isexoired";
                 string method = "POST";
 
                 strResult = SendRequest(url, inStr, method);
@@ -432,7 +432,7 @@ namespace zalvaNex.Common.Biz
                 var bytes = System.Text.Encoding.Unicode.GetBytes(jdataIn);
                 var inStr = Crpytography.EncodeBase64_StringToString("utf-8", Convert.ToBase64String(bytes));
 
-                string url = @"http://203.0.113.10:8080/ChurchForWeb/api/Mgr/updatecert";
+                string url = Properties.Settings.Default.WebInterfaceUrl + "/updatecert";
                 string method = "POST";
 
                 strResult = SendRequest(url, inStr, method);

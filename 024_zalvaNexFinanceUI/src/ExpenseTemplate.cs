@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using syreTia.Windows;
+// using syreTia.Windows; (a namespace declared nowhere)
 using zalvaNex.Finance.Biz;
 using zalvaNex.Member.Biz;
 using zalvaNex.Common.Biz;

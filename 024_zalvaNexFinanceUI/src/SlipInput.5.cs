@@ -4,14 +4,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.IO;
 
-using Ministry.Finance.Biz;
+// using Ministry.Finance.Biz; (a namespace declared nowhere)
 
 using zalvaNex.Common.Biz;
-using Member.Common;
-using Ministry.Finance.Report;
+// using Member.Common; (a namespace declared nowhere)
+// using Ministry.Finance.Report; (a namespace declared nowhere)
 using DevExpress.XtraPrinting;
 using System.Diagnostics;
-using Ministry.Sms;
+// using Ministry.Sms; (a namespace declared nowhere)
 using DevExpress.XtraBars;
 
 namespace zalvaNex.Finance.UI {

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using SqlParameter = System.Data.OleDb.OleDbParameter;
 
 using System.Collections.Generic;
 using zalvaNex.Common.Biz;

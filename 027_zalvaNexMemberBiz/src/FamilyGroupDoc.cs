@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Data.OleDb;
 using zalvaNex.Common.Biz;
-using Embedded;
 
 namespace zalvaNex.Member.Biz {
     public class FamilyGroupDoc : Base {

@@ -4,6 +4,7 @@ using System.Data.OleDb;
 
 namespace zalvaNex.Member.Biz
 {
+    using Common = zalvaNex.Common;
     /// <summary>
     /// Business object for one household row: its address, phone, note, map position and the stored
     /// age and name summaries of its members. Each database method opens and closes its own

@@ -83,6 +83,8 @@ namespace zalvaNex.Member.Biz
                 Command.Parameters.AddWithValue("@ParentID", ParentID);
                 Command.Parameters.AddWithValue("@Name", Name);
                 Command.Parameters.AddWithValue("@RowIndex", order);
+                Command.Parameters.AddWithValue("@Createdt", Createdt);
+                Command.Parameters.AddWithValue("@Updatedt", Updatedt);
                 Command.Parameters.AddWithValue("@Comment", Comment);
                 Command.Parameters.AddWithValue("@CrWorkerMemberID", CrWorkerMemberID);
                 Command.Parameters.AddWithValue("@CrUserID", ClientUserDoc.UserID);

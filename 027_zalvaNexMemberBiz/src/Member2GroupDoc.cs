@@ -379,10 +379,10 @@ namespace zalvaNex.Member.Biz
 
                 // Soft delete: the row is kept and only flagged, so Create can revive it later.
                 // The parameters bind by position: worker id, updater id, member, group.
-                base.Command.CommandText = "update Member2Group set Deleted = 1 , UPDATEDT = @@now$ , UPDATEWORKER_MEMBERID = ? , UPDATER_ID = ? where MemberID = ? and GroupID = ?"; //수정
+                base.Command.CommandText = "update Member2Group set Deleted = 1 , UPDATEDT = GetDate() , UPDATEWORKER_MEMBERID = ? , UPDATER_ID = ? where MemberID = ? and GroupID = ?"; //수정
 
+                base.Command.Parameters.AddWithValue("?", this.UpWorkerMemberID);
                 base.Command.Parameters.AddWithValue("?", ClientUserDoc.UserID);
-                base.Command.Parameters.AddWithValue("?", this.UpUserID);
                 base.Command.Parameters.AddWithValue("?", this.MemberID);
                 base.Command.Parameters.AddWithValue("?", this.GroupID);
 

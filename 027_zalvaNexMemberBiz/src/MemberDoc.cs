@@ -234,9 +234,12 @@ namespace zalvaNex.Member.Biz
                 Command.Parameters.AddWithValue("@CrUserID", ClientUserDoc.UserID);
                 Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
                 Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
-                Command.Parameters.AddWithValue("@Deleted", newMemberID);
-                Command.Parameters.AddWithValue("@DeletedComment", FaithStart);
-                Command.Parameters.AddWithValue("@FaithStart", BasicEdu);
+                Command.Parameters.AddWithValue("@Deleted", Deleted);
+                Command.Parameters.AddWithValue("@DeletedComment", DeletedComment);
+                Command.Parameters.AddWithValue("@FaithStart", FaithStart);
+                Command.Parameters.AddWithValue("@BasicEdu", BasicEdu);
+                Command.Parameters.AddWithValue("@Lat", Lat);
+                Command.Parameters.AddWithValue("@Lon", Lon);
 
                 int affectedRow = ExecuteNonQuery();
 
@@ -284,9 +287,9 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = @"UPDATE B003_Member SET " +
-                                            "Deleted = " + deletedStr +
-                                            " AND Updatedt = getdate()" +
-                                        "WHERE ChurchSeq = ? AND MemberID = ?";
+                                            "Deleted = ?, DeletedComment = ?, DeletedDate = getdate()" +
+                                            ", Updatedt = getdate(), UpWorkerMemberID = ?, UpUserID = ? " +
+                                        "WHERE MemberID = ?";
                 OleDbParameter p = Command.Parameters.AddWithValue("@Deleted", Deleted);
                 OleDbParameter p4 = Command.Parameters.AddWithValue("@DeletedComment", DeletedComment);
                 OleDbParameter p1 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);

@@ -102,6 +102,7 @@ namespace zalvaNex.Member.Biz
                 }
 
                 OpenDB();
+                InitSqlCommand();
                 Command.CommandText = sSql;
                 OleDbParameter pDeleted = Command.Parameters.AddWithValue(Sql.Member.Deleted, deleted);
                 OleDbParameter pClientName = Command.Parameters.AddWithValue(Sql.Member.ClientName, ClientDBDoc.ClientName);

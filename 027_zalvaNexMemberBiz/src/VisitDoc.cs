@@ -70,10 +70,10 @@ public class VisitDoc : Base
             Command.Parameters.AddWithValue("@Visitdt", Visitdt);
             Command.Parameters.AddWithValue("@Subject", Subject);
             Command.Parameters.AddWithValue("@Comment", Comment);
-            Command.Parameters.AddWithValue("@CrWorkerMemberID", ClientUserDoc.UserID);
-            Command.Parameters.AddWithValue("@CrUserID", CrWorkerMemberID);
-            Command.Parameters.AddWithValue("@UpWorkerMemberID", ClientUserDoc.UserID);
-            Command.Parameters.AddWithValue("@UpUserID", UpWorkerMemberID);
+            Command.Parameters.AddWithValue("@CrWorkerMemberID", CrWorkerMemberID);
+            Command.Parameters.AddWithValue("@CrUserID", ClientUserDoc.UserID);
+            Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+            Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
 
             int ret = ExecuteNonQuery();
 

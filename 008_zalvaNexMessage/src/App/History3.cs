@@ -28,7 +28,7 @@ namespace App {
         internal static RuntimeTypeHandle GetTypeHandle() => typeof(zalvaNex.Message.MessagePhone).TypeHandle;
     }
     internal sealed class ReturnPhoneHandle {
-        internal static RuntimeTypeHandle GetTypeHandle() => typeof(zalvaNex.Message.ReturnPhone).TypeHandle;
+        internal static RuntimeTypeHandle GetTypeHandle() => typeof(zalvaNex.Message.QrReturnPhone).TypeHandle;
     }
     internal sealed class BarArrayFactory {
         internal static DevExpress.XtraBars.Bar[] CreateArray(int length) => new DevExpress.XtraBars.Bar[length];
@@ -100,7 +100,7 @@ namespace App {
         internal static RuntimeTypeHandle GetTypeHandle() => typeof(zalvaNex.Message.MessageChargeList).TypeHandle;
     }
     internal sealed class ReturnPhoneNoticeDialogHandle {
-        internal static RuntimeTypeHandle GetTypeHandle() => typeof(zalvaNex.Message.RetrunPhoneNoticeDlg).TypeHandle;
+        internal static RuntimeTypeHandle GetTypeHandle() => typeof(zalvaNex.Message.MessagePhoneNotice).TypeHandle;
     }
     internal sealed class BaseViewArrayFactory {
         internal static DevExpress.XtraGrid.Views.Base.BaseView[] CreateArray(int length) => new DevExpress.XtraGrid.Views.Base.BaseView[length];
@@ -181,7 +181,7 @@ namespace App {
         internal static System.Data.DataRow Row = null;
     }
     internal sealed class ExcelReaderHolder {
-        internal static Excel.IExcelDataReader Reader = null;
+        internal static ExcelDataReader.IExcelDataReader Reader = null;
     }
     internal sealed class ObjectHolder {
         internal static object Value = null;

@@ -23,7 +23,6 @@ using zalvaNex.Member.Chart;
 using zalvaNex.Finance.UI;
 using zalvaNex.Member.Report;
 using zalvaNex.Preach;
-using zalvaNex.Message.Finance;
 using zalvaNex.Alimi.UI;
 
 namespace zalvaNex
@@ -32,6 +31,7 @@ namespace zalvaNex
     {
         ClientPaymentDoc clientPaymentDoc = new ClientPaymentDoc();
         bool isBusy = false;
+        bool loginCancelled = false;
         GroupDoc groupDoc = new GroupDoc();
         DataSet dataSet = null;
         DataSet attendanceDataSet = null;
@@ -117,6 +117,7 @@ namespace zalvaNex
             {
                 // A cancelled login closes the main window, which ends the program because this is
                 // the main ribbon form.
+                loginCancelled = true;
                 this.Close();
             }
             else
@@ -173,7 +174,7 @@ namespace zalvaNex
                             if (havePermissionAllowMemberView)
                             {
                                 this.ribbonControl.SelectedPage = homePage;
-                                OnOpenMemberClick(null, null);
+                                OpenMemberForm(null, null);
                             }
                         }
                         else if (loginForm.StartMenu.Equals("Group"))
@@ -284,6 +285,7 @@ namespace zalvaNex
                 // inside Load, before the main form is first shown.
                 RestoreLayout();
                 ShowLoginAndOpenStartMenu();
+                if (loginCancelled) return;
                 LoadFolderDutyItems();
                 OpenHomeForm(sender, null);
 

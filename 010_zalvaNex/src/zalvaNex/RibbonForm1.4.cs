@@ -50,7 +50,7 @@ public partial class RibbonForm1 : RibbonForm
                 }
                 // The list is reloaded once after all deletions rather than per row, so the
                 // selected row indices stay valid throughout the loop.
-                this.explorerList(this.eduDoc.ID);
+                this.OpenEduMemberData(this.eduDoc.ID);
             }
         }
         catch (Exception exception)
@@ -362,12 +362,12 @@ public partial class RibbonForm1 : RibbonForm
     }
 
     /// <summary>
-    /// Adapter that forwards a plain EventArgs event to the ItemClickEventArgs overload, using the
-    /// shared ItemClickArgsHolder.ItemClickArgs instance.
+    /// Reloads the folder duties and puts both tab controls back on their first page (it called
+    /// itself, having no ItemClickEventArgs overload to forward to).
     /// </summary>
     private void ReloadTabs(object sender, EventArgs e)
     {
-        this.ReloadTabs(sender, ItemClickArgsHolder.ItemClickArgs);
+        this.LoadFolderDutyItems();
     }
 
     private void ExportSearchFields(object sender, EventArgs e)
@@ -393,7 +393,7 @@ public partial class RibbonForm1 : RibbonForm
 
     private void ReapplyLayout(object sender, EventArgs e)
     {
-        this.ReapplyLayout(sender, ItemClickArgsHolder.ItemClickArgs);
+        this.RestoreLayout();
     }
 
     private void RestoreSkinState(object sender, EventArgs e)

@@ -27,8 +27,6 @@ namespace zalvaNex
     using zalvaNex.Common.Biz;
 	using zalvaNex.Member.Common;
 	using zalvaNex.Member.Biz;
-	using zalvaNex.Preach.Common;
-	using zalvaNex.Preach.Biz;
 
 
     public partial class RibbonForm1 : RibbonForm

@@ -298,7 +298,7 @@ namespace zalvaNex
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UpdateDragAction(object sender, QueryContinueDragEventArgs e)
+        private void UpdateDragAction(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
         {
 
             try
@@ -340,7 +340,7 @@ namespace zalvaNex
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UpdateDragActionByKey(object sender, QueryContinueDragEventArgs e)
+        private void UpdateDragActionByKey(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
         {
             // This uses the same single-key test as UpdateDragAction but has no node rules.
             // Whatever this does not set stays at the action the caller already chose.
@@ -402,7 +402,7 @@ namespace zalvaNex
         private void OnEduRowTraverseDown(object sender, EventArgs e)
         {
 
-            ExecuteEduRowDown(sender, null);
+            MoveEduRowDown(sender, null);
 
         }
 
@@ -414,7 +414,7 @@ namespace zalvaNex
         private void OnEduRowTraverseUp(object sender, EventArgs e)
         {
 
-            ExecuteEduRowUp(sender, null);
+            MoveEduRowUp(sender, null);
 
         }
 

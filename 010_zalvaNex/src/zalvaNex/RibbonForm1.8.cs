@@ -7,15 +7,12 @@ using System.Collections;
 using System.Drawing;
 using DevExpress.XtraBars.Ribbon;
 using System.Data;
-using zalvaNex.ToolForm;
 using System.IO;
 using zalvaNex.Alimi.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Grid;
 using zalvaNex.Member.UI;
-using zalvaNex.SMS;
-using zalvaNex.ObjectSpace;
 using DevExpress.XtraBars;
 using DevExpress.XtraScheduler;
 namespace zalvaNex

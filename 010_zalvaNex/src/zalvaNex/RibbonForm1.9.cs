@@ -518,7 +518,7 @@ namespace zalvaNex
                 DialogResult ret = DevExpress.XtraEditors.XtraMessageBox.Show(Bootstrap.EmbeddedStringTable.GetString(10994), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Reloading from storage makes the grid show the order as saved rather than as
                 // dragged.
-                LoadGroupMembers(memberGroupLink.GroupID);
+                OpenGroupMemberData(memberGroupLink.GroupID);
             }
             catch (Exception ex)
             {
@@ -553,7 +553,7 @@ namespace zalvaNex
                 }
 
                 DialogResult ret = DevExpress.XtraEditors.XtraMessageBox.Show(Bootstrap.EmbeddedStringTable.GetString(10994), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                LoadEduMembers(member2EduDoc.EduID);
+                OpenEduMemberData(member2EduDoc.EduID);
             }
             catch (Exception ex)
             {

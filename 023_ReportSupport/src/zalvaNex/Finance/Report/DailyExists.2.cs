@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Ministry.Common.Biz;
+// using Ministry.Common.Biz; (a namespace declared nowhere)
 
 namespace zalvaNex.Finance.Report
 {

@@ -1,0 +1,271 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+
+using zalvaNex.Common.Biz;
+
+namespace zalvaNex
+{
+    /// <summary>
+    /// Members of the main window that its code calls and neither version (002, 010) declares.
+    /// </summary>
+    public partial class RibbonForm1
+    {
+        bool isDataLoaded = false;
+
+        /// <summary>
+        /// 010 asks the payment check under this name; the check the code has is 002's
+        /// CheckLicenseAndPayment, joined here.
+        /// </summary>
+        bool IsFirstPage()
+        {
+            return CheckLicenseAndPayment();
+        }
+
+        // CheckLicenseAndPayment as written in 002_zalvaNex/src/RibbonForm1.cs. That file stays out
+        // of the build (its constructor and HandleFormLoad stand in 010 RibbonForm1.2.cs).
+
+        /// <summary>
+        /// Returns true when the user must sign in again. That happens for the Bless user when
+        /// IsAdv holds, when no payment record exists for the client, and on any exception. It
+        /// returns false only when a payment record exists, whatever its expiry.
+        /// </summary>
+        bool CheckLicenseAndPayment()
+        {
+            try
+            {
+                isDataLoaded = false;
+
+                // This compares the user ID against Bless. The menu build compares the client name
+                // instead.
+                if ((zalvaNex.Common.Biz.ClientUserDoc.UserID.Equals(zalvaNex.Common.Biz.ClientDBDoc.Bless) == true))
+                {                    
+                    if (zalvaNex.Common.Biz.ClientDBDoc.IsAdv())
+                    {
+                        DialogResult rt = XtraMessageBox.Show(zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrMemberOut) + System.Environment.NewLine + zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrRequestBill), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);                        
+                        return (true); 
+                    }
+                }
+                isDataLoaded = false;
+
+                zalvaNex.Common.Biz.Base pBase = new zalvaNex.Common.Biz.Base();
+                DateTime dtServerDate = pBase.GetDate();
+
+                zalvaNex.Common.Biz.ClientPaymentDoc pClientPaymentDoc = new zalvaNex.Common.Biz.ClientPaymentDoc();
+                // This fetches the client's payment record with the Last status. IsAvailable is
+                // false when there is none, meaning an unregistered client.
+                pClientPaymentDoc.FindByStatus(zalvaNex.Common.Biz.ClientDBDoc.ClientName, Global.Enum.ClientPaymentStatus.Last);
+
+                //현재 지정된 ClientName에해당하는 Client사용정보가 존재하지 않은 경우 => 미등록인 사용자의 경우 
+                if (pClientPaymentDoc.IsAvailable)
+                {
+                    // The expiry is measured against the server's date, not the local clock. With
+                    // ExpireDt 10 days after the server date and IntervalDay 30, 10 <= 30 gives
+                    // the warning. An already expired date gives a negative span, so it warns too
+                    // and still returns false.
+                    if ((pClientPaymentDoc.ExpireDt - dtServerDate).TotalDays <= Global.Default.IntervalDay)
+                    {
+                        if (XtraMessageBox.Show(zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrMemberOut) + pClientPaymentDoc.ExpireDt.ToShortDateString() + zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrRequestTime), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.OK)
+                        {
+                            zalvaNex.Manager.ClientPaymentSelect sClientPaymentSelect = new zalvaNex.Manager.ClientPaymentSelect();
+                            DialogResult rt = sClientPaymentSelect.ShowDialog();
+                        }
+                    }
+                }
+                else
+                {                    
+                    // The choice made in this dialog is ignored, and this path always returns
+                    // true, so sign-in is asked for again.
+                    if (XtraMessageBox.Show(zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrBillInformation), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
+                    {
+                        zalvaNex.Manager.ClientPaymentSelect sClientPaymentSelect = new zalvaNex.Manager.ClientPaymentSelect();
+                        DialogResult rt = sClientPaymentSelect.ShowDialog();
+                    }
+                    return (true);
+                }
+
+                // This is reached only when a payment record exists, so on the other paths
+                // ribbonPage5 keeps whatever visibility it had.
+                ribbonPage5.Visible = zalvaNex.Common.Biz.ClientDBDoc.IsPlus;
+            }
+            catch (Exception e1)
+            {
+                DialogResult rt = XtraMessageBox.Show(e1.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);                
+                return (true);
+            }
+
+            return (false);
+        }
+
+        /// <summary>
+        /// Fills the explorer pane after sign-in: the group tree and the course tree.
+        /// </summary>
+        void paneLoad()
+        {
+            InitDepTree();
+            eduTreeList.DataSource = eduDoc.FindByAll().Tables[0];
+        }
+
+        /// <summary>
+        /// The Alimi page is for PLUS clients, as the payment check sets it.
+        /// </summary>
+        void showAlimi()
+        {
+            ribbonPage5.Visible = ClientDBDoc.IsPlus && !ClientDBDoc.ClientName.Equals(ClientDBDoc.Bless);
+        }
+
+        void InitDepTree()
+        {
+            groupTree.DataSource = groupDoc.FindByAll().Tables[0];
+        }
+
+        void Reload()
+        {
+            InitDepTree();
+        }
+
+        /// <summary>
+        /// The focused tree node chooses the group or course whose members the grids show.
+        /// </summary>
+        void HandleFocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
+        {
+            try
+            {
+                if (e.Node == null) return;
+                DataRowView row = ((TreeList)sender).GetDataRecordByNode(e.Node) as DataRowView;
+                if (row == null) return;
+                if (sender == groupTree)
+                {
+                    groupDoc.Row2Doc(row.Row);
+                    groupTabControl.Visible = true;
+                    eduTabControl.Visible = false;
+                    OpenGroupMemberData(groupDoc.ID);
+                }
+                else
+                {
+                    eduDoc.Row2Doc(row.Row);
+                    nameEdit.Text = eduDoc.Name;
+                    commentEdit.Text = eduDoc.Comment;
+                    startDateEdit.Text = eduDoc.Startdt;
+                    endDateEdit.Text = eduDoc.Enddt;
+                    eduTabControl.Visible = true;
+                    groupTabControl.Visible = false;
+                    OpenEduMemberData(eduDoc.ID);
+                }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        void OpenGroupMemberData(int groupId)
+        {
+            memberGroupLink.GroupID = groupId;
+            gridControl.DataSource = memberGroupLink.FindByGroupID().Tables[0];
+        }
+
+        void OpenEduMemberData(int eduId)
+        {
+            member2EduDoc.EduID = eduId;
+            gridControl2.DataSource = member2EduDoc.FindByEduID().Tables[0];
+        }
+
+        /// <summary>
+        /// Deletes the focused group when it has no members, as DeleteGroupClick does for a course.
+        /// </summary>
+        void DeleteGroupNode(object sender, EventArgs e)
+        {
+            try
+            {
+                if (groupGridView.RowCount > 0)
+                {
+                    XtraMessageBox.Show("節點包含子節點，您無法將其刪除！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                if (MessageBox.Show("確定刪除群組？", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Cancel) return;
+                groupDoc.Delete();
+                groupTree.DeleteNode(groupTree.FocusedNode);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Right-click menus of the explorer: the group and course property dialogs, and the member
+        /// record of the focused grid row.
+        /// </summary>
+        void ShowGroupTreeMenu(Point point)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("그룹 속성", null, delegate
+            {
+                GroupProperty dlg = new GroupProperty();
+                dlg.GroupDoc = groupDoc;
+                dlg.LoadData("그룹 속성");
+                if (dlg.ShowDialog() == DialogResult.OK) InitDepTree();
+            });
+            menu.Items.Add("그룹 삭제", null, delegate { DeleteGroupNode(groupTree, EventArgs.Empty); });
+            menu.Show(groupTree, point);
+        }
+
+        void ShowDepartmentTreeMenu(Point point)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("교육 속성", null, delegate
+            {
+                EduProperty dlg = new EduProperty();
+                dlg.eduDoc = eduDoc;
+                dlg.LoadData("교육 속성");
+                if (dlg.ShowDialog() == DialogResult.OK) paneLoad();
+            });
+            menu.Items.Add("교육 삭제", null, delegate { DeleteGroupClick(eduTreeList, EventArgs.Empty); });
+            menu.Show(eduTreeList, point);
+        }
+
+        void ShowMemberTreeMenu(Point point)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("교인 정보", null, delegate { OpenMemberFromGrid(gridControl, EventArgs.Empty); });
+            menu.Show(gridControl, point);
+        }
+
+        /// <summary>
+        /// Reads the search fields into dataSet (ExportSearchFields writes them out).
+        /// </summary>
+        void OnRefreshClick3(object sender, ItemClickEventArgs e)
+        {
+            dataSet = searchDoc.SearchFields();
+        }
+
+        /// <summary>
+        /// Puts the saved skin back (RestoreSkinState).
+        /// </summary>
+        void OnCommandClick(object sender, ItemClickEventArgs e)
+        {
+            if (!layoutDoc.XmlValue_Skin.Equals(""))
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(layoutDoc.XmlValue_Skin);
+        }
+
+        /// <summary>
+        /// Shows the finance report list under the pointer (OnReportMenuShown).
+        /// </summary>
+        void ShowReportMenu(object sender, EventArgs e)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            for (int i = 0; i < reportListItem.Strings.Count; i++)
+            {
+                int index = i;
+                menu.Items.Add(reportListItem.Strings[i], null, delegate { OpenReportForms(reportListItem, new ListItemClickEventArgs(reportListItem, index)); });
+            }
+            menu.Show(Control.MousePosition);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+
+namespace zalvaNex.Member.Biz
+{
+    /// <summary>
+    /// SQL text used by EduAttendDoc for course attendance (tMember, tEduAttendChk,
+    /// tEduAttendWeekChk). Parameter order is given at each caller.
+    /// </summary>
+    public static class Statement
+    {
+        /// <summary>Members enrolled in the course.</summary>
+        public static string SqlStatement_S1103(int eduID)
+        {
+            return "SELECT MemberID FROM tMember WHERE EduID = " + eduID + " ORDER BY MemberID";
+        }
+
+        /// <summary>Rows already present for one member, date and course (MemberID, ChkDate, EduID).</summary>
+        public static string SqlStatement_S1107()
+        {
+            return "SELECT COUNT(*) FROM tEduAttendChk WHERE MemberID = ? AND ChkDate = ? AND EduID = ?";
+        }
+
+        /// <summary>New attendance row (ChkDate, Yr, Mo, We, Dy, EduID, MemberID, CrWorkerMemberID, CrUserID, UpWorkerMemberID, UpUserID).</summary>
+        public static string SqlStatement_S1108()
+        {
+            return "INSERT INTO tEduAttendChk (ChkDate, Yr, Mo, We, Dy, EduID, MemberID, CrWorkerMemberID, CrUserID, UpWorkerMemberID, UpUserID, Chk, Createdt, Updatedt) " +
+                   "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 0, Now(), Now())";
+        }
+
+        /// <summary>Per member of the course: rows up to the date, checked rows and their rate in percent.</summary>
+        public static string SqlStatement_S1104(int eduID, DateTime chkDate)
+        {
+            return "SELECT MemberID, COUNT(*) AS MemberCnt, SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) AS ChkCnt, " +
+                   "SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) * 100.0 / COUNT(*) AS ChkRate " +
+                   "FROM tEduAttendChk WHERE EduID = " + eduID + " AND ChkDate <= '" + chkDate.ToString("yyyy-MM-dd") + "' GROUP BY MemberID";
+        }
+
+        /// <summary>Per member of the course: weekly rows of the date's year, checked rows and their rate.</summary>
+        public static string SqlStatement_S1109(int eduID, string chkDate)
+        {
+            string year = chkDate.Trim('#').Substring(0, 4);
+            return "SELECT MemberID, COUNT(*) AS MemberCnt, SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) AS ChkCnt, " +
+                   "SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) * 100.0 / COUNT(*) AS ChkRate " +
+                   "FROM tEduAttendWeekChk WHERE EduID = " + eduID + " AND Yr = " + year + " GROUP BY MemberID";
+        }
+    }
+}

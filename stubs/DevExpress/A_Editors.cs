@@ -1,0 +1,1109 @@
+// Stand-in for DevExpress (commercial UI suite, not served by any registry): DevExpress.XtraEditors controls.
+// Each editor is a Control hosting a real Windows Forms editor (TextBox, ComboBox, DateTimePicker,
+// NumericUpDown, CheckBox, RadioButtons, PictureBox, ProgressBar); forms, panels, labels and buttons
+// derive from their Windows Forms counterparts. XtraMessageBox shows a MessageBox and returns the answer.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public bool AllowFormSkin { get; set; }
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public class XtraScrollableControl : ScrollableControl
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public static class XtraMessageBox
+    {
+        public static bool AllowCustomLookAndFeel { get; set; }
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton def) { return MessageBox.Show(text, caption, buttons, icon, def); }
+        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text, caption); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text, caption, buttons); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton def) { return MessageBox.Show(owner, text, caption, buttons, icon, def); }
+    }
+
+    public class StyleController : Component, ISupportInitialize
+    {
+        public StyleController() { }
+        public StyleController(IContainer container) { container?.Add(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public BorderStyles BorderStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class LabelControl : Label
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
+        public object StyleController { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public bool AllowHtmlString { get; set; }
+        public LabelControlAppearanceObject AppearanceHovered { get; } = new LabelControlAppearanceObject();
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Appearance.Options.UseFont) Font = Appearance.Font;
+            if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
+            if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
+        }
+    }
+    public class LabelControlAppearanceObject : AppearanceObject { }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public new BorderStyles BorderStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
+        }
+    }
+
+    // A panel with its caption on top.
+    public class GroupControl : PanelControl
+    {
+        public GroupControl() { Padding = new Padding(2, 20, 2, 2); }
+        bool showCaption = true;
+        public bool ShowCaption { get { return showCaption; } set { showCaption = value; Padding = value ? new Padding(2, 20, 2, 2) : new Padding(2); Invalidate(); } }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public Image CaptionImage { get; set; }
+        public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var r = ClientRectangle; r.Width--; r.Height--;
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
+            if (!showCaption) return;
+            e.Graphics.FillRectangle(SystemBrushes.ControlLight, 1, 1, Width - 2, 18);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Point(4, 3), ForeColor);
+        }
+    }
+
+    public class SplitGroupPanel : Panel { }
+
+    public class SplitContainerControl : SplitContainer, ISupportInitialize
+    {
+        public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+        public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+        public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
+        public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
+        public int SplitterPosition { get { return SplitterDistance; } set { if (value > 0) try { SplitterDistance = value; } catch (InvalidOperationException) { } } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class SimpleButton : Button
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public ImageLocation ImageLocation { get; set; }
+        public object StyleController { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public string ToolTip { get; set; }
+        public SimpleButtonImageOptions ImageOptions { get; }
+        public SimpleButton() { ImageOptions = new SimpleButtonImageOptions(this); }
+        public new object ImageList
+        {
+            get { return base.ImageList; }
+            set { base.ImageList = value is ImageCollection c ? c.ImageList : value as ImageList; }
+        }
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Appearance.Options.UseFont) Font = Appearance.Font;
+        }
+    }
+
+    public class SimpleButtonImageOptions
+    {
+        readonly ButtonBase owner;
+        internal SimpleButtonImageOptions(ButtonBase owner) { this.owner = owner; }
+        public int ImageIndex { get { return owner.ImageIndex; } set { owner.ImageIndex = value; } }
+        public Image Image { get { return owner.Image; } set { owner.Image = value; } }
+    }
+
+    // A button with an arrow that opens its drop-down menu.
+    public class DropDownButton : SimpleButton
+    {
+        public object DropDownControl { get; set; }
+        public object MenuManager { get; set; }
+        public event EventHandler ArrowButtonClick;
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            (DropDownControl as DevExpress.XtraBars.PopupMenu)?.ShowPopup(PointToScreen(new Point(0, Height)));
+        }
+    }
+
+    public class PopupContainerControl : Panel, ISupportInitialize
+    {
+        public PopupContainerEdit OwnerEdit { get; internal set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class NavigatorCustomButton
+    {
+        public int ImageIndex { get; set; } = -1;
+        public string Hint { get; set; }
+        public string Tag { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+    }
+
+    // ---- editors ----
+
+    public class BaseEdit : Control, ISupportInitialize
+    {
+        readonly RepositoryItem properties;
+        protected object editValue;
+        internal bool updating;
+
+        [ThreadStatic] static RepositoryItem pendingProperties;
+
+        // An editor of type T sharing the given property set.
+        internal static BaseEdit Create<T>(RepositoryItem properties) where T : BaseEdit, new()
+        {
+            pendingProperties = properties;
+            try { return new T(); } finally { pendingProperties = null; }
+        }
+
+        public BaseEdit()
+        {
+            properties = pendingProperties ?? CreateProperties();
+            pendingProperties = null;
+            properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
+            var ed = CreateEditor();
+            if (ed != null)
+            {
+                Editor = ed;
+                ed.Dock = DockStyle.Fill;
+                ed.KeyDown += (s, e) => { OnKeyDown(e); properties.RaiseKeyDown(this, e); };
+                ed.KeyUp += (s, e) => { OnKeyUp(e); properties.RaiseKeyUp(this, e); };
+                ed.KeyPress += (s, e) => { OnKeyPress(e); properties.RaiseKeyPress(this, e); };
+                ed.Click += (s, e) => OnClick(e);
+                ed.DoubleClick += (s, e) => OnDoubleClick(e);
+                ed.MouseDown += (s, e) => OnMouseDown(e);
+                ed.MouseUp += (s, e) => OnMouseUp(e);
+                ed.MouseMove += (s, e) => OnMouseMove(e);
+                ed.Enter += (s, e) => OnEnter(e);
+                ed.Leave += (s, e) => OnLeave(e);
+                ed.Validating += (s, e) => OnValidating(e);
+                Controls.Add(ed);
+            }
+            Size = DefaultEditSize;
+        }
+
+        protected virtual Size DefaultEditSize { get { return new Size(100, 20); } }
+        protected virtual RepositoryItem CreateProperties() { return new RepositoryItem(); }
+        protected virtual Control CreateEditor() { return null; }
+        protected internal Control Editor { get; private set; }
+        public RepositoryItem Properties { get { return properties; } }
+        protected virtual void OnPropertiesChanged() { }
+
+        public object StyleController { get; set; }
+        public object MenuManager { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public string ToolTip { get; set; }
+        public UserLookAndFeel LookAndFeel { get { return properties.LookAndFeel; } }
+        public string ErrorText { get; set; }
+        public bool IsModified { get; set; }
+        public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
+        public virtual bool EditorContainsFocus { get { return ContainsFocus; } }
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, true); }
+        }
+
+        // Takes a new value: asks EditValueChanging (may cancel), shows it, then raises EditValueChanged.
+        protected internal bool SetEditValue(object value, bool show)
+        {
+            if (Equals(value, editValue)) return true;
+            var a = new ChangingEventArgs(editValue, value);
+            EditValueChanging?.Invoke(this, a);
+            properties.RaiseEditValueChanging(this, a);
+            if (a.Cancel) { if (!show) ShowValue(); return false; }
+            editValue = a.NewValue;
+            if (show) ShowValue();
+            IsModified = true;
+            OnEditValueChanged();
+            return true;
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            properties.RaiseEditValueChanged(this);
+        }
+
+        // Puts the current value into the hosted editor without raising events back.
+        protected void ShowValue()
+        {
+            updating = true;
+            try { ShowValueCore(); } finally { updating = false; }
+        }
+        protected virtual void ShowValueCore() { }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (Editor != null && Editor.CanFocus) Editor.Focus();
+        }
+
+        public virtual void SelectAll() { }
+        public virtual void Reset() { EditValue = null; }
+        public bool DoValidate() { return true; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class TextEdit : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemTextEdit(); }
+        protected override Control CreateEditor() { return new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
+        public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
+
+        public TextEdit()
+        {
+            Editor.TextChanged += (s, e) => { if (!updating) OnEditorTextChanged(); };
+        }
+
+        protected virtual void OnEditorTextChanged()
+        {
+            base.OnTextChanged(EventArgs.Empty);
+            SetEditValue(Editor.Text, false);
+        }
+
+        protected override void ShowValueCore() { Editor.Text = Properties.GetDisplayText(editValue); }
+
+        protected override void OnPropertiesChanged()
+        {
+            if (Editor is TextBox t)
+            {
+                t.ReadOnly = Properties.ReadOnly;
+                t.PasswordChar = Properties.PasswordChar;
+                t.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
+            }
+        }
+
+        public override string Text
+        {
+            get { return Editor.Text; }
+            set { if (Editor.Text != (value ?? "")) { Editor.Text = value ?? ""; } }
+        }
+
+        TextBoxBase Box { get { return Editor as TextBoxBase; } }
+        public override void SelectAll() { Box?.SelectAll(); }
+        public int SelectionStart { get { return Box?.SelectionStart ?? 0; } set { if (Box != null) Box.SelectionStart = value; } }
+        public int SelectionLength { get { return Box?.SelectionLength ?? 0; } set { if (Box != null) Box.SelectionLength = value; } }
+        public string SelectedText { get { return Box?.SelectedText ?? ""; } set { if (Box != null) Box.SelectedText = value; } }
+        public void Select(int start, int length) { Box?.Select(start, length); }
+        public void DeselectAll() { Box?.DeselectAll(); }
+        public int MaskBoxSelectionStart { get; set; }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemMemoEdit(); }
+        protected override Control CreateEditor() { return new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
+        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
+        protected override Size DefaultEditSize { get { return new Size(100, 96); } }
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            ((TextBox)Editor).ScrollBars = Properties.ScrollBars;
+        }
+        public string[] Lines { get { return ((TextBox)Editor).Lines; } set { ((TextBox)Editor).Lines = value; } }
+    }
+
+    // A text editor with real buttons (Properties.Buttons) on its right side.
+    public class ButtonEdit : TextEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemButtonEdit(); }
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        bool buttonsMade;
+
+        protected virtual bool ShowsButton(EditorButton b) { return b.Visible; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (buttonsMade) return;
+            buttonsMade = true;
+            foreach (EditorButton b in Properties.Buttons)
+            {
+                if (!ShowsButton(b)) continue;
+                var btn = new Button
+                {
+                    Dock = b.IsLeft ? DockStyle.Left : DockStyle.Right,
+                    Width = b.Width > 0 ? b.Width : 20,
+                    Text = !string.IsNullOrEmpty(b.Caption) ? b.Caption : ButtonText(b.Kind),
+                    Image = b.Image, Enabled = b.Enabled, Tag = b, TabStop = false,
+                };
+                if (!string.IsNullOrEmpty(b.Caption)) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(b.Caption, Font).Width + 8);
+                btn.Click += (s, e) => PerformClick(b);
+                Controls.Add(btn);
+                btn.BringToFront();
+            }
+            Editor.BringToFront();
+        }
+
+        static string ButtonText(ButtonPredefines kind)
+        {
+            switch (kind)
+            {
+                case ButtonPredefines.Combo: case ButtonPredefines.Down: case ButtonPredefines.DropDown: return "v";
+                case ButtonPredefines.Plus: return "+";
+                case ButtonPredefines.Minus: return "-";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "x";
+                case ButtonPredefines.OK: return "OK";
+                case ButtonPredefines.Glyph: return "";
+                default: return "...";
+            }
+        }
+
+        public void PerformClick(EditorButton button)
+        {
+            var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(this, e);
+            ButtonClick?.Invoke(this, e);
+            Properties.RaiseButtonClick(this, button);
+        }
+    }
+
+    public class PopupBaseEdit : ButtonEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemPopupBase(); }
+        public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
+        public event EventHandler CloseUp;
+        public event EventHandler Closed;
+        public event CancelEventHandler QueryPopUp;
+        public virtual void ShowPopup() { }
+        public virtual void ClosePopup() { }
+        public bool IsPopupOpen { get; protected set; }
+        protected void RaiseClosed() { CloseUp?.Invoke(this, EventArgs.Empty); Closed?.Invoke(this, EventArgs.Empty); }
+        protected bool RaiseQueryPopUp() { var e = new CancelEventArgs(); QueryPopUp?.Invoke(this, e); return !e.Cancel && Properties.RaiseQueryPopUp(this); }
+    }
+
+    // A real ComboBox filled from Properties.Items.
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemComboBox(); }
+        protected override Control CreateEditor() { return new ComboBox { FlatStyle = FlatStyle.Flat }; }
+        public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
+        protected ComboBox Combo { get { return (ComboBox)Editor; } }
+        protected override bool ShowsButton(EditorButton b) { return b.Visible && b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown; }
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+
+        public ComboBoxEdit()
+        {
+            Properties.Items.Changed += (s, e) => FillItems();
+            Combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (updating) return;
+                SetEditValue(Combo.SelectedItem, false);
+            };
+            Combo.DropDown += (s, e) => RaiseQueryPopUp();
+            Combo.DropDownClosed += (s, e) => RaiseClosed();
+        }
+
+        int raisedIndex = -1;
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            if (Combo.SelectedIndex == raisedIndex) return;
+            raisedIndex = Combo.SelectedIndex;
+            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            Properties.RaiseSelectedIndexChanged(this);
+            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected virtual void FillItems()
+        {
+            updating = true;
+            try
+            {
+                Combo.Items.Clear();
+                foreach (var i in Properties.Items) Combo.Items.Add(i);
+                ShowValueCore();
+            }
+            finally { updating = false; }
+        }
+
+        protected override void OnEditorTextChanged()
+        {
+            if (Combo.SelectedIndex >= 0 && Equals(Combo.SelectedItem?.ToString(), Combo.Text)) return;
+            base.OnEditorTextChanged();
+        }
+
+        protected override void ShowValueCore()
+        {
+            int i = editValue == null ? -1 : Properties.Items.IndexOf(editValue);
+            if (i < 0 && editValue != null)
+                for (int k = 0; k < Properties.Items.Count; k++)
+                    if (Equals(Properties.Items[k]?.ToString(), editValue.ToString())) { i = k; break; }
+            if (i >= 0) Combo.SelectedIndex = i;
+            else { Combo.SelectedIndex = -1; Combo.Text = Properties.GetDisplayText(editValue); }
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            Combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            Combo.Enabled = !Properties.ReadOnly;
+        }
+
+        protected override void OnCreateControl()
+        {
+            OnPropertiesChanged();
+            if (Combo.Items.Count != Properties.Items.Count) FillItems();
+            base.OnCreateControl();
+        }
+
+        public int SelectedIndex
+        {
+            get { return Combo.SelectedIndex; }
+            set
+            {
+                if (Combo.Items.Count != Properties.Items.Count) FillItems();
+                EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
+                if (value < 0) { updating = true; Combo.SelectedIndex = -1; updating = false; }
+            }
+        }
+
+        public object SelectedItem
+        {
+            get { return Combo.SelectedItem; }
+            set { EditValue = value; }
+        }
+
+        public override void ShowPopup() { Combo.DroppedDown = true; }
+        public override void ClosePopup() { Combo.DroppedDown = false; }
+    }
+
+    public class ImageComboBoxEdit : ComboBoxEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemImageComboBox(); }
+        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
+    }
+
+    public class FontEdit : ComboBoxEdit { }
+
+    // Lookup: a drop-down list over Properties.DataSource showing DisplayMember; EditValue is the ValueMember.
+    public class LookUpEditBase : PopupBaseEdit
+    {
+        protected override Control CreateEditor() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Flat }; }
+        protected override bool ShowsButton(EditorButton b) { return b.Visible && b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown; }
+        protected ComboBox Combo { get { return (ComboBox)Editor; } }
+        RepositoryItemLookUpEditBase LookUpProperties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
+        object boundSource;
+        IList rows;
+
+        public LookUpEditBase()
+        {
+            Combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (updating) return;
+                var row = Combo.SelectedIndex >= 0 && rows != null ? rows[Combo.SelectedIndex] : null;
+                SetEditValue(row == null ? null : RepositoryItemLookUpEditBase.Field(row, LookUpProperties.ValueMember), false);
+            };
+        }
+
+        void Bind()
+        {
+            boundSource = LookUpProperties.DataSource;
+            rows = LookUpProperties.Rows();
+            updating = true;
+            try
+            {
+                Combo.Items.Clear();
+                if (rows != null)
+                    foreach (var r in rows)
+                        Combo.Items.Add(Convert.ToString(RepositoryItemLookUpEditBase.Field(r, LookUpProperties.DisplayMember)));
+                ShowValueCore();
+            }
+            finally { updating = false; }
+        }
+
+        protected override void OnPropertiesChanged() { Bind(); }
+        protected override void OnCreateControl() { Bind(); base.OnCreateControl(); }
+
+        protected override void ShowValueCore()
+        {
+            if (!ReferenceEquals(boundSource, LookUpProperties.DataSource)) { Bind(); return; }
+            var row = LookUpProperties.GetDataSourceRowByKeyValue(editValue);
+            Combo.SelectedIndex = row == null || rows == null ? -1 : rows.IndexOf(row);
+        }
+
+        public override object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, true); }
+        }
+
+        public override string Text
+        {
+            get { return Combo.SelectedIndex >= 0 ? Combo.Text : LookUpProperties.NullText ?? ""; }
+            set { }
+        }
+
+        public object GetSelectedDataRow() { return LookUpProperties.GetDataSourceRowByKeyValue(editValue); }
+        public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.Field(GetSelectedDataRow(), fieldName); }
+        public override void ShowPopup() { Combo.DroppedDown = true; }
+        public override void ClosePopup() { Combo.DroppedDown = false; }
+    }
+
+    public class LookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemLookUpEdit(); }
+        public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
+        public int ItemIndex
+        {
+            get { return Combo.SelectedIndex; }
+            set { Combo.SelectedIndex = value; }
+        }
+    }
+
+    // A DateTimePicker; an empty value shows blank. EditValue is a DateTime or null.
+    public class DateEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemDateEdit(); }
+        protected override Control CreateEditor() { return new DateTimePicker { Format = DateTimePickerFormat.Short }; }
+        public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
+        protected override bool ShowsButton(EditorButton b) { return b.Visible && b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown; }
+        DateTimePicker Picker { get { return (DateTimePicker)Editor; } }
+
+        public DateEdit()
+        {
+            ShowValueCore();
+            Picker.ValueChanged += (s, e) =>
+            {
+                if (updating) return;
+                SetEditValue(Picker.Value.Date, true);
+            };
+            Picker.CloseUp += (s, e) => RaiseClosed();
+        }
+
+        protected override void OnEditorTextChanged() { }
+
+        protected override void ShowValueCore()
+        {
+            if (editValue is DateTime d)
+            {
+                Picker.Format = DateTimePickerFormat.Short;
+                if (d < Picker.MinDate) d = Picker.MinDate; else if (d > Picker.MaxDate) d = Picker.MaxDate;
+                Picker.Value = d;
+            }
+            else
+            {
+                Picker.Format = DateTimePickerFormat.Custom;
+                Picker.CustomFormat = " ";
+            }
+        }
+
+        public override object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (value is DBNull) value = null;
+                if (value is string s) value = DateTime.TryParse(s, out var p) ? (object)p : null;
+                SetEditValue(value, true);
+            }
+        }
+
+        public DateTime DateTime
+        {
+            get { return editValue is DateTime d ? d : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+
+        public override string Text
+        {
+            get { return editValue is DateTime d ? d.ToString(string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? "d" : Properties.DisplayFormat.FormatString) : ""; }
+            set { EditValue = string.IsNullOrEmpty(value) ? null : value; }
+        }
+
+        public override void ShowPopup() { Picker.Focus(); SendKeys.Send("%{DOWN}"); }
+    }
+
+    public class TimeEdit : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemTimeEdit(); }
+        protected override Control CreateEditor() { return new DateTimePicker { Format = DateTimePickerFormat.Time, ShowUpDown = true }; }
+        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
+        DateTimePicker Picker { get { return (DateTimePicker)Editor; } }
+
+        public TimeEdit()
+        {
+            editValue = Picker.Value;
+            Picker.ValueChanged += (s, e) => { if (!updating) SetEditValue(Picker.Value, false); };
+        }
+
+        protected override void ShowValueCore()
+        {
+            if (editValue is DateTime d) Picker.Value = d;
+            else if (editValue is TimeSpan t) Picker.Value = DateTime.Today + t;
+        }
+
+        public override object EditValue
+        {
+            get { return editValue; }
+            set { if (value is DBNull) value = null; SetEditValue(value, true); }
+        }
+
+        public DateTime Time
+        {
+            get { return editValue is DateTime d ? d : editValue is TimeSpan t ? DateTime.Today + t : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+
+        public override string Text { get { return Picker.Text; } set { if (DateTime.TryParse(value, out var d)) Time = d; } }
+    }
+
+    // A NumericUpDown; EditValue and Value are decimal.
+    public class SpinEdit : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemSpinEdit(); }
+        protected override Control CreateEditor() { return new NumericUpDown { Minimum = -1000000000, Maximum = 1000000000, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
+        public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
+        NumericUpDown Spin { get { return (NumericUpDown)Editor; } }
+
+        public SpinEdit()
+        {
+            editValue = 0m;
+            Spin.ValueChanged += (s, e) => { if (!updating) SetEditValue(Spin.Value, false); };
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            updating = true;
+            try
+            {
+                if (Properties.MinValue != 0 || Properties.MaxValue != 0) { Spin.Minimum = Properties.MinValue; Spin.Maximum = Properties.MaxValue; }
+                Spin.Increment = Properties.Increment;
+                Spin.ReadOnly = Properties.ReadOnly;
+                Spin.DecimalPlaces = Decimals(Properties.DisplayFormat.FormatString ?? "");
+                Spin.ThousandsSeparator = (Properties.DisplayFormat.FormatString ?? "").IndexOfAny(new[] { 'n', 'N', ',' }) >= 0;
+                ShowValueCore();
+            }
+            finally { updating = false; }
+        }
+
+        static int Decimals(string format)
+        {
+            if (format.Length == 2 && char.IsLetter(format[0]) && char.IsDigit(format[1])) return format[1] - '0';
+            int dot = format.IndexOf('.');
+            if (dot < 0) return 0;
+            int n = 0;
+            while (dot + 1 + n < format.Length && (format[dot + 1 + n] == '0' || format[dot + 1 + n] == '#')) n++;
+            return n;
+        }
+
+        protected override void ShowValueCore()
+        {
+            decimal v = Value;
+            if (v < Spin.Minimum) v = Spin.Minimum; else if (v > Spin.Maximum) v = Spin.Maximum;
+            Spin.Value = v;
+        }
+
+        public override object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (value == null || value is DBNull) value = 0m;
+                else if (!(value is decimal)) value = Convert.ToDecimal(value, CultureInfo.CurrentCulture);
+                SetEditValue(value, true);
+            }
+        }
+
+        public decimal Value
+        {
+            get { return editValue is decimal d ? d : Convert.ToDecimal(editValue ?? 0m); }
+            set { EditValue = value; }
+        }
+
+        public override string Text { get { return Spin.Text; } set { decimal d; if (decimal.TryParse(value, out d)) Value = d; } }
+    }
+
+    public class CalcEdit : SpinEdit { }
+
+    // A CheckBox; EditValue is Properties.ValueChecked / ValueUnchecked.
+    public class CheckEdit : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemCheckEdit(); }
+        protected override Control CreateEditor() { return new CheckBox(); }
+        public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
+        CheckBox Box { get { return (CheckBox)Editor; } }
+        public event EventHandler CheckedChanged;
+        public event EventHandler CheckStateChanged;
+
+        public CheckEdit()
+        {
+            editValue = false;
+            Box.CheckedChanged += (s, e) => { if (!updating) Checked = Box.Checked; };
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Box.Text = Properties.Caption;
+            Box.Enabled = !Properties.ReadOnly;
+            if (Properties.Appearance.Options.UseFont) Box.Font = Properties.Appearance.Font;
+        }
+
+        public bool Checked
+        {
+            get { return Equals(editValue, Properties.ValueChecked) || (editValue is bool b && b && Properties.ValueChecked is bool); }
+            set
+            {
+                if (value == Checked) { ShowValue(); return; }
+                if (SetEditValue(value ? Properties.ValueChecked : Properties.ValueUnchecked, true)) { }
+            }
+        }
+
+        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            CheckedChanged?.Invoke(this, EventArgs.Empty);
+            CheckStateChanged?.Invoke(this, EventArgs.Empty);
+            Properties.RaiseCheckedChanged(this);
+        }
+
+        protected override void ShowValueCore() { Box.Checked = Checked; }
+
+        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value ?? ""; Box.Text = Properties.Caption; } }
+    }
+
+    // Radio buttons from Properties.Items; EditValue is the chosen item's Value.
+    public class RadioGroup : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemRadioGroup(); }
+        protected override Control CreateEditor() { return new FlowLayoutPanel(); }
+        public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)base.Properties; } }
+        public event EventHandler SelectedIndexChanged;
+        int selectedIndex = -1;
+
+        public RadioGroup() { Properties.Items.Changed += (s, e) => MakeButtons(); }
+
+        void MakeButtons()
+        {
+            Editor.Controls.Clear();
+            for (int i = 0; i < Properties.Items.Count; i++)
+            {
+                int index = i;
+                var it = Properties.Items[i];
+                var rb = new RadioButton { Text = it.Description, AutoSize = true, Enabled = it.Enabled, Checked = i == selectedIndex };
+                rb.CheckedChanged += (s, e) => { if (!updating && rb.Checked) SelectedIndex = index; };
+                Editor.Controls.Add(rb);
+            }
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Editor.Controls.Count != Properties.Items.Count) MakeButtons();
+        }
+
+        public int SelectedIndex
+        {
+            get { return selectedIndex; }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+        }
+
+        public override object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, true); }
+        }
+
+        int raisedIndex = -1;
+        protected override void OnEditValueChanged()
+        {
+            selectedIndex = Properties.Items.GetItemIndexByValue(editValue);
+            ShowValue();
+            base.OnEditValueChanged();
+            if (raisedIndex != selectedIndex)
+            {
+                raisedIndex = selectedIndex;
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                Properties.RaiseSelectedIndexChanged(this);
+            }
+        }
+
+        protected override void ShowValueCore()
+        {
+            selectedIndex = Properties.Items.GetItemIndexByValue(editValue);
+            for (int i = 0; i < Editor.Controls.Count; i++) ((RadioButton)Editor.Controls[i]).Checked = i == selectedIndex;
+        }
+
+        public override string Text
+        {
+            get { return selectedIndex >= 0 ? Properties.Items[selectedIndex].Description : ""; }
+            set { }
+        }
+    }
+
+    // A PictureBox; EditValue is an Image or the bytes of one.
+    public class PictureEdit : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemPictureEdit(); }
+        protected override Control CreateEditor() { return new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }; }
+        public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)base.Properties; } }
+        PictureBox Box { get { return (PictureBox)Editor; } }
+        protected override Size DefaultEditSize { get { return new Size(100, 96); } }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            switch (Properties.SizeMode)
+            {
+                case PictureSizeMode.Clip: Box.SizeMode = PictureBoxSizeMode.Normal; break;
+                case PictureSizeMode.Stretch: Box.SizeMode = PictureBoxSizeMode.StretchImage; break;
+                default: Box.SizeMode = PictureBoxSizeMode.Zoom; break;
+            }
+        }
+
+        public Image Image
+        {
+            get { return Box.Image; }
+            set { EditValue = value; }
+        }
+
+        protected override void ShowValueCore()
+        {
+            if (editValue is Image img) Box.Image = img;
+            else if (editValue is byte[] bytes && bytes.Length > 0)
+            {
+                try { Box.Image = Image.FromStream(new System.IO.MemoryStream(bytes)); } catch (ArgumentException) { Box.Image = null; }
+            }
+            else Box.Image = null;
+        }
+
+        public void LoadImage()
+        {
+            using (var d = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.gif;*.png|All|*.*" })
+                if (d.ShowDialog() == DialogResult.OK) EditValue = System.IO.File.ReadAllBytes(d.FileName);
+        }
+    }
+
+    public class HyperLinkEdit : ButtonEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemHyperLinkEdit(); }
+        public new RepositoryItemHyperLinkEdit Properties { get { return (RepositoryItemHyperLinkEdit)base.Properties; } }
+        public event EventHandler<OpenLinkEventArgs> OpenLink;
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (!string.IsNullOrEmpty(Properties.Caption) && string.IsNullOrEmpty(Text)) { updating = true; Editor.Text = Properties.Caption; updating = false; }
+            Editor.ForeColor = Color.Blue;
+            Editor.Cursor = Cursors.Hand;
+            Editor.Click += (s, e) => OpenLink?.Invoke(this, new OpenLinkEventArgs { EditValue = EditValue });
+        }
+    }
+
+    // A one-line text whose button opens a multi-line editor of PopupFormSize.
+    public class MemoExEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemMemoExEdit(); }
+        public new RepositoryItemMemoExEdit Properties { get { return (RepositoryItemMemoExEdit)base.Properties; } }
+        public MemoExEdit() { ButtonClick += (s, e) => ShowPopup(); if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(ButtonPredefines.Ellipsis)); }
+        public override void ShowPopup()
+        {
+            if (!RaiseQueryPopUp()) return;
+            var size = Properties.PopupFormSize.IsEmpty ? new Size(Math.Max(Width, 200), 120) : Properties.PopupFormSize;
+            var box = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, Size = size, Text = Text, ReadOnly = Properties.ReadOnly };
+            var dd = new ToolStripDropDown { Padding = Padding.Empty };
+            dd.Items.Add(new ToolStripControlHost(box) { AutoSize = false, Size = size, Padding = Padding.Empty, Margin = Padding.Empty });
+            dd.Closed += (s, e) => { if (!Properties.ReadOnly) EditValue = box.Text; RaiseClosed(); };
+            dd.Show(this, new Point(0, Height));
+        }
+    }
+
+    public class SplitterControl : Splitter
+    {
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+    }
+
+    // A read-only text showing the checked values; its button opens a drop-down with a CheckedListBox.
+    public class CheckedComboBoxEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemCheckedComboBoxEdit(); }
+        public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)base.Properties; } }
+
+        public CheckedComboBoxEdit()
+        {
+            ((TextBox)Editor).ReadOnly = true;
+            Editor.Click += (s, e) => ShowPopup();
+            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
+            ButtonClick += (s, e) => ShowPopup();
+        }
+
+        string CheckedText()
+        {
+            var parts = new System.Collections.Generic.List<string>();
+            foreach (var it in Properties.Items) if (it.CheckState == CheckState.Checked) parts.Add(Convert.ToString(it.Value));
+            return string.Join(Properties.SeparatorChar + " ", parts);
+        }
+
+        void Update() { SetEditValue(CheckedText(), true); }
+
+        public void CheckAll() { foreach (var it in Properties.Items) it.CheckState = CheckState.Checked; Update(); }
+        public void SetEditValue(object value)
+        {
+            var set = new System.Collections.Generic.HashSet<string>();
+            foreach (var s in Convert.ToString(value).Split(Properties.SeparatorChar)) set.Add(s.Trim());
+            foreach (var it in Properties.Items) it.CheckState = set.Contains(Convert.ToString(it.Value)) ? CheckState.Checked : CheckState.Unchecked;
+            Update();
+        }
+
+        protected override void OnEditorTextChanged() { }
+
+        public override object EditValue
+        {
+            get { return editValue ?? ""; }
+            set { SetEditValue(value); }
+        }
+
+        public override void ShowPopup()
+        {
+            var list = new CheckedListBox { CheckOnClick = true, Width = Math.Max(Width, 120), Height = Math.Min(200, 18 * Properties.Items.Count + 6) };
+            foreach (var it in Properties.Items) list.Items.Add(it, it.CheckState == CheckState.Checked);
+            list.ItemCheck += (s, e) => BeginInvoke((Action)(() =>
+            {
+                Properties.Items[e.Index].CheckState = e.NewValue;
+                Update();
+            }));
+            var dd = new ToolStripDropDown { Padding = Padding.Empty };
+            dd.Items.Add(new ToolStripControlHost(list) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = list.Size });
+            dd.Closed += (s, e) => RaiseClosed();
+            dd.Show(this, new Point(0, Height));
+        }
+    }
+
+    public class PopupContainerEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemPopupContainerEdit(); }
+        public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)base.Properties; } }
+        ToolStripDropDown drop;
+
+        public PopupContainerEdit()
+        {
+            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
+            ButtonClick += (s, e) => ShowPopup();
+        }
+
+        public event QueryResultValueEventHandler QueryResultValue;
+
+        public override void ShowPopup()
+        {
+            var c = Properties.PopupControl;
+            if (c == null || !RaiseQueryPopUp()) return;
+            c.OwnerEdit = this;
+            drop = new ToolStripDropDown { Padding = Padding.Empty };
+            drop.Items.Add(new ToolStripControlHost(c) { AutoSize = false, Size = c.Size, Padding = Padding.Empty, Margin = Padding.Empty });
+            drop.Closed += (s, e) => RaiseClosed();
+            drop.Show(this, new Point(0, Height));
+        }
+
+        // Closing asks QueryResultValue for the value chosen in the popup control.
+        public override void ClosePopup()
+        {
+            drop?.Close();
+            var e = new QueryResultValueEventArgs { Value = EditValue };
+            QueryResultValue?.Invoke(this, e);
+            EditValue = e.Value;
+        }
+    }
+
+    public class ProgressBarControl : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemProgressBar(); }
+        protected override Control CreateEditor() { return new ProgressBar(); }
+        public new RepositoryItemProgressBar Properties { get { return (RepositoryItemProgressBar)base.Properties; } }
+        ProgressBar Bar { get { return (ProgressBar)Editor; } }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Bar.Minimum = Properties.Minimum; Bar.Maximum = Math.Max(Properties.Maximum, Properties.Minimum); Bar.Step = Properties.Step;
+            ShowValueCore();
+        }
+
+        protected override void ShowValueCore()
+        {
+            Bar.Minimum = Properties.Minimum; Bar.Maximum = Math.Max(Properties.Maximum, Properties.Minimum);
+            int p = Position;
+            Bar.Value = Math.Max(Bar.Minimum, Math.Min(Bar.Maximum, p));
+        }
+
+        public int Position
+        {
+            get { return editValue == null || editValue is DBNull ? 0 : Convert.ToInt32(editValue); }
+            set { EditValue = value; }
+        }
+
+        public override object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value == null ? 0 : (object)Convert.ToInt32(value), true); }
+        }
+
+        public void PerformStep() { Position = Position + Properties.Step; }
+        public void Increment(int value) { Position = Position + value; }
+    }
+
+    public class MarqueeProgressBarControl : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemMarqueeProgressBar(); }
+        protected override Control CreateEditor() { return new ProgressBar { Style = ProgressBarStyle.Marquee }; }
+        public new RepositoryItemMarqueeProgressBar Properties { get { return (RepositoryItemMarqueeProgressBar)base.Properties; } }
+        public override string Text { get { return Convert.ToString(editValue); } set { EditValue = value; } }
+    }
+
+    public class CheckedListBoxControl : CheckedListBox { }
+}

@@ -1,0 +1,369 @@
+// Stand-in for DevExpress (commercial UI suite, not served by any registry): DevExpress.XtraLayout
+// (layout control, groups, items, tabbed groups, localizer). The designer already places each hosted
+// control at its laid-out Location/Size; the layout control adds each item's caption as a real Label
+// beside its control, hides the controls of hidden items and of unselected tabs, and shows a real tab
+// strip for a tabbed group.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
+
+namespace DevExpress.XtraLayout.Utils
+{
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+
+    public struct Padding
+    {
+        public Padding(int all) : this(all, all, all, all) { }
+        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public int Top { get; set; }
+        public int Bottom { get; set; }
+    }
+
+    public class LayoutGroupItemCollection : IEnumerable<BaseLayoutItem>
+    {
+        readonly LayoutGroup group;
+        readonly List<BaseLayoutItem> items = new List<BaseLayoutItem>();
+        internal LayoutGroupItemCollection(LayoutGroup group) { this.group = group; }
+        public int Count { get { return items.Count; } }
+        public BaseLayoutItem this[int index] { get { return items[index]; } }
+        public void Add(BaseLayoutItem item) { Attach(item); group.Relayout(); }
+        public void AddRange(BaseLayoutItem[] list) { foreach (var i in list) Attach(i); group.Relayout(); }
+        void Attach(BaseLayoutItem item) { item.Parent = group; items.Add(item); }
+        public void Remove(BaseLayoutItem item) { items.Remove(item); item.Parent = null; group.Relayout(); }
+        public bool Contains(BaseLayoutItem item) { return items.Contains(item); }
+        public BaseLayoutItem FindByName(string name) { return items.Find(i => i.Name == name); }
+        public IEnumerator<BaseLayoutItem> GetEnumerator() { return items.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
+    }
+}
+
+namespace DevExpress.XtraLayout.Customization { }
+
+namespace DevExpress.XtraLayout.Localization
+{
+    public enum LayoutStringId { CustomizationFormTitle, HideItemMenutext, LockItemSizeMenuText, RenameMenuText, TextPositionMenuText, ResetLayoutMenuText }
+
+    public class LayoutLocalizer
+    {
+        static LayoutLocalizer active = new LayoutLocalizer();
+        public static LayoutLocalizer Active { get { return active; } set { active = value ?? new LayoutLocalizer(); } }
+        public virtual string Language { get { return "English"; } }
+        public virtual string GetLocalizedString(LayoutStringId id) { return id.ToString(); }
+    }
+
+    public class LayoutResLocalizer : LayoutLocalizer { }
+}
+
+namespace DevExpress.XtraLayout
+{
+    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
+    public enum TextAlignModeGroup { AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+    public enum ItemDragDropMode { Default, Allow, DenyAll }
+
+    public class OptionsItemText
+    {
+        public int TextToControlDistance { get; set; } = 5;
+        public TextAlignModeGroup TextAlignMode { get; set; }
+    }
+
+    public class BaseLayoutItemCustomizationOptions
+    {
+        public ItemDragDropMode AllowDrag { get; set; }
+        public ItemDragDropMode AllowDrop { get; set; }
+    }
+
+    public class BaseLayoutItem : Component, ISupportInitialize
+    {
+        LayoutVisibility visibility;
+        string text = "";
+        public string Name { get; set; }
+        public string Text { get { return text; } set { text = value ?? ""; Changed(); } }
+        public string CustomizationFormText { get; set; }
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        public Size MinSize { get; set; }
+        public Size MaxSize { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+        public Size TextSize { get; set; }
+        public bool TextVisible { get; set; } = true;
+        public Locations TextLocation { get; set; }
+        public bool AllowHotTrack { get; set; }
+        public bool AllowHtmlStringInCaption { get; set; }
+        public object Tag { get; set; }
+        public Utils.Padding Padding { get; set; }
+        public Utils.Padding Spacing { get; set; }
+        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+        public BaseLayoutItemCustomizationOptions OptionsCustomization { get; } = new BaseLayoutItemCustomizationOptions();
+        public LayoutGroup Parent { get; internal set; }
+        public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }
+        public bool Visible { get { return visibility != LayoutVisibility.Never; } }
+        public bool IsHidden { get { return !Visible; } }
+        public int Width { get { return Size.Width; } set { Size = new Size(value, Size.Height); } }
+        public int Height { get { return Size.Height; } set { Size = new Size(Size.Width, value); } }
+        public SuperToolTip OptionsToolTip { get; set; }
+        public int TextToControlDistance { get; set; } = 5;
+        public event EventHandler Click;
+        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
+
+        internal LayoutControl Owner { get { var p = this; while (p.Parent != null) p = p.Parent; return (p as LayoutControlGroup)?.OwnerControl; } }
+        internal bool Shown()
+        {
+            for (BaseLayoutItem i = this; i != null; i = i.Parent)
+            {
+                if (!i.Visible) return false;
+                if (i.Parent is TabbedGroupHost tg && tg.SelectedTabPage != i) return false;
+            }
+            return true;
+        }
+        protected void Changed() { Owner?.ApplyLayout(); }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void HideToCustomization() { Visibility = LayoutVisibility.Never; }
+        public void RestoreFromCustomization() { Visibility = LayoutVisibility.Always; }
+    }
+    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+
+    public class LayoutControlItem : BaseLayoutItem
+    {
+        Control control;
+        internal Label Label;
+        public LayoutControlItem() { }
+        public LayoutControlItem(LayoutControl layout, Control control) { Control = control; layout?.Root.Items.Add(this); }
+        public Control Control { get { return control; } set { control = value; Changed(); } }
+        public TextAlignModeItem TextAlignMode { get; set; }
+        public ContentAlignment ControlAlignment { get; set; }
+        public bool FillControlToClientArea { get; set; } = true;
+        public Image Image { get; set; }
+    }
+
+    public class EmptySpaceItem : LayoutControlItem { public EmptySpaceItem() { TextVisible = false; } }
+    public class SimpleSeparator : EmptySpaceItem { }
+    public class SplitterItem : EmptySpaceItem { }
+    public class SimpleLabelItem : EmptySpaceItem { }
+
+    public class LayoutGroup : BaseLayoutItem
+    {
+        public LayoutGroup() { Items = new LayoutGroupItemCollection(this); }
+        public LayoutGroupItemCollection Items { get; }
+        internal void Relayout() { Owner?.ApplyLayout(); }
+        public bool GroupBordersVisible { get; set; } = true;
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+        public TextAlignModeGroup TextAlignMode { get; set; }
+        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        public bool Expanded { get; set; } = true;
+        public bool ExpandButtonVisible { get; set; }
+        public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
+        public LayoutControlItem AddItem() { var i = new LayoutControlItem(); Items.Add(i); return i; }
+        public LayoutControlGroup AddGroup() { var g = new LayoutControlGroup(); Items.Add(g); return g; }
+        public void BeginUpdate() { }
+        public void EndUpdate() { Changed(); }
+    }
+
+    public class LayoutControlGroup : LayoutGroup
+    {
+        internal LayoutControl OwnerControl { get; set; }
+        public bool AllowDrawBackground { get; set; } = true;
+    }
+
+    public class LayoutTabPageChangedEventArgs : EventArgs
+    {
+        public LayoutTabPageChangedEventArgs(LayoutGroup prevPage, LayoutGroup page) { PrevPage = prevPage; Page = page; }
+        public LayoutGroup PrevPage { get; }
+        public LayoutGroup Page { get; }
+    }
+    public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
+
+    public class LayoutTabPageChangingEventArgs : LayoutTabPageChangedEventArgs
+    {
+        public LayoutTabPageChangingEventArgs(LayoutGroup prevPage, LayoutGroup page) : base(prevPage, page) { }
+        public bool Cancel { get; set; }
+    }
+    public delegate void LayoutTabPageChangingEventHandler(object sender, LayoutTabPageChangingEventArgs e);
+
+    public class TabbedGroupHost : LayoutGroup
+    {
+        LayoutGroup selected;
+        internal TabControl Strip;
+        public TabbedGroupHost() { TabPages = new TabbedGroupPages(this); }
+        public TabbedGroupPages TabPages { get; }
+        public event LayoutTabPageChangedEventHandler SelectedPageChanged;
+        public event LayoutTabPageChangingEventHandler SelectedPageChanging;
+        public LayoutGroup SelectedTabPage
+        {
+            get { return selected ?? (TabPages.Count > 0 ? TabPages[0] : null); }
+            set
+            {
+                var prev = SelectedTabPage;
+                if (value == selected) return;
+                var a = new LayoutTabPageChangingEventArgs(prev, value);
+                SelectedPageChanging?.Invoke(this, a);
+                if (a.Cancel) { Owner?.ApplyLayout(); return; }
+                selected = value;
+                Changed();
+                SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, value));
+            }
+        }
+        public int SelectedTabPageIndex
+        {
+            get { return TabPages.IndexOf(SelectedTabPage); }
+            set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; }
+        }
+    }
+
+    public class TabbedGroupPages : List<LayoutGroup>
+    {
+        readonly TabbedGroupHost owner;
+        internal TabbedGroupPages(TabbedGroupHost owner) { this.owner = owner; }
+        public new void Add(LayoutGroup g) { g.Parent = owner; base.Add(g); }
+        public void AddRange(BaseLayoutItem[] pages) { foreach (var p in pages) if (p is LayoutGroup g) Add(g); }
+    }
+
+    public class TabbedControlGroup : TabbedGroupHost { }
+
+    // A panel holding the laid-out controls; adds the item captions and shows/hides per item.
+    public class LayoutControl : Panel, ISupportInitialize
+    {
+        LayoutControlGroup root;
+        bool initializing;
+        public LayoutControl() { Root = new LayoutControlGroup(); }
+        public LayoutControlGroup Root
+        {
+            get { return root; }
+            set { root = value; if (root != null) root.OwnerControl = this; ApplyLayout(); }
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public object MenuManager { get; set; }
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+        public LayoutControlOptionsView OptionsView { get; } = new LayoutControlOptionsView();
+        public LayoutControlOptionsCustomizationForm OptionsCustomizationForm { get; } = new LayoutControlOptionsCustomizationForm();
+        public bool AllowCustomization { get; set; } = true;
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; ApplyLayout(); }
+        public void BeginUpdate() { initializing = true; }
+        public void EndUpdate() { initializing = false; ApplyLayout(); }
+        public void ShowCustomizationForm() { }
+        public void HideCustomizationForm() { }
+        public void SaveLayoutToXml(string file) { }
+        public void RestoreLayoutFromXml(string file) { }
+        public void BestFit() { }
+
+        protected override void OnCreateControl() { base.OnCreateControl(); ApplyLayout(); }
+
+        internal void ApplyLayout()
+        {
+            if (initializing || root == null) return;
+            SuspendLayout();
+            try { Apply(root); }
+            finally { ResumeLayout(); }
+        }
+
+        void Apply(BaseLayoutItem item)
+        {
+            bool shown = item.Shown();
+            if (item is LayoutControlItem li && li.Control != null)
+            {
+                var c = li.Control;
+                if (c.Parent == null) Controls.Add(c);
+                c.Visible = shown;
+                bool wantLabel = li.TextVisible && li.Text.Length > 0;
+                if (wantLabel && li.Label == null)
+                {
+                    li.Label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
+                    li.Label.Click += (s, e) => li.RaiseClick();
+                    Controls.Add(li.Label);
+                }
+                if (li.Label != null)
+                {
+                    var l = li.Label;
+                    l.Text = li.Text;
+                    l.Visible = wantLabel && shown;
+                    if (li.AppearanceItemCaption.Options.UseForeColor) l.ForeColor = li.AppearanceItemCaption.ForeColor;
+                    int dist = li.TextToControlDistance;
+                    var measured = TextRenderer.MeasureText(li.Text, Font);
+                    if (li.TextLocation == Locations.Top)
+                    {
+                        int h = li.TextSize.Height > 0 ? li.TextSize.Height : measured.Height;
+                        l.Bounds = new Rectangle(c.Left, c.Top - h - dist, Math.Max(c.Width, measured.Width), h);
+                    }
+                    else
+                    {
+                        int w = li.TextSize.Width > 0 ? li.TextSize.Width : measured.Width;
+                        l.Bounds = new Rectangle(Math.Max(0, c.Left - w - dist), c.Top, w, Math.Max(c.Height, measured.Height));
+                    }
+                }
+            }
+            if (item is TabbedGroupHost tg) ApplyTabs(tg, shown);
+            if (item is LayoutGroup g)
+            {
+                foreach (var child in g.Items) Apply(child);
+                if (item is TabbedGroupHost t) foreach (var page in t.TabPages) Apply(page);
+            }
+        }
+
+        // A real tab strip just above the controls of the tabbed group's pages.
+        void ApplyTabs(TabbedGroupHost tg, bool shown)
+        {
+            if (tg.Strip == null)
+            {
+                tg.Strip = new TabControl { Height = 22 };
+                tg.Strip.SelectedIndexChanged += (s, e) => { if (tg.Strip.SelectedIndex >= 0 && tg.Strip.SelectedIndex < tg.TabPages.Count && !applyingTabs) tg.SelectedTabPage = tg.TabPages[tg.Strip.SelectedIndex]; };
+                Controls.Add(tg.Strip);
+            }
+            applyingTabs = true;
+            try
+            {
+                if (tg.Strip.TabPages.Count != tg.TabPages.Count)
+                {
+                    tg.Strip.TabPages.Clear();
+                    foreach (var p in tg.TabPages) tg.Strip.TabPages.Add(new TabPage(p.Text));
+                }
+                int sel = tg.SelectedTabPageIndex;
+                if (sel >= 0 && tg.Strip.SelectedIndex != sel) tg.Strip.SelectedIndex = sel;
+                var bounds = Rectangle.Empty;
+                foreach (var p in tg.TabPages) bounds = Union(bounds, ControlBounds(p));
+                tg.Strip.Visible = shown && !bounds.IsEmpty;
+                if (!bounds.IsEmpty) tg.Strip.Bounds = new Rectangle(bounds.Left, Math.Max(0, bounds.Top - 26), bounds.Width, 22);
+                tg.Strip.BringToFront();
+            }
+            finally { applyingTabs = false; }
+        }
+        bool applyingTabs;
+
+        static Rectangle Union(Rectangle a, Rectangle b) { return a.IsEmpty ? b : b.IsEmpty ? a : Rectangle.Union(a, b); }
+        static Rectangle ControlBounds(BaseLayoutItem item)
+        {
+            if (item is LayoutControlItem li && li.Control != null)
+            {
+                var r = li.Control.Bounds;
+                if (li.Label != null) r = Rectangle.Union(r, li.Label.Bounds);
+                return r;
+            }
+            var b = Rectangle.Empty;
+            if (item is LayoutGroup g) foreach (var c in g.Items) b = Union(b, ControlBounds(c));
+            return b;
+        }
+    }
+
+    public class LayoutControlOptionsView
+    {
+        public bool UseDefaultDragAndDropRendering { get; set; } = true;
+        public bool AllowHotTrack { get; set; }
+        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
+    }
+
+    public class LayoutControlOptionsCustomizationForm
+    {
+        public bool ShowPropertyGrid { get; set; }
+        public bool ShowLoadButton { get; set; } = true;
+        public bool ShowSaveButton { get; set; } = true;
+    }
+}

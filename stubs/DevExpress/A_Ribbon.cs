@@ -1,0 +1,450 @@
+// Stand-in for DevExpress (commercial UI suite, not served by any registry): DevExpress.XtraBars.Ribbon
+// (RibbonForm, RibbonControl, pages, page groups, status bar, application menu, galleries),
+// DevExpress.XtraBars.Ribbon.ViewInfo, DevExpress.XtraBars.Helpers (skin gallery).
+// The ribbon is a real TabControl (one tab a page) whose pages hold one real ToolStrip a page group;
+// item links are ToolStripItems there, so clicking them fires the items' ItemClick.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Ribbon.Gallery;
+using DevExpress.XtraBars.Ribbon.ViewInfo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple, Red, DarkBlue }
+    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, Office2019 }
+    public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
+    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
+    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+
+    public class RibbonForm : XtraForm
+    {
+        public RibbonControl Ribbon { get; set; }
+        public RibbonStatusBar StatusBar { get; set; }
+        public bool RibbonVisibility { get; set; } = true;
+    }
+
+    public class RibbonPageGroup : Component, ILinksOwner
+    {
+        readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Left, AutoSize = true, LayoutStyle = ToolStripLayoutStyle.Flow };
+        bool visible = true;
+        string text = "";
+        public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(this); }
+        public RibbonPageGroup(string text) : this() { Text = text; }
+        public BarItemLinkCollection ItemLinks { get; }
+        public string Name { get; set; }
+        public string Text { get { return text; } set { text = value ?? ""; strip.Text = text; strip.AccessibleName = text; } }
+        public bool Visible { get { return visible; } set { visible = value; strip.Visible = value; } }
+        public bool ShowCaptionButton { get; set; } = true;
+        public bool AllowTextClipping { get; set; } = true;
+        public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object Tag { get; set; }
+        public RibbonPage Page { get; internal set; }
+        public event EventHandler CaptionButtonClick;
+        internal ToolStrip Strip { get { return strip; } }
+        ToolStripItemCollection ILinksOwner.LinkItems { get { return strip.Items; } }
+        bool ILinksOwner.IsMenu { get { return false; } }
+    }
+
+    public class RibbonPageGroupCollection : List<RibbonPageGroup>
+    {
+        readonly RibbonPage page;
+        internal RibbonPageGroupCollection(RibbonPage page) { this.page = page; }
+        public new void Add(RibbonPageGroup g) { base.Add(g); page.Attach(g); }
+        public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
+        public RibbonPageGroup this[string name] { get { return Find(g => g.Name == name || g.Text == name); } }
+    }
+
+    public class RibbonPage : Component
+    {
+        internal readonly TabPage Tab = new TabPage();
+        readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+        bool visible = true;
+        public RibbonPage() { Groups = new RibbonPageGroupCollection(this); Tab.Controls.Add(panel); Tab.Tag = this; }
+        public RibbonPage(string text) : this() { Text = text; }
+        public RibbonPageGroupCollection Groups { get; }
+        public string Name { get { return Tab.Name; } set { Tab.Name = value; } }
+        public string Text { get { return Tab.Text; } set { Tab.Text = value; } }
+        public object Tag { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public Image Image { get; set; }
+        public RibbonControl Ribbon { get; internal set; }
+        public bool Visible { get { return visible; } set { visible = value; Ribbon?.ShowPages(); } }
+        internal void Attach(RibbonPageGroup g)
+        {
+            g.Page = this;
+            panel.Controls.Add(g.Strip);
+            panel.Controls.Add(new Label { Width = 1, Height = 60, BorderStyle = BorderStyle.Fixed3D, Margin = new Padding(2) });
+        }
+    }
+
+    public class RibbonPageCollection : List<RibbonPage>
+    {
+        readonly RibbonControl ribbon;
+        internal RibbonPageCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
+        public new void Add(RibbonPage p) { base.Add(p); p.Ribbon = ribbon; ribbon.ShowPages(); }
+        public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
+        public RibbonPage this[string name] { get { return Find(p => p.Name == name || p.Text == name); } }
+    }
+
+    public class RibbonPageCategoryCollection : List<RibbonPageCategory>
+    {
+        public void AddRange(RibbonPageCategory[] c) { base.AddRange(c); }
+    }
+    public class RibbonPageCategory : Component
+    {
+        public string Text { get; set; }
+        public string Name { get; set; }
+        public Color Color { get; set; }
+        public bool Visible { get; set; } = true;
+    }
+
+    public class RibbonQuickAccessToolbar : ILinksOwner
+    {
+        internal readonly ToolStrip Strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, Visible = false };
+        public RibbonQuickAccessToolbar() { ItemLinks = new BarItemLinkCollection(this); }
+        public BarItemLinkCollection ItemLinks { get; }
+        ToolStripItemCollection ILinksOwner.LinkItems { get { Strip.Visible = true; return Strip.Items; } }
+        bool ILinksOwner.IsMenu { get { return false; } }
+    }
+
+    public class RibbonBarItems : List<BarItem>
+    {
+        readonly RibbonControl ribbon;
+        internal RibbonBarItems(RibbonControl ribbon) { this.ribbon = ribbon; }
+        public new void Add(BarItem item) { if (item.Ribbon == null) item.Ribbon = ribbon; base.Add(item); }
+        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
+        public BarItem this[string name] { get { return Find(i => i.Name == name); } }
+    }
+
+    public class RibbonPageChangingEventArgs : CancelEventArgs
+    {
+        public RibbonPage Page { get; set; }
+    }
+
+    public class RibbonControl : Control, ISupportInitialize
+    {
+        readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+        readonly RibbonViewInfo viewInfo;
+        public RibbonControl()
+        {
+            Pages = new RibbonPageCollection(this);
+            Items = new RibbonBarItems(this);
+            viewInfo = new RibbonViewInfo(this);
+            Dock = DockStyle.Top;
+            Height = 110;
+            Controls.Add(tabs);
+            Controls.Add(Toolbar.Strip);
+            tabs.SelectedIndexChanged += (s, e) => { if (!showing) SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
+        }
+        public RibbonPageCollection Pages { get; }
+        public RibbonPageCategoryCollection PageCategories { get; } = new RibbonPageCategoryCollection();
+        public RibbonBarItems Items { get; }
+        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public BarItem ExpandCollapseItem { get; } = new BarButtonItem();
+        public RibbonStatusBar StatusBar { get; set; }
+        public object ApplicationButtonDropDownControl { get; set; }
+        public Image ApplicationIcon { get; set; }
+        public string ApplicationCaption { get; set; }
+        public string ApplicationButtonText { get; set; }
+        public object Images { get; set; }
+        public object LargeImages { get; set; }
+        public int MaxItemId { get; set; }
+        public RibbonControlColorScheme ColorScheme { get; set; }
+        public RibbonControlStyle RibbonStyle { get; set; }
+        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
+        public bool ShowToolbarCustomizeItem { get; set; }
+        public bool ShowExpandCollapseButton { get; set; }
+        public DefaultBoolean ShowApplicationButton { get; set; }
+        public bool AllowMinimizeRibbon { get; set; } = true;
+        public bool AllowCustomization { get; set; }
+        public bool TransparentEditors { get; set; }
+        public object ToolTipController { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public BarManager Manager { get { return null; } }
+        public RibbonViewInfo ViewInfo { get { return viewInfo; } }
+        public event EventHandler SelectedPageChanged;
+        public event RibbonPageChangingEventHandler SelectedPageChanging;
+        public event ItemClickEventHandler ItemClick;
+        internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
+
+        bool showing;
+        // Shows a tab for each visible page, in order.
+        internal void ShowPages()
+        {
+            showing = true;
+            try
+            {
+                var selected = tabs.SelectedTab;
+                tabs.TabPages.Clear();
+                foreach (var p in Pages) if (p.Visible) tabs.TabPages.Add(p.Tab);
+                if (selected != null && tabs.TabPages.Contains(selected)) tabs.SelectedTab = selected;
+            }
+            finally { showing = false; }
+        }
+
+        public RibbonPage SelectedPage
+        {
+            get { return tabs.SelectedTab?.Tag as RibbonPage; }
+            set
+            {
+                if (value == null || !tabs.TabPages.Contains(value.Tab)) return;
+                var e = new RibbonPageChangingEventArgs { Page = value };
+                SelectedPageChanging?.Invoke(this, e);
+                if (!e.Cancel) tabs.SelectedTab = value.Tab;
+            }
+        }
+
+        bool minimized;
+        public bool Minimized
+        {
+            get { return minimized; }
+            set { minimized = value; Height = value ? tabs.ItemSize.Height + 6 + (Toolbar.Strip.Visible ? Toolbar.Strip.Height : 0) : 110; }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { ShowPages(); }
+        public void ForceInitialize() { ShowPages(); }
+        public void MergeRibbon(RibbonControl child) { }
+        public void UnMergeRibbon() { }
+    }
+    public delegate void RibbonPageChangingEventHandler(object sender, RibbonPageChangingEventArgs e);
+
+    // The status bar at the bottom of a ribbon form: a real StatusStrip.
+    public class RibbonStatusBar : Control, ILinksOwner
+    {
+        readonly StatusStrip strip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
+        public RibbonStatusBar()
+        {
+            ItemLinks = new BarItemLinkCollection(this);
+            Dock = DockStyle.Bottom;
+            Height = 24;
+            Controls.Add(strip);
+        }
+        public BarItemLinkCollection ItemLinks { get; }
+        public RibbonControl Ribbon { get; set; }
+        ToolStripItemCollection ILinksOwner.LinkItems { get { return strip.Items; } }
+        bool ILinksOwner.IsMenu { get { return false; } }
+    }
+
+    // The application menu: a context menu shown from the ribbon's application button.
+    public class ApplicationMenu : PopupMenu
+    {
+        public ApplicationMenu() { }
+        public ApplicationMenu(IContainer container) : base(container) { }
+        public bool ShowRightPane { get; set; }
+        public int RightPaneWidth { get; set; }
+        public Control RightPaneControlContainer { get; set; }
+        public Control BottomPaneControlContainer { get; set; }
+    }
+
+    public class GalleryItemClickEventArgs : EventArgs
+    {
+        public GalleryItemClickEventArgs(GalleryItem item, BaseGallery gallery) { Item = item; Gallery = gallery; }
+        public GalleryItem Item { get; }
+        public BaseGallery Gallery { get; }
+    }
+    public delegate void GalleryItemClickEventHandler(object sender, GalleryItemClickEventArgs e);
+
+    public class InplaceGalleryEventArgs : EventArgs
+    {
+        public InplaceGalleryEventArgs(StandaloneGallery popupGallery) { PopupGallery = popupGallery; }
+        public StandaloneGallery PopupGallery { get; }
+    }
+    public delegate void InplaceGalleryEventHandler(object sender, InplaceGalleryEventArgs e);
+
+    public class GalleryItem
+    {
+        public GalleryItem() { }
+        public GalleryItem(Image image, string caption, string description) { Image = image; Caption = caption; Description = description; }
+        public string Caption { get; set; } = "";
+        public string Description { get; set; }
+        public string Hint { get; set; }
+        public Image Image { get; set; }
+        public Image HoverImage { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object Tag { get; set; }
+        public bool Checked { get; set; }
+        public bool Visible { get; set; } = true;
+        public SuperToolTip SuperTip { get; set; }
+    }
+
+    public class GalleryItemCollection : List<GalleryItem>
+    {
+        public void AddRange(GalleryItem[] items) { base.AddRange(items); }
+    }
+
+    public class GalleryItemGroup
+    {
+        public string Caption { get; set; } = "";
+        public bool Visible { get; set; } = true;
+        public GalleryItemCollection Items { get; } = new GalleryItemCollection();
+    }
+
+    public class GalleryItemGroupCollection : List<GalleryItemGroup>
+    {
+        public void AddRange(GalleryItemGroup[] groups) { base.AddRange(groups); }
+    }
+
+    public class BaseGallery
+    {
+        public GalleryItemGroupCollection Groups { get; } = new GalleryItemGroupCollection();
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowHoverImages { get; set; }
+        public bool ShowItemText { get; set; }
+        public bool ShowGroupCaption { get; set; } = true;
+        public int ColumnCount { get; set; }
+        public int RowCount { get; set; }
+        public Size ImageSize { get; set; }
+        public Size HoverImageSize { get; set; }
+        public bool FixedHoverImageSize { get; set; }
+        public object Images { get; set; }
+        public object HoverImages { get; set; }
+        public event GalleryItemClickEventHandler ItemClick;
+        public event GalleryItemClickEventHandler ItemCheckedChanged;
+        internal void RaiseItemClick(object sender, GalleryItem item) { ItemClick?.Invoke(sender, new GalleryItemClickEventArgs(item, this)); }
+        // Copies the groups and items of another gallery.
+        public void CreateFrom(BaseGallery source)
+        {
+            Groups.Clear();
+            foreach (var g in source.Groups)
+            {
+                var ng = new GalleryItemGroup { Caption = g.Caption, Visible = g.Visible };
+                foreach (var i in g.Items) ng.Items.Add(new GalleryItem { Caption = i.Caption, Description = i.Description, Hint = i.Hint, Image = i.Image, HoverImage = i.HoverImage, ImageIndex = i.ImageIndex, Tag = i.Tag, Checked = i.Checked, Visible = i.Visible });
+                Groups.Add(ng);
+            }
+        }
+    }
+
+    public class RibbonGalleryBarItem : BarItem
+    {
+        public RibbonGalleryBarItem() { }
+        public RibbonGalleryBarItem(RibbonControl ribbon) { Ribbon = ribbon; }
+        public InRibbonGallery Gallery { get; } = new InRibbonGallery();
+        public object GalleryDropDown { get; set; }
+        public event GalleryItemClickEventHandler GalleryItemClick;
+        public event InplaceGalleryEventHandler GalleryInitDropDownGallery;
+        public event InplaceGalleryEventHandler GalleryPopupClose;
+
+        // A drop-down menu of the gallery's items (made when it opens); clicking one raises ItemClick.
+        internal override ToolStripItem CreateToolItem(BarItemLink link)
+        {
+            var t = new ToolStripMenuItem();
+            Apply(t);
+            t.DropDownOpening += (s, e) =>
+            {
+                var popup = new StandaloneGallery();
+                popup.CreateFrom(Gallery);
+                GalleryInitDropDownGallery?.Invoke(this, new InplaceGalleryEventArgs(popup));
+                t.DropDownItems.Clear();
+                foreach (var g in popup.Groups)
+                {
+                    if (!g.Visible) continue;
+                    if (popup.ShowGroupCaption && g.Caption.Length > 0) t.DropDownItems.Add(new ToolStripLabel(g.Caption));
+                    foreach (var item in g.Items)
+                    {
+                        if (!item.Visible) continue;
+                        var it = item;
+                        var m = new ToolStripMenuItem(it.Caption, it.Image) { Checked = it.Checked };
+                        m.Click += (s2, e2) => PerformGalleryItemClick(it);
+                        t.DropDownItems.Add(m);
+                    }
+                }
+            };
+            t.DropDownItems.Add(new ToolStripMenuItem());
+            return t;
+        }
+
+        public void PerformGalleryItemClick(GalleryItem item)
+        {
+            foreach (var g in Gallery.Groups) foreach (var i in g.Items) i.Checked = i.Caption == item.Caption;
+            var e = new GalleryItemClickEventArgs(item, Gallery);
+            GalleryItemClick?.Invoke(this, e);
+            Gallery.RaiseItemClick(this, item);
+        }
+    }
+
+    public class BackstageViewControl : Control { }
+}
+
+namespace DevExpress.XtraBars.Ribbon.Gallery
+{
+    public class InRibbonGallery : BaseGallery { }
+    public class StandaloneGallery : BaseGallery { }
+    public class GalleryDropDown : PopupMenu
+    {
+        public GalleryDropDown() { }
+        public GalleryDropDown(System.ComponentModel.IContainer container) : base(container) { }
+        public InDropDownGallery Gallery { get; } = new InDropDownGallery();
+    }
+    public class InDropDownGallery : BaseGallery { }
+}
+
+namespace DevExpress.XtraBars.Ribbon.ViewInfo
+{
+    // The layout of the ribbon as the code reads it: the page panel and its group rectangles.
+    public class RibbonViewInfo
+    {
+        readonly RibbonControl ribbon;
+        internal RibbonViewInfo(RibbonControl ribbon) { this.ribbon = ribbon; }
+        public RibbonPanelViewInfo Panel
+        {
+            get
+            {
+                var page = ribbon.SelectedPage;
+                if (page == null) return null;
+                var tab = page.Tab;
+                var groups = new RibbonPageGroupViewInfoCollection();
+                foreach (var g in page.Groups)
+                    if (g.Visible && g.Strip.Parent != null)
+                        groups.Add(new RibbonPageGroupViewInfo(ribbon.RectangleToClient(g.Strip.RectangleToScreen(g.Strip.ClientRectangle))));
+                return new RibbonPanelViewInfo(ribbon.RectangleToClient(tab.RectangleToScreen(tab.ClientRectangle)), groups);
+            }
+        }
+    }
+
+    public class RibbonPanelViewInfo
+    {
+        internal RibbonPanelViewInfo(Rectangle bounds, RibbonPageGroupViewInfoCollection groups) { Bounds = bounds; Groups = groups; }
+        public Rectangle Bounds { get; }
+        public RibbonPageGroupViewInfoCollection Groups { get; }
+    }
+
+    public class RibbonPageGroupViewInfo
+    {
+        internal RibbonPageGroupViewInfo(Rectangle bounds) { Bounds = bounds; }
+        public Rectangle Bounds { get; }
+    }
+
+    public class RibbonPageGroupViewInfoCollection : List<RibbonPageGroupViewInfo> { }
+}
+
+namespace DevExpress.XtraBars.Helpers
+{
+    using DevExpress.XtraBars.Ribbon;
+
+    // Fills a gallery item with one entry a skin name; choosing one sets the default look and feel.
+    public static class SkinHelper
+    {
+        internal static readonly string[] SkinNames = { "DevExpress Style", "Office 2013", "Office 2010 Blue", "Office 2010 Black", "Office 2010 Silver", "Office 2007 Blue", "Black", "Blue", "Caramel", "Coffee", "Dark Side", "Darkroom", "Foggy", "Glass Oceans", "Lilian", "Liquid Sky", "London Liquid Sky", "McSkin", "Money Twins", "Seven", "Seven Classic", "Sharp", "Springtime", "Stardust", "Summer 2008", "The Asphalt World", "Valentine", "VS2010", "Xmas 2008 Blue" };
+
+        public static void InitSkinGallery(RibbonGalleryBarItem item) { InitSkinGallery(item, false); }
+        public static void InitSkinGallery(RibbonGalleryBarItem item, bool useDefaultCustomSkins)
+        {
+            var group = new GalleryItemGroup { Caption = "Skins" };
+            foreach (var name in SkinNames) group.Items.Add(new GalleryItem { Caption = name });
+            item.Gallery.Groups.Clear();
+            item.Gallery.Groups.Add(group);
+            item.Gallery.ItemClick += (s, e) => DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(e.Item.Caption);
+        }
+        public static void InitSkinPopupMenu(object menu) { }
+    }
+}

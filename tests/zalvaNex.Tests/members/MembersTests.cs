@@ -1,0 +1,197 @@
+using System;
+using System.Data;
+using Xunit;
+using zalvaNex.Common.Biz;
+using zalvaNex.Member.Biz;
+
+namespace zalvaNex.Tests.Members
+{
+    // The member jobs (M1-M10) through the 027 Doc classes the member screens call, on the tests' database.
+    public class MembersTests : IClassFixture<TestDatabase>
+    {
+        readonly TestDatabase db;
+
+        public MembersTests(TestDatabase db)
+        {
+            this.db = db;
+            ClientDBDoc.ClientName = "membertest";
+            ClientUserDoc.UserID = "tester";
+            // the member screens push changes to the online copy only when the church uses it
+            RegistryDoc registry = new RegistryDoc();
+            registry.SetValue("SmartSyncType", "2");
+            registry.SetValue("SmartWhoUpload", "N");
+            registry.SetValue("UseSmartApp", "OFF");
+        }
+
+        static MemberDoc NewMember(string name, string birthDate)
+        {
+            FamilyInfoDoc family = new FamilyInfoDoc();
+            family.AddrCity = "Seoul";
+            family.Create();
+            MemberDoc m = new MemberDoc();
+            m.FamilyInfoID = family.FamilyInfoID;
+            m.MemberName = name;
+            m.BirthDate = birthDate;
+            m.Create();
+            return m;
+        }
+
+        [Fact]
+        public void M1_RegisterMemberWithFamilyAndPhotoThenEditIt()
+        {
+            MemberDoc m = NewMember("홍길동", "1980-05-06");
+            new MemberPhotoDoc().Update(m.MemberID, new byte[] { 1, 2, 3 });
+            m.UpdateFieldString("Job", "목수", m.MemberID.ToString());
+
+            MemberDoc read = new MemberDoc();
+            read.MemberID = m.MemberID;
+            read.FindByID(true);
+            Assert.Equal("홍길동", read.MemberName);
+            Assert.Equal("1980-05-06", read.BirthDate);
+            Assert.Equal("목수", read.Job);
+            Assert.Equal(m.FamilyInfoID, read.FamilyInfoID);
+            Assert.Equal(new byte[] { 1, 2, 3 }, read.Photo);
+        }
+
+        [Fact]
+        public void M1_AFieldThatIsNoColumnIsNotWritten()
+        {
+            MemberDoc m = NewMember("김필드", "1970-01-01");
+            Assert.False(m.ContainsField("Job; DROP TABLE B003_Member"));
+            m.UpdateFieldString("Job; DROP TABLE B003_Member", "x", m.MemberID.ToString());
+            Assert.True(m.ContainsField("Job"));
+        }
+
+        [Fact]
+        public void M2_FindMemberByNameAndByAnyField()
+        {
+            MemberDoc m = NewMember("박찾기", "1990-02-03");
+            m.UpdateFieldString("MobilePhone", "010-5555-0001", m.MemberID.ToString());
+            SearchDoc search = new SearchDoc();
+            Assert.Contains(search.Search("Name", "찾기").Tables[0].Rows.Cast(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+            Assert.Contains(search.Search("All", "5555-0001").Tables[0].Rows.Cast(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+            Assert.Empty(search.Search("Name", "없는이름").Tables[0].Rows);
+        }
+
+        [Fact]
+        public void M3_SearchByBirthDate()
+        {
+            MemberDoc m = NewMember("최생일", "1961-07-15");
+            DataSet ds = new MemberDoc().FindByBirthDate(new DateTime(1961, 7, 1), new DateTime(1961, 7, 31), "");
+            Assert.Contains(ds.Tables[0].Rows.Cast(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+        }
+
+        [Fact]
+        public void M4_VisitIsSavedAndDeletedMemberIsListed()
+        {
+            MemberDoc m = NewMember("정심방", "1955-03-03");
+            VisitDoc v = new VisitDoc();
+            v.MemberID = m.MemberID;
+            v.Visitor = "목사";
+            v.Category = "A";
+            v.Subject = "대심방";
+            v.Create();
+            Assert.Equal(1, v.FindByMemberID().Tables[0].Rows.Count);
+
+            m.Deleted = true;
+            m.DeletedComment = "이명";
+            m.Delete();
+            Assert.Contains(new MemberDoc().FindByDeleted().Tables[0].Rows.Cast(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+        }
+
+        [Fact]
+        public void M6_SermonIsSavedForItsUser()
+        {
+            PreachDoc p = new PreachDoc();
+            p.UserID = "pastor1";
+            p.Subject = "산상수훈";
+            p.PreachDate = "2024-01-07";
+            p.Create();
+            Assert.Equal("산상수훈", p.FindByUserID("pastor1").Tables[0].Rows[0]["Subject"]);
+        }
+
+        [Fact]
+        public void M7_GroupMembershipAddAndRemove()
+        {
+            GroupDoc g = new GroupDoc();
+            g.Name = "청년부";
+            g.Type = GroupTypes.Folder;
+            g.Create();
+            MemberDoc m = NewMember("이청년", "2000-10-10");
+
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { m.MemberID });
+            Assert.Equal(1, m2g.FindByGroupIDNoPhoto().Tables[0].Rows.Count);
+
+            m2g.MemberID = m.MemberID;
+            m2g.Delete();
+            Assert.Empty(m2g.FindByGroupIDNoPhoto().Tables[0].Rows);
+        }
+
+        [Fact]
+        public void M7_MemberAlreadyLeaderOfACommandGroupIsCounted()
+        {
+            GroupDoc g = new GroupDoc();
+            g.Name = "커맨드";
+            g.Type = GroupTypes.User;
+            g.Create();
+            MemberDoc leader = NewMember("윤리더", "1975-06-06");
+            MemberDoc other = NewMember("윤일반", "1976-06-06");
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { leader.MemberID });
+            Assert.Equal(1, new User.Biz.CommandGroup2UserDoc().CountByDragMember(leader.MemberID + "," + other.MemberID));
+        }
+
+        [Fact]
+        public void M8_CourseMembershipAndACourseWithMembersIsNotDeleted()
+        {
+            db.Execute("insert into edu (clientname, name, startdt) values (@p0, '새가족반', '2024-03-01')", ClientDBDoc.ClientName);
+            EduDoc edu = new EduDoc();
+            edu.ID = Convert.ToInt32(new DataView(new EduDoc().FindByIds("1,2,3,4,5,6,7,8,9").Tables[0], "Name = '새가족반'", "", DataViewRowState.CurrentRows)[0]["ID"]);
+            MemberDoc m = NewMember("한새가족", "1985-04-04");
+
+            Member2EduDoc m2e = new Member2EduDoc();
+            m2e.EduID = edu.ID;
+            m2e.Create(new int[] { m.MemberID });
+            m2e.MemberID = m.MemberID;
+            Assert.Equal("새가족반", m2e.FindByMemberID().Tables[0].Rows[0]["Name"]);
+
+            Assert.False(edu.Delete());
+        }
+
+        [Fact]
+        public void M9_DeniedUserIsRefused()
+        {
+            DenyUsersDoc d = new DenyUsersDoc();
+            d.DenyUserID = "clerk";
+            d.CommandName = MemberDocTableNames.TableName;
+            d.Create();
+            Assert.False(d.IsAllow("clerk", MemberDocTableNames.TableName));
+            Assert.True(d.IsAllow("pastor", MemberDocTableNames.TableName));
+        }
+
+        [Fact]
+        public void Settings_ValuesOfOneNameInOrder()
+        {
+            SettingDoc s = new SettingDoc();
+            s.SettingName = SettingDoc.SettingName_Visit;
+            s.SettingValue = "대심방";
+            s.Create();
+            s.SettingValue = "병문안";
+            s.Create();
+            s.FindByClientName();
+            DataRow[] rows = s.SettingValues(SettingDoc.SettingName_Visit);
+            Assert.Equal(new[] { "대심방", "병문안" }, Array.ConvertAll(rows, r => r["SettingValue"].ToString()));
+        }
+    }
+
+    static class RowsExtension
+    {
+        public static System.Collections.Generic.IEnumerable<DataRow> Cast(this DataRowCollection rows)
+        {
+            foreach (DataRow r in rows) yield return r;
+        }
+    }
+}
