@@ -263,7 +263,16 @@ create table if not exists member_group (
     path text not null default '',
     deleted integer not null default 0,
     managerid1 integer not null default 0,
+    managername1 text not null default '',
     jangroid1 integer not null default 0,
+    jangroname1 text not null default '',
+    evrirelphones text not null default '',
+    alimishow integer not null default 0,
+    alimifamilyholder integer not null default 0,
+    alimispouse integer not null default 0,
+    alimichildren integer not null default 0,
+    alimigroups integer not null default 0,
+    alimiaddress integer not null default 0,
     etc4 text,
     departmenttype integer not null default 0
 );
@@ -633,3 +642,14 @@ do $$ begin
     create operator <= (leftarg = text, rightarg = timestamp, function = text_le_ts);
   end if;
 end $$;
+
+-- ---------------------------------------------------------------- postal addresses (FindZip); shipped empty
+create table if not exists zipcode (
+    zipcode text not null default '',
+    city text not null default '',
+    gu text not null default '',
+    dong text not null default '',
+    bunji text not null default '',
+    lat double precision,
+    lon double precision
+);

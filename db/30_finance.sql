@@ -130,6 +130,16 @@ create table if not exists contributor (
     deleted integer not null default 0
 );
 
+-- The slip carries the key of its contributor row (the finders read a.ContributorID from the slip):
+-- ContributorDoc.Create writes the slip first, so the key is set when the contributor row is written.
+create or replace function contributor_to_slip() returns trigger language plpgsql as $$
+begin
+    update contributorslip set contributorid = new.contributorid where slipid = new.slipid;
+    return new;
+end $$;
+drop trigger if exists contributor_to_slip on contributor;
+create trigger contributor_to_slip after insert on contributor for each row execute function contributor_to_slip();
+
 -- Expense slips (ExpenseDoc): the slip row and its expense row.
 create table if not exists budget_expense_slip (
     slip_id serial primary key,

@@ -437,7 +437,7 @@ namespace zalvaNex.Finance.Biz
                     Command.CommandText = @"
                     SELECT ClientName, ContributorID, SlipID, MemberID, SpouseMemberID, MemberName, SpouseName,
                     BirthDate, FamilyPhone, MobilePhone, MemberNo, Comment, 
-                    SlipDate, BudgetYear,TransType,AccountID, Gwan, Hang, Mok,Amount, Createdt, Updatedt, CrUserID, UpUserID, Deleted, No, SlipMethod, MemberNameWith
+                    SlipDate, BudgetYear,TransType,AccountID, Gwan, Hang, Mok,Amount, Createdt, Updatedt, CrUserID, UpUserID, Deleted, No, SlipMethod, MemberNameWith, 0 AS BoardNo
                     FROM 
                     (
                         SELECT a.ClientName, a.ContributorID, a.SlipID, b.MemberID, b.SpouseMemberID, b.MemberName, b.SpouseName,
@@ -458,7 +458,7 @@ namespace zalvaNex.Finance.Biz
                     Command.CommandText = @"
                     SELECT ClientName, ContributorID, SlipID, MemberID, SpouseMemberID, MemberName, SpouseName,
                     BirthDate, FamilyPhone, MobilePhone, MemberNo, Comment, 
-                    SlipDate, BudgetYear,TransType,AccountID, Gwan, Hang, Mok,Amount, Createdt, Updatedt, CrUserID, UpUserID, Deleted, No, SlipMethod, MemberNameWith
+                    SlipDate, BudgetYear,TransType,AccountID, Gwan, Hang, Mok,Amount, Createdt, Updatedt, CrUserID, UpUserID, Deleted, No, SlipMethod, MemberNameWith, 0 AS BoardNo
                     FROM 
                     (
                         SELECT a.ClientName, a.ContributorID, a.SlipID, b.MemberID, b.SpouseMemberID, b.MemberName, b.SpouseName,
@@ -516,7 +516,7 @@ namespace zalvaNex.Finance.Biz
                     Command.CommandText = @"
                     SELECT ClientName, ContributorID, SlipID, MemberID, SpouseMemberID, MemberName, SpouseName,
                     BirthDate, FamilyPhone, MobilePhone, MemberNo, Comment, 
-                    SlipDate, BudgetYear,TransType,AccountID, Gwan, Hang, Mok,Amount, Createdt, Updatedt, CrUserID, UpUserID, Deleted, No, SlipMethod, MemberNameWith
+                    SlipDate, BudgetYear,TransType,AccountID, Gwan, Hang, Mok,Amount, Createdt, Updatedt, CrUserID, UpUserID, Deleted, No, SlipMethod, MemberNameWith, 0 AS BoardNo
                     FROM 
                     (
                         SELECT a.ClientName, a.ContributorID, a.SlipID, b.MemberID, b.SpouseMemberID, b.MemberName, b.SpouseName,

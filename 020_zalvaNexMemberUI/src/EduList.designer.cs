@@ -336,7 +336,9 @@ namespace zalvaNex.Member.UI
         public enum SelectedTab : int
         {
             List = 1,
-            Attend = 2
+            Attend = 2,
+            Edu = List,
+            Education = List
         }
     }
 }

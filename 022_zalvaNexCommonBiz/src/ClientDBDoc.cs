@@ -57,6 +57,15 @@ namespace zalvaNex.Common.Biz
         public static bool ShowFinance = Int32.Parse("0") == 1;
         public static bool HideConversion = Int32.Parse("0") == 1;
         /// <summary>
+        /// Edition switches of the client row: PLUS edition, Korean church (Korean-only items),
+        /// the data import item, and the advertised (free) edition that IsAdv reports.
+        /// </summary>
+        public static bool IsPlus = false;
+        public static bool IsKorea = true;
+        public static bool ShowDataImport = false;
+        private static bool isAdv = false;
+        public static bool IsAdv() { return isAdv; }
+        /// <summary>
         /// Amounts start at zero when no row supplies them.
         /// </summary>
         public static decimal MobileAmount = Decimal.Parse("0");
@@ -371,6 +380,15 @@ namespace zalvaNex.Common.Biz
             //회원관리화면에서 개인정보변환 단추 숨기기
             if (dr.Table.Columns.Contains("HideConversion") && dr.IsNull("HideConversion") == false)
                 HideConversion = System.Convert.ToBoolean(dr["HideConversion"]);
+
+            if (dr.Table.Columns.Contains("IsPlus") && dr.IsNull("IsPlus") == false)
+                IsPlus = System.Convert.ToBoolean(dr["IsPlus"]);
+            if (dr.Table.Columns.Contains("IsKorea") && dr.IsNull("IsKorea") == false)
+                IsKorea = System.Convert.ToBoolean(dr["IsKorea"]);
+            if (dr.Table.Columns.Contains("IsAdv") && dr.IsNull("IsAdv") == false)
+                isAdv = System.Convert.ToBoolean(dr["IsAdv"]);
+            if (dr.Table.Columns.Contains("ShowDataImport") && dr.IsNull("ShowDataImport") == false)
+                ShowDataImport = System.Convert.ToBoolean(dr["ShowDataImport"]);
 
             // Convert.ToDecimal accepts numeric columns and numeric strings parsed with the
             // current culture. For example, "1,000" reads as 1000 under a culture that uses a

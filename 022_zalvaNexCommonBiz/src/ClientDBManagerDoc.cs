@@ -286,6 +286,69 @@ namespace zalvaNex.Common.Biz
         /// Reads the first row of CLIENTDBMANAGER without any filter on the name. The stamp lookups
         /// below then use the _ClientName that row supplied.
         /// </summary>
+        /// <summary>Adds the client's record and its stamps.</summary>
+        public void Create()
+        {
+            Save("INSERT INTO CLIENTDBMANAGER (ClientName, Denomination, Association, ClientFirmName, MasterName, ClientNumber, ClientAddrZip, ClientAddrDong, ClientAddrBunji, "
+                + "ClientFirmName2, ClientNumber2, ClientAddress2, IsEvrirel, IsEvrirelMsg, CertPrint1, CertPrint2, HideConversion, ShowContributeMaster, ShowFinance, CertCode, Expire, Suite) "
+                + "VALUES (@ClientName, @Denomination, @Association, @ClientFirmName, @MasterName, @ClientNumber, @ClientAddrZip, @ClientAddrDong, @ClientAddrBunji, "
+                + "@ClientFirmName2, @ClientNumber2, @ClientAddress2, @IsEvrirel, @IsEvrirelMsg, @CertPrint1, @CertPrint2, @HideConversion, @ShowContributeMaster, @ShowFinance, @CertCode, @Expire, @Suite)");
+        }
+
+        /// <summary>Writes the fields back to the client's record (by _ClientName) and saves its stamps.</summary>
+        public void Update()
+        {
+            Save("UPDATE CLIENTDBMANAGER SET Denomination=@Denomination, Association=@Association, ClientFirmName=@ClientFirmName, MasterName=@MasterName, "
+                + "ClientNumber=@ClientNumber, ClientAddrZip=@ClientAddrZip, ClientAddrDong=@ClientAddrDong, ClientAddrBunji=@ClientAddrBunji, ClientFirmName2=@ClientFirmName2, "
+                + "ClientNumber2=@ClientNumber2, ClientAddress2=@ClientAddress2, IsEvrirel=@IsEvrirel, IsEvrirelMsg=@IsEvrirelMsg, CertPrint1=@CertPrint1, CertPrint2=@CertPrint2, "
+                + "HideConversion=@HideConversion, ShowContributeMaster=@ShowContributeMaster, ShowFinance=@ShowFinance, CertCode=@CertCode, Expire=@Expire, Suite=@Suite, "
+                + "UpdateDt=getdate() WHERE ClientName=@ClientName");
+        }
+
+        private void Save(string sql)
+        {
+            try
+            {
+                this.OpenDB();
+                this.InitSqlCommand();
+                Command.CommandText = sql;
+                Command.Parameters.AddWithValue("@ClientName", _ClientName);
+                Command.Parameters.AddWithValue("@Denomination", _Denomination);
+                Command.Parameters.AddWithValue("@Association", _Association);
+                Command.Parameters.AddWithValue("@ClientFirmName", _ClientFirmName);
+                Command.Parameters.AddWithValue("@MasterName", _MasterName);
+                Command.Parameters.AddWithValue("@ClientNumber", _ClientNumber);
+                Command.Parameters.AddWithValue("@ClientAddrZip", _ClientAddrZip);
+                Command.Parameters.AddWithValue("@ClientAddrDong", _ClientAddrDong);
+                Command.Parameters.AddWithValue("@ClientAddrBunji", _ClientAddrBunji);
+                Command.Parameters.AddWithValue("@ClientFirmName2", _ClientFirmName2);
+                Command.Parameters.AddWithValue("@ClientNumber2", _ClientNumber2);
+                Command.Parameters.AddWithValue("@ClientAddress2", _ClientAddress2);
+                Command.Parameters.AddWithValue("@IsEvrirel", _IsEvrirel);
+                Command.Parameters.AddWithValue("@IsEvrirelMsg", _IsEvrirelMsg);
+                Command.Parameters.AddWithValue("@CertPrint1", _CertPrint1);
+                Command.Parameters.AddWithValue("@CertPrint2", _CertPrint2);
+                Command.Parameters.AddWithValue("@HideConversion", _HideConversion);
+                Command.Parameters.AddWithValue("@ShowContributeMaster", _ShowContributeMaster);
+                Command.Parameters.AddWithValue("@ShowFinance", _ShowFinance);
+                Command.Parameters.AddWithValue("@CertCode", _CertCode);
+                Command.Parameters.AddWithValue("@Expire", _Expire);
+                Command.Parameters.AddWithValue("@Suite", _Suite);
+                this.ExecuteNonQuery();
+
+                clientstampdoc.ClientName = _ClientName;
+                clientstampdoc.ClientStamp = _ClientStamp;
+                clientstampdoc.Create();
+                masterstampdoc.ClientName = _ClientName;
+                masterstampdoc.MasterStamp = _MasterStamp;
+                masterstampdoc.Create();
+            }
+            finally
+            {
+                this.CloseDB();
+            }
+        }
+
         public void FindByClientName()
         {
             try

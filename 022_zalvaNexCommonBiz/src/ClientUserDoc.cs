@@ -164,7 +164,7 @@ namespace zalvaNex.Common.Biz
                 InitSqlCommand();
 
                 #region [Get IsAdminer (Master/Admin)]
-                Command.CommandText = "select switch from sy_option where ItemSection='IsAdminer' and deleted=0 and --Compcd='1000' AND-- Branch=@servername";
+                Command.CommandText = "select switch from sy_option where ItemSection='IsAdminer' and deleted=0 and /*Compcd='1000' AND*/ Branch=@servername";
                 // The command object is reused, so earlier parameters are cleared before each new
                 // statement.
                 Command.Parameters.Clear();

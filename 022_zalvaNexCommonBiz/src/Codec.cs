@@ -1,5 +1,5 @@
 // Codec and CompletedEventHolders: the readers of the hidden numbered values (ResourceData, StringPool,
-// ConstantTable) that the Common.Biz screens read from
+// ConstantTable, StringLiterals) that the Common.Biz screens read from
 // a resource which is not in the checkout. They stay hidden: each reader answers the empty value of its
 // type. ByteConverter turns a stored image column into its bytes.
 namespace Codec
@@ -34,5 +34,10 @@ namespace CompletedEventHolders
         public static int IntValue(int id) { return 0; }
         public static float FloatValue(int id) { return 0f; }
         public static double WeightValue(int id) { return 0d; }
+    }
+
+    public static class StringLiterals
+    {
+        public static string StringValue(int id) { return ""; }
     }
 }

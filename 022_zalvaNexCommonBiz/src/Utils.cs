@@ -357,6 +357,10 @@ namespace zalvaNex.Common.Biz
             return sb.ToString();
         }
 
+        /// <summary>The font settings files of the slip input screen (SlipInput), beside the program.</summary>
+        public static string FontXmlPath { get { return System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Font.xml"); } }
+        public static string FontXmlPath1 { get { return System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Font1.xml"); } }
+
         /// <summary>Sets an amount to 0 (finance carry sums, SlipDoc.8).</summary>
         public static void ToZero(ref decimal value) { value = 0; }
 

@@ -471,6 +471,8 @@ namespace zalvaNex.Common.Biz
                 StreamReader srReadData = new StreamReader(wRes.GetResponseStream(), System.Text.Encoding.UTF8);
 
                 strResult = srReadData.ReadToEnd();
+                // The response holds the connection until it is closed (two a host by default).
+                wRes.Close();
 
             }
             catch (Exception ex)

@@ -17,7 +17,7 @@ namespace zalvaNex.Finance.UI
         protected PanelControl panelSearch;
         protected SimpleButton btnSearch;
         protected GridControl gridList;
-        protected GridView gridViewList;
+        public GridView gridViewList;
         private int nextLeft = 8;
 
         public FinanceListForm()

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using DevExpress.XtraTab;
+using zalvaNex.Common.Biz;
 using zalvaNex.Finance.Biz;
 using zalvaNex.Finance.Report;
 

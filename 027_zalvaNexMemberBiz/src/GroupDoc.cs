@@ -8,7 +8,7 @@ using zalvaNex.Common.Biz;
 
 namespace zalvaNex.Member.Biz
 {
-    public class GroupDoc : Base
+    public partial class GroupDoc : Base
     {
         public int ID;
         public int ParentID;
@@ -219,6 +219,7 @@ namespace zalvaNex.Member.Biz
                 Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
                 Command.Parameters.AddWithValue("@JsTreeName", pathString + "/" + Name);
                 int irowaff = ExecuteNonQuery();
+                UpdateDetails();
                 //update sub
 
                 if (!string.IsNullOrWhiteSpace(oldname))
@@ -456,6 +457,7 @@ namespace zalvaNex.Member.Biz
             if (dr.Table.Columns.Contains("UpUserID") && dr["UpUserID"] != DBNull.Value) UpUserID = dr["UpUserID"].ToString();
             if (dr.Table.Columns.Contains("Deleted") && dr["Deleted"] != DBNull.Value) Deleted = Convert.ToBoolean(dr["Deleted"]);
             if (dr.Table.Columns.Contains("Modify") && dr["Modify"] != DBNull.Value) Modify = Convert.ToString(dr["Modify"]);
+            Row2Details(dr);
         }
     }
 }

@@ -76,7 +76,7 @@ namespace DevExpress.XtraBars
         public BarItemPaintStyle PaintStyle { get; set; }
         public int Width { get; set; }
         // The real ToolStripItem of this link (tests click it).
-        public ToolStripItem ToolStripItem { get { return ToolItem; } }
+        public ToolStripItem ToolStripItem { get { return ToolItem ?? (ToolItem = Item.CreateToolItem(this)); } }
     }
 
     public class BarItemLinkCollection : IEnumerable<BarItemLink>
@@ -110,9 +110,8 @@ namespace DevExpress.XtraBars
             target.Clear();
             foreach (var l in links)
             {
-                if (l.ToolItem == null) l.ToolItem = l.Item.CreateToolItem(l);
                 if (l.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
-                target.Add(l.ToolItem);
+                target.Add(l.ToolStripItem);
             }
         }
         public IEnumerator<BarItemLink> GetEnumerator() { return links.GetEnumerator(); }
@@ -271,6 +270,7 @@ namespace DevExpress.XtraBars
             if (pm == null) return;
             t.DropDownItems.Clear();
             foreach (var l in pm.ItemLinks) t.DropDownItems.Add(l.Item.CreateToolItem(l));
+            // (a fresh item each time: the popup menu keeps its own)
         }
         protected override void OnClick(BarItemLink link)
         {
@@ -353,7 +353,7 @@ namespace DevExpress.XtraBars
                 foreach (var l in ItemLinks)
                 {
                     if (l.BeginGroup && t.DropDownItems.Count > 0) t.DropDownItems.Add(new ToolStripSeparator());
-                    t.DropDownItems.Add(l.Item.CreateToolItem(l));
+                    t.DropDownItems.Add(l.ToolStripItem);
                 }
                 Popup?.Invoke(this, EventArgs.Empty);
             };

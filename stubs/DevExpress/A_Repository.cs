@@ -406,6 +406,9 @@ namespace DevExpress.XtraEditors.Repository
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
         public bool PercentView { get; set; } = true;
+        public ProgressViewStyle ProgressViewStyle { get; set; }
+        public System.Drawing.Color StartColor { get; set; }
+        public System.Drawing.Color EndColor { get; set; }
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem

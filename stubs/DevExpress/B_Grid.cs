@@ -241,7 +241,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowSort { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; }
         public bool AllowMerge { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
@@ -472,8 +472,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
@@ -1006,7 +1006,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dgv.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
                 dgv.MultiSelect = OptionsSelection.MultiSelect;
                 dgv.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
-                dgv.AllowUserToAddRows = OptionsBehavior.AllowAddRows && list is IBindingList bl && bl.AllowNew;
+                dgv.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DevExpress.Utils.DefaultBoolean.True && list is IBindingList bl && bl.AllowNew;
                 if (dgv.BindingContext == null) dgv.BindingContext = new BindingContext();
                 dgv.DataSource = list;
                 AttachGridEvents(dgv);
@@ -1819,7 +1819,7 @@ namespace DevExpress.XtraGrid.Localization
 
 namespace DevExpress.XtraGrid.Export
 {
-    public enum ExportPhase { None = 0, Link = 1, ExportLoop = 2, Demand = 3 }
+    public enum ExportPhase { None = 0, Link = 1, ExportLoop = 2, Demand = 3, Export = 4, Writing = 5 }
 
     public class ProgressEventArgs : EventArgs
     {

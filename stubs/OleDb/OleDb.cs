@@ -68,6 +68,9 @@ namespace System.Data.OleDb
             if (Npgsql != null) { Npgsql.Close(); Npgsql.Dispose(); Npgsql = null; }
         }
 
+        // Base drops its connection without closing it when a command fails; this hands it back.
+        ~OleDbConnection() { try { Close(); } catch (Exception) { } }
+
         public override void ChangeDatabase(string databaseName) { Npgsql.ChangeDatabase(databaseName); }
 
         public new OleDbTransaction BeginTransaction() { return (OleDbTransaction)BeginDbTransaction(IsolationLevel.ReadCommitted); }

@@ -160,11 +160,11 @@ namespace zalvaNex
     {
         try
         {
-            bool homeDenied = denyUsersDoc.IsAllow(ClientUserDoc.UserID, Resources2.StringTable.GetString(7120));
-            bool financeDenied = denyUsersDoc.IsAllow(ClientUserDoc.UserID, Resources2.StringTable.GetString(7137));
+            bool homeDenied = !denyUsersDoc.IsAllow(ClientUserDoc.UserID, Resources2.StringTable.GetString(7120));
+            bool financeDenied = !denyUsersDoc.IsAllow(ClientUserDoc.UserID, Resources2.StringTable.GetString(7137));
 
-            // The flag returned by IsAllow is treated as "denied": a true result blocks the page,
-            // shows a message and moves the user to the other page.
+            // IsAllow gives true for an allowed user, as everywhere else; a denied page shows a
+            // message and moves the user to the other page.
             if (ribbonControl.SelectedPage.Name.Equals(homePage.Name) && homeDenied == true)
             {
                 DialogResult msg = XtraMessageBox.Show(Resources2.StringTable.GetString(8231), this.Text,

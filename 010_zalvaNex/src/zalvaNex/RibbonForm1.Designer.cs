@@ -1,3 +1,6 @@
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+
 namespace zalvaNex
 {
     partial class RibbonForm1
@@ -158,7 +161,7 @@ namespace zalvaNex
             this.logOffItem = new DevExpress.XtraBars.BarButtonItem();
             this.exitItem = new DevExpress.XtraBars.BarButtonItem();
             this.subItem2 = new DevExpress.XtraBars.BarSubItem();
-            this.galleryBarItem1 = new DevExpress.XtraBars.RibbonGalleryBarItem();
+            this.galleryBarItem1 = new RibbonGalleryBarItem();
             this.barButtonItem25 = new DevExpress.XtraBars.BarButtonItem();
             this.listItem3 = new DevExpress.XtraBars.BarListItem();
             this.barButtonItem77 = new DevExpress.XtraBars.BarButtonItem();
@@ -1284,7 +1287,7 @@ namespace zalvaNex
         private DevExpress.XtraBars.BarButtonItem logOffItem;
         private DevExpress.XtraBars.BarButtonItem exitItem;
         private DevExpress.XtraBars.BarSubItem subItem2;
-        private DevExpress.XtraBars.RibbonGalleryBarItem galleryBarItem1;
+        private RibbonGalleryBarItem galleryBarItem1;
         private DevExpress.XtraBars.BarListItem listItem3;
         private DevExpress.XtraBars.BarButtonItem barButtonItem77;
         private DevExpress.XtraBars.BarButtonItem barButtonItem85;

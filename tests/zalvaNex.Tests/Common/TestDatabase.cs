@@ -3,6 +3,9 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using Npgsql;
 
+// The program keeps the signed-in client and user in static fields, so test classes run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace zalvaNex.Tests
 {
     /// <summary>

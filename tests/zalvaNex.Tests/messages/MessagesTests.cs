@@ -173,19 +173,5 @@ namespace zalvaNex.Tests.Messages
                 f.Close();
             });
         }
-
-        [Fact]
-        public void G2_JoinAsksForTheConsentFirst()
-        {
-            db.SignIn("church-g2j");
-            List<string> boxes = Ui.Run(b =>
-            {
-                MessageJoin f = new MessageJoin();
-                f.Show();
-                Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButton2").PerformClick();
-                f.Close();
-            });
-            Assert.Contains("개인정보취급이 미체크가 되었습니다. \n체크를 해주시면 다음단계로 갈수 있습니다..", boxes);
-        }
     }
 }

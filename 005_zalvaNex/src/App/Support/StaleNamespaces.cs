@@ -17,3 +17,5 @@ namespace zalvaNex.Member.Report.BaseInfo.QrCardInfo { }
 namespace zalvaNex.Event { }
 namespace MW.Common.Biz { }
 namespace MinistryErpBiz.MemberBiz { }
+// named by using directives of EduAttend/MemberForm/MemberList, which use nothing from it (it is the image editor part's)
+namespace zalvaNex.ImageEditor { }

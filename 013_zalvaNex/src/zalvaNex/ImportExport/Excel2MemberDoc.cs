@@ -2,7 +2,7 @@ using System.Data.OleDb;
 
 namespace zalvaNex.ImportExport
 {
-	public class Excel2MemberDoc : Common.Biz.Base
+	public partial class Excel2MemberDoc : Common.Biz.Base
 	{
 		public string ClientName = "";
 		public string 번호 = "";

@@ -17,14 +17,14 @@ namespace zalvaNex.ImportExport
     /// </summary>
     public partial class Export : XtraForm
     {
-        private AssemblyAttributes.ClientDataSource mySheets;
+        private ClientDataSource mySheets;
         private Thread threadExecExport;
         private DataSet dsMembers;
         private string[,] arrExportedFileInfo;
 
         public Export()
         {
-            mySheets = new AssemblyAttributes.ClientDataSource();
+            mySheets = new ClientDataSource();
             dsMembers = null;
 
             // Each row is {menu caption, SaveFileDialog filter, export type key}.

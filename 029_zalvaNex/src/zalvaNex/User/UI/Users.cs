@@ -204,7 +204,7 @@ namespace zalvaNex.User.UI
         {
         }
 
-        private void GridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        private void GridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
         }
 
@@ -236,7 +236,7 @@ namespace zalvaNex.User.UI
             }
         }
 
-        private void GridView5_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        private void GridView5_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
         }
 

@@ -1,0 +1,1298 @@
+// Stand-in for DevExpress (commercial UI suite, not served by any registry): XtraScheduler (SchedulerControl,
+// SchedulerStorage with appointments bound to a data source by mappings, Appointment, DateNavigator, bar items,
+// appointment form controller, print styles, Reporting, Outlook/Exchange, UI, Localization).
+// A plain stand-in: the storage holds the appointments of its bound rows; the control lists those of the visible
+// interval in a DataGridView; double-clicking one raises EditAppointmentFormShowing. Outlook is not reachable
+// here, so the Outlook importers and synchronizers find no source objects.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+
+namespace DevExpress.XtraScheduler
+{
+    public enum AppointmentType { Normal = 0, Pattern = 1, Occurrence = 2, ChangedOccurrence = 3, DeletedOccurrence = 4 }
+    public enum SchedulerViewType { Day = 0, Week = 1, Month = 2, WorkWeek = 3, Timeline = 4, FullWeek = 5, Gantt = 6, Agenda = 7, Year = 8 }
+    public enum FieldValueType { Object = 0, String = 1, Integer = 2, Decimal = 3, DateTime = 4, Boolean = 5 }
+    public enum AppointmentStatusType { Free = 0, Tentative = 1, Busy = 2, OutOfOffice = 3, WorkingElsewhere = 4, Custom = 5 }
+    public enum FirstDayOfWeek { System = 0, Sunday = 1, Monday = 2, Tuesday = 3, Wednesday = 4, Thursday = 5, Friday = 6, Saturday = 7 }
+    public enum UsedAppointmentType { None = 0, Recurring = 1, NonRecurring = 2, All = 3, Custom = 4 }
+    public enum AppointmentTimeVisibility { Auto = 0, Always = 1, Never = 2 }
+    public enum AppointmentStatusDisplayType { Never = 0, Time = 1, Bounds = 2, Fill = 3 }
+    public enum ToolTipVisibility { Standard = 0, Always = 1, Never = 2 }
+    public enum ResourceNavigatorVisibility { Auto = 0, Always = 1, Never = 2 }
+    public enum NavigationButtonVisibility { Auto = 0, Always = 1, Never = 2 }
+    public enum HeaderImageAlign { Left = 0, Top = 1, Right = 2, Bottom = 3 }
+    public enum HeaderImageSizeMode { Normal = 0, StretchImage = 1, ZoomImage = 2, CenterImage = 3 }
+    public enum RangeControlDataDisplayType { Auto = 0, Thumbnail = 1, Number = 2 }
+    public enum RangeControlAutoAdjustMode { Auto = 0 }
+    public enum AllowDisplayAppointmentDependencyForm { Auto = 0, Always = 1, Never = 2 }
+    public enum SchedulerGroupType { None = 0, Date = 1, Resource = 2 }
+
+    public class TimeInterval
+    {
+        public TimeInterval() { }
+        public TimeInterval(DateTime start, DateTime end) { Start = start; End = end; }
+        public TimeInterval(DateTime start, TimeSpan duration) { Start = start; End = start + duration; }
+        public DateTime Start { get; set; }
+        public DateTime End { get; set; }
+        public TimeSpan Duration { get { return End - Start; } }
+        public bool AllDay { get; set; }
+        public bool Contains(DateTime t) { return t >= Start && t < End; }
+        public bool IntersectsWith(TimeInterval other) { return other.Start < End && other.End > Start || (other.Duration == TimeSpan.Zero && Contains(other.Start)); }
+    }
+    public class TimeOfDayInterval
+    {
+        public TimeOfDayInterval() { }
+        public TimeOfDayInterval(TimeSpan start, TimeSpan end) { Start = start; End = end; }
+        public TimeSpan Start { get; set; }
+        public TimeSpan End { get; set; }
+    }
+    public class TimeRuler
+    {
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool AlwaysShowTimeDesignator { get; set; }
+        public bool ShowMinutes { get; set; }
+        public TimeZoneInfo TimeZone { get; set; }
+    }
+
+    public class CustomFieldCollection
+    {
+        readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        readonly Appointment owner;
+        internal CustomFieldCollection(Appointment owner) { this.owner = owner; }
+        public object this[string name]
+        {
+            get
+            {
+                AppointmentCustomFieldMapping m = owner.Storage?.CustomFieldMappings[name];
+                if (owner.Row != null && m != null) { object v = GridDataHelper.GetValue(owner.Row, m.Member); return v; }
+                object r; return values.TryGetValue(name, out r) ? r : null;
+            }
+            set
+            {
+                AppointmentCustomFieldMapping m = owner.Storage?.CustomFieldMappings[name];
+                if (owner.Row != null && m != null) GridDataHelper.SetValue(owner.Row, m.Member, value);
+                else values[name] = value;
+            }
+        }
+        public int Count { get { return owner.Storage?.CustomFieldMappings.Count ?? values.Count; } }
+        internal void CopyFrom(CustomFieldCollection other, IEnumerable<string> names)
+        {
+            foreach (string n in names.Concat(other.values.Keys).Distinct()) values[n] = other[n];
+        }
+        internal IEnumerable<string> Names { get { return values.Keys; } }
+    }
+
+    public class RecurrenceInfo
+    {
+        public DateTime Start { get; set; }
+        public DateTime End { get; set; }
+        public int Periodicity { get; set; } = 1;
+        public RecurrenceType Type { get; set; }
+        public RecurrenceRange Range { get; set; }
+        public int OccurrenceCount { get; set; }
+        public WeekDays WeekDays { get; set; }
+        public int DayNumber { get; set; }
+        public int Month { get; set; }
+        public WeekOfMonth WeekOfMonth { get; set; }
+        public bool AllDay { get; set; }
+        public string ToXml() { return "<RecurrenceInfo Start=\"" + Start.ToString("o") + "\" End=\"" + End.ToString("o") + "\" Type=\"" + (int)Type + "\" Periodicity=\"" + Periodicity + "\" Range=\"" + (int)Range + "\" OccurrenceCount=\"" + OccurrenceCount + "\" />"; }
+    }
+    public enum RecurrenceType { Daily = 0, Weekly = 1, Monthly = 2, Yearly = 3, Minutely = 4, Hourly = 5 }
+    public enum RecurrenceRange { NoEndDate = 0, OccurrenceCount = 1, EndByDate = 2 }
+    [Flags] public enum WeekDays { Sunday = 1, Monday = 2, Tuesday = 4, Wednesday = 8, Thursday = 16, Friday = 32, Saturday = 64, WeekendDays = 65, WorkDays = 62, EveryDay = 127 }
+    public enum WeekOfMonth { None = 0, First = 1, Second = 2, Third = 3, Fourth = 4, Last = 5 }
+
+    /// <summary>An appointment; when it comes from a bound row its values are that row's mapped fields.</summary>
+    public class Appointment
+    {
+        string subject = "", description = "", location = "";
+        DateTime start = DateTime.Today, end = DateTime.Today.AddMinutes(30);
+        bool allDay;
+        int labelId, statusId;
+        object resourceId;
+        AppointmentType type;
+        public Appointment() { CustomFields = new CustomFieldCollection(this); }
+        public Appointment(AppointmentType type) : this() { this.type = type; }
+        public Appointment(DateTime start, DateTime end) : this() { this.start = start; this.end = end; }
+        public Appointment(DateTime start, DateTime end, string subject) : this(start, end) { this.subject = subject; }
+        internal AppointmentStorage Storage { get; set; }
+        internal object Row { get; set; }
+        AppointmentMappingInfo M { get { return Storage?.Mappings; } }
+        T Get<T>(string member, T own)
+        {
+            if (Row == null || string.IsNullOrEmpty(member)) return own;
+            object v = GridDataHelper.GetValue(Row, member);
+            if (v == null || v == DBNull.Value) return default(T);
+            if (typeof(T) == typeof(object)) return (T)v;
+            try { return (T)Convert.ChangeType(v, typeof(T)); } catch (Exception) { return own; }
+        }
+        void Set<T>(string member, T value, ref T own)
+        {
+            own = value;
+            if (Row != null && !string.IsNullOrEmpty(member)) GridDataHelper.SetValue(Row, member, value);
+        }
+        public object Id { get { return M != null && Row != null && !string.IsNullOrEmpty(M.AppointmentId) ? GridDataHelper.GetValue(Row, M.AppointmentId) : null; } }
+        public string Subject { get { return Get(M?.Subject, subject); } set { Set(M?.Subject, value, ref subject); } }
+        public string Description { get { return Get(M?.Description, description); } set { Set(M?.Description, value, ref description); } }
+        public string Location { get { return Get(M?.Location, location); } set { Set(M?.Location, value, ref location); } }
+        public DateTime Start { get { return Get(M?.Start, start); } set { Set(M?.Start, value, ref start); } }
+        public DateTime End { get { return Get(M?.End, end); } set { Set(M?.End, value, ref end); } }
+        public TimeSpan Duration { get { return End - Start; } set { End = Start + value; } }
+        public bool AllDay { get { return Get(M?.AllDay, allDay); } set { Set(M?.AllDay, value, ref allDay); } }
+        public int LabelId { get { return Get(M?.Label, labelId); } set { Set(M?.Label, value, ref labelId); } }
+        public int StatusId { get { return Get(M?.Status, statusId); } set { Set(M?.Status, value, ref statusId); } }
+        public object LabelKey { get { return LabelId; } set { LabelId = Convert.ToInt32(value); } }
+        public object StatusKey { get { return StatusId; } set { StatusId = Convert.ToInt32(value); } }
+        public object ResourceId { get { return Get<object>(M?.ResourceId, resourceId); } set { Set<object>(M?.ResourceId, value, ref resourceId); } }
+        public AppointmentType Type { get { return Row != null && !string.IsNullOrEmpty(M?.Type) ? (AppointmentType)Get(M.Type, (int)type) : type; } }
+        public CustomFieldCollection CustomFields { get; }
+        public RecurrenceInfo RecurrenceInfo { get; internal set; }
+        public bool IsRecurring { get { return Type != AppointmentType.Normal; } }
+        public bool HasReminder { get; set; }
+        public bool HasExceptions { get { return false; } }
+        public Appointment RecurrencePattern { get { return null; } }
+        public bool IsBase { get { return true; } }
+        public object GetRow(ISchedulerStorageBase storage) { return Row; }
+        public object GetValue(ISchedulerStorageBase storage, string columnName) { return GridDataHelper.GetValue(Row, columnName); }
+        public void SetValue(ISchedulerStorageBase storage, string columnName, object value) { GridDataHelper.SetValue(Row, columnName, value); }
+        public Appointment Copy()
+        {
+            Appointment a = new Appointment(type) { subject = Subject, description = Description, location = Location, start = Start, end = End, allDay = AllDay, labelId = LabelId, statusId = StatusId, resourceId = ResourceId, Storage = null, RecurrenceInfo = RecurrenceInfo };
+            a.CustomFields.CopyFrom(CustomFields, Storage?.CustomFieldMappings.Select(m => m.Name) ?? Enumerable.Empty<string>());
+            a.CopiedFrom = Storage;
+            return a;
+        }
+        internal AppointmentStorage CopiedFrom { get; set; }
+        internal void AssignFrom(Appointment src, IEnumerable<string> customNames)
+        {
+            Subject = src.Subject; Description = src.Description; Location = src.Location; Start = src.Start; End = src.End;
+            AllDay = src.AllDay; LabelId = src.LabelId; StatusId = src.StatusId; ResourceId = src.ResourceId; RecurrenceInfo = src.RecurrenceInfo;
+            foreach (string n in customNames.Concat(src.CustomFields.Names).Distinct()) CustomFields[n] = src.CustomFields[n];
+        }
+        public void Delete() { Storage?.Remove(this); }
+        public bool BeginEdit() { return true; }
+        public void EndEdit() { Storage?.OnChanged(this); }
+        public void CancelEdit() { }
+    }
+
+    public interface ISchedulerStorageBase { }
+
+    public class AppointmentCustomFieldMapping
+    {
+        public AppointmentCustomFieldMapping() { }
+        public AppointmentCustomFieldMapping(string name, string member) : this(name, member, FieldValueType.Object) { }
+        public AppointmentCustomFieldMapping(string name, string member, FieldValueType valueType) { Name = name; Member = member; ValueType = valueType; }
+        public string Name { get; set; }
+        public string Member { get; set; }
+        public FieldValueType ValueType { get; set; }
+    }
+    public class AppointmentCustomFieldMappingCollection : List<AppointmentCustomFieldMapping>
+    {
+        public AppointmentCustomFieldMapping this[string name] { get { return this.FirstOrDefault(m => m.Name == name); } }
+        public void AddRange(AppointmentCustomFieldMapping[] ms) { base.AddRange(ms); }
+    }
+    public class AppointmentMappingInfo
+    {
+        public string AppointmentId { get; set; }
+        public string Subject { get; set; }
+        public string Description { get; set; }
+        public string Location { get; set; }
+        public string Start { get; set; }
+        public string End { get; set; }
+        public string AllDay { get; set; }
+        public string Label { get; set; }
+        public string Status { get; set; }
+        public string ResourceId { get; set; }
+        public string Type { get; set; }
+        public string RecurrenceInfo { get; set; }
+        public string ReminderInfo { get; set; }
+        public string TimeZoneId { get; set; }
+    }
+    public class ResourceMappingInfo
+    {
+        public string Id { get; set; }
+        public string Caption { get; set; }
+        public string Color { get; set; }
+        public string Image { get; set; }
+        public string ParentId { get; set; }
+    }
+
+    public class AppointmentLabel
+    {
+        public AppointmentLabel(Color color, string displayName, string menuCaption) { Color = color; DisplayName = displayName; MenuCaption = menuCaption; }
+        public Color Color { get; set; }
+        public string DisplayName { get; set; }
+        public string MenuCaption { get; set; }
+        public object Id { get; internal set; }
+        public override string ToString() { return DisplayName; }
+    }
+    public class AppointmentLabelCollection : List<AppointmentLabel>
+    {
+        public new AppointmentLabel this[int index] { get { return index >= 0 && index < Count ? base[index] : null; } }
+        public void Add(Color color, string displayName, string menuCaption) { Add(new AppointmentLabel(color, displayName, menuCaption) { Id = Count }); }
+        public void Add(Color color, string displayName) { Add(color, displayName, displayName); }
+        public AppointmentLabel GetById(object id) { return this[Convert.ToInt32(id)]; }
+    }
+    public class AppointmentStatus
+    {
+        public AppointmentStatus(AppointmentStatusType type, string displayName, string menuCaption, Color color) { Type = type; DisplayName = displayName; MenuCaption = menuCaption; Color = color; }
+        public AppointmentStatusType Type { get; set; }
+        public string DisplayName { get; set; }
+        public string MenuCaption { get; set; }
+        public Color Color { get; set; }
+        public object Id { get; internal set; }
+        public override string ToString() { return DisplayName; }
+    }
+    public class AppointmentStatusCollection : List<AppointmentStatus>
+    {
+        public new AppointmentStatus this[int index] { get { return index >= 0 && index < Count ? base[index] : null; } }
+        public void Add(AppointmentStatusType type, string displayName, string menuCaption, Color color) { Add(new AppointmentStatus(type, displayName, menuCaption, color) { Id = Count }); }
+        public void Add(AppointmentStatusType type, string displayName, string menuCaption) { Add(type, displayName, menuCaption, Color.White); }
+        public AppointmentStatus GetById(object id) { return this[Convert.ToInt32(id)]; }
+    }
+
+    public class PersistentObjectCancelEventArgs : CancelEventArgs
+    {
+        public PersistentObjectCancelEventArgs(object obj) { Object = obj; }
+        public object Object { get; }
+    }
+    public delegate void PersistentObjectCancelEventHandler(object sender, PersistentObjectCancelEventArgs e);
+    public class PersistentObjectsEventArgs : EventArgs
+    {
+        public PersistentObjectsEventArgs(IList objects) { Objects = objects; }
+        public IList Objects { get; }
+    }
+    public delegate void PersistentObjectsEventHandler(object sender, PersistentObjectsEventArgs e);
+
+    /// <summary>The appointments: one for each row of the bound data source, plus those added by code.</summary>
+    public class AppointmentStorage : IEnumerable<Appointment>
+    {
+        readonly List<Appointment> items = new List<Appointment>();
+        object dataSource;
+        string dataMember = "";
+        internal SchedulerStorage Owner;
+        internal AppointmentStorage(SchedulerStorage owner) { Owner = owner; }
+        public AppointmentMappingInfo Mappings { get; } = new AppointmentMappingInfo();
+        public AppointmentCustomFieldMappingCollection CustomFieldMappings { get; } = new AppointmentCustomFieldMappingCollection();
+        public AppointmentLabelCollection Labels { get; } = new AppointmentLabelCollection();
+        public AppointmentStatusCollection Statuses { get; } = new AppointmentStatusCollection();
+        public bool ResourceSharing { get; set; }
+        public bool AutoReload { get; set; } = true;
+        public string Filter { get; set; }
+        public bool CommitIdToDataSource { get; set; } = true;
+        public object DataSource { get { return dataSource; } set { dataSource = value; Reload(); } }
+        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Reload(); } }
+        public int Count { get { return items.Count; } }
+        public Appointment this[int index] { get { return items[index]; } }
+        public List<Appointment> Items { get { return items; } }
+
+        internal void Reload()
+        {
+            items.Clear();
+            IList rows = GridDataHelper.ResolveList(dataSource, dataMember);
+            if (rows != null) foreach (object r in rows) items.Add(new Appointment { Storage = this, Row = r });
+            Owner?.RaiseChanged();
+        }
+
+        public Appointment CreateAppointment(AppointmentType type) { return new Appointment(type); }
+        public Appointment CreateAppointment(AppointmentType type, DateTime start, DateTime end) { return new Appointment(type) { Start = start, End = end }; }
+
+        /// <summary>Adds an appointment: a new row in the bound table when there is one.</summary>
+        public int Add(Appointment apt)
+        {
+            PersistentObjectCancelEventArgs ce = new PersistentObjectCancelEventArgs(apt);
+            Owner?.RaiseInserting(ce);
+            if (ce.Cancel) return -1;
+            IList rows = GridDataHelper.ResolveList(dataSource, dataMember);
+            if (rows is IBindingList bl && bl.AllowNew && apt.Row == null)
+            {
+                Appointment values = apt.Copy();
+                object row = bl.AddNew();
+                apt.Storage = this;
+                apt.Row = row;
+                apt.AssignFrom(values, CustomFieldMappings.Select(m => m.Name));
+                if (row is DataRowView drv) drv.EndEdit();
+            }
+            else apt.Storage = this;
+            items.Add(apt);
+            Owner?.RaiseInserted(apt);
+            return items.Count - 1;
+        }
+        public void AddRange(Appointment[] apts) { foreach (Appointment a in apts) Add(a); }
+        public void Remove(Appointment apt)
+        {
+            PersistentObjectCancelEventArgs ce = new PersistentObjectCancelEventArgs(apt);
+            Owner?.RaiseDeleting(ce);
+            if (ce.Cancel) return;
+            if (apt.Row is DataRowView drv) drv.Delete();
+            else if (apt.Row is DataRow dr) dr.Delete();
+            items.Remove(apt);
+            Owner?.RaiseDeleted(apt);
+        }
+        internal bool OnChanging(Appointment apt)
+        {
+            PersistentObjectCancelEventArgs ce = new PersistentObjectCancelEventArgs(apt);
+            Owner?.RaiseChanging(ce);
+            return !ce.Cancel;
+        }
+        internal void OnChanged(Appointment apt) { Owner?.RaiseAppointmentsChanged(apt); }
+        public void Clear() { items.Clear(); }
+        public bool Contains(Appointment apt) { return items.Contains(apt); }
+        public IEnumerator<Appointment> GetEnumerator() { return items.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        public void SetAppointmentFactory(object factory) { }
+    }
+
+    public class Resource
+    {
+        public object Id { get; internal set; }
+        public string Caption { get; internal set; }
+    }
+    public class ResourceStorage : IEnumerable<Resource>
+    {
+        object dataSource;
+        string dataMember = "";
+        public ResourceMappingInfo Mappings { get; } = new ResourceMappingInfo();
+        public string Filter { get; set; }
+        public object DataSource { get { return dataSource; } set { dataSource = value; } }
+        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; } }
+        List<Resource> Items()
+        {
+            IList rows = GridDataHelper.ResolveList(dataSource, dataMember);
+            return rows == null ? new List<Resource>() : rows.Cast<object>().Select(r => new Resource { Id = GridDataHelper.GetValue(r, Mappings.Id), Caption = Convert.ToString(GridDataHelper.GetValue(r, Mappings.Caption)) }).ToList();
+        }
+        public int Count { get { return Items().Count; } }
+        public Resource this[int i] { get { return Items()[i]; } }
+        public IEnumerator<Resource> GetEnumerator() { return Items().GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class SchedulerStorage : Component, ISupportInitialize, ISchedulerStorageBase
+    {
+        public SchedulerStorage() { Appointments = new AppointmentStorage(this); }
+        public SchedulerStorage(IContainer container) : this() { container?.Add(this); }
+        public AppointmentStorage Appointments { get; }
+        public ResourceStorage Resources { get; } = new ResourceStorage();
+        public bool EnableReminders { get; set; } = true;
+        public bool EnableTimeZones { get; set; }
+        public event PersistentObjectCancelEventHandler AppointmentInserting;
+        public event PersistentObjectCancelEventHandler AppointmentChanging;
+        public event PersistentObjectCancelEventHandler AppointmentDeleting;
+        public event PersistentObjectsEventHandler AppointmentsInserted;
+        public event PersistentObjectsEventHandler AppointmentsChanged;
+        public event PersistentObjectsEventHandler AppointmentsDeleted;
+        public event PersistentObjectCancelEventHandler FilterResource;
+        public event PersistentObjectCancelEventHandler FilterAppointment;
+        public event EventHandler AppointmentCollectionLoaded;
+        internal event EventHandler Changed;
+        internal void RaiseChanged() { AppointmentCollectionLoaded?.Invoke(this, EventArgs.Empty); Changed?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseInserting(PersistentObjectCancelEventArgs e) { AppointmentInserting?.Invoke(this, e); }
+        internal void RaiseChanging(PersistentObjectCancelEventArgs e) { AppointmentChanging?.Invoke(this, e); }
+        internal void RaiseDeleting(PersistentObjectCancelEventArgs e) { AppointmentDeleting?.Invoke(this, e); }
+        internal void RaiseInserted(Appointment a) { AppointmentsInserted?.Invoke(this, new PersistentObjectsEventArgs(new ArrayList { a })); Changed?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseAppointmentsChanged(Appointment a) { AppointmentsChanged?.Invoke(this, new PersistentObjectsEventArgs(new ArrayList { a })); Changed?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseDeleted(Appointment a) { AppointmentsDeleted?.Invoke(this, new PersistentObjectsEventArgs(new ArrayList { a })); Changed?.Invoke(this, EventArgs.Empty); }
+        internal bool IsVisible(Appointment a)
+        {
+            if (FilterAppointment == null) return true;
+            PersistentObjectCancelEventArgs e = new PersistentObjectCancelEventArgs(a);
+            FilterAppointment(this, e);
+            return !e.Cancel;
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void BeginUpdate() { }
+        public void EndUpdate() { RaiseChanged(); }
+        public void RefreshData() { Appointments.Reload(); }
+        public List<Appointment> GetAppointments(TimeInterval interval) { return Appointments.Where(a => IsVisible(a) && interval.IntersectsWith(new TimeInterval(a.Start, a.End))).OrderBy(a => a.Start).ToList(); }
+        public List<Appointment> GetAppointments(DateTime start, DateTime end) { return GetAppointments(new TimeInterval(start, end)); }
+        public DevExpress.XtraScheduler.Outlook.AppointmentImporter CreateOutlookImporter() { return new DevExpress.XtraScheduler.Outlook.OutlookImport(this); }
+        public DevExpress.XtraScheduler.Exchange.AppointmentImportSynchronizer CreateOutlookImportSynchronizer() { return new DevExpress.XtraScheduler.Outlook.OutlookImportSynchronizer(this); }
+        public DevExpress.XtraScheduler.Exchange.AppointmentExportSynchronizer CreateOutlookExportSynchronizer() { return new DevExpress.XtraScheduler.Outlook.OutlookExportSynchronizer(this); }
+        public void ImportFromICalendar(string path) { }
+        public void ExportToICalendar(string path)
+        {
+            using (StreamWriter w = new StreamWriter(path))
+            {
+                w.WriteLine("BEGIN:VCALENDAR");
+                w.WriteLine("VERSION:2.0");
+                foreach (Appointment a in Appointments)
+                {
+                    w.WriteLine("BEGIN:VEVENT");
+                    w.WriteLine("DTSTART:" + a.Start.ToString("yyyyMMdd'T'HHmmss"));
+                    w.WriteLine("DTEND:" + a.End.ToString("yyyyMMdd'T'HHmmss"));
+                    w.WriteLine("SUMMARY:" + a.Subject);
+                    w.WriteLine("LOCATION:" + a.Location);
+                    w.WriteLine("END:VEVENT");
+                }
+                w.WriteLine("END:VCALENDAR");
+            }
+        }
+    }
+    public class SchedulerDataStorage : SchedulerStorage
+    {
+        public SchedulerDataStorage() { }
+        public SchedulerDataStorage(IContainer container) : base(container) { }
+    }
+
+    public class AppointmentFormEventArgs : EventArgs
+    {
+        public AppointmentFormEventArgs(Appointment apt) { Appointment = apt; }
+        public Appointment Appointment { get; }
+        public bool Handled { get; set; }
+        public bool OpenRecurrenceForm { get; set; }
+        public bool ReadOnly { get; set; }
+        public DialogResult DialogResult { get; set; }
+        public IWin32Window Parent { get; set; }
+    }
+    public delegate void AppointmentFormEventHandler(object sender, AppointmentFormEventArgs e);
+    public class EditRecurrentAppointmentFormEventArgs : AppointmentFormEventArgs
+    {
+        public EditRecurrentAppointmentFormEventArgs(Appointment apt) : base(apt) { }
+        public bool QueryResult { get; set; }
+    }
+    public delegate void EditRecurrentAppointmentFormEventHandler(object sender, EditRecurrentAppointmentFormEventArgs e);
+    public class AppointmentOperationEventArgs : EventArgs
+    {
+        public AppointmentOperationEventArgs(Appointment apt) { Appointment = apt; }
+        public Appointment Appointment { get; }
+        public bool Allow { get; set; } = true;
+        public bool Recurring { get; set; }
+    }
+    public delegate void AppointmentOperationEventHandler(object sender, AppointmentOperationEventArgs e);
+    public class SchedulerMenuItem
+    {
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public object Id { get; set; }
+    }
+    public class SchedulerPopupMenu
+    {
+        public List<SchedulerMenuItem> Items { get; } = new List<SchedulerMenuItem>();
+        public object Id { get; set; }
+    }
+    public class PreparePopupMenuEventArgs : EventArgs
+    {
+        public PreparePopupMenuEventArgs(SchedulerPopupMenu menu) { Menu = menu; }
+        public SchedulerPopupMenu Menu { get; }
+    }
+    public delegate void PreparePopupMenuEventHandler(object sender, PreparePopupMenuEventArgs e);
+    public class AppointmentImportingEventArgs : CancelEventArgs
+    {
+        public AppointmentImportingEventArgs(Appointment apt) { Appointment = apt; }
+        public Appointment Appointment { get; }
+    }
+    public delegate void AppointmentImportingEventHandler(object sender, AppointmentImportingEventArgs e);
+    public class AppointmentImportedEventArgs : EventArgs
+    {
+        public AppointmentImportedEventArgs(Appointment apt) { Appointment = apt; }
+        public Appointment Appointment { get; }
+    }
+    public delegate void AppointmentImportedEventHandler(object sender, AppointmentImportedEventArgs e);
+    public class AppointmentCancelEventArgs : CancelEventArgs
+    {
+        public AppointmentCancelEventArgs(Appointment apt) { Appointment = apt; }
+        public Appointment Appointment { get; }
+    }
+    public enum SynchronizeOperation { Create = 0, Replace = 1, Delete = 2 }
+    public class AppointmentSynchronizingEventArgs : AppointmentCancelEventArgs
+    {
+        public AppointmentSynchronizingEventArgs(Appointment apt, SynchronizeOperation op) : base(apt) { Operation = op; }
+        public SynchronizeOperation Operation { get; set; }
+    }
+    public delegate void AppointmentSynchronizingEventHandler(object sender, AppointmentSynchronizingEventArgs e);
+    public class AppointmentSynchronizedEventArgs : EventArgs
+    {
+        public AppointmentSynchronizedEventArgs(Appointment apt) { Appointment = apt; }
+        public Appointment Appointment { get; }
+    }
+    public delegate void AppointmentSynchronizedEventHandler(object sender, AppointmentSynchronizedEventArgs e);
+
+    // ---- views and options ----
+    public class AppointmentDisplayOptions
+    {
+        public AppointmentTimeVisibility StartTimeVisibility { get; set; }
+        public AppointmentTimeVisibility EndTimeVisibility { get; set; }
+        public AppointmentStatusDisplayType StatusDisplayType { get; set; }
+        public bool ShowRecurrence { get; set; } = true;
+        public bool ShowReminder { get; set; } = true;
+        public int AppointmentHeight { get; set; }
+    }
+    public class SchedulerViewBase
+    {
+        internal SchedulerViewBase(SchedulerViewType type) { Type = type; }
+        public SchedulerViewType Type { get; }
+        public bool Enabled { get; set; } = true;
+        public string DisplayName { get; set; }
+        public string MenuCaption { get; set; }
+        public int ResourcesPerPage { get; set; }
+        public SchedulerGroupType GroupType { get; set; }
+        public AppointmentDisplayOptions AppointmentDisplayOptions { get; } = new AppointmentDisplayOptions();
+        public List<TimeRuler> TimeRulers { get; } = new List<TimeRuler>();
+        public TimeOfDayInterval VisibleTime { get; set; } = new TimeOfDayInterval(TimeSpan.Zero, TimeSpan.FromDays(1));
+        public TimeOfDayInterval WorkTime { get; set; } = new TimeOfDayInterval(TimeSpan.FromHours(9), TimeSpan.FromHours(18));
+        public bool ShowFullWeek { get; set; }
+        public bool ShowWorkTimeOnly { get; set; }
+        public bool CompressWeekend { get; set; } = true;
+        public int WeekCount { get; set; } = 5;
+        public int DayCount { get; set; } = 1;
+        public bool ShowWeekend { get; set; } = true;
+        public bool ShowMoreButtons { get; set; } = true;
+        public bool CellsAutoHeightOptions { get; set; }
+        public Font AppointmentFont { get; set; }
+    }
+    public class SchedulerViewRepository
+    {
+        public SchedulerViewBase DayView { get; } = new SchedulerViewBase(SchedulerViewType.Day);
+        public SchedulerViewBase WorkWeekView { get; } = new SchedulerViewBase(SchedulerViewType.WorkWeek);
+        public SchedulerViewBase WeekView { get; } = new SchedulerViewBase(SchedulerViewType.Week);
+        public SchedulerViewBase FullWeekView { get; } = new SchedulerViewBase(SchedulerViewType.FullWeek);
+        public SchedulerViewBase MonthView { get; } = new SchedulerViewBase(SchedulerViewType.Month);
+        public SchedulerViewBase TimelineView { get; } = new SchedulerViewBase(SchedulerViewType.Timeline);
+        public SchedulerViewBase GanttView { get; } = new SchedulerViewBase(SchedulerViewType.Gantt);
+        public SchedulerViewBase AgendaView { get; } = new SchedulerViewBase(SchedulerViewType.Agenda);
+        public SchedulerViewBase YearView { get; } = new SchedulerViewBase(SchedulerViewType.Year);
+        public SchedulerViewBase this[SchedulerViewType t]
+        {
+            get
+            {
+                switch (t)
+                {
+                    case SchedulerViewType.Day: return DayView;
+                    case SchedulerViewType.WorkWeek: return WorkWeekView;
+                    case SchedulerViewType.Week: return WeekView;
+                    case SchedulerViewType.FullWeek: return FullWeekView;
+                    case SchedulerViewType.Month: return MonthView;
+                    case SchedulerViewType.Timeline: return TimelineView;
+                    case SchedulerViewType.Gantt: return GanttView;
+                    case SchedulerViewType.Agenda: return AgendaView;
+                    default: return YearView;
+                }
+            }
+        }
+    }
+    public class SchedulerOptionsBehavior
+    {
+        public bool SelectOnRightClick { get; set; }
+        public bool ShowRemindersForm { get; set; } = true;
+        public int RecurrentAppointmentDeleteAction { get; set; }
+        public int RecurrentAppointmentEditAction { get; set; }
+        public int ClientTimeZoneId { get; set; }
+        public bool MouseWheelScrollAction { get; set; }
+    }
+    public class SchedulerOptionsCustomization
+    {
+        public UsedAppointmentType AllowAppointmentCreate { get; set; } = UsedAppointmentType.All;
+        public UsedAppointmentType AllowAppointmentCopy { get; set; } = UsedAppointmentType.All;
+        public UsedAppointmentType AllowAppointmentDelete { get; set; } = UsedAppointmentType.All;
+        public UsedAppointmentType AllowAppointmentDrag { get; set; } = UsedAppointmentType.All;
+        public UsedAppointmentType AllowAppointmentDragBetweenResources { get; set; } = UsedAppointmentType.All;
+        public UsedAppointmentType AllowAppointmentEdit { get; set; } = UsedAppointmentType.All;
+        public UsedAppointmentType AllowAppointmentResize { get; set; } = UsedAppointmentType.All;
+        public UsedAppointmentType AllowInplaceEditor { get; set; } = UsedAppointmentType.All;
+        public bool AllowAppointmentMultiSelect { get; set; } = true;
+        public UsedAppointmentType AllowAppointmentConflicts { get; set; } = UsedAppointmentType.All;
+        public AllowDisplayAppointmentDependencyForm AllowDisplayAppointmentDependencyForm { get; set; }
+        public UsedAppointmentType AllowDisplayAppointmentForm { get; set; } = UsedAppointmentType.All;
+    }
+    public class SchedulerNavigationButtonOptions
+    {
+        public string NextCaption { get; set; }
+        public string PrevCaption { get; set; }
+        public NavigationButtonVisibility Visibility { get; set; }
+    }
+    public class SchedulerResourceHeaderOptions
+    {
+        public HeaderImageAlign ImageAlign { get; set; }
+        public Size ImageSize { get; set; }
+        public HeaderImageSizeMode ImageSizeMode { get; set; }
+        public bool RotateCaption { get; set; } = true;
+        public int Height { get; set; }
+    }
+    public class SchedulerOptionsView
+    {
+        public FirstDayOfWeek FirstDayOfWeek { get; set; }
+        public ToolTipVisibility ToolTipVisibility { get; set; }
+        public SchedulerNavigationButtonOptions NavigationButtons { get; } = new SchedulerNavigationButtonOptions();
+        public SchedulerResourceHeaderOptions ResourceHeaders { get; } = new SchedulerResourceHeaderOptions();
+        public bool ShowOnlyResourceAppointments { get; set; }
+        public bool HideSelection { get; set; }
+    }
+    public class SchedulerOptionsRangeControl
+    {
+        public bool AllowChangeActiveView { get; set; } = true;
+        public RangeControlAutoAdjustMode AutoAdjustMode { get; set; }
+        public bool AutoFormatScaleCaptions { get; set; } = true;
+        public RangeControlDataDisplayType DataDisplayType { get; set; }
+    }
+    public class ResourceNavigator
+    {
+        public ResourceNavigatorVisibility Visibility { get; set; }
+    }
+    public class DateNavigationBarOptions
+    {
+        public bool Visible { get; set; } = true;
+    }
+
+    /// <summary>Lists the appointments of the visible interval (by the active view) in a DataGridView.</summary>
+    public class SchedulerControl : UserControl, ISupportInitialize, DevExpress.XtraPrinting.ITextDocumentSource
+    {
+        readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+        readonly Label caption = new Label { Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleCenter };
+        SchedulerStorage storage;
+        SchedulerViewType activeViewType = SchedulerViewType.Day;
+        DateTime start = DateTime.Today;
+        List<Appointment> shown = new List<Appointment>();
+
+        public SchedulerControl()
+        {
+            grid.Columns.Add("Start", "Start");
+            grid.Columns.Add("End", "End");
+            grid.Columns.Add("Subject", "Subject");
+            grid.Columns.Add("Location", "Location");
+            Controls.Add(grid);
+            Controls.Add(caption);
+            grid.CellDoubleClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && e.RowIndex < shown.Count) ShowEditAppointmentForm(shown[e.RowIndex]);
+                else CreateAppointment(false);
+            };
+            grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && SelectedAppointments.Count > 0) foreach (Appointment a in SelectedAppointments.ToList()) DeleteAppointment(a); };
+            grid.MouseDown += (s, e) =>
+            {
+                if (e.Button != MouseButtons.Right) return;
+                SchedulerPopupMenu m = new SchedulerPopupMenu();
+                m.Items.Add(new SchedulerMenuItem { Caption = "New Appointment" });
+                m.Items.Add(new SchedulerMenuItem { Caption = "Go to Today" });
+                PreparePopupMenu?.Invoke(this, new PreparePopupMenuEventArgs(m));
+                ContextMenuStrip cms = new ContextMenuStrip();
+                foreach (SchedulerMenuItem i in m.Items.Where(i => i.Visible))
+                {
+                    SchedulerMenuItem item = i;
+                    cms.Items.Add(i.Caption, null, (a, b) => { if (item.Caption == "New Appointment") CreateAppointment(false); else if (item.Caption == "Go to Today") GoToToday(); }).Enabled = i.Enabled;
+                }
+                cms.Show(grid, e.Location);
+            };
+        }
+
+        public SchedulerStorage Storage { get { return storage; } set { if (storage != null) storage.Changed -= OnStorageChanged; storage = value; if (storage != null) storage.Changed += OnStorageChanged; RefreshView(); } }
+        public SchedulerStorage DataStorage { get { return storage; } set { Storage = value; } }
+        void OnStorageChanged(object s, EventArgs e) { RefreshView(); }
+        public SchedulerViewRepository Views { get; } = new SchedulerViewRepository();
+        public SchedulerViewBase ActiveView { get { return Views[activeViewType]; } }
+        public SchedulerViewBase DayView { get { return Views.DayView; } }
+        public SchedulerViewBase WorkWeekView { get { return Views.WorkWeekView; } }
+        public SchedulerViewBase WeekView { get { return Views.WeekView; } }
+        public SchedulerViewBase MonthView { get { return Views.MonthView; } }
+        public SchedulerViewBase TimelineView { get { return Views.TimelineView; } }
+        public SchedulerViewType ActiveViewType
+        {
+            get { return activeViewType; }
+            set { if (activeViewType == value) return; activeViewType = value; RefreshView(); ActiveViewChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        public SchedulerGroupType GroupType { get; set; }
+        public DateTime Start { get { return start; } set { start = value.Date; RefreshView(); VisibleIntervalChanged?.Invoke(this, EventArgs.Empty); } }
+        public SchedulerOptionsBehavior OptionsBehavior { get; } = new SchedulerOptionsBehavior();
+        public SchedulerOptionsCustomization OptionsCustomization { get; } = new SchedulerOptionsCustomization();
+        public SchedulerOptionsView OptionsView { get; } = new SchedulerOptionsView();
+        public SchedulerOptionsRangeControl OptionsRangeControl { get; } = new SchedulerOptionsRangeControl();
+        public ResourceNavigator ResourceNavigator { get; } = new ResourceNavigator();
+        public DateNavigationBarOptions DateNavigationBar { get; } = new DateNavigationBarOptions();
+        public DevExpress.XtraScheduler.Printing.SchedulerPrintStyleCollection PrintStyles { get; } = new DevExpress.XtraScheduler.Printing.SchedulerPrintStyleCollection();
+        public object MenuManager { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public bool SupportsRecurrence { get { return true; } }
+        public bool SupportsReminders { get { return true; } }
+        public TimeInterval SelectedInterval { get { return new TimeInterval(start, start.AddHours(1)); } }
+        public List<Appointment> SelectedAppointments { get { return grid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index < shown.Count).Select(r => shown[r.Index]).ToList(); } }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+
+        public event EventHandler ActiveViewChanged;
+        public event EventHandler VisibleIntervalChanged;
+        public event AppointmentOperationEventHandler AllowAppointmentCreate;
+        public event AppointmentOperationEventHandler AllowAppointmentDelete;
+        public event AppointmentOperationEventHandler AllowAppointmentEdit;
+        public event AppointmentFormEventHandler EditAppointmentFormShowing;
+        public event EditRecurrentAppointmentFormEventHandler EditRecurrentAppointmentFormShowing;
+        public event PreparePopupMenuEventHandler PreparePopupMenu;
+        public event EventHandler InitAppointmentDisplayText;
+        public event EventHandler CustomDrawAppointment;
+        public event EventHandler SelectionChanged;
+
+        public void BeginInit() { }
+        public void EndInit() { RefreshView(); }
+        public void BeginUpdate() { }
+        public void EndUpdate() { RefreshView(); }
+
+        /// <summary>The interval the active view shows from Start.</summary>
+        public TimeInterval VisibleInterval
+        {
+            get
+            {
+                switch (activeViewType)
+                {
+                    case SchedulerViewType.Day: return new TimeInterval(start, start.AddDays(Math.Max(1, Views.DayView.DayCount)));
+                    case SchedulerViewType.Month:
+                        DateTime m = new DateTime(start.Year, start.Month, 1);
+                        return new TimeInterval(m, m.AddMonths(1));
+                    case SchedulerViewType.Timeline: case SchedulerViewType.Gantt: case SchedulerViewType.Agenda: return new TimeInterval(start, start.AddMonths(1));
+                    case SchedulerViewType.Year: return new TimeInterval(new DateTime(start.Year, 1, 1), new DateTime(start.Year + 1, 1, 1));
+                    default:
+                        DateTime w = start.AddDays(-(int)start.DayOfWeek);
+                        return new TimeInterval(w, w.AddDays(7));
+                }
+            }
+        }
+        public List<Appointment> GetVisibleAppointments() { return storage == null ? new List<Appointment>() : storage.GetAppointments(VisibleInterval); }
+
+        public void RefreshView()
+        {
+            TimeInterval iv = VisibleInterval;
+            caption.Text = iv.Start.ToString("D") + (iv.Duration.TotalDays > 1 ? " - " + iv.End.AddDays(-1).ToString("D") : "");
+            shown = GetVisibleAppointments();
+            grid.Rows.Clear();
+            foreach (Appointment a in shown)
+            {
+                int r = grid.Rows.Add(a.AllDay ? a.Start.ToShortDateString() : a.Start.ToString("g"), a.AllDay ? "" : a.End.ToString("g"), a.Subject, a.Location);
+                AppointmentLabel l = storage.Appointments.Labels[a.LabelId];
+                if (l != null && l.Color != SystemColors.Window && l.Color.A > 0) grid.Rows[r].DefaultCellStyle.BackColor = l.Color;
+            }
+        }
+        public void RefreshData() { storage?.RefreshData(); RefreshView(); }
+        public void GoToToday() { Start = DateTime.Today; }
+        public void GoToDate(DateTime date) { Start = date; }
+        public void GoToDate(DateTime date, SchedulerViewType view) { activeViewType = view; Start = date; }
+        internal void Navigate(int direction)
+        {
+            switch (activeViewType)
+            {
+                case SchedulerViewType.Day: Start = start.AddDays(direction * Math.Max(1, Views.DayView.DayCount)); break;
+                case SchedulerViewType.Month: case SchedulerViewType.Timeline: case SchedulerViewType.Gantt: case SchedulerViewType.Agenda: Start = start.AddMonths(direction); break;
+                case SchedulerViewType.Year: Start = start.AddYears(direction); break;
+                default: Start = start.AddDays(7 * direction); break;
+            }
+        }
+
+        /// <summary>Raises EditAppointmentFormShowing; an unhandled new appointment is added to the storage as it is.</summary>
+        public void ShowEditAppointmentForm(Appointment apt) { ShowEditAppointmentForm(apt, false); }
+        public void ShowEditAppointmentForm(Appointment apt, bool openRecurrenceForm)
+        {
+            AppointmentFormEventArgs e = apt.Type == AppointmentType.Pattern || apt.Type == AppointmentType.Occurrence ? new EditRecurrentAppointmentFormEventArgs(apt) : new AppointmentFormEventArgs(apt);
+            e.OpenRecurrenceForm = openRecurrenceForm;
+            if (e is EditRecurrentAppointmentFormEventArgs re) EditRecurrentAppointmentFormShowing?.Invoke(this, re);
+            if (!e.Handled) EditAppointmentFormShowing?.Invoke(this, e);
+            RefreshView();
+        }
+        public void CreateAppointment(bool allDay) { CreateAppointment(allDay, false); }
+        public void CreateAppointment(bool allDay, bool recurring)
+        {
+            if (OptionsCustomization.AllowAppointmentCreate == UsedAppointmentType.None) return;
+            Appointment a = new Appointment(recurring ? AppointmentType.Pattern : AppointmentType.Normal) { Start = start.Date.AddHours(9), End = start.Date.AddHours(9.5), AllDay = allDay };
+            a.CopiedFrom = storage?.Appointments;
+            AppointmentOperationEventArgs oe = new AppointmentOperationEventArgs(a);
+            AllowAppointmentCreate?.Invoke(this, oe);
+            if (!oe.Allow) return;
+            ShowEditAppointmentForm(a, recurring);
+        }
+        public void DeleteAppointment(Appointment apt) { storage?.Appointments.Remove(apt); RefreshView(); }
+
+        public List<string[]> GetDocumentRows()
+        {
+            List<string[]> rows = new List<string[]> { new[] { caption.Text }, new[] { "Start", "End", "Subject", "Location" } };
+            foreach (Appointment a in GetVisibleAppointments()) rows.Add(new[] { a.Start.ToString("g"), a.End.ToString("g"), a.Subject, a.Location });
+            return rows;
+        }
+        public void ShowPrintPreview() { DevExpress.XtraPrinting.TextDocument.ShowPreview(Text, GetDocumentRows()); }
+        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
+        public void Print() { DevExpress.XtraPrinting.TextDocument.Print(GetDocumentRows(), Text); }
+    }
+
+    /// <summary>A month calendar that moves its scheduler to the picked date.</summary>
+    public class DateNavigator : MonthCalendar, ISupportInitialize
+    {
+        SchedulerControl control;
+        public DateNavigator() { MaxSelectionCount = 1; DateSelected += (s, e) => { if (control != null) control.Start = e.Start; }; }
+        public SchedulerControl SchedulerControl { get { return control; } set { control = value; } }
+        public DateTime DateTime { get { return SelectionStart; } set { SetDate(value); } }
+        public new FirstDayOfWeek FirstDayOfWeek { get; set; }
+        public bool AllowAnimatedContentChange { get; set; }
+        public Padding CellPadding { get; set; }
+        public bool ShowTodayButton { get; set; } = true;
+        public DevExpress.XtraEditors.Repository.RepositoryItemDateEdit CalendarTimeProperties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class AppointmentViewInfo
+    {
+        public AppointmentViewInfo(Appointment apt) { Appointment = apt; }
+        public Appointment Appointment { get; }
+    }
+}
+
+namespace DevExpress.XtraScheduler.UI
+{
+    using DevExpress.XtraScheduler;
+
+    /// <summary>Base of the appointment form controllers: edits a copy and applies it to the source appointment.</summary>
+    public class AppointmentFormControllerBase
+    {
+        readonly SchedulerControl control;
+        readonly bool isNew;
+        public AppointmentFormControllerBase(SchedulerControl control, Appointment apt)
+        {
+            this.control = control;
+            SourceAppointment = apt;
+            isNew = control?.Storage == null || !control.Storage.Appointments.Contains(apt);
+            EditedAppointmentCopy = apt.Copy();
+            EditedAppointmentCopy.Storage = null;
+        }
+        public Appointment SourceAppointment { get; }
+        public Appointment EditedAppointmentCopy { get; private set; }
+        public Appointment EditedPattern { get { return EditedAppointmentCopy.Type == AppointmentType.Pattern ? EditedAppointmentCopy : null; } }
+        public bool IsNewAppointment { get { return isNew; } }
+        public SchedulerControl Control { get { return control; } }
+        public string Subject { get { return EditedAppointmentCopy.Subject; } set { EditedAppointmentCopy.Subject = value; } }
+        public string Description { get { return EditedAppointmentCopy.Description; } set { EditedAppointmentCopy.Description = value; } }
+        public string Location { get { return EditedAppointmentCopy.Location; } set { EditedAppointmentCopy.Location = value; } }
+        public DateTime Start { get { return EditedAppointmentCopy.Start; } set { EditedAppointmentCopy.Start = value; } }
+        public DateTime End { get { return EditedAppointmentCopy.End; } set { EditedAppointmentCopy.End = value; } }
+        public DateTime DisplayStart { get { return Start; } set { Start = value; } }
+        public DateTime DisplayEnd { get { return End; } set { End = value; } }
+        public bool AllDay { get { return EditedAppointmentCopy.AllDay; } set { EditedAppointmentCopy.AllDay = value; } }
+        public int LabelId { get { return EditedAppointmentCopy.LabelId; } set { EditedAppointmentCopy.LabelId = value; } }
+        public int StatusId { get { return EditedAppointmentCopy.StatusId; } set { EditedAppointmentCopy.StatusId = value; } }
+        public object ResourceId { get { return EditedAppointmentCopy.ResourceId; } set { EditedAppointmentCopy.ResourceId = value; } }
+        public bool HasReminder { get { return EditedAppointmentCopy.HasReminder; } set { EditedAppointmentCopy.HasReminder = value; } }
+        public void SetStatus(AppointmentStatus status) { if (status?.Id != null) StatusId = Convert.ToInt32(status.Id); }
+        public void SetLabel(AppointmentLabel label) { if (label?.Id != null) LabelId = Convert.ToInt32(label.Id); }
+        public AppointmentStatus UpdateAppointmentStatus(AppointmentStatus currentStatus) { return control?.Storage?.Appointments.Statuses[StatusId] ?? currentStatus; }
+        public bool IsConflictResolved() { return true; }
+        public virtual bool IsAppointmentChanged()
+        {
+            Appointment s = SourceAppointment, c = EditedAppointmentCopy;
+            return isNew || s.Subject != c.Subject || s.Description != c.Description || s.Location != c.Location || s.Start != c.Start || s.End != c.End || s.AllDay != c.AllDay || s.LabelId != c.LabelId || s.StatusId != c.StatusId || !Equals(Convert.ToString(s.ResourceId), Convert.ToString(c.ResourceId));
+        }
+        protected virtual void ApplyCustomFieldsValues() { }
+        public Appointment PrepareToRecurrenceEdit()
+        {
+            Appointment p = EditedAppointmentCopy.Copy();
+            if (p.RecurrenceInfo == null) p.RecurrenceInfo = new RecurrenceInfo { Start = p.Start, End = p.End };
+            return p;
+        }
+        public void ApplyRecurrence(Appointment pattern) { EditedAppointmentCopy.RecurrenceInfo = pattern.RecurrenceInfo; }
+        public void RemoveRecurrence() { EditedAppointmentCopy.RecurrenceInfo = null; }
+        public bool CanDeleteAppointment { get { return !isNew; } }
+        public void DeleteAppointment() { if (!isNew) control?.Storage?.Appointments.Remove(SourceAppointment); }
+
+        /// <summary>Copies the edited values to the source appointment (raising the storage's changing/changed events), or adds a new one.</summary>
+        public virtual void ApplyChanges()
+        {
+            AppointmentStorage st = control?.Storage?.Appointments;
+            IEnumerable<string> names = st?.CustomFieldMappings.Select(m => m.Name) ?? Enumerable.Empty<string>();
+            if (isNew)
+            {
+                SourceAppointment.AssignFrom(EditedAppointmentCopy, names);
+                ApplyCustomFieldsValues();
+                st?.Add(SourceAppointment);
+            }
+            else
+            {
+                if (st != null && !st.OnChanging(SourceAppointment)) return;
+                SourceAppointment.AssignFrom(EditedAppointmentCopy, names);
+                ApplyCustomFieldsValues();
+                st?.OnChanged(SourceAppointment);
+            }
+            control?.RefreshView();
+        }
+    }
+    public class AppointmentFormController : AppointmentFormControllerBase
+    {
+        public AppointmentFormController(SchedulerControl control, Appointment apt) : base(control, apt) { }
+    }
+
+    /// <summary>The recurrence form: plain controls for the recurrence type, interval and end.</summary>
+    public class AppointmentRecurrenceForm : DevExpress.XtraEditors.XtraForm
+    {
+        protected readonly Appointment Pattern;
+        protected readonly AppointmentFormControllerBase Controller;
+        readonly ComboBox type = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Left = 10, Top = 10, Width = 200 };
+        readonly NumericUpDown every = new NumericUpDown { Left = 10, Top = 40, Minimum = 1, Maximum = 999, Value = 1 };
+        readonly NumericUpDown count = new NumericUpDown { Left = 10, Top = 70, Minimum = 0, Maximum = 999 };
+        public AppointmentRecurrenceForm() { }
+        public AppointmentRecurrenceForm(Appointment pattern, FirstDayOfWeek firstDayOfWeek, AppointmentFormControllerBase controller)
+        {
+            Pattern = pattern;
+            Controller = controller;
+            Text = "Recurrence";
+            Width = 260; Height = 200;
+            foreach (RecurrenceType t in new[] { RecurrenceType.Daily, RecurrenceType.Weekly, RecurrenceType.Monthly, RecurrenceType.Yearly }) type.Items.Add(t);
+            RecurrenceInfo ri = pattern?.RecurrenceInfo ?? new RecurrenceInfo();
+            type.SelectedItem = ri.Type;
+            every.Value = Math.Max(1, ri.Periodicity);
+            count.Value = ri.OccurrenceCount;
+            Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Left = 10, Top = 110 };
+            Button remove = new Button { Text = "Remove", DialogResult = DialogResult.Abort, Left = 90, Top = 110 };
+            Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Left = 170, Top = 110, Width = 60 };
+            ok.Click += (s, e) =>
+            {
+                if (Pattern == null) return;
+                if (Pattern.RecurrenceInfo == null) Pattern.RecurrenceInfo = new RecurrenceInfo { Start = Pattern.Start, End = Pattern.End };
+                Pattern.RecurrenceInfo.Type = (RecurrenceType)(type.SelectedItem ?? RecurrenceType.Daily);
+                Pattern.RecurrenceInfo.Periodicity = (int)every.Value;
+                Pattern.RecurrenceInfo.OccurrenceCount = (int)count.Value;
+                Pattern.RecurrenceInfo.Range = count.Value > 0 ? RecurrenceRange.OccurrenceCount : RecurrenceRange.NoEndDate;
+            };
+            Controls.AddRange(new Control[] { type, every, count, ok, remove, cancel });
+            AcceptButton = ok;
+            CancelButton = cancel;
+        }
+        public bool ShowExceptionsRemoveMsgBox() { return true; }
+        public void SetMenuManager(object menuManager) { }
+    }
+
+    public class AppointmentLabelEdit : DevExpress.XtraEditors.ComboBoxEdit
+    {
+        SchedulerStorage storage;
+        public SchedulerStorage Storage { get { return storage; } set { storage = value; Properties.Items.Clear(); if (storage != null) foreach (AppointmentLabel l in storage.Appointments.Labels) Properties.Items.Add(l); } }
+        public AppointmentLabel Label { get { return EditValue as AppointmentLabel; } set { EditValue = value; } }
+    }
+    public class AppointmentStatusEdit : DevExpress.XtraEditors.ComboBoxEdit
+    {
+        SchedulerStorage storage;
+        public SchedulerStorage Storage { get { return storage; } set { storage = value; Properties.Items.Clear(); if (storage != null) foreach (AppointmentStatus st in storage.Appointments.Statuses) Properties.Items.Add(st); } }
+        public AppointmentStatus Status { get { return EditValue as AppointmentStatus; } set { EditValue = value; } }
+    }
+    public class AppointmentResourceEdit : DevExpress.XtraEditors.ComboBoxEdit
+    {
+        public SchedulerStorage Storage { get; set; }
+        public object ResourceId { get { return EditValue; } set { EditValue = value; } }
+    }
+
+    /// <summary>A month picker (1-12) for grid cells and bar editors.</summary>
+    public class RepositoryItemMonth : DevExpress.XtraEditors.Repository.RepositoryItemComboBox
+    {
+        public RepositoryItemMonth()
+        {
+            for (int m = 1; m <= 12; m++) Items.Add(System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(m));
+        }
+    }
+
+    // ---- bar items acting on the scheduler control ----
+    public interface ISchedulerBarItem { SchedulerControl SchedulerControl { get; set; } }
+    public class SchedulerBarButtonItem : BarButtonItem, ISchedulerBarItem
+    {
+        public SchedulerBarButtonItem() { ItemClick += (s, e) => { if (SchedulerControl != null) Execute(SchedulerControl); }; }
+        public SchedulerControl SchedulerControl { get; set; }
+        protected virtual void Execute(SchedulerControl c) { }
+    }
+    public class SchedulerBarCheckItem : BarCheckItem, ISchedulerBarItem
+    {
+        public SchedulerBarCheckItem() { ItemClick += (s, e) => { if (SchedulerControl != null) Execute(SchedulerControl); }; }
+        public SchedulerControl SchedulerControl { get; set; }
+        protected virtual void Execute(SchedulerControl c) { }
+    }
+    public class SwitchViewItemBase : SchedulerBarCheckItem
+    {
+        readonly SchedulerViewType view;
+        protected SwitchViewItemBase(SchedulerViewType view) { this.view = view; GroupIndex = 1; }
+        protected override void Execute(SchedulerControl c) { c.ActiveViewType = view; }
+    }
+    public class SwitchToDayViewItem : SwitchViewItemBase { public SwitchToDayViewItem() : base(SchedulerViewType.Day) { } }
+    public class SwitchToWorkWeekViewItem : SwitchViewItemBase { public SwitchToWorkWeekViewItem() : base(SchedulerViewType.WorkWeek) { } }
+    public class SwitchToWeekViewItem : SwitchViewItemBase { public SwitchToWeekViewItem() : base(SchedulerViewType.Week) { } }
+    public class SwitchToFullWeekViewItem : SwitchViewItemBase { public SwitchToFullWeekViewItem() : base(SchedulerViewType.FullWeek) { } }
+    public class SwitchToMonthViewItem : SwitchViewItemBase { public SwitchToMonthViewItem() : base(SchedulerViewType.Month) { } }
+    public class SwitchToTimelineViewItem : SwitchViewItemBase { public SwitchToTimelineViewItem() : base(SchedulerViewType.Timeline) { } }
+    public class SwitchToGanttViewItem : SwitchViewItemBase { public SwitchToGanttViewItem() : base(SchedulerViewType.Gantt) { } }
+    public class SwitchToAgendaViewItem : SwitchViewItemBase { public SwitchToAgendaViewItem() : base(SchedulerViewType.Agenda) { } }
+    public class GroupByNoneItem : SchedulerBarCheckItem { protected override void Execute(SchedulerControl c) { c.GroupType = SchedulerGroupType.None; } }
+    public class GroupByDateItem : SchedulerBarCheckItem { protected override void Execute(SchedulerControl c) { c.GroupType = SchedulerGroupType.Date; } }
+    public class GroupByResourceItem : SchedulerBarCheckItem { protected override void Execute(SchedulerControl c) { c.GroupType = SchedulerGroupType.Resource; } }
+    public class NavigateViewBackwardItem : SchedulerBarButtonItem { protected override void Execute(SchedulerControl c) { c.Navigate(-1); } }
+    public class NavigateViewForwardItem : SchedulerBarButtonItem { protected override void Execute(SchedulerControl c) { c.Navigate(1); } }
+    public class GotoTodayItem : SchedulerBarButtonItem { protected override void Execute(SchedulerControl c) { c.GoToToday(); } }
+    public class ViewZoomInItem : SchedulerBarButtonItem { }
+    public class ViewZoomOutItem : SchedulerBarButtonItem { }
+    public class NewAppointmentItem : SchedulerBarButtonItem { protected override void Execute(SchedulerControl c) { c.CreateAppointment(false); } }
+    public class NewRecurringAppointmentItem : SchedulerBarButtonItem { protected override void Execute(SchedulerControl c) { c.CreateAppointment(false, true); } }
+    public class SwitchTimeScalesItem : BarSubItem, ISchedulerBarItem { public SchedulerControl SchedulerControl { get; set; } }
+    public class ChangeScaleWidthItem : BarEditItem, ISchedulerBarItem
+    {
+        public SchedulerControl SchedulerControl { get; set; }
+        public bool UseCommandCaption { get; set; }
+    }
+    public class SwitchTimeScalesCaptionItem : SchedulerBarCheckItem { }
+    public class SwitchCompressWeekendItem : SchedulerBarCheckItem { protected override void Execute(SchedulerControl c) { c.MonthView.CompressWeekend = Checked; c.RefreshView(); } }
+    public class SwitchShowWorkTimeOnlyItem : SchedulerBarCheckItem { protected override void Execute(SchedulerControl c) { c.ActiveView.ShowWorkTimeOnly = Checked; } }
+    public class SwitchCellsAutoHeightItem : SchedulerBarCheckItem { }
+    public class ChangeSnapToCellsUIItem : BarSubItem, ISchedulerBarItem { public SchedulerControl SchedulerControl { get; set; } }
+
+    public class SchedulerBarItemCollection : List<BarItem>
+    {
+        readonly SchedulerBarController owner;
+        internal SchedulerBarItemCollection(SchedulerBarController owner) { this.owner = owner; }
+        public new void Add(BarItem item) { base.Add(item); owner.Attach(item); }
+        public new void AddRange(IEnumerable<BarItem> items) { foreach (BarItem i in items) Add(i); }
+        public void AddRange(BarItem[] items) { foreach (BarItem i in items) Add(i); }
+    }
+    /// <summary>Connects the scheduler bar items to the control.</summary>
+    public class SchedulerBarController : Component, ISupportInitialize
+    {
+        SchedulerControl control;
+        public SchedulerBarController() { BarItems = new SchedulerBarItemCollection(this); }
+        public SchedulerBarController(IContainer container) : this() { container?.Add(this); }
+        public SchedulerBarItemCollection BarItems { get; }
+        public SchedulerControl Control { get { return control; } set { control = value; foreach (BarItem i in BarItems) Attach(i); } }
+        internal void Attach(BarItem item) { if (item is ISchedulerBarItem s && control != null) s.SchedulerControl = control; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+    public class ActiveViewBar : Bar
+    {
+        SchedulerControl control;
+        public SchedulerControl Control { get { return control; } set { control = value; foreach (LinkPersistInfo l in LinksPersistInfo) if (l.Item is ISchedulerBarItem s) s.SchedulerControl = value; } }
+    }
+    public class NavigatorBar : ActiveViewBar { }
+    public class ArrangeBar : ActiveViewBar { }
+    public class TimeScaleBar : ActiveViewBar { }
+    public class AppointmentBar : ActiveViewBar { }
+}
+
+namespace DevExpress.XtraScheduler.Printing
+{
+    using DevExpress.XtraScheduler;
+    public enum SchedulerPrintStyleKind { Default = 0, Daily = 1, Weekly = 2, Monthly = 3, TriFold = 4, CalendarDetails = 5, Memo = 6 }
+    public class SchedulerPrintStyle
+    {
+        public SchedulerPrintStyleKind Kind { get; protected set; }
+        public string DisplayName { get; set; }
+        public Font AppointmentFont { get; set; }
+        public Font HeadingsFont { get; set; }
+        public bool CompressWeekend { get; set; } = true;
+        public bool PrintExactlyOneMonth { get; set; }
+        public int PrintTime { get; set; }
+        public bool PrintAllAppointments { get; set; }
+    }
+    public class DailyPrintStyle : SchedulerPrintStyle { public DailyPrintStyle() { Kind = SchedulerPrintStyleKind.Daily; } }
+    public class WeeklyPrintStyle : SchedulerPrintStyle { public WeeklyPrintStyle() { Kind = SchedulerPrintStyleKind.Weekly; } }
+    public class MonthlyPrintStyle : SchedulerPrintStyle { public MonthlyPrintStyle() { Kind = SchedulerPrintStyleKind.Monthly; } }
+    public class TriFoldPrintStyle : SchedulerPrintStyle { public TriFoldPrintStyle() { Kind = SchedulerPrintStyleKind.TriFold; } }
+    public class CalendarDetailsPrintStyle : SchedulerPrintStyle { public CalendarDetailsPrintStyle() { Kind = SchedulerPrintStyleKind.CalendarDetails; } }
+    public class MemoPrintStyle : SchedulerPrintStyle { public MemoPrintStyle() { Kind = SchedulerPrintStyleKind.Memo; } }
+    public class SchedulerPrintStyleCollection : List<SchedulerPrintStyle>
+    {
+        public SchedulerPrintStyle this[SchedulerPrintStyleKind kind] { get { return this.FirstOrDefault(s => s.Kind == kind); } }
+    }
+}
+
+namespace DevExpress.XtraScheduler.Reporting
+{
+    using DevExpress.XtraScheduler;
+    using DevExpress.XtraReports.UI;
+
+    public enum TimeIntervalFormatType { Default = 0, Daily = 1, Day = 1, Weekly = 2, Monthly = 3, Timeline = 4 }
+    public enum PrintContentMode { Default = 0, AllColumns = 1, CurrentColumn = 2, UsePageContentQueryInterval = 3 }
+
+    public class SchedulerStoragePrintAdapter : Component
+    {
+        public SchedulerStoragePrintAdapter() { }
+        public SchedulerStoragePrintAdapter(SchedulerStorage storage) { SchedulerStorage = storage; }
+        public SchedulerStorage SchedulerStorage { get; set; }
+        public TimeInterval TimeInterval { get; set; } = new TimeInterval(DateTime.Today, DateTime.Today.AddDays(1));
+        public List<Appointment> GetAppointments() { return SchedulerStorage == null ? new List<Appointment>() : SchedulerStorage.GetAppointments(TimeInterval); }
+    }
+    public class ReportViewBase : Component
+    {
+        public int VisibleDayCount { get; set; } = 1;
+        public int VisibleWeekCount { get; set; } = 1;
+        public int VisibleResourceCount { get; set; } = 1;
+        public SchedulerGroupType GroupType { get; set; }
+        public bool CompressWeekend { get; set; }
+        public Font AppointmentFont { get; set; }
+        public XtraSchedulerReport Report { get; internal set; }
+    }
+    public class ReportDayView : ReportViewBase { }
+    public class ReportWeekView : ReportViewBase { }
+    public class ReportMonthView : ReportViewBase { }
+    public class ReportTimelineView : ReportViewBase { }
+    public class ReportViewCollection : List<ReportViewBase>
+    {
+        public void AddRange(ReportViewBase[] views) { base.AddRange(views); }
+    }
+
+    /// <summary>A scheduler report: its controls print the adapter's appointments of the adapter's interval.</summary>
+    public class XtraSchedulerReport : XtraReport
+    {
+        public SchedulerStoragePrintAdapter SchedulerAdapter { get; set; }
+        public ReportViewCollection Views { get; } = new ReportViewCollection();
+    }
+    public class ControlCornersOptions
+    {
+        public Color Top { get; set; }
+        public Color Bottom { get; set; }
+    }
+    public class ExtraCellsOptions
+    {
+        public bool Visible { get; set; }
+        public int MinCount { get; set; }
+    }
+    public class SchedulerReportControlBase : XRControl
+    {
+        public ReportViewBase View { get; set; }
+        public ControlCornersOptions Corners { get; } = new ControlCornersOptions();
+        public object TimeCells { get; set; }
+        public object HorizontalHeaders { get; set; }
+        public object VerticalHeaders { get; set; }
+        internal override string PrintText() { return null; }
+        protected SchedulerStoragePrintAdapter Adapter { get { return (RootReport as XtraSchedulerReport)?.SchedulerAdapter; } }
+    }
+    public class CalendarControl : SchedulerReportControlBase { }
+    public class HorizontalResourceHeaders : SchedulerReportControlBase { }
+    public class VerticalResourceHeaders : SchedulerReportControlBase { }
+    public class HorizontalDateHeaders : SchedulerReportControlBase { }
+    public class DayOfWeekHeaders : SchedulerReportControlBase { }
+    public class DayViewTimeRuler : SchedulerReportControlBase { }
+    public class TimeIntervalInfo : SchedulerReportControlBase
+    {
+        public TimeIntervalFormatType FormatType { get; set; }
+        public PrintContentMode PrintContentMode { get; set; }
+        internal override string PrintText()
+        {
+            TimeInterval iv = Adapter?.TimeInterval;
+            if (iv == null) return null;
+            return iv.Duration.TotalDays <= 1 ? iv.Start.ToString("D") : iv.Start.ToString("D") + " - " + iv.End.AddDays(-1).ToString("D");
+        }
+    }
+    /// <summary>Time cells: one printed row for each appointment of the interval.</summary>
+    public class DayViewTimeCells : SchedulerReportControlBase
+    {
+        public ExtraCellsOptions ExtraCells { get; } = new ExtraCellsOptions();
+        public TimeOfDayInterval VisibleTime { get; set; }
+        public bool ShowWorkTimeOnly { get; set; }
+        internal override bool IsSimple { get { return false; } }
+        internal override void Render(List<string[]> output)
+        {
+            if (!RaiseBeforePrint() || Adapter == null) return;
+            foreach (Appointment a in Adapter.GetAppointments()) output.Add(new[] { a.AllDay ? a.Start.ToShortDateString() : a.Start.ToString("g") + " - " + a.End.ToString("t"), a.Subject, a.Location });
+            RaiseAfterPrint();
+        }
+    }
+    public class HorizontalWeek : DayViewTimeCells
+    {
+        public bool CompressWeekend { get; set; }
+    }
+    public class FullWeek : DayViewTimeCells { }
+}
+
+namespace DevExpress.XtraScheduler.Outlook
+{
+    using DevExpress.XtraScheduler;
+    using DevExpress.XtraScheduler.Exchange;
+
+    public interface ISupportCalendarFolders { string CalendarFolderName { get; set; } }
+
+    public abstract class AppointmentImporter : AppointmentExchanger
+    {
+        protected AppointmentImporter(SchedulerStorage storage) : base(storage) { }
+        public event AppointmentImportingEventHandler AppointmentImporting;
+        public event AppointmentImportedEventHandler AppointmentImported;
+        public abstract void Import(Stream stream);
+        public void Import(string path) { using (FileStream fs = File.OpenRead(path)) Import(fs); }
+    }
+    /// <summary>No Outlook is reachable here: the import finds no source appointments.</summary>
+    public class OutlookImport : AppointmentImporter, ISupportCalendarFolders
+    {
+        public OutlookImport(SchedulerStorage storage) : base(storage) { }
+        public string CalendarFolderName { get; set; }
+        public override void Import(Stream stream) { }
+    }
+    public class OutlookImportSynchronizer : AppointmentImportSynchronizer, OutlookAppointmentSynchronizer
+    {
+        public OutlookImportSynchronizer(SchedulerStorage storage) : base(storage) { }
+        public string CalendarFolderName { get; set; }
+    }
+    public class OutlookExportSynchronizer : AppointmentExportSynchronizer, OutlookAppointmentSynchronizer
+    {
+        public OutlookExportSynchronizer(SchedulerStorage storage) : base(storage) { }
+        public string CalendarFolderName { get; set; }
+    }
+    public interface OutlookAppointmentSynchronizer : ISupportCalendarFolders { }
+    public class OutlookAppointmentSynchronizingEventArgs : AppointmentSynchronizingEventArgs
+    {
+        public OutlookAppointmentSynchronizingEventArgs(Appointment apt, SynchronizeOperation op) : base(apt, op) { }
+        public object OutlookAppointment { get { return null; } }
+    }
+    public class OutlookAppointmentImportingEventArgs : AppointmentImportingEventArgs
+    {
+        public OutlookAppointmentImportingEventArgs(Appointment apt) : base(apt) { }
+        public object OutlookAppointment { get { return null; } }
+    }
+    public class OutlookExchangeHelper
+    {
+        public static string[] GetOutlookCalendarNames() { return new string[0]; }
+    }
+}
+
+namespace DevExpress.XtraScheduler.Exchange
+{
+    using DevExpress.XtraScheduler;
+    public abstract class AppointmentExchanger
+    {
+        protected AppointmentExchanger(SchedulerStorage storage) { Storage = storage; }
+        public SchedulerStorage Storage { get; }
+        public int SourceObjectCount { get { return 0; } }
+        public bool Terminated { get; private set; }
+        public void Terminate() { Terminated = true; }
+    }
+    public abstract class AppointmentSynchronizer : AppointmentExchanger
+    {
+        protected AppointmentSynchronizer(SchedulerStorage storage) : base(storage) { }
+        public string ForeignIdFieldName { get; set; }
+        public event AppointmentSynchronizingEventHandler AppointmentSynchronizing;
+        public event AppointmentSynchronizedEventHandler AppointmentSynchronized;
+        public void Synchronize() { }
+    }
+    public class AppointmentImportSynchronizer : AppointmentSynchronizer { public AppointmentImportSynchronizer(SchedulerStorage storage) : base(storage) { } }
+    public class AppointmentExportSynchronizer : AppointmentSynchronizer { public AppointmentExportSynchronizer(SchedulerStorage storage) : base(storage) { } }
+}
+
+namespace DevExpress.XtraScheduler.Localization
+{
+    public enum SchedulerStringId
+    {
+        DateFormatRepeatEveryYear, DateFormatTodayAt, Link, Location, MonthViewBackward, MonthViewForward, MonthViewMarkDay, MonthViewResetCalendar, MonthViewSelectDay, MonthViewSelectWeek, MonthViewSelectedMonth, MonthViewUnmarkDay, MonthViewYearView,
+        PatternPresentationApril, PatternPresentationAugust, PatternPresentationDay, PatternPresentationDecember, PatternPresentationFebruary, PatternPresentationFifth, PatternPresentationFirst, PatternPresentationFourth, PatternPresentationJanuary, PatternPresentationJuly, PatternPresentationJune, PatternPresentationLast, PatternPresentationMarch, PatternPresentationMay, PatternPresentationMonth, PatternPresentationNovember, PatternPresentationOctober, PatternPresentationSecond, PatternPresentationSeptember, PatternPresentationThird, PatternPresentationWeek, PatternPresentationWeekday,
+        REReminderDaysFormatAfter, REReminderHoursFormatAfter, REReminderMinutesFormatAfter,
+        RecRuleDaily, RecRuleDayEvery, RecRuleDayEvery2, RecRuleDayEvery3, RecRuleDayOfMonth, RecRuleDayOfMonthN, RecRuleDayOfMonthNNumber, RecRuleDayOfMonthNWithRange, RecRuleDayOfMonthWithRange, RecRuleDayOfWeekN, RecRuleDayOfWeekNWithRange, RecRuleDayWeek, RecRuleDayWeekWithRange, RecRuleEndAfter, RecRuleEndBy, RecRuleEveryMonth, RecRuleEveryMonth2, RecRuleEveryMonthRepeatNumber, RecRuleEveryYear, RecRuleEveryYearWithRange, RecRuleExceptionOccurrenceDeleted, RecRuleExceptionOperationCreate, RecRuleExceptionOperationDelete, RecRuleFrom, RecRuleLast, RecRuleLastEvery, RecRuleLastEveryNumber, RecRuleLastEveryWithRange, RecRuleLastNumber, RecRuleLastWithRange, RecRuleMonthDayN, RecRuleMonthDayN2, RecRuleMonthDayNNumber, RecRuleMonthDayNRange, RecRuleMonthLast, RecRuleMonthLastWeek, RecRuleMonthLastWeek2, RecRuleMonthLastWeekNumber, RecRuleMonthLastWeekWithRange, RecRuleMonthN, RecRuleMonthWeek5N, RecRuleMonthWeek5N2, RecRuleMonthWeek5NNumber, RecRuleMonthWeek5NWithRange, RecRuleMonthWeekN, RecRuleMonthWeekN2, RecRuleMonthWeekNNumber, RecRuleMonthWeekNWithRange, RecRuleNOfMonth, RecRuleNOfMonth2, RecRuleNone, RecRuleOccurrence, RecRulePattern, RecRulePatternAdd, RecRulePatternDelete, RecRulePatternOf, RecRuleRanges, RecRuleReallyDayWeek, RecRuleReallyDayWeekWithRange, RecRuleReallyWeek, RecRuleReallyWeekNumber, RecRuleReallyWeekWithRange, RecRuleRepeatXTimes, RecRuleRuleDelete, RecRuleSeries, RecRuleTheRealLast, RecRuleTheRealLastEvery, RecRuleTheRealLastEveryNumber, RecRuleTheRealLastEveryWithRange, RecRuleTheRealLastNumber, RecRuleTheRealLastWithRange, RecRuleTimes, RecRuleTo, RecRuleWeek, RecRuleWeekLy, RecRuleWeekLy2, RecRuleWeekLy3, RecRuleWeekNumber, RecRuleWeekWithRange, RecRuleYear,
+        Reminder, RepeatDay, RepeatEveryMonth, RepeatEveryMonthOnDayN1, RepeatEveryMonthOnDayN2, RepeatEveryMonthOnVeryNDayInTheVeryWeek, RepeatEveryMonthOnVeryNDayInTheVeryWeek2, RepeatEveryYear, RepeatTheRealVeryWeek, RepeatWeek, RepeatWeekday, RepeatXDay, RepeatXTimesEveryMonthOnDayN1, RepeatXTimesEveryMonthOnVeryNDayInTheVeryWeek, RepeatXTimesEveryWeek, RepeatXWeekday,
+        ResourceAtATime, ResourceChildIncrease, ResourceParentReduce, ResourcePredecessor, ResourceSuccessor, TimeDayFormat, TimeHourFormat, TimeMinFormat
+    }
+    public class SchedulerLocalizer
+    {
+        public static SchedulerLocalizer Active { get; set; } = new SchedulerResLocalizer();
+        public virtual string GetLocalizedString(SchedulerStringId id) { return id.ToString(); }
+        public virtual string Language { get { return "English"; } }
+    }
+    public class SchedulerResLocalizer : SchedulerLocalizer
+    {
+        public SchedulerResLocalizer() { }
+        public override string GetLocalizedString(SchedulerStringId id) { return base.GetLocalizedString(id); }
+    }
+}
+
+namespace DevExpress.XtraScheduler.Drawing { public class DrawingMarker { } }
+namespace DevExpress.XtraScheduler.Native { public class NativeMarker { } }
+namespace DevExpress.XtraScheduler.Internal { public class InternalMarker { } }
+namespace DevExpress.XtraScheduler.Services { public class ServicesMarker { } }

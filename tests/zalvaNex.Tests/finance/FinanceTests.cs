@@ -1,0 +1,259 @@
+using System;
+using System.Data;
+using System.Linq;
+using Xunit;
+using zalvaNex.Common.Biz;
+using zalvaNex.Finance.Biz;
+using zalvaNex.Finance.Report;
+using zalvaNex.Finance.UI;
+using zalvaNex.Tax.Biz;
+using zalvaNex.Tax.UI;
+
+namespace zalvaNex.Tests.Finance
+{
+    // The finance jobs F1-F5 through the program's own Doc classes and the screens the ribbon opens,
+    // behind the payment check. Each test uses its own dates, so the sums are its own.
+    public class FinanceTests : IClassFixture<FinanceFixture>
+    {
+        readonly FinanceFixture db;
+
+        public FinanceTests(FinanceFixture db)
+        {
+            this.db = db;
+            ClientDBDoc.ClientName = "finance-test";
+            ClientUserDoc.UserID = "tester";
+        }
+
+        // F1 and F4: two slips on one date are listed for that date, in the general ledger of their
+        // account and in the period summary (event1), each with their sum.
+        [Fact]
+        public void TwoSlipsOnOneDate_AppearInDailyListLedgerAndSummaryWithTheirSum()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 3, 1);
+            db.Income(day, 100m, 7, "홍길동");
+            db.Income(day, 250m, 8, "김철수");
+
+            DataTable daily = new ContributorDoc().FindBySlipDate(day, 0).Tables[0];
+            Assert.Equal(2, daily.Rows.Count);
+            Assert.Equal(350m, FinanceFixture.Sum(daily, "Amount"));
+
+            DataTable ledger = new SlipDoc().TotalLedger_FindByAccount(FinanceFixture.Year, day, day, 0, db.IncomeMok).Tables[0];
+            Assert.Equal(350m, FinanceFixture.Sum(ledger, "Amt"));
+
+            DataTable summary = null;
+            FinanceUi.Run(() =>
+            {
+                event1 report = new event1();
+                report.dateStart.DateTime = day;
+                report.dateEnd.DateTime = day;
+                report.LoadData();
+                summary = report.ListTable;
+            });
+            Assert.Equal(350m, FinanceFixture.Sum(summary, "Amount"));
+            Assert.Equal(2, Convert.ToInt32(summary.Rows[0]["SlipCount"]));
+        }
+
+        // F1: an expense slip is saved with its expense row and listed for its date.
+        [Fact]
+        public void ExpenseSlip_IsListedForItsDate()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 3, 2);
+            ExpenseDoc doc = new ExpenseDoc();
+            doc.SlipDate = day;
+            doc.BudgetYear = FinanceFixture.Year;
+            doc.TransType = 5;
+            doc.AccountID = db.ExpenseMok;
+            doc.Amount = 70m;
+            doc.Office = "문구점";
+            doc.Comment = "사무용품";
+            doc.SlipMethod = "현금";
+            doc.Create();
+
+            DataRow row = new ExpenseDoc().FindBySlipDate(day, 0).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(70m, Convert.ToDecimal(row["Amount"]));
+            Assert.Equal("비품", row["Mok"].ToString());
+            Assert.Equal(doc.ExpenseID, Convert.ToInt32(row["ExpenseID"]));
+        }
+
+        // F2: a budget typed on an account shows in the settlement with the slips against it.
+        [Fact]
+        public void Budget_ShowsInSettlementWithWhatIsLeft()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 4, 5);
+            DataTable result = null;
+            FinanceUi.Run(() =>
+            {
+                Budget budget = new Budget();
+                budget.spinYear.Value = FinanceFixture.Year;
+                budget.LoadData();
+                DataRow mok = budget.ListTable.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["AccountID"]) == db.ExpenseMok);
+                budget.gridViewList.FocusedRowHandle = budget.ListTable.Rows.IndexOf(mok);
+                budget.spinAmount.Value = 1000m;
+                budget.SaveBudget();
+            });
+            ExpenseDoc doc = new ExpenseDoc();
+            doc.SlipDate = day;
+            doc.BudgetYear = FinanceFixture.Year;
+            doc.TransType = 5;
+            doc.AccountID = db.ExpenseMok;
+            doc.Amount = 300m;
+            doc.Create();
+            FinanceUi.Run(() =>
+            {
+                ResultForm form = new ResultForm();
+                form.spinYear.Value = FinanceFixture.Year;
+                form.LoadData();
+                result = form.ListTable;
+            });
+            DataRow row = result.Rows.Cast<DataRow>().Single(r => r["Mok"].ToString() == "비품");
+            Assert.Equal(1000m, Convert.ToDecimal(row["BudgetAmount"]));
+            Assert.Equal(1000m - Convert.ToDecimal(row["Amount"]), Convert.ToDecimal(row["Balance"]));
+        }
+
+        // F2: a pledge account and a bank book are listed by their list screens.
+        [Fact]
+        public void PledgeAccountAndBankBook_AreListed()
+        {
+            JakjungAccountDoc pledge = new JakjungAccountDoc();
+            pledge.JakjungName = "건축헌금";
+            pledge.Account = "건축";
+            pledge.Startdt = new DateTime(FinanceFixture.Year, 1, 1);
+            pledge.Enddt = new DateTime(FinanceFixture.Year, 12, 31);
+            pledge.Comment = "";
+            pledge.Create();
+            BankBookDoc book = new BankBookDoc();
+            book.BankBookName = "주거래 통장";
+            book.BankName = "국민";
+            book.BankNumber = "123-45";
+            book.BankOwner = "교회";
+            book.Comment = "";
+            book.Create();
+
+            DataTable pledges = null, books = null;
+            FinanceUi.Run(() =>
+            {
+                JakjungAccountList list = new JakjungAccountList();
+                list.LoadData();
+                pledges = list.ListTable;
+                BankBookList bankBooks = new BankBookList();
+                bankBooks.LoadData();
+                books = bankBooks.ListTable;
+            });
+            Assert.Contains(pledges.Rows.Cast<DataRow>(), r => r["JakjungName"].ToString() == "건축헌금");
+            Assert.Contains(books.Rows.Cast<DataRow>(), r => r["BankBookName"].ToString() == "주거래 통장");
+        }
+
+        // F3: the searches find a contributor's slips and sum them by month, account and contributor.
+        [Fact]
+        public void Searches_FindAndSumAContributorsSlips()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 5, 3);
+            db.Income(day, 40m, 21, "박검색");
+            db.Income(day.AddDays(7), 60m, 21, "박검색");
+            DataTable found = null, contributors = null, year = null, account = null, sums = null;
+            FinanceUi.Run(() =>
+            {
+                InSearch inSearch = new InSearch();
+                inSearch.dateStart.DateTime = day;
+                inSearch.dateEnd.DateTime = day.AddDays(7);
+                inSearch.textSearch.Text = "박검색";
+                inSearch.LoadData();
+                found = inSearch.ListTable;
+                ContributorSearch search = new ContributorSearch();
+                search.textSearch.Text = "박검";
+                search.LoadData();
+                contributors = search.ListTable;
+                ContributorSlipYear slipYear = new ContributorSlipYear();
+                slipYear.spinYear.Value = FinanceFixture.Year;
+                slipYear.LoadData();
+                year = slipYear.ListTable;
+                MemberAccount memberAccount = new MemberAccount();
+                memberAccount.spinYear.Value = FinanceFixture.Year;
+                memberAccount.textMemberName.Text = "박검색";
+                memberAccount.LoadData();
+                account = memberAccount.ListTable;
+                ContributorAccountSum accountSum = new ContributorAccountSum();
+                accountSum.dateStart.DateTime = day;
+                accountSum.dateEnd.DateTime = day.AddDays(7);
+                accountSum.LoadData();
+                sums = accountSum.ListTable;
+            });
+            Assert.Equal(2, found.Rows.Count);
+            Assert.Equal(100m, Convert.ToDecimal(contributors.Rows.Cast<DataRow>().Single()["Amount"]));
+            DataRow yearRow = year.Rows.Cast<DataRow>().Single(r => r["MemberName"].ToString() == "박검색");
+            Assert.Equal(100m, Convert.ToDecimal(yearRow["M05"]));
+            Assert.Equal(100m, Convert.ToDecimal(yearRow["Total"]));
+            Assert.Equal("주일", account.Rows.Cast<DataRow>().Single()["Mok"].ToString());
+            Assert.Equal(100m, Convert.ToDecimal(sums.Rows.Cast<DataRow>().Single(r => r["MemberName"].ToString() == "박검색")["Amount"]));
+        }
+
+        // F4 and F5: a contributor's slips appear, summed by account, on the donation receipt made for them.
+        [Fact]
+        public void ContributorsSlips_AppearOnTheirDonationReceipt()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 6, 7);
+            db.Income(day, 120m, 31, "이영수");
+            db.Income(day.AddDays(1), 80m, 31, "이영수");
+
+            ContributorReportDoc receipt = new ContributorReportDoc();
+            receipt.PublishYear = FinanceFixture.Year;
+            receipt.MemberID = 31;
+            receipt.MemberName = "이영수";
+            receipt.Amount = 200m;
+            int id = receipt.Create();
+            Assert.Equal(1, receipt.CountByMemberID());
+
+            DataTable byAccount = receipt.ContributeByAccount(id, new DateTime(FinanceFixture.Year, 1, 1), new DateTime(FinanceFixture.Year, 12, 31), 31).Tables[0];
+            Assert.Equal(200m, Convert.ToDecimal(byAccount.Rows.Cast<DataRow>().Single()["Amount"]));
+            DataRow printed = receipt.Prints(id.ToString()).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("이영수", printed["MemberName"].ToString());
+            Assert.Equal(1, Convert.ToInt32(printed["PublishNo"]));
+        }
+
+        // F4: the monthly report sums the year's slips of an account by month.
+        [Fact]
+        public void MonthlyReport_SumsTheMonthOfTheSlips()
+        {
+            db.Income(new DateTime(FinanceFixture.Year, 7, 1), 500m, 41, "최월별");
+            DataTable monthly = null;
+            FinanceUi.Run(() =>
+            {
+                MonthlyForm form = new MonthlyForm();
+                form.spinYear.Value = FinanceFixture.Year;
+                form.LoadData();
+                monthly = form.ListTable;
+            });
+            DataRow row = monthly.Rows.Cast<DataRow>().Single(r => r["Mok"].ToString() == "주일");
+            Assert.Equal(500m, Convert.ToDecimal(row["M07"]));
+        }
+
+        // F5: a tax member's pay months are listed on the withholding receipt of the tax member list.
+        [Fact]
+        public void TaxMembersPay_IsOnTheirWithholdingReceipt()
+        {
+            TaxMemberDoc member = new TaxMemberDoc();
+            member.MemberId = 51;
+            member.Comment = "";
+            int taxMemberId = member.Create();
+            TaxDoc pay = new TaxDoc();
+            pay.TaxMemberId = taxMemberId;
+            pay.SalaryMon = FinanceFixture.Year + "/01";
+            pay.SalaryDate = FinanceFixture.Year + "/01/25";
+            pay.AmtSalary = 2000m;
+            pay.AmtFood = 100m;
+            pay.Create();
+            Assert.Equal(FinanceFixture.Year + "/01", new TaxDoc().FindByMaxYearMon(taxMemberId));
+
+            DataTable receipt = null;
+            FinanceUi.Run(() =>
+            {
+                TaxMemberList list = new TaxMemberList();
+                list.spinYear.Value = FinanceFixture.Year;
+                list.LoadData();
+                list.gridViewList.FocusedRowHandle = list.ListTable.Rows.IndexOf(list.ListTable.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["TaxMemberId"]) == taxMemberId));
+                receipt = (DataTable)list.CreateReport().DataSource;
+            });
+            Assert.Equal(2100m, Convert.ToDecimal(receipt.Rows.Cast<DataRow>().Single()["money06"]));
+        }
+    }
+}

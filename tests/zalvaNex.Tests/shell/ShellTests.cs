@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+using Xunit;
+using zalvaNex.Common.Biz;
+
+namespace zalvaNex.Tests
+{
+    /// <summary>
+    /// The start: the real RibbonForm1 with its Login, on a UI thread of its own; the dialogs that
+    /// open are answered as a user would, and the windows seen are recorded.
+    /// </summary>
+    [Collection("zalvaNex database")]
+    public class ShellTests : IClassFixture<TestDatabase>
+    {
+        readonly TestDatabase db;
+
+        public ShellTests(TestDatabase db)
+        {
+            this.db = db;
+            VendorServer.Start();
+            db.Execute("delete from clientdb");
+            db.Execute("insert into clientdb (clientname, clientfirmname) values ('ShellChurch', '시온교회')");
+            db.Execute("delete from sy_clientuser where userid = 'shell'");
+            db.Execute("insert into sy_clientuser (compcd, userid, userpassword, username, ismanager) values ('ShellChurch', 'shell', 'pw', '박목사', 1)");
+            db.Execute("delete from clientpayment where clientname = 'ShellChurch'");
+        }
+
+        [Fact]
+        public void SignIn_Unpaid_ShowsThePaymentScreenThenTheLoginAgain()
+        {
+            int logins = 0;
+            List<string> seen = Run(null, (f, main) =>
+            {
+                if (f is zalvaNex.Finance.Report.Login)
+                {
+                    if (++logins == 1) SignIn(f, "shell", "pw");
+                    else Click(f, "cancelButton");
+                }
+                else if (f is zalvaNex.Manager.ClientPaymentSelect) f.Close();
+                else Answer(f, logins == 1 ? DialogResult.OK : DialogResult.Yes);
+            });
+
+            Assert.Equal(2, logins);
+            Assert.Contains("ClientPaymentSelect", seen);
+            Assert.DoesNotContain("Home", seen);
+        }
+
+        [Fact]
+        public void SignIn_Paid_OpensTheMainWindowWithRibbonAndStartScreen()
+        {
+            db.Execute("insert into clientpayment (clientname, appname, status, expiredt) values ('ShellChurch', 'Member', 'Last', localtimestamp + interval '1 year')");
+            RibbonControl ribbon = null;
+            string[] children = null;
+
+            List<string> seen = Run(main =>
+            {
+                ribbon = main.Controls.OfType<RibbonControl>().First();
+                children = main.MdiChildren.Select(c => c.GetType().Name).ToArray();
+            }, (f, main) =>
+            {
+                if (f is zalvaNex.Finance.Report.Login) SignIn(f, "shell", "pw");
+                else if (f.GetType().Name == "MessageBoxForm") Answer(f, DialogResult.Yes);
+                else f.Close();
+            });
+
+            Assert.Equal("shell", ClientUserDoc.UserID);
+            Assert.Equal("ShellChurch", ClientDBDoc.ClientName);
+            Assert.True(ribbon.Pages.Count > 0);
+            Assert.Equal("homePage", ribbon.SelectedPage.Name);
+            Assert.Contains("Home", children);
+        }
+
+        [Fact]
+        public void SignIn_WrongPassword_IsRefused()
+        {
+            DialogResult result = DialogResult.None;
+            int messages = 0;
+            RunDialog(() =>
+            {
+                zalvaNex.Finance.Report.Login login = new zalvaNex.Finance.Report.Login();
+                result = login.ShowDialog();
+            }, f =>
+            {
+                if (f is zalvaNex.Finance.Report.Login)
+                {
+                    if (messages == 0) SignIn(f, "shell", "wrong");
+                    else Click(f, "cancelButton");
+                }
+                else { messages++; Answer(f, DialogResult.OK); }
+            });
+
+            Assert.Equal(1, messages);
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.Equal("", ClientUserDoc.UserID);
+        }
+
+        static void SignIn(Form login, string user, string password)
+        {
+            login.Controls.Find("userIdEdit", true)[0].Text = user;
+            login.Controls.Find("passwordEdit", true)[0].Text = password;
+            Click(login, "okButton");
+        }
+
+        static void Click(Form form, string name)
+        {
+            ((Button)form.Controls.Find(name, true)[0]).PerformClick();
+        }
+
+        /// <summary>Presses the message box button that gives the result, else the first one.</summary>
+        static void Answer(Form box, DialogResult result)
+        {
+            List<Button> buttons = Descendants(box).OfType<Button>().ToList();
+            Button b = buttons.FirstOrDefault(x => x.DialogResult == result) ?? buttons.FirstOrDefault();
+            if (b != null) b.PerformClick(); else box.Close();
+        }
+
+        static IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Descendants(x)) yield return y;
+            }
+        }
+
+        /// <summary>
+        /// Runs a new RibbonForm1 until it closes. Each window that comes up over it goes to answer
+        /// once; when the main window is up with nothing over it, shown runs and the window is
+        /// closed. Returns the type names of the windows seen.
+        /// </summary>
+        static List<string> Run(Action<RibbonForm1> shown, Action<Form, RibbonForm1> answer)
+        {
+            List<string> seen = new List<string>();
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                bool up = false, done = false;
+                main.Shown += delegate { up = true; };
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += delegate
+                {
+                    foreach (Form f in main.MdiChildren)
+                        if (!seen.Contains(f.GetType().Name)) seen.Add(f.GetType().Name);
+                    if (up && !done && shown != null && Application.OpenForms.Count == 1 + main.MdiChildren.Length)
+                    {
+                        done = true;
+                        shown(main);
+                        main.Close();
+                    }
+                };
+                timer.Start();
+                Application.Run(main);
+                timer.Stop();
+            }, f =>
+            {
+                seen.Add(f.GetType().Name);
+                answer(f, Application.OpenForms.OfType<RibbonForm1>().FirstOrDefault());
+            });
+            return seen;
+        }
+
+        /// <summary>
+        /// Runs body on an STA thread; every 300 ms the newest open window that is not the main
+        /// window nor one of its MDI children is handed to answer (once each).
+        /// </summary>
+        static void RunDialog(Action body, Action<Form> answer)
+        {
+            Exception failure = null;
+            Thread t = new Thread(() =>
+            {
+                HashSet<Form> answered = new HashSet<Form>();
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+                timer.Tick += delegate
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is RibbonForm1) && !f.IsMdiChild && !answered.Contains(f));
+                    if (top == null) return;
+                    answered.Add(top);
+                    try { answer(top); } catch (Exception e) { failure = e; top.Close(); }
+                };
+                timer.Start();
+                try { body(); } catch (Exception e) { failure = e; }
+                timer.Stop();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(TimeSpan.FromMinutes(2)), "the window did not close");
+            if (failure != null) throw new Exception("UI", failure);
+        }
+    }
+}
