@@ -33,7 +33,7 @@ create table if not exists modu_account_tb (
 -- Gwan, Hang and Mok are the names on the path from the Gwan level down to the account.
 create or replace view account as
 select a.id as accountid, a.id as xaccountid, a.clientname, a.budgetyear, a.transtype,
-       case when a.transtype = 5 then 102 else 101 end as kind,
+       case when a.transtype in (2, 5) then 102 else 101 end as kind,
        a.name as accountname,
        case a.imageindex when 5 then coalesce(g.name, '') when 4 then coalesce(p.name, '') else a.name end as gwan,
        case a.imageindex when 5 then coalesce(p.name, '') when 4 then a.name else '' end as hang,

@@ -481,7 +481,7 @@ namespace zalvaNex
             {
                 // The help file is looked up next to the executable. If it cannot be opened, the
                 // error is shown in a message box.
-                Help.ShowHelp(this, Application.StartupPath + @"\help.chm");
+                System.Windows.Forms.Help.ShowHelp(this, Application.StartupPath + @"\help.chm");
             }
             catch (System.Exception ex)
             {

@@ -28,7 +28,7 @@ public class AccountDoc: Base
     /// <summary>
     /// These numbers are stored in the TransType column: 4 for income, 5 for expense.
     /// </summary>
-    public enum EnumTransType { Profit = 4, Expense = 5 };  // 프로그램에서 정의하는 회계 종류. 수입4 지출5.
+    public enum EnumTransType { Profit = 4, Expense = 5, CA_income = 4, CI_outgo = 5 };  // 프로그램에서 정의하는 회계 종류. 수입4 지출5. (CA_income/CI_outgo: the names the cash in/out report uses)
     public enum EnumImageIndex { Root = 0, Profit = 1, Expense = 2, Gwan = 3, Hang = 4, Mok = 5 }; // 트리뷰에 표시할 이미지 인덱스.
 
 	public bool			IsContribute		;	// 헌금 여부. DB상에는 True/False로 표시되지만, 콤보박스에서는 "○/X"로 표시한다.

@@ -81,6 +81,8 @@ namespace zalvaNex.VelveVia
         /// affects every record created afterwards.
         /// </summary>
         public static string NewMemberName = "New Member";
+        /// <summary>The member id of a record not saved yet; its photo link is the default picture.</summary>
+        public const int NEWMEMBERID = 0;
 
 
         public DataRow FindByID(bool addPhoto) {

@@ -134,7 +134,10 @@ namespace zalvaNex.VelveVia
         public enum GENDER
         {
             Man = 1,
-            Woman = 2
+            Woman = 2,
+            MALE = Man,
+            FEMALE = Woman,
+            NONE = 0
         }
     }
 

@@ -26,7 +26,7 @@ namespace zalvaNex.VelveVia
             this.test = stc;
 
             SendMail mail = new SendMail();
-            string result = mail.MailMoyang(title, from, to, stc, attachname, visitid, memberid);
+            string result = mail.MailMoyang(from, from, to, title, attachname, visitid, memberid);
 
             Response.Write(result);
         }

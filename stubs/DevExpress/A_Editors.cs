@@ -67,6 +67,17 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get; set; }
         public bool AllowHtmlString { get; set; }
         public LabelControlAppearanceObject AppearanceHovered { get; } = new LabelControlAppearanceObject();
+        public new BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; base.BorderStyle = ToWinForms(value); } }
+        BorderStyles borderStyle;
+        internal static System.Windows.Forms.BorderStyle ToWinForms(BorderStyles s)
+        {
+            switch (s)
+            {
+                case BorderStyles.Default: case BorderStyles.NoBorder: return System.Windows.Forms.BorderStyle.None;
+                case BorderStyles.Style3D: return System.Windows.Forms.BorderStyle.Fixed3D;
+                default: return System.Windows.Forms.BorderStyle.FixedSingle;
+            }
+        }
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -499,6 +510,9 @@ namespace DevExpress.XtraEditors
             if (Combo.Items.Count != Properties.Items.Count) FillItems();
             base.OnCreateControl();
         }
+
+        // The hosted ComboBox's own list (Properties.Items refills it when they change).
+        public ComboBox.ObjectCollection Items { get { return Combo.Items; } }
 
         public int SelectedIndex
         {

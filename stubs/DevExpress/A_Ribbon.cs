@@ -172,6 +172,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BarManager Manager { get { return null; } }
         public RibbonViewInfo ViewInfo { get { return viewInfo; } }
         public event EventHandler SelectedPageChanged;
+        public event EventHandler MinimizedChanged;
         public event RibbonPageChangingEventHandler SelectedPageChanging;
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
@@ -207,7 +208,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool Minimized
         {
             get { return minimized; }
-            set { minimized = value; Height = value ? tabs.ItemSize.Height + 6 + (Toolbar.Strip.Visible ? Toolbar.Strip.Height : 0) : 110; }
+            set { if (minimized == value) return; minimized = value; MinimizedChanged?.Invoke(this, EventArgs.Empty); Height = value ? tabs.ItemSize.Height + 6 + (Toolbar.Strip.Visible ? Toolbar.Strip.Height : 0) : 110; }
         }
 
         public void BeginInit() { }

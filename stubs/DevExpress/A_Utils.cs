@@ -206,6 +206,8 @@ namespace DevExpress.Utils.Frames
     public class NotePanel : FrameControl
     {
         public new int ImageIndex { get; set; }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; base.BorderStyle = DevExpress.XtraEditors.LabelControl.ToWinForms(value); } }
+        DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
         public int MaxRows { get; set; }
     }
 }

@@ -103,8 +103,9 @@ namespace DevExpress.XtraGrid
             Grid.KeyPress += (s, e) => { OnKeyPress(e); mainView?.RaiseKeyPress(e); };
             Grid.GotFocus += (s, e) => mainView?.RaiseGotFocus(e);
             Grid.LostFocus += (s, e) => mainView?.RaiseLostFocus(e);
-            MainView = new GridView();
+            MainView = defaultView = new GridView();
         }
+        readonly BaseView defaultView;
 
         public object DataSource
         {
@@ -122,6 +123,7 @@ namespace DevExpress.XtraGrid
             set
             {
                 if (mainView == value) return;
+                if (mainView != null && mainView == defaultView) ViewCollection.Remove(mainView);
                 mainView = value;
                 if (mainView != null)
                 {
@@ -294,6 +296,7 @@ namespace DevExpress.XtraGrid.Columns
             set { visibleIndex = value; visible = value >= 0; Changed(); }
         }
         public int Width { get { return width; } set { width = value; Changed(); } }
+        internal void SetWidthSilently(int w) { width = w; }
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
         public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
@@ -353,7 +356,7 @@ namespace DevExpress.XtraGrid.Columns
         protected override void OnInsertComplete(int index, object value) { ((GridColumn)value).View = view; view?.ColumnsChanged(); }
         protected override void OnRemoveComplete(int index, object value) { ((GridColumn)value).View = null; view?.ColumnsChanged(); }
         protected override void OnClearComplete() { view?.ColumnsChanged(); }
-        public new IEnumerator<GridColumn> GetEnumerator() { foreach (GridColumn c in List) yield return c; }
+        public new IEnumerator<GridColumn> GetEnumerator() { foreach (GridColumn c in InnerList) yield return c; }
     }
 
     public class GridColumnSortInfo
@@ -977,6 +980,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridControl g = GridControl;
             if (g == null || g.MainView != this || g.Initializing || updateCount > 0) return;
             DataGridView dgv = g.Grid;
+            if (syncing) return;
             syncing = true;
             try
             {
@@ -1009,6 +1013,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dgv.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DevExpress.Utils.DefaultBoolean.True && list is IBindingList bl && bl.AllowNew;
                 if (dgv.BindingContext == null) dgv.BindingContext = new BindingContext();
                 dgv.DataSource = list;
+                dgv.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DevExpress.Utils.DefaultBoolean.True && list is IBindingList bl2 && bl2.AllowNew;
                 AttachGridEvents(dgv);
                 UpdateFooter();
                 if (focused >= 0 && focused < dgv.Rows.Count && dgv.Columns.Count > 0)
@@ -1106,7 +1111,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridColumn c = e.ColumnIndex >= 0 ? dgv.Columns[e.ColumnIndex].Tag as GridColumn : null;
                 OnCellClick(e.RowIndex, c, MouseButtons.Left, 2);
             };
-            dgv.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridColumn c) c.Width = e.Column.Width; };
+            dgv.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridColumn c) c.SetWidthSilently(e.Column.Width); };
             dgv.ColumnHeaderMouseClick += (s, e) => { if (!syncing) { selected.Clear(); } };
         }
         internal DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyleHandlers;
@@ -1863,6 +1868,6 @@ namespace DevExpress.XtraGrid.Repository
 {
     public class ViewRepositoryCollection : List<DevExpress.XtraGrid.Views.Base.BaseView>
     {
-        public void AddRange(DevExpress.XtraGrid.Views.Base.BaseView[] views) { base.AddRange(views); }
+        public void AddRange(DevExpress.XtraGrid.Views.Base.BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
     }
 }

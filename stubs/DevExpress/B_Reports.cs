@@ -709,7 +709,9 @@ namespace DevExpress.XtraReports.UI
                     for (int i = 0; i < list.Count; i++)
                     {
                         current = i;
-                        DataSourceRowChanged?.Invoke(this, new DataSourceRowEventArgs(i, list.Count));
+                        // the row's index in the data source (its own order, before the report's sorting)
+                        int sourceIndex = data.IndexOf(list[i]);
+                        DataSourceRowChanged?.Invoke(this, new DataSourceRowEventArgs(sourceIndex >= 0 ? sourceIndex : i, list.Count));
                         for (int h = 0; h < headers.Count; h++)
                         {
                             List<GroupField> keyFields = headers.Take(h + 1).SelectMany(x => x.GroupFields).ToList();
@@ -813,10 +815,11 @@ namespace DevExpress.XtraReports.UI
             RaiseAfterPrint();
             return output;
         }
-        List<string[]> GetDocumentRows() { return document ?? RenderRows(); }
+        List<string[]> GetDocumentRows() { return document = RenderRows(); }
         List<string[]> ITextDocumentSource.GetDocumentRows() { return GetDocumentRows(); }
 
-        public void CreateDocument() { document = RenderRows(); PrintingSystem.DocumentRows = document; }
+        internal event EventHandler DocumentCreated;
+        public void CreateDocument() { document = RenderRows(); PrintingSystem.DocumentRows = document; DocumentCreated?.Invoke(this, EventArgs.Empty); }
         public void CreateDocument(bool buildPagesInBackground) { CreateDocument(); }
         string Title { get { return DisplayName ?? Name ?? GetType().Name; } }
         public void ShowPreview() { TextDocument.ShowPreview(Title, GetDocumentRows()); }

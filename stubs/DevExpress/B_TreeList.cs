@@ -802,6 +802,6 @@ namespace DevExpress.XtraTreeList.Columns
         public int IndexOf(TreeListColumn c) { return List.IndexOf(c); }
         public void Remove(TreeListColumn c) { List.Remove(c); }
         protected override void OnInsertComplete(int index, object value) { ((TreeListColumn)value).TreeList = tree; }
-        public new IEnumerator<TreeListColumn> GetEnumerator() { foreach (TreeListColumn c in List) yield return c; }
+        public new IEnumerator<TreeListColumn> GetEnumerator() { foreach (TreeListColumn c in InnerList) yield return c; }
     }
 }

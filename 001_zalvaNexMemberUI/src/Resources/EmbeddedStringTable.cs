@@ -15,6 +15,7 @@ namespace Resources {
         }
 
         internal static string ReadString(int p) {
+            if (p >= StringData.Length) return string.Empty;
             var len = ReadLength(ref p);
             if (len < 1) return string.Empty;
             // len counts bytes of UTF-16 text, not characters.

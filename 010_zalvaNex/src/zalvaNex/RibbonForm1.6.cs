@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Windows;
 using System.Drawing.Text;
 
 using DevExpress.XtraBars;
@@ -298,7 +297,7 @@ namespace zalvaNex
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UpdateDragAction(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+        private void UpdateDragAction(object sender, QueryContinueDragEventArgs e)
         {
 
             try
@@ -340,7 +339,7 @@ namespace zalvaNex
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UpdateDragActionByKey(object sender, System.Windows.Forms.QueryContinueDragEventArgs e)
+        private void UpdateDragActionByKey(object sender, QueryContinueDragEventArgs e)
         {
             // This uses the same single-key test as UpdateDragAction but has no node rules.
             // Whatever this does not set stays at the action the caller already chose.

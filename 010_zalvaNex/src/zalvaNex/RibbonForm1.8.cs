@@ -13,6 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Grid;
 using zalvaNex.Member.UI;
+using zalvaNex.Member.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraScheduler;
 namespace zalvaNex

@@ -34,6 +34,7 @@ namespace ReportSupport
         internal static class IntConstants
         {
             internal static int GetInt(int id) { return 0; }
+            internal static float GetFloat(int id) { return 0f; }
         }
 
         internal static class StringConstants

@@ -63,6 +63,22 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
+        public void StopByUserID_StopsTheOtherUsers_RevivalBringsOneBack()
+        {
+            db.Execute("insert into sy_option (branch, itemsection, switch) values ('StopChurch', 'IsAdminer', 1)");
+            db.Execute("insert into sy_clientuser (compcd, userid) values ('StopChurch', 'boss'), ('StopChurch', 'staff')");
+            ClientDBDoc.ClientName = "StopChurch";
+            ClientUserDoc user = new ClientUserDoc();
+
+            user.StopByUserID("boss");
+            Assert.Equal(1, db.Scalar("select deleted from sy_clientuser where userid = 'staff'"));
+            Assert.Equal(0, db.Scalar("select deleted from sy_clientuser where userid = 'boss'"));
+
+            user.RevivalByUserID("staff", "");
+            Assert.Equal(0, db.Scalar("select deleted from sy_clientuser where userid = 'staff'"));
+        }
+
+        [Fact]
         public void NoticeDelete_MarksTheRowWithTheServerTime()
         {
             ClientNoticeDoc notice = new ClientNoticeDoc { Writer = "관리자", Subject = "공지", Notice = "수요예배 안내" };

@@ -1,0 +1,145 @@
+// The readers of the member part's hidden values: numbered constants and strings (and designer
+// holders) that the code reads from a resource which is not in the checkout. They stay hidden: no
+// value is decoded or written in their place; each reader answers the empty value of its type
+// (0, 0f, 0d, "", no container, an empty data set or list), as the other parts' readers do.
+namespace zalvaNex.Member
+{
+    internal static class IntConstants
+    {
+        internal static int Get(int id) => 0;
+        internal static int GetInt(int id) => 0;
+        internal static int GetNumber(int id) => 0;
+        internal static float GetFloat(int id) => 0f;
+        internal static float GetSingle(int id) => 0f;
+        internal static int ReadValue(int id) => 0;
+        internal static float ReadSingle(int id) => 0f;
+        internal static float ReadFloat(int id) => 0f;
+        internal static double ReadDouble(int id) => 0d;
+    }
+
+    internal static class NumericConstants
+    {
+        internal static int GetInt32(int id) => 0;
+        internal static float GetSingle(int id) => 0f;
+    }
+
+    internal static class NumberTable
+    {
+        internal static int GetInt(int id) => 0;
+        internal static float GetFloat(int id) => 0f;
+    }
+
+    internal static class EmbeddedData
+    {
+        internal static int ReadInt(int id) => 0;
+        internal static float ReadFloat(int id) => 0f;
+        internal static double ReadDouble(int id) => 0d;
+    }
+
+    internal static class StringTable
+    {
+        internal static string Get(int id) => "";
+        internal static string GetText(int id) => "";
+        internal static string GetString(int id) => "";
+    }
+
+    internal static class EmbeddedStrings
+    {
+        internal static string ReadString(int id) => "";
+    }
+
+    internal static class StringLookup
+    {
+        internal static string GetString(int id) => "";
+    }
+}
+
+namespace zalvaNex.Member.Support
+{
+    internal static class IntConstants
+    {
+        internal static int ReadValue(int id) => 0;
+        internal static float ReadSingle(int id) => 0f;
+    }
+
+    internal static class StringTable
+    {
+        internal static string GetText(int id) => "";
+    }
+
+    internal static class ContainerHolder
+    {
+        internal static System.ComponentModel.IContainer Container => null;
+    }
+
+    internal static class DataSetHolder
+    {
+        internal static System.Data.DataSet Data => new System.Data.DataSet();
+    }
+
+    internal static class ItemClickArgsHolder
+    {
+        internal static DevExpress.XtraBars.ItemClickEventArgs Args => null;
+    }
+
+    internal static class StringArrayHolder
+    {
+        internal static string[] Names => new string[0];
+    }
+}
+
+namespace ChurchReports
+{
+    internal static class IntConstants
+    {
+        internal static int Get(int id) => 0;
+        internal static int GetNumber(int id) => 0;
+    }
+
+    internal static class StringTable
+    {
+        internal static string Get(int id) => "";
+    }
+}
+
+namespace ReportHelpers
+{
+    internal static class EmbeddedData
+    {
+        internal static int ReadInt(int id) => 0;
+        internal static float ReadFloat(int id) => 0f;
+    }
+
+    internal static class ContainerHolder
+    {
+        internal static System.ComponentModel.IContainer Container => null;
+    }
+}
+
+namespace Resources
+{
+    internal static class IntConstants
+    {
+        internal static int GetInt(int id) => 0;
+        internal static float GetFloat(int id) => 0f;
+    }
+
+    internal static class ComponentHolder
+    {
+        internal static System.ComponentModel.IContainer Value2 => null;
+    }
+
+    internal static class BlobLoader
+    {
+        /// <summary>The string blob of EmbeddedStringTable: its resource is not in the checkout, so it is empty.</summary>
+        internal static byte[] Load(long key, System.IO.Stream stream)
+        {
+            if (stream == null) return new byte[0];
+            using (System.IO.MemoryStream m = new System.IO.MemoryStream())
+            {
+                stream.CopyTo(m);
+                return m.ToArray();
+            }
+        }
+    }
+}
