@@ -50,10 +50,11 @@ create or replace function payment_clientpayment_historyfindbyclientname(clientn
 create or replace function payment_clientpayment_findbyclientname(clientname text) returns setof clientpayment_doc language sql stable as
 'select * from clientpayment_doc d where d.clientname = $1 order by d.expiredt desc';
 
--- The client's latest period among the named applications (comma-separated) or of the given status.
+-- The client's latest period among the named applications (comma-separated); the status word 'Last'
+-- (Global.Enum.ClientPaymentStatus.Last, the login's check) asks for the latest period of any application.
 create or replace function payment_clientpayment_findbystatus(clientname text, appnames text) returns setof clientpayment_doc language sql stable as
 'select * from clientpayment_doc d where d.clientname = $1
-    and (d.appname = any(string_to_array(replace($2, '' '', ''''), '','')) or d.status = $2)
+    and ($2 = ''Last'' or d.appname = any(string_to_array(replace($2, '' '', ''''), '','')))
   order by d.expiredt desc limit 1';
 
 create or replace function payment_clientpayment_findbyappname(userid text, appname text) returns setof clientpayment_doc language sql stable as
@@ -286,3 +287,80 @@ begin
                                order by x.messageuserid limit 1);
     return '';
 end $$;
+
+-- ---------------------------------------------------------------- Billing (016 ClientPaymentBillingDoc, reached through stubs/OleDb)
+-- A billing request stays unpaid ('N') until a payment confirms it; no payment gateway is reached here.
+create table if not exists clientpaymentbilling (
+    clientpaymentbillingid serial primary key,
+    clientname text not null default '',
+    requestdt timestamp not null default now(),
+    confirmdt timestamp,
+    amount double precision not null default 0,
+    status text not null default 'N',
+    regdate timestamp not null default now(),
+    moddate timestamp not null default now(),
+    cruserid text not null default '',
+    upuserid text not null default '',
+    deleted boolean not null default false,
+    paymentmethod text not null default '',
+    paymentusername text not null default '',
+    billingkey text not null default '',
+    tid text not null default '',
+    clientfirmname text not null default '',
+    mobilephone text not null default ''
+);
+
+create or replace function usp_clientpaymentbilling_create(clientname text, amount double precision, cruserid text, upuserid text,
+    deleted boolean, paymentmethod text, paymentusername text) returns integer language sql as
+'insert into clientpaymentbilling (clientname, amount, cruserid, upuserid, deleted, paymentmethod, paymentusername, billingkey)
+ values ($1, $2, $3, $4, $5, $6, $7, md5(random()::text || clock_timestamp()::text))
+ returning clientpaymentbillingid';
+
+create or replace function usp_clientpaymentbilling_update(clientpaymentbillingid integer, clientname text, requestdt timestamp,
+    amount double precision, status text, upuserid text, deleted boolean, paymentmethod text, paymentusername text) returns integer language sql as
+'update clientpaymentbilling b set clientname = $2, requestdt = $3, amount = $4, status = $5, upuserid = $6, deleted = $7,
+        paymentmethod = $8, paymentusername = $9, moddate = localtimestamp
+  where b.clientpaymentbillingid = $1
+ returning b.clientpaymentbillingid';
+
+create or replace function usp_clientpaymentbilling_confirm(clientpaymentbillingid integer, status text, upuserid text, tid text) returns void language sql as
+'update clientpaymentbilling b set status = $2, upuserid = $3, tid = $4, confirmdt = localtimestamp, moddate = localtimestamp
+  where b.clientpaymentbillingid = $1';
+
+create or replace function uws_clientpaymentbilling_findbyid(clientpaymentbillingid integer) returns setof clientpaymentbilling language sql stable as
+'select * from clientpaymentbilling b where b.clientpaymentbillingid = $1';
+
+create or replace function usp_clientpaymentbilling_findbyclientname(clientname text) returns setof clientpaymentbilling language sql stable as
+'select * from clientpaymentbilling b where b.clientname = $1 and not b.deleted order by b.requestdt desc';
+
+-- Dates as the screens give them (yyyy-MM-dd), both days included; an empty status takes every status.
+create or replace function usp_clientpaymentbilling_findbyrequestdts(startdt text, enddt text, status text) returns setof clientpaymentbilling language sql stable as
+'select * from clientpaymentbilling b
+  where not b.deleted and b.requestdt >= $1::date and b.requestdt < $2::date + 1 and (coalesce($3, '''') = '''' or b.status = $3)
+  order by b.requestdt desc';
+
+create or replace function usp_clientpaymentbilling_findbypaymentusername(paymentusername text, status text) returns setof clientpaymentbilling language sql stable as
+'select * from clientpaymentbilling b
+  where not b.deleted and b.paymentusername like ''%'' || $1 || ''%'' and (coalesce($2, '''') = '''' or b.status = $2)
+  order by b.requestdt desc';
+
+-- ---------------------------------------------------------------- Partner (introducer) codes and their prices (ClientCodeDoc). None ship.
+create table if not exists clientcode (
+    clientcodeid serial primary key,
+    code text not null unique,
+    codename text not null default '',
+    amtstandard numeric(18,2) not null default 0,
+    amtstandardplus numeric(18,2) not null default 0,
+    amtpremium numeric(18,2) not null default 0,
+    amtpremiumplus numeric(18,2) not null default 0,
+    amtever numeric(18,2) not null default 0,
+    amteverbuy numeric(18,2) not null default 0,
+    createdt timestamp not null default now(),
+    updatedt timestamp not null default now(),
+    createuser text not null default '',
+    updateuser text not null default '',
+    deleted boolean not null default false
+);
+
+create or replace function proc_search_cert_code(certcode text) returns setof clientcode language sql stable as
+'select * from clientcode c where c.code = $1 and not c.deleted';

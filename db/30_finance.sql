@@ -30,18 +30,22 @@ create table if not exists modu_account_tb (
 );
 
 -- The accounts as the slip Docs read them (ContributorDoc, ExpenseDoc, ExpenseTemplateDoc, SlipDoc):
--- Gwan, Hang and Mok are the names on the path from the Gwan level down to the account.
+-- Gwan, Hang and Mok are the names on the path from the Gwan level down to the account. The level is
+-- the row's TypeName (3 Gwan, 4 Hang, 5 Mok, as the chart-of-accounts screen writes it), else its ImageIndex.
 create or replace view account as
-select a.id as accountid, a.id as xaccountid, a.clientname, a.budgetyear, a.transtype,
-       case when a.transtype in (2, 5) then 102 else 101 end as kind,
-       a.name as accountname,
-       case a.imageindex when 5 then coalesce(g.name, '') when 4 then coalesce(p.name, '') else a.name end as gwan,
-       case a.imageindex when 5 then coalesce(p.name, '') when 4 then a.name else '' end as hang,
-       case a.imageindex when 5 then a.name else '' end as mok,
+select a.accountid, a.xaccountid, a.clientname, a.budgetyear, a.transtype, a.kind, a.accountname,
+       case a.lvl when 5 then coalesce(g.name, '') when 4 then coalesce(p.name, '') else a.accountname end as gwan,
+       case a.lvl when 5 then coalesce(p.name, '') when 4 then a.accountname else '' end as hang,
+       case a.lvl when 5 then a.accountname else '' end as mok,
+       a.lvl,
        '' as wona_code, '' as pojangr_code, '' as pojangc_code,
-       a.id as creditbudgetaccountid, a.id as debitbudgetaccountid,
+       a.accountid as creditbudgetaccountid, a.accountid as debitbudgetaccountid,
        a.iscontribute, a.deleted
-from modu_account_tb a
+from (select m.id as accountid, m.id as xaccountid, m.clientname, m.budgetyear, m.transtype, m.parentid,
+             case when m.transtype in (2, 5) then 102 else 101 end as kind, m.name as accountname,
+             case when m.typename ~ '^[0-9]+$' then m.typename::integer else m.imageindex end as lvl,
+             m.iscontribute, m.deleted
+      from modu_account_tb m) a
 left join modu_account_tb p on p.id = a.parentid
 left join modu_account_tb g on g.id = p.parentid;
 
@@ -346,11 +350,11 @@ create table if not exists jakjung (
 -- Rem is the slip's comment, Amt its amount.
 create or replace view slipdetail as
 select s.slipid, s.clientname, s.slipdate, s.budgetyear, s.transtype, s.accountid, s.comment as rem,
-       s.amount as amt, cast(null as integer) as minbookid
+       s.amount as amt, cast(null as integer) as minbookid, 1 as isincome
 from contributorslip s where s.deleted = 0
 union all
 select e.slip_id, e.client_name, e.slipdate, e.budgetyear, e.transtype, e.account_id, e.comment,
-       e.amount, cast(null as integer)
+       e.amount, cast(null as integer), 0
 from budget_expense_slip e where e.deleted = 0;
 
 create table if not exists minbook (

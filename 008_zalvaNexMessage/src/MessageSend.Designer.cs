@@ -127,21 +127,21 @@ namespace zalvaNex.Message
             //
             // recipients tab: name, call name, phone, add, and the recipient grid
             //
-            this.nameLabel.Location = new System.Drawing.Point(280, 8);
+            this.nameLabel.Location = new System.Drawing.Point(280, 38);
             this.nameLabel.Text = "이름";
-            this.nameEdit.Location = new System.Drawing.Point(320, 8);
+            this.nameEdit.Location = new System.Drawing.Point(320, 38);
             this.nameEdit.Size = new System.Drawing.Size(90, 20);
             this.nameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnReturnKeyDown);
-            this.callNameLabel.Location = new System.Drawing.Point(414, 8);
+            this.callNameLabel.Location = new System.Drawing.Point(414, 38);
             this.callNameLabel.Text = "호칭";
-            this.callNameEdit.Location = new System.Drawing.Point(450, 8);
+            this.callNameEdit.Location = new System.Drawing.Point(450, 38);
             this.callNameEdit.Size = new System.Drawing.Size(80, 20);
-            this.phoneLabel.Location = new System.Drawing.Point(534, 8);
+            this.phoneLabel.Location = new System.Drawing.Point(534, 38);
             this.phoneLabel.Text = "휴대폰";
-            this.phoneEdit.Location = new System.Drawing.Point(580, 8);
+            this.phoneEdit.Location = new System.Drawing.Point(580, 38);
             this.phoneEdit.Size = new System.Drawing.Size(110, 20);
             this.phoneEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnEnterKeyDown);
-            this.addButton.Location = new System.Drawing.Point(694, 6);
+            this.addButton.Location = new System.Drawing.Point(694, 36);
             this.addButton.Size = new System.Drawing.Size(60, 23);
             this.addButton.Text = "추가";
             this.addButton.Click += new System.EventHandler(this.AddRecipientFromInput);
@@ -161,43 +161,43 @@ namespace zalvaNex.Message
             this.addressGrid.GridControl = this.mainGrid;
             this.mainGrid.MainView = this.addressGrid;
             this.mainGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.addressGrid });
-            this.mainGrid.Location = new System.Drawing.Point(280, 34);
+            this.mainGrid.Location = new System.Drawing.Point(280, 64);
             this.mainGrid.Size = new System.Drawing.Size(480, 300);
             this.mainGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyDown);
             //
             // address book tab: category, name, phone, duty, save, sample, delete category, select all, grid
             //
-            this.categoryComboBox.Location = new System.Drawing.Point(280, 8);
+            this.categoryComboBox.Location = new System.Drawing.Point(280, 38);
             this.categoryComboBox.Size = new System.Drawing.Size(120, 20);
             this.categoryComboBox.SelectedIndexChanged += new System.EventHandler(this.OnReloadClick);
-            this.exitButton.Location = new System.Drawing.Point(404, 6);
+            this.exitButton.Location = new System.Drawing.Point(404, 36);
             this.exitButton.Size = new System.Drawing.Size(70, 23);
             this.exitButton.Text = "분류삭제";
             this.exitButton.Click += new System.EventHandler(this.OnDeleteCategoryClick);
-            this.importButton.Location = new System.Drawing.Point(478, 6);
+            this.importButton.Location = new System.Drawing.Point(478, 36);
             this.importButton.Size = new System.Drawing.Size(90, 23);
             this.importButton.Text = "엑셀 샘플";
             this.importButton.Click += new System.EventHandler(this.OnSampleClick);
-            this.selectAllCheck.Location = new System.Drawing.Point(572, 8);
+            this.selectAllCheck.Location = new System.Drawing.Point(572, 38);
             this.selectAllCheck.Size = new System.Drawing.Size(90, 20);
             this.selectAllCheck.Properties.Caption = "전체선택";
             this.selectAllCheck.CheckedChanged += new System.EventHandler(this.ApplySelectAll);
-            this.categoryEdit.Location = new System.Drawing.Point(280, 34);
+            this.categoryEdit.Location = new System.Drawing.Point(280, 64);
             this.categoryEdit.Size = new System.Drawing.Size(90, 20);
             this.categoryEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnNameKeyDown);
-            this.importAddressEdit.Location = new System.Drawing.Point(374, 34);
+            this.importAddressEdit.Location = new System.Drawing.Point(374, 64);
             this.importAddressEdit.Size = new System.Drawing.Size(90, 20);
             this.importAddressEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnPhoneKeyDown);
-            this.importPhoneEdit.Location = new System.Drawing.Point(468, 34);
+            this.importPhoneEdit.Location = new System.Drawing.Point(468, 64);
             this.importPhoneEdit.Size = new System.Drawing.Size(100, 20);
             this.importPhoneEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnDutyKeyDown);
-            this.dutyEdit.Location = new System.Drawing.Point(572, 34);
+            this.dutyEdit.Location = new System.Drawing.Point(572, 64);
             this.dutyEdit.Size = new System.Drawing.Size(80, 20);
             this.dutyEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnSaveKeyDown);
-            this.importCheck.Location = new System.Drawing.Point(656, 34);
+            this.importCheck.Location = new System.Drawing.Point(656, 64);
             this.importCheck.Size = new System.Drawing.Size(40, 20);
             this.importCheck.Properties.Caption = "공용";
-            this.saveButton.Location = new System.Drawing.Point(700, 32);
+            this.saveButton.Location = new System.Drawing.Point(700, 62);
             this.saveButton.Size = new System.Drawing.Size(60, 23);
             this.saveButton.Text = "저장";
             this.saveButton.Click += new System.EventHandler(this.OnSaveClick);
@@ -226,7 +226,7 @@ namespace zalvaNex.Message
             this.recipientGrid.MainView = this.recipientGridView;
             this.recipientGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.selectRepositoryCheck });
             this.recipientGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.recipientGridView });
-            this.recipientGrid.Location = new System.Drawing.Point(280, 60);
+            this.recipientGrid.Location = new System.Drawing.Point(280, 90);
             this.recipientGrid.Size = new System.Drawing.Size(480, 274);
             this.recipientGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnDeleteRowKeyDown);
             //
@@ -278,7 +278,7 @@ namespace zalvaNex.Message
             //
             // MessageSend
             //
-            this.ClientSize = new System.Drawing.Size(770, 346);
+            this.ClientSize = new System.Drawing.Size(770, 376);
             this.Controls.Add(this.mainLayout);
             this.Name = "MessageSend";
             this.Text = "문자 보내기";

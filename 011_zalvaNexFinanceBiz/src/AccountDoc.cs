@@ -77,6 +77,8 @@ public class AccountDoc: Base
     /// These strings are the digits of the EnumImageIndex values ("1", "3", "4", "5"), not the
     /// words Io/Gwan/Hang/Mok.
     /// </summary>
+    public const string _FldID                  = "ID";     // 트리 목록의 키 열.
+    public const string _FldName                = "Name";   // 트리 목록의 이름 열.
     public static string TypeName_Io            = ((int)AccountDoc.EnumImageIndex.Profit).ToString();
     public static string TypeName_Gwan          = ((int)AccountDoc.EnumImageIndex.Gwan).ToString();
     public static string TypeName_Hang          = ((int)AccountDoc.EnumImageIndex.Hang).ToString();

@@ -114,7 +114,7 @@ namespace zalvaNex.Finance.Biz
                 + " M.BudgetAmount - COALESCE(SUM(D.Amt), 0) AS Balance"
                 + " FROM Modu_Account_TB M INNER JOIN Account A ON A.AccountID = M.ID"
                 + " LEFT JOIN SlipDetail D ON D.AccountID = M.ID AND D.BudgetYear = M.BudgetYear AND D.ClientName = M.ClientName"
-                + " WHERE M.ClientName = ? AND M.BudgetYear = ? AND M.Deleted = 0 AND M.ImageIndex >= 3"
+                + " WHERE M.ClientName = ? AND M.BudgetYear = ? AND M.Deleted = 0 AND A.Lvl >= 3"
                 + " GROUP BY A.TransType, A.Gwan, A.Hang, A.Mok, M.BudgetAmount, M.RowIndex ORDER BY A.TransType, M.RowIndex",
                 ClientDBDoc.ClientName, budgetYear);
         }
@@ -128,6 +128,25 @@ namespace zalvaNex.Finance.Biz
                 + " WHERE S.ClientName = ? AND S.BudgetYear = ?"
                 + " GROUP BY A.TransType, A.Gwan, A.Hang, A.Mok ORDER BY A.TransType, A.Gwan, A.Hang, A.Mok",
                 ClientDBDoc.ClientName, budgetYear);
+        }
+
+        /// <summary>
+        /// The daily report (DailyExistsForm): each day and account of the period with its receipts,
+        /// expenses, their difference, what the account carried in from before the period and the
+        /// balance (carry plus difference).
+        /// </summary>
+        public DataSet Daily(DateTime startDate, DateTime endDate)
+        {
+            return Run("SELECT A.Gwan, S.SlipDate, A.AccountID AS Code, A.AccountName AS Name,"
+                + " SUM(CASE WHEN S.IsIncome = 1 THEN S.Amt ELSE 0 END) AS Receipt, SUM(CASE WHEN S.IsIncome = 0 THEN S.Amt ELSE 0 END) AS Expense,"
+                + " SUM(CASE WHEN S.IsIncome = 1 THEN S.Amt ELSE -S.Amt END) AS Diff,"
+                + " COALESCE((SELECT SUM(CASE WHEN P.IsIncome = 1 THEN P.Amt ELSE -P.Amt END) FROM SlipDetail P"
+                + "   WHERE P.ClientName = S.ClientName AND P.AccountID = S.AccountID AND P.SlipDate < ?), 0) AS Carry,"
+                + " CAST(? AS timestamp) AS FromDate, CAST(? AS timestamp) AS ToDate"
+                + " FROM SlipDetail S INNER JOIN Account A ON A.AccountID = S.AccountID"
+                + " WHERE S.ClientName = ? AND S.SlipDate >= ? AND S.SlipDate <= ?"
+                + " GROUP BY A.Gwan, S.SlipDate, A.AccountID, A.AccountName, S.ClientName, S.AccountID ORDER BY S.SlipDate, A.Gwan, A.AccountName",
+                startDate.Date, startDate.Date, endDate.Date, ClientDBDoc.ClientName, startDate.Date, endDate.Date);
         }
 
         /// <summary>Income by account from startDate to endDate, with the number of slips.</summary>

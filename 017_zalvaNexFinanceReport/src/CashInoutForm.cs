@@ -453,8 +453,8 @@ namespace zalvaNex.Finance.Report
                 // The class filter is the income selection followed by the expense selection,
                 // joined with ", ". For example, "1, 2" and "5" give "1, 2, 5". The same string
                 // goes to both summaries and to the carry query, and only the trans type differs.
-                dsIn = SlipDoc.SummaryByTransType(Convert.ToInt32(ceYear.Text), deDateS.DateTime.ToShortDateString(), deDateE.DateTime.ToShortDateString(), this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString(), (int)zalvaNex.Finance.Biz.AccountDoc.EnumTransType.CA_income);
-                dsOut = SlipDoc.SummaryByTransType(Convert.ToInt32(ceYear.Text), deDateS.DateTime.ToShortDateString(), deDateE.DateTime.ToShortDateString(), this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString(), (int)zalvaNex.Finance.Biz.AccountDoc.EnumTransType.CI_outgo);
+                dsIn = SlipDoc.SummaryByTransType(Convert.ToInt32(ceYear.Text), deDateS.DateTime, deDateE.DateTime, this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString(), (int)zalvaNex.Finance.Biz.AccountDoc.EnumTransType.CA_income);
+                dsOut = SlipDoc.SummaryByTransType(Convert.ToInt32(ceYear.Text), deDateS.DateTime, deDateE.DateTime, this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString(), (int)zalvaNex.Finance.Biz.AccountDoc.EnumTransType.CI_outgo);
 
                 //以dsIn的長度為基準計算合計//如果dsOut小於dsIn就要加XXX的長度
                 if (dsIn.Tables[0].Rows.Count > dsOut.Tables[0].Rows.Count)
@@ -520,7 +520,7 @@ namespace zalvaNex.Finance.Report
 
 
                 //期初餘額
-                dsCarryAmount = SlipDoc.CashInout_CarryByDatesGwan(deDateS.DateTime.ToShortDateString(), deDateE.DateTime.ToShortDateString(), Convert.ToInt32(ceYear.Text), ckBackgroundPreview.Checked, this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString());
+                dsCarryAmount = SlipDoc.CashInout_CarryByDatesGwan(deDateS.DateTime, deDateE.DateTime, Convert.ToInt32(ceYear.Text), ckBackgroundPreview.Checked, this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString());
                 CarryAmount = 0;
                 RemainAmount = 0;
                 // Carry and remain are read only when the first table has rows, otherwise both
@@ -649,8 +649,8 @@ namespace zalvaNex.Finance.Report
                 // Passes two windows: the budget start through the day before deDateS, and deDateS
                 // through deDateE. If the range starts on the 10th, the first window ends on the
                 // 9th. BudgetDoc.StartDate comes from the last year selected in ceYear.
-                dsIn = SlipDoc.DailyReport(0, Convert.ToInt32(ceYear.Text), BudgetDoc.StartDate.ToShortDateString(), deDateS.DateTime.AddDays(-1).ToShortDateString(), deDateS.DateTime.ToShortDateString(), deDateE.DateTime.ToShortDateString(), this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString());
-                dsHangIn = SlipDoc.DailyReportHang(0, Convert.ToInt32(ceYear.Text), BudgetDoc.StartDate.ToShortDateString(), deDateS.DateTime.AddDays(-1).ToShortDateString(), deDateS.DateTime.ToShortDateString(), deDateE.DateTime.ToShortDateString(), this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString());
+                dsIn = SlipDoc.DailyReport(0, Convert.ToInt32(ceYear.Text), BudgetDoc.StartDate, deDateS.DateTime.AddDays(-1), deDateS.DateTime, deDateE.DateTime, this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString());
+                dsHangIn = SlipDoc.DailyReportHang(0, Convert.ToInt32(ceYear.Text), BudgetDoc.StartDate, deDateS.DateTime.AddDays(-1), deDateS.DateTime, deDateE.DateTime, this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString());
 
                 TotleIn = 0;
                 for (int j = 0; j < this.DataSetSouce.Tables[0].Rows.Count; j++)
@@ -670,7 +670,7 @@ namespace zalvaNex.Finance.Report
                 }
 
                 //期初餘額
-                dsCarryAmount = SlipDoc.CashInout_CarryByDatesGwan(deDateS.DateTime.ToShortDateString(), deDateE.DateTime.ToShortDateString(), Convert.ToInt32(ceYear.Text), ckBackgroundPreview.Checked, this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString());
+                dsCarryAmount = SlipDoc.CashInout_CarryByDatesGwan(deDateS.DateTime, deDateE.DateTime, Convert.ToInt32(ceYear.Text), ckBackgroundPreview.Checked, this.ceAccountClass.EditValue.ToString() + ", " + this.ceClass.EditValue.ToString());
                 CarryAmount = 0;
                 RemainAmount = 0;
                 if ((!(dsCarryAmount == null)) && dsCarryAmount.Tables.Count > 0)

@@ -205,11 +205,11 @@ namespace zalvaNex.Finance.Report
                     string token_actName = cEdit_acc.EditValue.ToString();
                     // Department names go with a "One|" prefix; account names go as they are.
                     string token_dpName = string.Concat("One|", cEdit_dpt.EditValue.ToString());
-                    ds1 = SlipDoc.DailyExist_CarryByDates2(cDate_toDate.DateTime.ToShortDateString(), cDate_fromDate.DateTime.ToShortDateString(), token_actName, token_dpName, allCheck_acc, allCheck_dpt);
+                    ds1 = SlipDoc.DailyExist_CarryByDates2(cDate_toDate.DateTime, cDate_fromDate.DateTime, token_actName, token_dpName, allCheck_acc, allCheck_dpt);
                 }
                 else
                 {
-                    ds1 = SlipDoc.DailyExist_CarryByDates(cDate_toDate.DateTime.ToShortDateString(), cDate_fromDate.DateTime.ToShortDateString());
+                    ds1 = SlipDoc.DailyExist_CarryByDates(cDate_toDate.DateTime, cDate_fromDate.DateTime);
                 }
 
                 // Only the first row supplies the totals. With no row, the amounts keep their

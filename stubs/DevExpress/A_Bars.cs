@@ -366,7 +366,7 @@ namespace DevExpress.XtraBars
     // A list of strings shown as a drop-down; ListItemClick gives the index clicked.
     public class BarListItem : BarItem
     {
-        public StringCollection2 Strings { get; } = new StringCollection2();
+        public System.Collections.Specialized.StringCollection Strings { get; } = new System.Collections.Specialized.StringCollection();
         public int DataIndex { get; set; } = -1;
         public int ItemIndex { get; set; } = -1;
         public bool ShowChecks { get; set; }
@@ -397,10 +397,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class StringCollection2 : List<string>
-    {
-        public void AddRange(string[] items) { base.AddRange(items); }
-    }
 
     // Hosts a real editor (made from Edit) in the strip; EditValue is the editor's value.
     public class BarEditItem : BarItem
@@ -475,7 +471,7 @@ namespace DevExpress.XtraBars
         public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
         public int DockCol { get; set; }
         public int DockRow { get; set; }
-        public Point Offset { get; set; }
+        public int Offset { get; set; }
         public Point FloatLocation { get; set; }
         public Size FloatSize { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();

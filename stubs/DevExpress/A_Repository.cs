@@ -301,7 +301,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         internal event EventHandler Changed;
         public new void Add(CheckedListBoxItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
-        public void Add(object value) { Add(new CheckedListBoxItem(value, false)); }
+        public int Add(object value) { Add(new CheckedListBoxItem(value, false)); return Count - 1; }
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }

@@ -101,6 +101,10 @@ namespace DevExpress.XtraGrid
             Grid.KeyDown += (s, e) => { OnKeyDown(e); mainView?.RaiseKeyDown(e); };
             Grid.KeyUp += (s, e) => { OnKeyUp(e); mainView?.RaiseKeyUp(e); };
             Grid.KeyPress += (s, e) => { OnKeyPress(e); mainView?.RaiseKeyPress(e); };
+            Grid.DragEnter += (s, e) => OnDragEnter(e);
+            Grid.DragOver += (s, e) => OnDragOver(e);
+            Grid.DragDrop += (s, e) => OnDragDrop(e);
+            Grid.DragLeave += (s, e) => OnDragLeave(e);
             Grid.GotFocus += (s, e) => mainView?.RaiseGotFocus(e);
             Grid.LostFocus += (s, e) => mainView?.RaiseLostFocus(e);
             MainView = defaultView = new GridView();
@@ -161,6 +165,7 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView GetViewAt(Point p) { return mainView; }
+        public override bool AllowDrop { get { return base.AllowDrop; } set { base.AllowDrop = value; Grid.AllowDrop = value; } }
 
         protected override void OnHandleCreated(EventArgs e)
         {

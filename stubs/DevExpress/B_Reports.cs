@@ -16,6 +16,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
+using DevExpress.XtraGrid;
 
 namespace DevExpress.XtraReports.UI
 {
@@ -60,7 +61,7 @@ namespace DevExpress.XtraReports.UI
         public string FieldName { get { string m = DataMember ?? ""; int i = m.LastIndexOf('.'); return i >= 0 ? m.Substring(i + 1) : m; } }
     }
 
-    public class XRBindingCollection : Collection<XRBinding>
+    public class XRBindingCollection : XRItemList<XRBinding>
     {
         readonly XRControl owner;
         internal XRBindingCollection(XRControl owner) { this.owner = owner; }
@@ -76,9 +77,9 @@ namespace DevExpress.XtraReports.UI
         public XRBinding this[string propertyName] { get { return this.FirstOrDefault(b => b.PropertyName == propertyName); } }
     }
 
-    public class Collection<T> : List<T> { }
+    public class XRItemList<T> : List<T> { }
 
-    public class XRControlCollection : Collection<XRControl>
+    public class XRControlCollection : XRItemList<XRControl>
     {
         readonly XRControl owner;
         internal XRControlCollection(XRControl owner) { this.owner = owner; }
@@ -136,13 +137,13 @@ namespace DevExpress.XtraReports.UI
         public PaddingInfo Padding { get; set; }
         public TextAlignment TextAlignment { get; set; }
     }
-    public class XRControlStyleSheet : Collection<XRControlStyle>
+    public class XRControlStyleSheet : XRItemList<XRControlStyle>
     {
         public void AddRange(XRControlStyle[] styles) { base.AddRange(styles); }
     }
 
     /// <summary>Base of every report element. Render adds the rows it prints for the band's current data row.</summary>
-    public class XRControl : Component
+    public class XRControl : Component, ISupportInitialize
     {
         string text = "";
         public XRControl()
@@ -155,6 +156,7 @@ namespace DevExpress.XtraReports.UI
         public object Tag { get; set; }
         public float Dpi { get; set; } = 100f;
         public PointFloat LocationFloat { get; set; } = new PointFloat(0, 0);
+        public PointFloat LocationF { get { return LocationFloat; } set { LocationFloat = value; } }
         public SizeF SizeF { get; set; }
         public Point Location { get { return new Point((int)LocationFloat.X, (int)LocationFloat.Y); } set { LocationFloat = new PointFloat(value.X, value.Y); } }
         public Size Size { get { return Size.Round(SizeF); } set { SizeF = value; } }
@@ -407,8 +409,6 @@ namespace DevExpress.XtraReports.UI
     {
         public XRTable() { Rows = new XRTableRowCollection(this); }
         public XRTableRowCollection Rows { get; }
-        public void BeginInit() { }
-        public void EndInit() { }
         public void AdjustTableWidth() { }
         internal override void Render(List<string[]> output)
         {
@@ -481,7 +481,7 @@ namespace DevExpress.XtraReports.UI
         public string FieldName { get; set; }
         public XRColumnSortOrder SortOrder { get; set; } = XRColumnSortOrder.Ascending;
     }
-    public class GroupFieldCollection : Collection<GroupField>
+    public class GroupFieldCollection : XRItemList<GroupField>
     {
         public void AddRange(GroupField[] fields) { base.AddRange(fields); }
     }
@@ -706,18 +706,22 @@ namespace DevExpress.XtraReports.UI
                 }
                 else
                 {
+                    // the key of each row at each group level (outer levels included), and each row's index in the data source
+                    List<string[]> keys = headers.Select((h, n) => { List<GroupField> kf = headers.Take(n + 1).SelectMany(x => x.GroupFields).ToList(); return list.Select(r => GroupKey(r, kf)).ToArray(); }).ToList();
+                    Dictionary<object, int> sourceIndex = new Dictionary<object, int>();
+                    for (int k = 0; data != null && k < data.Count; k++) { object key = (object)GridDataHelper.DataRowOf(data[k]) ?? data[k]; if (key != null && !sourceIndex.ContainsKey(key)) sourceIndex[key] = k; }
                     for (int i = 0; i < list.Count; i++)
                     {
                         current = i;
                         // the row's index in the data source (its own order, before the report's sorting)
-                        int sourceIndex = data.IndexOf(list[i]);
-                        DataSourceRowChanged?.Invoke(this, new DataSourceRowEventArgs(sourceIndex >= 0 ? sourceIndex : i, list.Count));
+                        int si;
+                        if (!sourceIndex.TryGetValue((object)GridDataHelper.DataRowOf(list[i]) ?? list[i], out si)) si = i;
+                        DataSourceRowChanged?.Invoke(this, new DataSourceRowEventArgs(si, list.Count));
                         for (int h = 0; h < headers.Count; h++)
                         {
-                            List<GroupField> keyFields = headers.Take(h + 1).SelectMany(x => x.GroupFields).ToList();
-                            if (i == 0 || GroupKey(list[i - 1], keyFields) != GroupKey(list[i], keyFields))
+                            if (i == 0 || keys[h][i - 1] != keys[h][i])
                             {
-                                scope = GroupRows(list, i, keyFields);
+                                scope = GroupRun(keys[h], i);
                                 RenderBand(headers[h], output);
                             }
                         }
@@ -728,10 +732,10 @@ namespace DevExpress.XtraReports.UI
                             GroupFooterBand f = footers[fi];
                             GroupHeaderBand match = headers.FirstOrDefault(x => x.Level == f.Level) ?? (fi < headers.Count ? headers[headers.Count - 1 - fi] : null);
                             int hIndex = match == null ? headers.Count - 1 : headers.IndexOf(match);
-                            List<GroupField> keyFields = headers.Take(hIndex + 1).SelectMany(x => x.GroupFields).ToList();
-                            if (i == list.Count - 1 || GroupKey(list[i + 1], keyFields) != GroupKey(list[i], keyFields))
+                            if (hIndex < 0 ? i == list.Count - 1 : (i == list.Count - 1 || keys[hIndex][i + 1] != keys[hIndex][i]))
                             {
-                                scope = GroupRows(list, i, keyFields);
+                                scope = hIndex < 0 ? Enumerable.Range(0, list.Count).ToList() : GroupRun(keys[hIndex], i);
+                                current = i;
                                 RenderBand(f, output);
                             }
                         }
@@ -751,10 +755,13 @@ namespace DevExpress.XtraReports.UI
             if (this != RootReport) RaiseAfterPrint();
         }
 
-        static List<int> GroupRows(List<object> list, int i, List<GroupField> keyFields)
+        /// <summary>The rows of the run of equal keys that holds row i.</summary>
+        static List<int> GroupRun(string[] keys, int i)
         {
-            string key = GroupKey(list[i], keyFields);
-            return Enumerable.Range(0, list.Count).Where(k => GroupKey(list[k], keyFields) == key).ToList();
+            int a = i, b = i;
+            while (a > 0 && keys[a - 1] == keys[i]) a--;
+            while (b < keys.Length - 1 && keys[b + 1] == keys[i]) b++;
+            return Enumerable.Range(a, b - a + 1).ToList();
         }
 
         static void RenderBand(Band b, List<string[]> output)
@@ -911,11 +918,4 @@ namespace DevExpress.XtraReports.Localization
     public enum ReportStringId { None = 0 }
 }
 
-namespace DevExpress.XtraReports.Configuration
-{
-    public class Settings
-    {
-        public static Settings Default { get; } = new Settings();
-        public bool ShowUserFriendlyNamesInUserDesigner { get; set; }
-    }
-}
+namespace DevExpress.XtraReports.Configuration { public class ConfigurationMarker { } }

@@ -32,7 +32,6 @@ namespace DevExpress.XtraScheduler
     public enum HeaderImageAlign { Left = 0, Top = 1, Right = 2, Bottom = 3 }
     public enum HeaderImageSizeMode { Normal = 0, StretchImage = 1, ZoomImage = 2, CenterImage = 3 }
     public enum RangeControlDataDisplayType { Auto = 0, Thumbnail = 1, Number = 2 }
-    public enum RangeControlAutoAdjustMode { Auto = 0 }
     public enum AllowDisplayAppointmentDependencyForm { Auto = 0, Always = 1, Never = 2 }
     public enum SchedulerGroupType { None = 0, Date = 1, Resource = 2 }
 
@@ -353,12 +352,12 @@ namespace DevExpress.XtraScheduler
         public void SetAppointmentFactory(object factory) { }
     }
 
-    public class Resource
+    public class SchedulerResource
     {
         public object Id { get; internal set; }
         public string Caption { get; internal set; }
     }
-    public class ResourceStorage : IEnumerable<Resource>
+    public class ResourceStorage : IEnumerable<SchedulerResource>
     {
         object dataSource;
         string dataMember = "";
@@ -366,14 +365,14 @@ namespace DevExpress.XtraScheduler
         public string Filter { get; set; }
         public object DataSource { get { return dataSource; } set { dataSource = value; } }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; } }
-        List<Resource> Items()
+        List<SchedulerResource> Items()
         {
             IList rows = GridDataHelper.ResolveList(dataSource, dataMember);
-            return rows == null ? new List<Resource>() : rows.Cast<object>().Select(r => new Resource { Id = GridDataHelper.GetValue(r, Mappings.Id), Caption = Convert.ToString(GridDataHelper.GetValue(r, Mappings.Caption)) }).ToList();
+            return rows == null ? new List<SchedulerResource>() : rows.Cast<object>().Select(r => new SchedulerResource { Id = GridDataHelper.GetValue(r, Mappings.Id), Caption = Convert.ToString(GridDataHelper.GetValue(r, Mappings.Caption)) }).ToList();
         }
         public int Count { get { return Items().Count; } }
-        public Resource this[int i] { get { return Items()[i]; } }
-        public IEnumerator<Resource> GetEnumerator() { return Items().GetEnumerator(); }
+        public SchedulerResource this[int i] { get { return Items()[i]; } }
+        public IEnumerator<SchedulerResource> GetEnumerator() { return Items().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
@@ -416,7 +415,7 @@ namespace DevExpress.XtraScheduler
         public void RefreshData() { Appointments.Reload(); }
         public List<Appointment> GetAppointments(TimeInterval interval) { return Appointments.Where(a => IsVisible(a) && interval.IntersectsWith(new TimeInterval(a.Start, a.End))).OrderBy(a => a.Start).ToList(); }
         public List<Appointment> GetAppointments(DateTime start, DateTime end) { return GetAppointments(new TimeInterval(start, end)); }
-        public DevExpress.XtraScheduler.Outlook.AppointmentImporter CreateOutlookImporter() { return new DevExpress.XtraScheduler.Outlook.OutlookImport(this); }
+        public DevExpress.XtraScheduler.Outlook.AppointmentImporter CreateOutlookImporter() { return new DevExpress.XtraScheduler.Outlook.OutlookCalendarImporter(this); }
         public DevExpress.XtraScheduler.Exchange.AppointmentImportSynchronizer CreateOutlookImportSynchronizer() { return new DevExpress.XtraScheduler.Outlook.OutlookImportSynchronizer(this); }
         public DevExpress.XtraScheduler.Exchange.AppointmentExportSynchronizer CreateOutlookExportSynchronizer() { return new DevExpress.XtraScheduler.Outlook.OutlookExportSynchronizer(this); }
         public void ImportFromICalendar(string path) { }
@@ -632,7 +631,7 @@ namespace DevExpress.XtraScheduler
     public class SchedulerOptionsRangeControl
     {
         public bool AllowChangeActiveView { get; set; } = true;
-        public RangeControlAutoAdjustMode AutoAdjustMode { get; set; }
+        public bool AutoAdjustMode { get; set; } = true;
         public bool AutoFormatScaleCaptions { get; set; } = true;
         public RangeControlDataDisplayType DataDisplayType { get; set; }
     }
@@ -825,7 +824,6 @@ namespace DevExpress.XtraScheduler
         public DateNavigator() { MaxSelectionCount = 1; DateSelected += (s, e) => { if (control != null) control.Start = e.Start; }; }
         public SchedulerControl SchedulerControl { get { return control; } set { control = value; } }
         public DateTime DateTime { get { return SelectionStart; } set { SetDate(value); } }
-        public new FirstDayOfWeek FirstDayOfWeek { get; set; }
         public bool AllowAnimatedContentChange { get; set; }
         public Padding CellPadding { get; set; }
         public bool ShowTodayButton { get; set; } = true;
@@ -1105,16 +1103,20 @@ namespace DevExpress.XtraScheduler.Reporting
     public enum TimeIntervalFormatType { Default = 0, Daily = 1, Day = 1, Weekly = 2, Monthly = 3, Timeline = 4 }
     public enum PrintContentMode { Default = 0, AllColumns = 1, CurrentColumn = 2, UsePageContentQueryInterval = 3 }
 
-    public class SchedulerStoragePrintAdapter : Component
+    public class SchedulerStoragePrintAdapter : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SchedulerStoragePrintAdapter() { }
         public SchedulerStoragePrintAdapter(SchedulerStorage storage) { SchedulerStorage = storage; }
         public SchedulerStorage SchedulerStorage { get; set; }
         public TimeInterval TimeInterval { get; set; } = new TimeInterval(DateTime.Today, DateTime.Today.AddDays(1));
         public List<Appointment> GetAppointments() { return SchedulerStorage == null ? new List<Appointment>() : SchedulerStorage.GetAppointments(TimeInterval); }
     }
-    public class ReportViewBase : Component
+    public class ReportViewBase : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public int VisibleDayCount { get; set; } = 1;
         public int VisibleWeekCount { get; set; } = 1;
         public int VisibleResourceCount { get; set; } = 1;
@@ -1212,9 +1214,9 @@ namespace DevExpress.XtraScheduler.Outlook
         public void Import(string path) { using (FileStream fs = File.OpenRead(path)) Import(fs); }
     }
     /// <summary>No Outlook is reachable here: the import finds no source appointments.</summary>
-    public class OutlookImport : AppointmentImporter, ISupportCalendarFolders
+    public class OutlookCalendarImporter : AppointmentImporter, ISupportCalendarFolders
     {
-        public OutlookImport(SchedulerStorage storage) : base(storage) { }
+        public OutlookCalendarImporter(SchedulerStorage storage) : base(storage) { }
         public string CalendarFolderName { get; set; }
         public override void Import(Stream stream) { }
     }

@@ -28,6 +28,10 @@ namespace zalvaNex.Tests
             lock (gate)
             {
                 if (host != null) return;
+                // ManagerBase wants TimpleClient.xml beside the program (shipped beside zalvaNex.exe);
+                // under the test runner the program's folder is the runner's.
+                string beside = Path.Combine(System.Windows.Forms.Application.StartupPath, "TimpleClient.xml");
+                if (!File.Exists(beside)) File.Copy(Path.Combine(Repo(), "TimpleClient.xml"), beside);
                 if (Listening()) throw new InvalidOperationException("127.0.0.1:" + Port + " is taken; stop the running vendor stand-in first.");
                 string testDir = Path.GetDirectoryName(typeof(VendorServer).Assembly.Location);
                 string exe = Environment.GetEnvironmentVariable("ZALVANEX_WEBHOST");

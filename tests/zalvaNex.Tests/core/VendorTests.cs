@@ -27,13 +27,13 @@ namespace zalvaNex.Tests
         {
             string client = NewName("pay");
             ClientPaymentDoc unpaid = new ClientPaymentDoc();
-            unpaid.FindByStatus(client, "Member");
+            unpaid.FindByStatus(client, Global.Enum.ClientPaymentStatus.Last);
             Assert.False(unpaid.IsAvailable);
 
             DateTime expire = DateTime.Today.AddDays(40);
             db.Execute("insert into clientpayment (clientname, userid, appname, expiredt, status) values (@p0, 'admin', 'Member', @p1, 'PAID')", client, expire);
             ClientPaymentDoc paid = new ClientPaymentDoc();
-            paid.FindByStatus(client, "Member");
+            paid.FindByStatus(client, Global.Enum.ClientPaymentStatus.Last);
             Assert.True(paid.IsAvailable);
             Assert.Equal(expire, paid.ExpireDt);
             Assert.Equal(40, paid.RemainDt);

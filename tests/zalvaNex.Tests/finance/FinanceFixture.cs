@@ -35,6 +35,7 @@ namespace zalvaNex.Tests.Finance
                 doc.ParentID = parent;
                 doc.Name = names[i];
                 doc.ImageIndex = i == 0 ? transType - 3 : i + 2;
+                doc.TypeName = (i == 0 ? 1 : i + 2).ToString();
                 parent = doc.Create();
             }
             return parent;

@@ -13,7 +13,7 @@ namespace zalvaNex.Finance.Report
     /// Top-level report holding the income and expense subreports in its detail band and the title,
     /// date, organisation name and page numbers around them.
     /// </summary>
-    public class SummaryReport : DevExpress.XtraReports.UI.XtraReport
+    public partial class SummaryReport : DevExpress.XtraReports.UI.XtraReport
     {
         private bool bShowCarrying = false;
 

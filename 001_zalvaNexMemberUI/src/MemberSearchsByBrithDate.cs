@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using zalvaNex.Member.Biz;
+
+namespace zalvaNex.Member.UI
+{
+    /// <summary>
+    /// Members by birth date: the members born in the date range, in order of their birthday in the
+    /// year (MemberDoc.FindByBirthDate). Hosted by MemberSearchsByBirthDateWrap and the home page.
+    /// </summary>
+    public class MemberSearchsByBrithDate : XtraUserControl
+    {
+        private MemberDoc memberDoc = new MemberDoc();
+        private DateEdit startDateEdit = new DateEdit();
+        private DateEdit endDateEdit = new DateEdit();
+        private SimpleButton searchButton = new SimpleButton();
+        private GridControl gridMembers = new GridControl();
+        private GridView viewMembers = new GridView();
+        private PanelControl topPanel = new PanelControl();
+
+        public MemberSearchsByBrithDate()
+        {
+            topPanel.Dock = DockStyle.Top;
+            topPanel.Height = 40;
+            startDateEdit.SetBounds(12, 9, 130, 22);
+            startDateEdit.DateTime = new DateTime(1900, 1, 1);
+            endDateEdit.SetBounds(152, 9, 130, 22);
+            endDateEdit.DateTime = DateTime.Today;
+            searchButton.SetBounds(292, 7, 100, 26);
+            searchButton.Text = "검색";
+            topPanel.Controls.AddRange(new Control[] { startDateEdit, endDateEdit, searchButton });
+            gridMembers.Dock = DockStyle.Fill;
+            gridMembers.MainView = viewMembers;
+            viewMembers.GridControl = gridMembers;
+            viewMembers.OptionsBehavior.Editable = false;
+            Controls.Add(gridMembers);
+            Controls.Add(topPanel);
+            searchButton.Click += new EventHandler(searchButton_Click);
+        }
+
+        public void Search()
+        {
+            gridMembers.DataSource = memberDoc.FindByBirthDate(startDateEdit.DateTime.Date, endDateEdit.DateTime.Date, "").Tables[0];
+        }
+
+        private void searchButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                Search();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
+        }
+    }
+}

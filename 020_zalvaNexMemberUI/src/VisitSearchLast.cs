@@ -1,0 +1,22 @@
+using System;
+using System.Data;
+using zalvaNex.Member.Biz;
+
+namespace zalvaNex.Member.UI
+{
+    /// <summary>
+    /// Last visits: the visits of the chosen categories made in the date range (VisitDoc.FindByLast).
+    /// </summary>
+    public class VisitSearchLast : VisitSearch
+    {
+        public VisitSearchLast()
+        {
+            Text = "최근 심방";
+        }
+
+        protected override DataSet Find()
+        {
+            return visitDoc.FindByLast(CheckedCategories(), startDateEdit.DateTime.Date, endDateEdit.DateTime.Date.AddDays(1).AddSeconds(-1));
+        }
+    }
+}
