@@ -52,8 +52,37 @@ create table sy_clientuser (
   uuid text, userip text, localhost text, deviceid text,
   deleted int default 0, updateuser text, updatedt timestamp,
   currentday timestamp default '2099-12-31',
-  powerclientuserid int default 0, workingstate int default 1, fswitch int default 1, mswitch int default 1, hswitch int default 1
+  powerclientuserid int default 0, workingstate int default 1, fswitch int default 1, mswitch int default 1, hswitch int default 1,
+  useprogram text, passwddt timestamp
 );
+-- ClientUserManagerDoc (016) procedures: the users as that Doc reads them (compcd is the client name).
+create view clientuser_v as select u.*, u.compcd as clientname, u.createdate as createdt from sy_clientuser u;
+create function prclientuser_insert(clientname text, userid text, userpassword text, username text, addrzip text, addrdong text, addrbunji text,
+    mobilephone text, resno text, email text, ismanager int, useprogram text) returns int language sql as $$
+  insert into sy_clientuser (compcd, userid, userpassword, username, addrzip, addrdong, addrbunji, mobilephone, resno, email, ismanager, useprogram, passwddt)
+  values ($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, localtimestamp) returning clientuserid $$;
+create function prclientuser_update(clientname text, userid text, userpassword text, username text, addrzip text, addrdong text, addrbunji text,
+    mobilephone text, resno text, email text, ismanager int) returns int language sql as $$
+  with u as (update sy_clientuser c set compcd = $1, userpassword = $3, username = $4, addrzip = $5, addrdong = $6, addrbunji = $7,
+      mobilephone = $8, resno = $9, email = $10, ismanager = $11, updatedate = localtimestamp where c.userid = $2 returning 1)
+  select count(*)::int from u $$;
+create function prclientuser_selectbyid(userid text) returns setof clientuser_v language sql as $$
+  select * from clientuser_v v where v.userid = $1 $$;
+create function prclientuser_selectbyid(clientuserid int) returns setof clientuser_v language sql as $$
+  select * from clientuser_v v where v.clientuserid = $1 $$;
+-- true (1) when the user and password match a user not stopped; the addresses are recorded
+create function prclientuser_checklogin(userid text, userpassword text, outexternalip text, outlocalip text) returns int language sql as $$
+  with u as (update sy_clientuser c set uuid = $3, userip = $4 where c.userid = $1 and c.userpassword = $2 and c.deleted = 0 returning 1)
+  select count(*)::int from u $$;
+create function prclientuser_checkid(userid text) returns int language sql as $$
+  select count(*)::int from sy_clientuser c where c.userid = $1 $$;
+create function prclientuser_selectbyclient(clientname text) returns setof clientuser_v language sql as $$
+  select * from clientuser_v v where v.compcd = $1 order by v.userid $$;
+create function prclientuser_selectisstopbyclient(clientname text, isstop int) returns setof clientuser_v language sql as $$
+  select * from clientuser_v v where v.compcd = $1 and v.deleted = $2 order by v.userid $$;
+create function prclientuser_updatepasswddt(userid text, userpassword text) returns int language sql as $$
+  with u as (update sy_clientuser c set userpassword = $2, passwddt = localtimestamp where c.userid = $1 returning 1)
+  select count(*)::int from u $$;
 -- ClientUserDoc.StopByUserID
 create table sy_option (
   optionid serial primary key,
@@ -102,6 +131,12 @@ create table stamp (
 );
 create table mstclientstamp (clientname text primary key, clientstamp bytea);
 create table mstmasterstamp (clientname text primary key, masterstamp bytea);
+
+-- UsAddrDoc.FindByZipCode (022): US zip code addresses; no rows ship.
+create table usaddr (
+  zipid serial primary key,
+  zipcode text, city text, gu text, dong text, bunji text, address text, addrkey text, lat float8, lon float8
+);
 
 -- ConfigDoc (016 zalvaNex.Common.Biz and 022 zalvaNex.Member.Biz): one setting a client and name.
 create table config (

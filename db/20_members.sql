@@ -62,7 +62,9 @@ create table if not exists b003_member (
     posid integer,
     memberstatus text not null default '',
     attendgroupid integer,
-    ismcf integer not null default 0
+    ismcf integer not null default 0,
+    isalimi integer not null default 0,
+    firstentrydate text not null default ''
 );
 
 create table if not exists b009_member_photo (
@@ -106,7 +108,7 @@ create or replace view member as
            m.membername as name, m.membername as simplename, m.membername, m.gender as sex, m.duty as position,
            m.duty, m.job, case when m.deleted = 0 then 0 else -1 end as status, m.memberstatus, m.posid, m.deleted, m.birthdate,
            m.attendgroupid, substr(m.birthdate, 6, 2) || substr(m.birthdate, 9, 2) as birthmmdd,
-           nullif(m.birthdate, '') as birthyyyy, m.ismcf, p.photo as photodata
+           nullif(m.birthdate, '') as birthyyyy, m.ismcf, p.photo as photodata, m.familyinfoid, m.mobilephone
     from b003_member m left join b009_member_photo p on p.memberid = m.memberid;
 create or replace view worker as
     select memberid as workermemberid, membername as name, churchseq as clientname from b003_member;

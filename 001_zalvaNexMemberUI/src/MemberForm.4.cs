@@ -41,7 +41,7 @@ namespace zalvaNex.Member.UI
                 }
                 // The notice is shown only after the delete succeeds. Any failure is reported by
                 // the catch instead.
-                DialogResult result = XtraMessageBox.Show(Message.WindowLayoutRestore, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);   //레이아웃이 초기화되었습니다.
+                DialogResult result = XtraMessageBox.Show(Common.Message.WindowLayoutRestore, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);   //레이아웃이 초기화되었습니다.
             }
             catch (Exception exc)
             {
@@ -63,12 +63,12 @@ namespace zalvaNex.Member.UI
                 DevExpress.Utils.SuperToolTip st = new DevExpress.Utils.SuperToolTip();
                 DevExpress.Utils.ToolTipItem item = new DevExpress.Utils.ToolTipItem();
                 DevExpress.Utils.ToolTipTitleItem title = new DevExpress.Utils.ToolTipTitleItem();
-                title.Text = Message.lblZipCode;
-                item.Text = Message.ToolTipZipCode;
+                title.Text = Common.Message.lblZipCode;
+                item.Text = Common.Message.ToolTipZipCode;
                 st.Items.Add(title);
                 st.Items.Add(item);
                 this.zipCodeEdit.SuperTip = st;
-                this.zipCodeEdit.Properties.NullValuePrompt = Message.ToolTipZipCode;
+                this.zipCodeEdit.Properties.NullValuePrompt = Common.Message.ToolTipZipCode;
                 this.barToolItem.Visibility = BarItemVisibility.Never;
             }
             try

@@ -149,6 +149,14 @@ namespace zalvaNex.Finance.Biz
                 startDate.Date, startDate.Date, endDate.Date, ClientDBDoc.ClientName, startDate.Date, endDate.Date);
         }
 
+        /// <summary>The Mok accounts of a budget year whose name contains name (FindAccount).</summary>
+        public DataSet AccountsByName(int budgetYear, string name)
+        {
+            return Run("SELECT M.*, A.Gwan AS GwanName, A.Hang, A.Mok FROM Modu_Account_TB M INNER JOIN Account A ON A.AccountID = M.ID"
+                + " WHERE M.ClientName = ? AND M.BudgetYear = ? AND M.Deleted = 0 AND A.Lvl = 5 AND M.Name LIKE ? ORDER BY M.RowIndex",
+                ClientDBDoc.ClientName, budgetYear, Like(name));
+        }
+
         /// <summary>Income by account from startDate to endDate, with the number of slips.</summary>
         public DataSet Summary(DateTime startDate, DateTime endDate)
         {

@@ -444,7 +444,7 @@ namespace zalvaNex.Files.UI
             // myFolderNameColumn
             // 
             this.myFolderNameColumn.Caption = "Name";
-            this.myFolderNameColumn.FieldName = "Text";
+            this.myFolderNameColumn.FieldName = "FileName";
             this.myFolderNameColumn.MinWidth = 400;
             this.myFolderNameColumn.Name = "colText";
             this.myFolderNameColumn.OptionsColumn.AllowEdit = false;
@@ -642,7 +642,7 @@ namespace zalvaNex.Files.UI
             // shareFolderNameColumn
             // 
             this.shareFolderNameColumn.Caption = "Name";
-            this.shareFolderNameColumn.FieldName = "Text";
+            this.shareFolderNameColumn.FieldName = "FileName";
             this.shareFolderNameColumn.MinWidth = 400;
             this.shareFolderNameColumn.Name = "treeListColumn1";
             this.shareFolderNameColumn.OptionsColumn.AllowEdit = false;
@@ -977,7 +977,7 @@ namespace zalvaNex.Files.UI
             // nameGridColumn
             // 
             this.nameGridColumn.Caption = "Date";
-            this.nameGridColumn.FieldName = "Date";
+            this.nameGridColumn.FieldName = "FileName";
             this.nameGridColumn.Name = "gridColumn5";
             this.nameGridColumn.Width = 187;
             // 
@@ -995,7 +995,7 @@ namespace zalvaNex.Files.UI
             this.dateGridColumn.Caption = "File Date";
             this.dateGridColumn.DisplayFormat.FormatString = "dd-MMM-yyyy hh:mm:ss";
             this.dateGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.dateGridColumn.FieldName = "FileDate";
+            this.dateGridColumn.FieldName = "Createdt";
             this.dateGridColumn.Name = "colFileDate";
             this.dateGridColumn.Visible = true;
             this.dateGridColumn.VisibleIndex = 3;
@@ -1006,7 +1006,7 @@ namespace zalvaNex.Files.UI
             this.ownerGridColumn.Caption = "ID";
             this.ownerGridColumn.DisplayFormat.FormatString = "dd-MMM-yyyy hh:mm:ss";
             this.ownerGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.ownerGridColumn.FieldName = "Key";
+            this.ownerGridColumn.FieldName = "OwnerUserID";
             this.ownerGridColumn.Name = "ColKey";
             this.ownerGridColumn.Visible = true;
             this.ownerGridColumn.VisibleIndex = 4;
@@ -1024,7 +1024,7 @@ namespace zalvaNex.Files.UI
             // typeGridColumn
             // 
             this.typeGridColumn.Caption = "Checked Out for";
-            this.typeGridColumn.FieldName = "CheckedOutFor";
+            this.typeGridColumn.FieldName = "FileType";
             this.typeGridColumn.Name = "colCheckedOutFor";
             this.typeGridColumn.Width = 102;
             // 
@@ -1035,7 +1035,7 @@ namespace zalvaNex.Files.UI
             this.pathGridColumn.Caption = "Download Time";
             this.pathGridColumn.DisplayFormat.FormatString = "n0";
             this.pathGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.pathGridColumn.FieldName = "DownloadTime";
+            this.pathGridColumn.FieldName = "DiskPath";
             this.pathGridColumn.Name = "colDownloadTime";
             this.pathGridColumn.Visible = true;
             this.pathGridColumn.VisibleIndex = 6;

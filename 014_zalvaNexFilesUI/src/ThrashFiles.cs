@@ -28,6 +28,13 @@ namespace zalvaNex.Files.UI
                     + $"{zalvaNex.Files.Biz.FilesDoc.TotalSizeString}";
                 progressBarControl1.Properties.Maximum = zalvaNex.Files.Biz.FilesDoc.TotalSize;
                 progressBarControl1.EditValue = FilesSize;
+                // The list: what the signed-in user moved into his trash folder.
+                zalvaNex.Files.Biz.FilesDoc trash = new zalvaNex.Files.Biz.FilesDoc();
+                trash.FileCategory = zalvaNex.Files.Biz.FilesDoc.FileCategory_ThrashFolder;
+                trash.OwnerUserID = Common.Biz.ClientUserDoc.UserID;
+                trash.FindRootByFileCategory();
+                trash.ParentID = trash.ID;
+                gridControl1.DataSource = trash.FindByParentID().Tables[0];
             }
             catch (Exception ex)
             {

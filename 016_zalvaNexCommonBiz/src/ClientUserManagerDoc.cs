@@ -244,6 +244,12 @@ namespace zalvaNex.Common.Biz
         }
 
 
+        /// <summary>The number of users the signed-in client has.</summary>
+        public int FindClientMaxCount()
+        {
+            return FindByClientName(ClientDBDoc.ClientName).Tables[0].Rows.Count;
+        }
+
         public DataSet FindIsStopByClientName(string clientName, bool isStop)
         {
             DataSet ds;

@@ -338,7 +338,8 @@ namespace zalvaNex.Member.UI
             List = 1,
             Attend = 2,
             Edu = List,
-            Education = List
+            Education = List,
+            modify = List
         }
     }
 }

@@ -15,6 +15,7 @@ using DevExpress.XtraPrinting;
 
 namespace zalvaNex.Member.UI
 {
+    using Resources = zalvaNex.Member.UI.FamilyChangesResources;
     /// <summary>
     /// 用户控件：家庭变动。
     /// 显示、编辑、删除、导出。

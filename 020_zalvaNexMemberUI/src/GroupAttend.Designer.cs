@@ -192,7 +192,7 @@ namespace zalvaNex.Member.UI
             superToolTip1.Items.Add(toolTipTitleItem1);
             superToolTip1.Items.Add(toolTipItem1);
             this.categoryItem.SuperTip = superToolTip1;
-            this.categoryItem.EditValueChanged += new System.EventHandler(this.barEditItem_Mode_EditValueChanged);
+            this.categoryItem.EditValueChanged += new System.EventHandler(this.btnDate_Click);
             // 
             // categoryComboBox
             // 
@@ -271,7 +271,7 @@ namespace zalvaNex.Member.UI
             superToolTip4.Items.Add(toolTipTitleItem4);
             superToolTip4.Items.Add(toolTipItem4);
             this.refreshItem.SuperTip = superToolTip4;
-            this.refreshItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_Load_ItemClick);
+            this.refreshItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkUserReflush_Click);
             // 
             // printButton
             // 
@@ -286,7 +286,7 @@ namespace zalvaNex.Member.UI
             superToolTip5.Items.Add(toolTipTitleItem5);
             superToolTip5.Items.Add(toolTipItem5);
             this.printButton.SuperTip = superToolTip5;
-            this.printButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DeleteAttendance);
+            this.printButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkPrint_Click);
             // 
             // deleteItem
             // 
@@ -301,7 +301,7 @@ namespace zalvaNex.Member.UI
             superToolTip6.Items.Add(toolTipTitleItem6);
             superToolTip6.Items.Add(toolTipItem6);
             this.deleteItem.SuperTip = superToolTip6;
-            this.deleteItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_Save_ItemClick);
+            this.deleteItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DeleteAttendance);
             // 
             // addItem
             // 
@@ -316,7 +316,7 @@ namespace zalvaNex.Member.UI
             superToolTip7.Items.Add(toolTipTitleItem7);
             superToolTip7.Items.Add(toolTipItem7);
             this.addItem.SuperTip = superToolTip7;
-            this.addItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_Exit_ItemClick);
+            this.addItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkUserAttend_Click);
             // 
             // dateListItem
             // 
@@ -331,7 +331,7 @@ namespace zalvaNex.Member.UI
             superToolTip8.Items.Add(toolTipTitleItem8);
             superToolTip8.Items.Add(toolTipItem8);
             this.dateListItem.SuperTip = superToolTip8;
-            this.dateListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.barListItem_Admin_ListItemClick);
+            this.dateListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.LinkExport_Click);
             // 
             // optionsListItem
             // 
@@ -350,7 +350,7 @@ namespace zalvaNex.Member.UI
             superToolTip9.Items.Add(toolTipTitleItem9);
             superToolTip9.Items.Add(toolTipItem9);
             this.optionsListItem.SuperTip = superToolTip9;
-            this.optionsListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.barListItem_Rest_ListItemClick);
+            this.optionsListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.LinkLinkUserMenu_Click);
             // 
             // thirdBar
             // 
@@ -411,7 +411,7 @@ namespace zalvaNex.Member.UI
             this.showOldDatesCheck.Caption = "查找";
             this.showOldDatesCheck.Id = 43;
             this.showOldDatesCheck.Name = "barCheckItem_Search";
-            this.showOldDatesCheck.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem_Search_CheckedChanged);
+            this.showOldDatesCheck.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkUserReflush_Click);
             // 
             // attendGrid
             // 
@@ -669,7 +669,7 @@ namespace zalvaNex.Member.UI
             // 
             // tipController
             // 
-            this.tipController.GetActiveObjectInfo += new DevExpress.Utils.ToolTipControllerGetActiveObjectInfoEventHandler(this.tipController_GetActiveObjectInfo);
+            this.tipController.GetActiveObjectInfo += new DevExpress.Utils.ToolTipControllerGetActiveObjectInfoEventHandler(this.toolTipController_GetActiveObjectInfo);
             // 
             // groupPathLabel
             // 
@@ -827,7 +827,7 @@ namespace zalvaNex.Member.UI
             this.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.Name = "GroupAttend";
             this.Size = new System.Drawing.Size(728, 476);
-            this.Load += new System.EventHandler(this.GroupAttend_Load);
+            this.Load += new System.EventHandler(this.ReportGoupAttendance_Load);
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.categoryComboBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEditRepository.VistaTimeProperties)).EndInit();

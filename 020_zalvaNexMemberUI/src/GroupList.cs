@@ -21,6 +21,7 @@ namespace zalvaNex.Member.UI
             List = 1,
             Attend = 2,
             Group = List,
+            modify = List,
             제직인원현황 = 3
         }
 

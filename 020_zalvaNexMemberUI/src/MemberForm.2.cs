@@ -84,14 +84,7 @@ namespace zalvaNex.Member.UI
                 memberKindBox.Text = memberDoc.MemberKind;
                 entryKindBox.Text = memberDoc.EntryKind;
                 dutyBox.Text = memberDoc.Duty;
-                if ("".Equals(memberDoc.EntryDate.Trim()))
-                {
-                    attendDateEdit.EditValue = null;
-                }
-                else
-                {
-                    attendDateEdit.Text = memberDoc.EntryDate.Trim();
-                }
+                attendDateEdit.DateTime = memberDoc.EntryDate;
 
                 if ("".Equals(memberDoc.FirstEntryDate.Trim()))
                 {

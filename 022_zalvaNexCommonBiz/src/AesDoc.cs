@@ -13,6 +13,28 @@ namespace zalvaNex.Common.Biz
     {
         public string AESEncrypt128(string input)
         {
+            using (Aes aes = Create())
+            using (ICryptoTransform encryptor = aes.CreateEncryptor())
+            {
+                byte[] plain = Encoding.UTF8.GetBytes(input);
+                return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
+            }
+        }
+
+        /// <summary>The text AESEncrypt128 made; an empty input (nothing stored yet) gives "".</summary>
+        public string AESDecrypt128(string input)
+        {
+            if (string.IsNullOrEmpty(input)) return "";
+            using (Aes aes = Create())
+            using (ICryptoTransform decryptor = aes.CreateDecryptor())
+            {
+                byte[] cipher = Convert.FromBase64String(input);
+                return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(cipher, 0, cipher.Length));
+            }
+        }
+
+        private static Aes Create()
+        {
             string key = ConfigurationManager.AppSettings["AesKey"];
             if (string.IsNullOrEmpty(key))
             {
@@ -23,18 +45,12 @@ namespace zalvaNex.Common.Biz
             byte[] given = Encoding.UTF8.GetBytes(key);
             Array.Copy(given, keyBytes, Math.Min(given.Length, keyBytes.Length));
 
-            using (Aes aes = Aes.Create())
-            {
-                aes.Mode = CipherMode.CBC;
-                aes.Padding = PaddingMode.PKCS7;
-                aes.Key = keyBytes;
-                aes.IV = keyBytes;
-                byte[] plain = Encoding.UTF8.GetBytes(input);
-                using (ICryptoTransform encryptor = aes.CreateEncryptor())
-                {
-                    return Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length));
-                }
-            }
+            Aes aes = Aes.Create();
+            aes.Mode = CipherMode.CBC;
+            aes.Padding = PaddingMode.PKCS7;
+            aes.Key = keyBytes;
+            aes.IV = keyBytes;
+            return aes;
         }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 namespace zalvaNex.Common.Biz {
-    public class UsAddrDoc {
+    public partial class UsAddrDoc {
         /// <summary>
         /// Numeric defaults are read from the shared constant table each time an instance is
         /// created.

@@ -29,7 +29,7 @@ namespace zalvaNex.Finance.UI
             if (m_udMemberID.Checked)
                 return member;
             Member.Common.MemberSearch memberSearch = new Member.Common.MemberSearch();
-            memberSearch.SearchField = "MemberName";
+            memberSearch.SearchField = "Name";
             memberSearch.SearchValue = m_txtMemberName.Text;
             int count = memberSearch.Search();
             if (count == 1 || (count > 1 && memberSearch.ShowDialog() == DialogResult.OK))

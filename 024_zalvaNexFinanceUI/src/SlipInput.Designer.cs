@@ -170,8 +170,8 @@ namespace zalvaNex.Finance.UI
             this.txtSlipDate.EditValueChanged += this.txtSlipDate_EditValueChanged;
             this.simpleButton1.Text = "저장";
             this.simpleButton2.Text = "교인 찾기";
-            this.cmbSearchField.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem("MemberName", "이름"));
-            this.cmbSearchField.EditValue = "MemberName";
+            this.cmbSearchField.Properties.Items.Add(new DevExpress.XtraEditors.Controls.RadioGroupItem("Name", "이름"));
+            this.cmbSearchField.EditValue = "Name";
             System.Windows.Forms.FlowLayoutPanel inputPanel = new System.Windows.Forms.FlowLayoutPanel();
             inputPanel.Dock = System.Windows.Forms.DockStyle.Top;
             inputPanel.AutoSize = true;

@@ -181,7 +181,7 @@ namespace zalvaNex.Finance.UI
           report.setDate = string.Format("{0}년 {1}월 {2}일 현재", dt.Year, dt.Month, dt.Day);
           report.setTitle = "수입 지출 내역";
           report.CreateDataBindings();
-          report.DataSource = slipDoc.InoutReport(selectDates.dateStart.DateTime, selectDates.dateEnd.DateTime, true).Tables[0];
+          report.DataSource = new SlipSearchDoc().InSearch(selectDates.dateStart.DateTime, selectDates.dateEnd.DateTime, "").Tables[0];
           report.ShowReport();
         }
       }

@@ -74,7 +74,7 @@ namespace zalvaNex.Member.Biz{
                 this.InitSqlCommand();
                 this.Command.CommandText="전도사역팀.엑셀_전도전체이력_ByMemberID";
                 this.Command.Parameters.AddWithValue("MemberID",this.MemberID);
-                retDataSet = this.ExecuteDataSet();
+                retDataSet = this.ExecuteDataSet("EduInfo");
             }catch(Exception ex){
                 throw ex;
             }finally{

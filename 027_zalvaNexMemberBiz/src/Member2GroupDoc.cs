@@ -128,7 +128,7 @@ namespace zalvaNex.Member.Biz
                 base.Command.CommandText = @"select * from Member2Group where MemberID = ? and Deleted = 0";
                 base.Command.Parameters.AddWithValue("?", this.MemberID);
 
-                ds = base.ExecuteDataSet();
+                ds = base.ExecuteDataSet("GroupInfo");
             }
             catch (Exception ex)
             {

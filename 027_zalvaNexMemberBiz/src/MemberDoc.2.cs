@@ -9,6 +9,60 @@ namespace zalvaNex.Member.Biz
         public const double DEFAULT_LAT = 37.5662952;
         public const double DEFAULT_LON = 126.9779450;
 
+        /// <summary>Column names of the member rows the screens read.</summary>
+        public const string COL_MemberID = "MemberID";
+        public const string FieldName_MemberID = "MemberID";
+        public const string FieldName_MemberName = "MemberName";
+
+        /// <summary>Shown in the Alimi app (column IsAlimi).</summary>
+        public bool IsAlimi = false;
+        /// <summary>Date of the first registration at any church (column FirstEntryDate).</summary>
+        public string FirstEntryDate = "";
+
+        /// <summary>Age in years on today's date from BirthDate (yyyy-MM-dd); 0 when there is none.</summary>
+        public int Age
+        {
+            get
+            {
+                DateTime birth;
+                if (!DateTime.TryParse(BirthDate, out birth)) return 0;
+                int age = DateTime.Today.Year - birth.Year;
+                if (birth.Date > DateTime.Today.AddYears(-age)) age--;
+                return age;
+            }
+        }
+
+        /// <summary>The member's row (with photo) in a table named "Member", as the member reports read it.</summary>
+        public DataSet FindDataSetByID(int memberID)
+        {
+            MemberID = memberID;
+            DataSet ds = FindDataSetByID(true);
+            if (ds.Tables.Count > 0) ds.Tables[0].TableName = "Member";
+            return ds;
+        }
+
+        /// <summary>The spouse's row (with photo) in a table named "Member".</summary>
+        public DataSet FindDataSetBySpouseID(int memberID)
+        {
+            MemberID = memberID;
+            DataSet ds = FindDataSetBySpouseID(true);
+            if (ds.Tables.Count > 0) ds.Tables[0].TableName = "Member";
+            return ds;
+        }
+
+        /// <summary>Reads the member (with photo) into this document.</summary>
+        public DataRow FindByID(int memberID)
+        {
+            MemberID = memberID;
+            return FindByID(true);
+        }
+
+        void Row2DocMore(DataRow dr)
+        {
+            if (dr.Table.Columns.Contains("IsAlimi") && !dr.IsNull("IsAlimi")) IsAlimi = Convert.ToBoolean(dr["IsAlimi"]);
+            if (dr.Table.Columns.Contains("FirstEntryDate") && !dr.IsNull("FirstEntryDate")) FirstEntryDate = Convert.ToString(dr["FirstEntryDate"]);
+        }
+
         /// <summary>
         /// True when B003_Member has a column of this name, so UpdateField* write only real columns.
         /// </summary>

@@ -855,7 +855,7 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = "SELECT M.* FROM B003_Member M " + 
                                         "WHERE M.FamilyInfoID = ? ORDER BY M.MemberName";
                 OleDbParameter p = Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
-                ds = ExecuteDataSet();
+                ds = ExecuteDataSet("FamilyInfo");
             }
             catch (Exception e)
             {
@@ -1244,6 +1244,7 @@ namespace zalvaNex.Member.Biz
             {
                 return;
             }
+            Row2DocMore(dr);
             if (dr.Table.Columns.Contains("MemberID") == true && dr.IsNull("MemberID") == false)
                 MemberID = Convert.ToInt32(dr["MemberID"]);
             if (dr.Table.Columns.Contains("FamilyInfoID") == true && dr.IsNull("FamilyInfoID") == false)

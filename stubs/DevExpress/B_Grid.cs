@@ -95,9 +95,10 @@ namespace DevExpress.XtraGrid
             Controls.Add(Footer);
             Grid.Click += (s, e) => { OnClick(e); mainView?.RaiseClick(e); };
             Grid.DoubleClick += (s, e) => { OnDoubleClick(e); mainView?.RaiseDoubleClick(e); };
-            Grid.MouseDown += (s, e) => { OnMouseDown(e); mainView?.RaiseMouseDown(e); };
-            Grid.MouseUp += (s, e) => { OnMouseUp(e); mainView?.RaiseMouseUp(e); };
-            Grid.MouseMove += (s, e) => { OnMouseMove(e); mainView?.RaiseMouseMove(e); };
+            Grid.MouseDown += (s, e) => { OnMouseDown(e); mainView?.RaiseMouseDown(DX(e)); };
+            Grid.MouseUp += (s, e) => { OnMouseUp(e); mainView?.RaiseMouseUp(DX(e)); };
+            Grid.MouseMove += (s, e) => { OnMouseMove(e); mainView?.RaiseMouseMove(DX(e)); };
+            Grid.MouseWheel += (s, e) => { OnMouseWheel(e); mainView?.RaiseMouseWheel(DX(e)); };
             Grid.KeyDown += (s, e) => { OnKeyDown(e); mainView?.RaiseKeyDown(e); };
             Grid.KeyUp += (s, e) => { OnKeyUp(e); mainView?.RaiseKeyUp(e); };
             Grid.KeyPress += (s, e) => { OnKeyPress(e); mainView?.RaiseKeyPress(e); };
@@ -165,6 +166,7 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView GetViewAt(Point p) { return mainView; }
+        static DXMouseEventArgs DX(MouseEventArgs e) { return new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta); }
         public override bool AllowDrop { get { return base.AllowDrop; } set { base.AllowDrop = value; Grid.AllowDrop = value; } }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -780,6 +782,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
         public event MouseEventHandler MouseMove;
+        public event MouseEventHandler MouseWheel;
         public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
@@ -792,6 +795,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
         internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
         internal void RaiseMouseMove(MouseEventArgs e) { MouseMove?.Invoke(this, e); }
+        internal void RaiseMouseWheel(MouseEventArgs e) { MouseWheel?.Invoke(this, e); }
         internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
         internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
         internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
@@ -942,9 +946,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void ApplySort()
         {
-            if (list is DataView dv && SortInfo.Count > 0)
+            List<GridColumnSortInfo> sorts = SortInfo.Count > 0 ? SortInfo.ToList()
+                : Columns.Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex).Select(c => new GridColumnSortInfo(c, c.SortOrder)).ToList();
+            if (list is DataView dv && sorts.Count > 0)
             {
-                try { dv.Sort = string.Join(",", SortInfo.Where(s => s.Column != null && dv.Table.Columns.Contains(s.Column.FieldName)).Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : ""))); }
+                try { dv.Sort = string.Join(",", sorts.Where(s => s.Column != null && dv.Table.Columns.Contains(s.Column.FieldName)).Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : ""))); }
                 catch (Exception) { }
             }
         }
@@ -995,7 +1001,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     Type t = c.ColumnType;
                     DataGridViewColumn col;
-                    if (c.ColumnEdit is RepositoryItemCheckEdit || t == typeof(bool)) col = new DataGridViewCheckBoxColumn();
+                    if (c.ColumnEdit is RepositoryItemCheckEdit ce) col = new DataGridViewCheckBoxColumn { TrueValue = ce.ValueChecked, FalseValue = ce.ValueUnchecked };
+                    else if (t == typeof(bool)) col = new DataGridViewCheckBoxColumn();
                     else if (c.ColumnEdit is RepositoryItemPictureEdit || t == typeof(Image)) col = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
                     else col = new DataGridViewTextBoxColumn();
                     col.DataPropertyName = c.FieldName;
@@ -1024,7 +1031,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (focused >= 0 && focused < dgv.Rows.Count && dgv.Columns.Count > 0)
                 {
                     int col = dgv.Columns.Cast<DataGridViewColumn>().First(x => x.Visible).Index;
-                    dgv.CurrentCell = dgv.Rows[focused].Cells[col];
+                    try { dgv.CurrentCell = dgv.Rows[focused].Cells[col]; }
+                    catch (InvalidOperationException) { }
                 }
                 foreach (int h in selected) if (h >= 0 && h < dgv.Rows.Count) dgv.Rows[h].Selected = true;
             }
@@ -1083,6 +1091,11 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || GridControl?.MainView != this) return;
                 GridColumn c = dgv.Columns[e.ColumnIndex].Tag as GridColumn;
+                if (c != null && c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit) && !(c.ColumnEdit is RepositoryItemPictureEdit) && !(dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(dgv.Columns[e.ColumnIndex] is DataGridViewImageColumn))
+                {
+                    e.Value = c.ColumnEdit.GetDisplayText(e.Value);
+                    e.FormattingApplied = true;
+                }
                 if (CustomColumnDisplayText != null && c != null)
                 {
                     CustomColumnDisplayTextEventArgs a = new CustomColumnDisplayTextEventArgs { Column = c, Value = e.Value, DisplayText = Convert.ToString(e.Value), ListSourceRowIndex = e.RowIndex };

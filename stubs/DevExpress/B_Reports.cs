@@ -264,15 +264,23 @@ namespace DevExpress.XtraReports.UI
         }
 
         internal bool HasSummaryHandlers { get { return SummaryGetResult != null; } }
-        internal object RaiseSummary(IList<object> values, Action<int> setRow, int count, out bool handled)
+        internal void RaiseSummaryReset() { SummaryReset?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseSummaryRowChanged() { SummaryRowChanged?.Invoke(this, EventArgs.Empty); }
+        internal object RaiseSummaryGetResult(IList<object> values, out bool handled)
         {
-            SummaryReset?.Invoke(this, EventArgs.Empty);
-            for (int i = 0; i < count; i++) { setRow(i); SummaryRowChanged?.Invoke(this, EventArgs.Empty); }
             SummaryGetResultEventArgs e = new SummaryGetResultEventArgs { CalculatedValues = values.ToList() };
             SummaryGetResult?.Invoke(this, e);
             handled = e.Handled;
             return e.Result;
         }
+        /// <summary>This element and everything inside it (table rows and cells included).</summary>
+        internal IEnumerable<XRControl> SelfAndDescendants()
+        {
+            yield return this;
+            foreach (XRControl c in ChildItems)
+                foreach (XRControl d in c.SelfAndDescendants()) yield return d;
+        }
+        internal virtual IEnumerable<XRControl> ChildItems { get { return Controls; } }
 
         /// <summary>The text this element prints (after bindings and BeforePrint), or null when it prints nothing.</summary>
         internal virtual string PrintText() { return Text; }
@@ -380,6 +388,7 @@ namespace DevExpress.XtraReports.UI
     {
         public XRTableRow() { Cells = new XRTableCellCollection(this); }
         public XRTableCellCollection Cells { get; }
+        internal override IEnumerable<XRControl> ChildItems { get { return Controls.Concat(Cells); } }
         public double Weight { get; set; } = 1;
         public XRTable Table { get { return Parent as XRTable; } }
         internal override void Render(List<string[]> output)
@@ -409,6 +418,7 @@ namespace DevExpress.XtraReports.UI
     {
         public XRTable() { Rows = new XRTableRowCollection(this); }
         public XRTableRowCollection Rows { get; }
+        internal override IEnumerable<XRControl> ChildItems { get { return Controls.Concat(Rows); } }
         public void AdjustTableWidth() { }
         internal override void Render(List<string[]> output)
         {
@@ -638,10 +648,8 @@ namespace DevExpress.XtraReports.UI
             if (b != null && r != null) foreach (int i in idx) values.Add(DevExpress.XtraGrid.GridDataHelper.GetValue(r[i], b.FieldName));
             if (c.HasSummaryHandlers)
             {
-                int saved = current;
                 bool handled;
-                object res = c.RaiseSummary(values, k => { current = idx[k]; }, idx.Count, out handled);
-                current = saved;
+                object res = c.RaiseSummaryGetResult(values, out handled);
                 if (handled) return res;
             }
             List<object> vals = c.Summary.IgnoreNullValues ? values.Where(v => v != null && v != DBNull.Value).ToList() : values;
@@ -692,6 +700,16 @@ namespace DevExpress.XtraReports.UI
             }
             rows = list;
             current = -1;
+            // controls with a running summary: reset at the start (and at their group's start), told of every row
+            List<XRControl> summaries = bands.Where(b => !(b is DetailReportBand)).SelectMany(b => b.SelfAndDescendants()).Where(c => c.Summary != null && c.Summary.Running != SummaryRunning.None).ToList();
+            Func<XRControl, int> levelOf = c =>
+            {
+                Band b = c.Band;
+                if (b is GroupHeaderBand gh) return headers.IndexOf(gh);
+                if (b is GroupFooterBand gf) { GroupHeaderBand m = headers.FirstOrDefault(x => x.Level == gf.Level); int fi = footers.IndexOf(gf); return m != null ? headers.IndexOf(m) : fi >= 0 && fi < headers.Count ? headers.Count - 1 - fi : headers.Count - 1; }
+                return headers.Count - 1;
+            };
+            foreach (XRControl c in summaries) c.RaiseSummaryReset();
             try
             {
                 foreach (Band b in bands.Where(b => b is TopMarginBand || b is ReportHeaderBand || b is PageHeaderBand)) RenderBand(b, output);
@@ -721,10 +739,12 @@ namespace DevExpress.XtraReports.UI
                         {
                             if (i == 0 || keys[h][i - 1] != keys[h][i])
                             {
+                                if (i > 0) foreach (XRControl c in summaries) if (c.Summary.Running == SummaryRunning.Group && levelOf(c) == h) c.RaiseSummaryReset();
                                 scope = GroupRun(keys[h], i);
                                 RenderBand(headers[h], output);
                             }
                         }
+                        foreach (XRControl c in summaries) c.RaiseSummaryRowChanged();
                         if (detail != null) RenderBand(detail, output);
                         foreach (DetailReportBand sub in bands.OfType<DetailReportBand>().OrderBy(d => d.Level)) sub.Render(output);
                         for (int fi = 0; fi < footers.Count; fi++)

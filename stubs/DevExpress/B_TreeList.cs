@@ -287,8 +287,9 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsCustomization OptionsCustomization { get; } = new TreeListOptionsCustomization();
         public TreeListOptionsPrint OptionsPrint { get; } = new TreeListOptionsPrint();
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
-        public string KeyFieldName { get; set; } = "ID";
-        public string ParentFieldName { get; set; } = "ParentID";
+        string keyField = "ID", parentField = "ParentID";
+        public string KeyFieldName { get { return keyField; } set { keyField = value; if (dataSource != null) Rebuild(); } }
+        public string ParentFieldName { get { return parentField; } set { parentField = value; if (dataSource != null) Rebuild(); } }
         public string PreviewFieldName { get; set; }
         public string ImageIndexFieldName { get; set; }
         public object RootValue { get; set; } = 0;
@@ -338,8 +339,33 @@ namespace DevExpress.XtraTreeList
         public void LayoutChanged() { RefreshView(); }
         public void RefreshDataSource() { Rebuild(); }
 
-        public object DataSource { get { return dataSource; } set { dataSource = value; Rebuild(); } }
-        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Rebuild(); } }
+        public object DataSource { get { return dataSource; } set { dataSource = value; Listen(); Rebuild(); } }
+        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Listen(); Rebuild(); } }
+        IBindingList listened;
+        /// <summary>Rows added to or removed from the bound list rebuild the nodes; a changed row updates its node.</summary>
+        void Listen()
+        {
+            if (listened != null) listened.ListChanged -= OnListChanged;
+            listened = DataList as IBindingList;
+            if (listened != null) listened.ListChanged += OnListChanged;
+        }
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (updateCount > 0) return;
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                object row = e.NewIndex >= 0 && e.NewIndex < listened.Count ? listened[e.NewIndex] : null;
+                DataRow dr = GridDataHelper.DataRowOf(row);
+                TreeListNode n = AllNodes().FirstOrDefault(x => x.Row == row || (dr != null && GridDataHelper.DataRowOf(x.Row) == dr));
+                if (n != null) UpdateNodeText(n);
+            }
+            else if (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset)
+            {
+                object key = focused?.GetValue(KeyFieldName);
+                Rebuild();
+                if (key != null) { TreeListNode n = FindNodeByKeyID(key); if (n != null) SetFocused(n, true); }
+            }
+        }
         public IList DataList { get { return GridDataHelper.ResolveList(dataSource, dataMember); } }
 
         internal int NewId() { return nextId++; }

@@ -78,7 +78,7 @@ namespace zalvaNex.Tax.Biz
         }
 
         private const string SelectMembers =
-            "SELECT T.TaxMemberId, T.MemberId, M.MemberName, M.Duty, M.Gender, M.BirthDate, M.MobilePhone, M.Photo,"
+            "SELECT T.TaxMemberId, T.MemberId, M.MemberName, M.Duty, M.Sex AS Gender, M.BirthDate, M.MobilePhone, M.PhotoData AS Photo,"
             + " F.AddrCity + ' ' + F.AddrGu + ' ' + F.AddrDong AS Address1, F.AddrBunji AS Address2,"
             + " T.InDate, T.OutDate, T.IsResign, T.Comment"
             + " FROM TaxMember T LEFT JOIN Member M ON M.MemberID = T.MemberId LEFT JOIN FamilyInfo F ON F.FamilyInfoID = M.FamilyInfoID";

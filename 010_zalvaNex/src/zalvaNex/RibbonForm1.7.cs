@@ -399,14 +399,11 @@ namespace zalvaNex {
         {
             try
             {
-                // The help page is opened by starting the browser at a fixed install path with the
-                // wiki address as its argument; if that file is missing, Start throws and the
-                // error goes to the console only.
+                // The wiki address is handed to the desktop's browser; if none can open it, Start
+                // throws and the error goes to the console only.
                 Process myProcess = new Process();
 
-                myProcess.StartInfo.FileName = "C:\\Program Files\\Internet Explorer\\iexplore.exe";
-
-                myProcess.StartInfo.Arguments = WebUrl.wiki;
+                myProcess.StartInfo.FileName = WebUrl.wiki;
                 bool  result = myProcess.Start();
 
             }

@@ -106,40 +106,39 @@ namespace zalvaNex
                 switch (e.Index)
                 {
                     case 0:
-                        // Starting "chrome.exe" by name needs Chrome to be resolvable by the
-                        // shell. If it is not, Process.Start throws and the catch shows the
-                        // exception text.
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site01.portal.example");
+                        // The address is handed to the desktop's browser. If none can open it,
+                        // Process.Start throws and the catch shows the exception text.
+                        System.Diagnostics.Process.Start("http://site01.portal.example");
                         break;
                     case 1:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site02.portal.example");
+                        System.Diagnostics.Process.Start("http://site02.portal.example");
                         break;
                     case 2:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site03.portal.example");
+                        System.Diagnostics.Process.Start("http://site03.portal.example");
                         break;
                     case 3:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site04.portal.example");
+                        System.Diagnostics.Process.Start("http://site04.portal.example");
                         break;
                     case 4:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site05.portal.example");
+                        System.Diagnostics.Process.Start("http://site05.portal.example");
                         break;
                     case 5:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site06.portal.example");
+                        System.Diagnostics.Process.Start("http://site06.portal.example");
                         break;
                     case 6:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site07.portal.example");
+                        System.Diagnostics.Process.Start("http://site07.portal.example");
                         break;
                     case 7:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site08.portal.example");
+                        System.Diagnostics.Process.Start("http://site08.portal.example");
                         break;
                     case 8:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site09.portal.example");
+                        System.Diagnostics.Process.Start("http://site09.portal.example");
                         break;
                     case 9:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site10.portal.example");
+                        System.Diagnostics.Process.Start("http://site10.portal.example");
                         break;
                     case 10:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site11.portal.example");
+                        System.Diagnostics.Process.Start("http://site11.portal.example");
                         break;
                 }
             }
@@ -159,22 +158,22 @@ namespace zalvaNex
                 switch (e.Index)
                 {
                     case 0:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site12.portal.example");
+                        System.Diagnostics.Process.Start("http://site12.portal.example");
                         break;
                     case 1:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site13.portal.example");
+                        System.Diagnostics.Process.Start("http://site13.portal.example");
                         break;
                     case 2:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site14.portal.example");
+                        System.Diagnostics.Process.Start("http://site14.portal.example");
                         break;
                     case 3:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site15.portal.example");
+                        System.Diagnostics.Process.Start("http://site15.portal.example");
                         break;
                     case 4:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site16.portal.example");
+                        System.Diagnostics.Process.Start("http://site16.portal.example");
                         break;
                     case 5:
-                        System.Diagnostics.Process.Start("chrome.exe", "http://site17.portal.example");
+                        System.Diagnostics.Process.Start("http://site17.portal.example");
                         break;
                 }
             }

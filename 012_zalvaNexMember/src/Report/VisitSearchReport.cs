@@ -9,7 +9,7 @@ namespace zalvaNex.Member.Report
     /// Visit search report; all layout values come from the embedded data tables, so changing a
     /// position or size means changing that data, not this file.
     /// </summary>
-    public class VisitSearchReport : DevExpress.XtraReports.UI.XtraReport
+    public partial class VisitSearchReport : DevExpress.XtraReports.UI.XtraReport
     {
         private DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;

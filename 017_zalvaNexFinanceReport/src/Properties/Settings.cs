@@ -10,9 +10,13 @@ namespace zalvaNex.Finance.Report.Properties
             get { return defaultInstance; }
         }
     }
+}
 
+namespace zalvaNex.Finance.Report
+{
     /// <summary>
-    /// The report part's strings (DailyExistsForm): export format keys, captions and messages.
+    /// The report part's strings (DailyExistsForm): export format keys, captions and messages. They sit
+    /// in the report namespace so that they are found before the top-level namespace Resources.
     /// </summary>
     internal static class Resources
     {

@@ -61,4 +61,10 @@ namespace ChurchFinance
     {
         internal static string Get(int id) { return ""; }
     }
+
+    internal static class IntArrays
+    {
+        /// <summary>The four 32-bit parts of a hidden decimal constant (all zero: the value 0).</summary>
+        internal static int[] CreateArray(int id) { return new int[4]; }
+    }
 }

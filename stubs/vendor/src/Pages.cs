@@ -19,6 +19,8 @@ namespace Vendor
                     WebApi.Handle(ctx, path.Substring("/ChurchForWeb/api/Mgr/".Length));
                 else if (path.StartsWith("/sms/", StringComparison.OrdinalIgnoreCase))
                     Sms.Handle(ctx, path.Substring("/sms/".Length));
+                else if (path.StartsWith("/storage/", StringComparison.OrdinalIgnoreCase))
+                    Storage.Handle(ctx, path.Substring("/storage/".Length));
                 else if (path.StartsWith("/qna/", StringComparison.OrdinalIgnoreCase))
                     Download(ctx, Path.Combine(Files.DataFolder, "qna"), path.Substring("/qna/".Length));
                 else if (path.StartsWith("/qrcode/", StringComparison.OrdinalIgnoreCase))

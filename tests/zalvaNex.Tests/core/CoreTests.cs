@@ -79,6 +79,24 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
+        public void ClientUserManager_NewUser_IsFoundAndSignsInWithItsPassword()
+        {
+            VendorServer.Start();
+            ClientUserManagerDoc manager = new ClientUserManagerDoc { _UserID = "choi", _UserPassword = "pw2", _UserName = "최권사", _IsManager = true };
+            Assert.False(manager.ExistUserID("choi"));
+            manager.Create("CoreChurch");
+
+            ClientUserManagerDoc read = new ClientUserManagerDoc();
+            read.FindByUserID("choi");
+
+            Assert.True(read.ExistUserID("choi"));
+            Assert.Equal("최권사", read._UserName);
+            Assert.Equal("CoreChurch", read._ClientName);
+            Assert.True(read.CheckLogin("choi", "pw2"));
+            Assert.False(read.CheckLogin("choi", "wrong"));
+        }
+
+        [Fact]
         public void NoticeDelete_MarksTheRowWithTheServerTime()
         {
             ClientNoticeDoc notice = new ClientNoticeDoc { Writer = "관리자", Subject = "공지", Notice = "수요예배 안내" };

@@ -18,7 +18,7 @@ namespace zalvaNex.Tests.Finance
 
         public FinanceFixture()
         {
-            ClientDBDoc.ClientName = "finance-test";
+            ClientDBDoc.ClientName = "financetest";
             ClientUserDoc.UserID = "tester";
             IncomeMok = Chart(4, "수입", "헌금", "주일헌금", "주일");
             ExpenseMok = Chart(5, "지출", "운영비", "사무비", "비품");
@@ -94,7 +94,7 @@ namespace zalvaNex.Tests.Finance
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
             t.Join();
-            if (error != null) throw new Exception("UI", error);
+            if (error != null) throw new Exception("UI: " + string.Join(" | ", boxes), error);
             return boxes;
         }
 

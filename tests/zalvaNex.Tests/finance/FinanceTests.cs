@@ -20,12 +20,12 @@ namespace zalvaNex.Tests.Finance
         public FinanceTests(FinanceFixture db)
         {
             this.db = db;
-            ClientDBDoc.ClientName = "finance-test";
+            ClientDBDoc.ClientName = "financetest";
             ClientUserDoc.UserID = "tester";
         }
 
-        // F1 and F4: two slips on one date are listed for that date, in the general ledger of their
-        // account and in the period summary (event1), each with their sum.
+        // F1 and F4: two slips on one date are listed for that date, in the daily report (DailyExistsForm),
+        // in the general ledger of their account and in the period summary (event1), each with their sum.
         [Fact]
         public void TwoSlipsOnOneDate_AppearInDailyListLedgerAndSummaryWithTheirSum()
         {
@@ -40,15 +40,23 @@ namespace zalvaNex.Tests.Finance
             DataTable ledger = new SlipDoc().TotalLedger_FindByAccount(FinanceFixture.Year, day, day, 0, db.IncomeMok).Tables[0];
             Assert.Equal(350m, FinanceFixture.Sum(ledger, "Amt"));
 
-            DataTable summary = null;
+            DataTable summary = null, dailyReport = null;
             FinanceUi.Run(() =>
             {
+                DailyExistsForm daily = new DailyExistsForm();
+                daily.Show();
+                Field<DevExpress.XtraEditors.DateEdit>(daily, "cDate_toDate").DateTime = day;
+                Field<DevExpress.XtraEditors.DateEdit>(daily, "cDate_fromDate").DateTime = day;
+                Click(daily, "btnView");
+                dailyReport = daily.DailyTable;
+                daily.Close();
                 event1 report = new event1();
                 report.dateStart.DateTime = day;
                 report.dateEnd.DateTime = day;
                 report.LoadData();
                 summary = report.ListTable;
             });
+            Assert.Equal(350m, FinanceFixture.Sum(dailyReport, "Receipt"));
             Assert.Equal(350m, FinanceFixture.Sum(summary, "Amount"));
             Assert.Equal(2, Convert.ToInt32(summary.Rows[0]["SlipCount"]));
         }
@@ -254,6 +262,105 @@ namespace zalvaNex.Tests.Finance
                 receipt = (DataTable)list.CreateReport().DataSource;
             });
             Assert.Equal(2100m, Convert.ToDecimal(receipt.Rows.Cast<DataRow>().Single()["money06"]));
+        }
+    
+        static void Click(object form, string button)
+        {
+            ((System.Windows.Forms.Button)form.GetType().GetField(button, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).PerformClick();
+        }
+
+        // F1: an expense template saved with no account chosen is refused with the screen's own message.
+        [Fact]
+        public void ExpenseTemplateWithoutAccount_IsRefused()
+        {
+            object before = db.Scalar("select count(*) from slipsub where churchcode = @p0", "financetest");
+            var boxes = FinanceUi.Run(() =>
+            {
+                ExpenseTemplate form = new ExpenseTemplate();
+                form.Show();
+                Click(form, "simpleButton1");
+                form.Close();
+            });
+            Assert.Contains("계정과목을 선택하세요.", boxes);
+            Assert.Equal(before, db.Scalar("select count(*) from slipsub where churchcode = @p0", "financetest"));
+        }
+
+        // F5: a tax member saved with no member chosen is refused with the dialog's own message.
+        [Fact]
+        public void TaxMemberWithoutMember_IsRefused()
+        {
+            var boxes = FinanceUi.Run(() =>
+            {
+                TaxMemberDlg dlg = new TaxMemberDlg();
+                dlg.Show();
+                Click(dlg, "btnOK");
+                dlg.Close();
+            });
+            Assert.Contains("성도명을 선택해주세요.", boxes);
+        }
+    
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
+        // F1: the slip input screen saves two slips of one date on the chosen account and shows the day's sum.
+        [Fact]
+        public void SlipInputScreen_SavesTwoSlipsOfADateWithTheirSum()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 8, 15);
+            string sum = null;
+            FinanceUi.Run(() =>
+            {
+                SlipInput form = new SlipInput();
+                Field<DevExpress.XtraBars.BarEditItem>(form, "txtSlipDate").EditValue = day;
+                DevExpress.XtraGrid.Views.Grid.GridView accounts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                for (int i = 0; i < accounts.RowCount; i++)
+                    if (Convert.ToInt32(accounts.GetDataRow(i)["AccountID"]) == db.IncomeMok)
+                        accounts.FocusedRowHandle = i;
+                foreach (decimal amount in new[] { 30m, 45m })
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "textEdit1").Text = "정입력";
+                    Field<DevExpress.XtraEditors.SpinEdit>(form, "edtCashAmt").Value = amount;
+                    form.SaveSlip();
+                }
+                sum = Field<DevExpress.XtraEditors.LabelControl>(form, "labelControl8").Text;
+            });
+            Assert.Equal(75m.ToString("n0"), sum);
+            Assert.Equal(75m, FinanceFixture.Sum(new ContributorDoc().FindBySlipDate(day, db.IncomeMok).Tables[0], "Amount"));
+        }
+    
+        // F1 and F2: in a budget year made as the chart of accounts makes it, the expense screen finds the
+        // account by its name and saves an expense slip of the slip date; a name no account has is refused
+        // with the screen's own message.
+        [Fact]
+        public void ExpenseScreen_FindsTheAccountByNameAndSavesTheSlip()
+        {
+            BudgetDoc budget = new BudgetDoc();
+            budget.BudgetYear = FinanceFixture.Year;
+            budget.StartDate = new DateTime(FinanceFixture.Year, 1, 1);
+            budget.EndDate = new DateTime(FinanceFixture.Year, 12, 31);
+            budget.Create();
+            DateTime day = new DateTime(FinanceFixture.Year, 9, 9);
+            DataTable slips = null;
+            var boxes = FinanceUi.Run(() =>
+            {
+                SlipOutput form = new SlipOutput();
+                Field<DevExpress.XtraBars.BarEditItem>(form, "slipDateItem").EditValue = day;
+                DevExpress.XtraEditors.TextEdit account = Field<DevExpress.XtraEditors.TextEdit>(form, "valueEdit");
+                System.Reflection.MethodInfo search = typeof(SlipOutput).GetMethod("SearchAccount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                account.Text = "없는계정";
+                search.Invoke(form, null);
+                account.Text = "비품";
+                search.Invoke(form, null);
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "amountSpin").Value = 55m;
+                form.SaveSlip();
+                slips = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "slipGrid").DataSource;
+            });
+            Assert.Contains("일치하는 계정이 없습니다.", boxes);
+            DataRow saved = slips.Rows.Cast<DataRow>().Single();
+            Assert.Equal(55m, Convert.ToDecimal(saved["Amount"]));
+            Assert.Equal("비품", saved["Mok"].ToString());
         }
     }
 }

@@ -98,7 +98,48 @@ namespace zalvaNex.Tests.Messages
                 Assert.Equal(2, users.RowCount);
                 Assert.Equal("010-3333-4444".Replace("-", ""), users.GetDataRow(1)["MobilePhone"]);
                 r.Close();
+                // The signed-in user's own list (MessageUserResult) has it too.
+                MessageUserResult u = new MessageUserResult();
+                u.Show();
+                Field<DevExpress.XtraEditors.SimpleButton>(u, "btnSearch").PerformClick();
+                Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(u, "gridView2").RowCount);
+                u.Close();
             });
+        }
+
+        [Fact]
+        public void G1_AddressBookEntryIsSavedAndSentTo()
+        {
+            db.SignIn("church-g1a");
+            db.SenderNumber("02-123-4567");
+            db.PaidAccount(10);
+
+            List<string> boxes = Ui.Run(b =>
+            {
+                MessageSend f = new MessageSend();
+                f.Show();
+                // Address book tab: a new entry saved under a category ...
+                Field<DevExpress.XtraLayout.TabbedControlGroup>(f, "mainTabs").SelectedTabPageIndex = 1;
+                Field<DevExpress.XtraEditors.TextEdit>(f, "categoryEdit").Text = "Youth";
+                Field<DevExpress.XtraEditors.TextEdit>(f, "importAddressEdit").Text = "Park";
+                Field<DevExpress.XtraEditors.TextEdit>(f, "importPhoneEdit").Text = "010-7777-8888";
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
+                // The Excel sample opens from the same tab.
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "importButton").PerformClick();
+                // ... is listed, ticked and sent to.
+                DevExpress.XtraGrid.Views.Grid.GridView book = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "recipientGridView");
+                Assert.Equal(1, book.RowCount);
+                Field<DevExpress.XtraEditors.CheckEdit>(f, "selectAllCheck").Checked = true;
+                Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = "Retreat";
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "contactButton").PerformClick();
+                f.Close();
+            });
+
+            Assert.Contains("SmsExcelSample", boxes);
+            Assert.Contains("메세지 발송은 성공하였습니다.", boxes);
+            Assert.Equal("Youth", db.Rows("select smscategory from smsaddress where clientname = @c", "church-g1a")[0][0]);
+            List<object[]> sent = db.Rows("select s.call_to from message_send s join message m on m.messageid = s.messageid where m.clientname = @c", "church-g1a");
+            Assert.Equal("01077778888", Assert.Single(sent)[0]);
         }
 
         [Fact]

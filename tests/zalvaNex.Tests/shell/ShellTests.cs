@@ -53,12 +53,15 @@ namespace zalvaNex.Tests
         public void SignIn_Paid_OpensTheMainWindowWithRibbonAndStartScreen()
         {
             db.Execute("insert into clientpayment (clientname, appname, status, expiredt) values ('ShellChurch', 'Member', 'Last', localtimestamp + interval '1 year')");
-            RibbonControl ribbon = null;
+            int pages = 0;
+            string page = null;
             string[] children = null;
 
             List<string> seen = Run(main =>
             {
-                ribbon = main.Controls.OfType<RibbonControl>().First();
+                RibbonControl ribbon = main.Controls.OfType<RibbonControl>().First();
+                pages = ribbon.Pages.Count;
+                page = ribbon.SelectedPage.Name;
                 children = main.MdiChildren.Select(c => c.GetType().Name).ToArray();
             }, (f, main) =>
             {
@@ -69,8 +72,8 @@ namespace zalvaNex.Tests
 
             Assert.Equal("shell", ClientUserDoc.UserID);
             Assert.Equal("ShellChurch", ClientDBDoc.ClientName);
-            Assert.True(ribbon.Pages.Count > 0);
-            Assert.Equal("homePage", ribbon.SelectedPage.Name);
+            Assert.True(pages > 0);
+            Assert.Equal("homePage", page);
             Assert.Contains("Home", children);
         }
 
@@ -96,6 +99,29 @@ namespace zalvaNex.Tests
             Assert.Equal(1, messages);
             Assert.Equal(DialogResult.Cancel, result);
             Assert.Equal("", ClientUserDoc.UserID);
+        }
+
+        [Fact]
+        public void AlimiMessage_Saved_ShowsInItsList()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            ClientUserDoc.UserID = "shell";
+            db.Execute("delete from alimi where clientname = 'ShellChurch'");
+            int rows = -1;
+            RunDialog(() =>
+            {
+                zalvaNex.Alimi.UI.AlimiMsg form = new zalvaNex.Alimi.UI.AlimiMsg();
+                form.Show();
+                form.Controls.Find("titleEdit", true)[0].Text = "부활절 예배 안내";
+                form.Controls.Find("contentsEdit", true)[0].Text = "오전 11시";
+                Click(form, "saveButton");
+                System.Data.DataTable list = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)form.Controls.Find("gridControl1", true)[0]).DataSource;
+                rows = list.Select("Title = '부활절 예배 안내'").Length;
+                form.Close();
+            }, f => Answer(f, DialogResult.OK));
+
+            Assert.Equal(1, rows);
+            Assert.Equal("Msg", db.Scalar("select kind from alimi where clientname = 'ShellChurch'"));
         }
 
         static void SignIn(Form login, string user, string password)
@@ -165,21 +191,26 @@ namespace zalvaNex.Tests
 
         /// <summary>
         /// Runs body on an STA thread; every 300 ms the newest open window that is not the main
-        /// window nor one of its MDI children is handed to answer (once each).
+        /// window nor one of its MDI children is handed to answer when it has just come on top.
         /// </summary>
         static void RunDialog(Action body, Action<Form> answer)
         {
             Exception failure = null;
             Thread t = new Thread(() =>
             {
-                HashSet<Form> answered = new HashSet<Form>();
+                Form last = null;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
                 timer.Tick += delegate
                 {
-                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is RibbonForm1) && !f.IsMdiChild && !answered.Contains(f));
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is RibbonForm1) && !f.IsMdiChild);
+                    if (top == last) return;
+                    last = top;
                     if (top == null) return;
-                    answered.Add(top);
-                    try { answer(top); } catch (Exception e) { failure = e; top.Close(); }
+                    // Answered after this tick returns, so a dialog the answer opens gets its own ticks.
+                    top.BeginInvoke((Action)delegate
+                    {
+                        try { answer(top); } catch (Exception e) { failure = e; top.Close(); }
+                    });
                 };
                 timer.Start();
                 try { body(); } catch (Exception e) { failure = e; }

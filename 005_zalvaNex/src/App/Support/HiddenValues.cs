@@ -52,6 +52,43 @@ namespace zalvaNex.Member
     {
         internal static string GetString(int id) => "";
     }
+
+    // designer holders: arrays of a hidden length, and the designer container
+    internal static class BaseViewArrayFactory
+    {
+        internal static DevExpress.XtraGrid.Views.Base.BaseView[] Create(int length) => new DevExpress.XtraGrid.Views.Base.BaseView[length];
+        internal static DevExpress.XtraGrid.Views.Base.BaseView[] CreateArray(int length) => new DevExpress.XtraGrid.Views.Base.BaseView[length];
+    }
+
+    internal static class RadioGroupItemFactory
+    {
+        internal static DevExpress.XtraEditors.Controls.RadioGroupItem[] CreateArray(int length) => new DevExpress.XtraEditors.Controls.RadioGroupItem[length];
+    }
+
+    internal static class ColumnArrays
+    {
+        internal static DevExpress.XtraGrid.Columns.GridColumn[] Create(int length) => new DevExpress.XtraGrid.Columns.GridColumn[length];
+    }
+
+    internal static class TabPageArrayFactory
+    {
+        internal static DevExpress.XtraTab.XtraTabPage[] Create(int length) => new DevExpress.XtraTab.XtraTabPage[length];
+    }
+
+    internal static class LayoutItemArrayFactory
+    {
+        internal static DevExpress.XtraLayout.BaseLayoutItem[] Create(int length) => new DevExpress.XtraLayout.BaseLayoutItem[length];
+    }
+
+    internal static class ContainerHolder
+    {
+        internal static System.ComponentModel.IContainer Container => null;
+    }
+
+    internal static class IContainerHolder
+    {
+        internal static System.ComponentModel.IContainer Container => null;
+    }
 }
 
 namespace zalvaNex.Member.Support
@@ -108,6 +145,7 @@ namespace ReportHelpers
     {
         internal static int ReadInt(int id) => 0;
         internal static float ReadFloat(int id) => 0f;
+        internal static double ReadDouble(int id) => 0d;
     }
 
     internal static class ContainerHolder

@@ -19,3 +19,5 @@ namespace MW.Common.Biz { }
 namespace MinistryErpBiz.MemberBiz { }
 // named by using directives of EduAttend/MemberForm/MemberList, which use nothing from it (it is the image editor part's)
 namespace zalvaNex.ImageEditor { }
+// named by using directives of the 020 screens, which read their hidden values through zalvaNex.Member's readers (it is the message part's)
+namespace Support { }

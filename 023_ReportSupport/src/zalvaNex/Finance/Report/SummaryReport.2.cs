@@ -46,16 +46,11 @@ namespace zalvaNex.Finance.Report
             this.Bands.Add(footer);
         }
 
-        /// <summary>Binds the account and amount columns of the rows (the first two columns of the data).</summary>
+        /// <summary>Binds the account name (Name) and amount (Amount) of the rows.</summary>
         public void CreateDataBindings()
         {
-            this.DataSourceDemanded += (s, e) =>
-            {
-                DataTable table = this.DataSource as DataTable;
-                if (table == null || table.Columns.Count < 2 || labName.DataBindings.Count > 0) return;
-                labName.DataBindings.Add(new XRBinding("Text", this.DataSource, table.Columns[0].ColumnName, ""));
-                labAmount.DataBindings.Add(new XRBinding("Text", this.DataSource, table.Columns[table.Columns.Count - 1].ColumnName, "{0:n0}"));
-            };
+            labName.DataBindings.Add(new XRBinding("Text", this.DataSource, "Name", ""));
+            labAmount.DataBindings.Add(new XRBinding("Text", this.DataSource, "Amount", "{0:n0}"));
         }
 
         public decimal CarryAmount { set { labCarry.Text = value.ToString("n0"); } }

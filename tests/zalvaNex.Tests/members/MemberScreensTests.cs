@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using zalvaNex.Common.Biz;
+using zalvaNex.Member.Biz;
+using zalvaNex.Member.Chart;
+using zalvaNex.Member.Common;
+using zalvaNex.Member.UI;
+
+namespace zalvaNex.Tests.Members
+{
+    // The member screens the main window opens, opened directly (behind the payment check) on the tests' database.
+    public class MemberScreensTests : IClassFixture<TestDatabase>
+    {
+        public MemberScreensTests(TestDatabase db)
+        {
+            ClientDBDoc.ClientName = "membertest";
+            ClientUserDoc.UserID = "tester";
+            RegistryDoc registry = new RegistryDoc();
+            registry.SetValue("SmartSyncType", "2");
+            registry.SetValue("UseSmartApp", "OFF");
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static void Call(object o, string handler)
+        {
+            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+
+        // Runs the screen code on an STA thread, answering (and recording) every message box it opens.
+        static List<string> OnUi(Action action)
+        {
+            List<string> boxes = new List<string>();
+            Exception error = null;
+            Thread t = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                try { action(); } catch (Exception e) { error = e; }
+                timer.Stop();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null) throw new Exception("UI", error);
+            return boxes;
+        }
+
+        static MemberDoc NewMember(string name, string birthDate)
+        {
+            MemberDoc m = new MemberDoc();
+            m.FamilyInfoID = 0;
+            m.MemberName = name;
+            m.BirthDate = birthDate;
+            m.Create();
+            return m;
+        }
+
+        [Fact]
+        public void M2_MemberSearchDialogListsAndReturnsTheMemberFound()
+        {
+            MemberDoc m = NewMember("송검색", "1977-07-07");
+            OnUi(() =>
+            {
+                MemberSearch search = new MemberSearch();
+                search.SearchField = "Name";
+                search.SearchValue = "송검색";
+                Assert.Equal(1, search.Search());
+                search.Show();
+                Call(search, "btnOK_Click");
+                Assert.Equal(DialogResult.OK, search.DialogResult);
+                Assert.Equal(m.MemberID, search.GetMemberDoc.MemberID);
+                search.Close();
+            });
+        }
+
+        [Fact]
+        public void M3_BirthDatePanelListsMembersByBirthday()
+        {
+            MemberDoc m = NewMember("유생일", "1999-12-24");
+            OnUi(() =>
+            {
+                MemberSearchsByBirthDateWrap wrap = new MemberSearchsByBirthDateWrap();
+                MemberSearchsByBrithDate panel = wrap.Controls.OfType<MemberSearchsByBrithDate>().Single();
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(panel, "gridMembers").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+            });
+        }
+
+        [Fact]
+        public void M4_VisitSavedInTheVisitDialogIsTodaysWork()
+        {
+            MemberDoc m = NewMember("문심방", "1960-01-01");
+            OnUi(() =>
+            {
+                VisitDlg dlg = new VisitDlg();
+                VisitDoc visit = new VisitDoc();
+                visit.MemberID = m.MemberID;
+                visit.Visitdt = DateTime.Now;
+                dlg.VisitDoc = visit;
+                Field<DevExpress.XtraEditors.TextEdit>(dlg, "subjectEdit").Text = "병문안";
+                Call(dlg, "okButton_Click");
+                Assert.Equal(DialogResult.OK, dlg.DialogResult);
+
+                TodayWork work = new TodayWork();
+                DataTable visits = (DataTable)Field<DevExpress.XtraGrid.GridControl>(work, "gridVisit").DataSource;
+                Assert.Contains(visits.Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "병문안");
+            });
+        }
+
+        [Fact]
+        public void M5_MemberChartCountsMembersPerDuty()
+        {
+            MemberDoc m = NewMember("차집사", "1970-03-03");
+            m.UpdateFieldString("Duty", "안수집사", m.MemberID.ToString());
+            OnUi(() =>
+            {
+                MemberChart chart = new MemberChart();
+                chart.LoadData();
+                DataTable counts = (DataTable)Field<DevExpress.XtraGrid.GridControl>(chart, "grid").DataSource;
+                Assert.Contains(counts.Rows.Cast<DataRow>(), r => r["Item"].ToString() == "안수집사" && Convert.ToInt32(r["Count"]) >= 1);
+            });
+        }
+
+        [Fact]
+        public void M9_AddingAPermissionWithNoUserChosenSaysNoSelected()
+        {
+            List<string> boxes = OnUi(() =>
+            {
+                DenyUsers users = new DenyUsers();
+                Call(users, "btnAdd_Click");
+            });
+            Assert.Equal(new[] { "No selected " }, boxes);
+        }
+
+        [Fact]
+        public void Settings_ValueAddedInTheSettingScreenIsOffered()
+        {
+            OnUi(() =>
+            {
+                Setting setting = new Setting();
+                Field<ListBox>(setting, "nameList").SelectedItem = SettingDoc.SettingName_Post;
+                Field<DevExpress.XtraEditors.TextEdit>(setting, "valueEdit").Text = "구역장";
+                Call(setting, "addButton_Click");
+            });
+            SettingDoc doc = new SettingDoc();
+            doc.FindByClientName();
+            Assert.Contains(doc.SettingValues(SettingDoc.SettingName_Post), r => r["SettingValue"].ToString() == "구역장");
+        }
+    }
+}
