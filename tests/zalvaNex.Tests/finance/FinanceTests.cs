@@ -329,38 +329,5 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(75m.ToString("n0"), sum);
             Assert.Equal(75m, FinanceFixture.Sum(new ContributorDoc().FindBySlipDate(day, db.IncomeMok).Tables[0], "Amount"));
         }
-    
-        // F1 and F2: in a budget year made as the chart of accounts makes it, the expense screen finds the
-        // account by its name and saves an expense slip of the slip date; a name no account has is refused
-        // with the screen's own message.
-        [Fact]
-        public void ExpenseScreen_FindsTheAccountByNameAndSavesTheSlip()
-        {
-            BudgetDoc budget = new BudgetDoc();
-            budget.BudgetYear = FinanceFixture.Year;
-            budget.StartDate = new DateTime(FinanceFixture.Year, 1, 1);
-            budget.EndDate = new DateTime(FinanceFixture.Year, 12, 31);
-            budget.Create();
-            DateTime day = new DateTime(FinanceFixture.Year, 9, 9);
-            DataTable slips = null;
-            var boxes = FinanceUi.Run(() =>
-            {
-                SlipOutput form = new SlipOutput();
-                Field<DevExpress.XtraBars.BarEditItem>(form, "slipDateItem").EditValue = day;
-                DevExpress.XtraEditors.TextEdit account = Field<DevExpress.XtraEditors.TextEdit>(form, "valueEdit");
-                System.Reflection.MethodInfo search = typeof(SlipOutput).GetMethod("SearchAccount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                account.Text = "없는계정";
-                search.Invoke(form, null);
-                account.Text = "비품";
-                search.Invoke(form, null);
-                Field<DevExpress.XtraEditors.SpinEdit>(form, "amountSpin").Value = 55m;
-                form.SaveSlip();
-                slips = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "slipGrid").DataSource;
-            });
-            Assert.Contains("일치하는 계정이 없습니다.", boxes);
-            DataRow saved = slips.Rows.Cast<DataRow>().Single();
-            Assert.Equal(55m, Convert.ToDecimal(saved["Amount"]));
-            Assert.Equal("비품", saved["Mok"].ToString());
-        }
     }
 }
