@@ -48,34 +48,6 @@ namespace zalvaNex
         }
 
         /// <summary>
-        /// Home
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void OpenHome(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            try
-            {
-                this.Cursor = Cursors.WaitCursor;
-
-                Home objForm = new Home();
-                objForm.Name = System.Guid.NewGuid().ToString();
-                objForm.Tag = objForm.Text;
-                objForm.MdiParent = this;
-                objForm.Show();
-            }
-            catch (Exception ex)
-            {
-                DialogResult DResult = DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), this.Text
-                    , MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            finally
-            {
-                this.Cursor = Cursors.Default;
-            }
-        }
-
-        /// <summary>
         /// Qna
         /// </summary>
         /// <param name="sender"></param>
@@ -188,35 +160,6 @@ namespace zalvaNex
         }
 
         /// <summary>
-        /// member remote center
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        private void OpenRemoteCenter(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            try
-            {
-                this.Cursor = Cursors.WaitCursor;
-                RemoteCenter objForm = new RemoteCenter();
-                objForm.Name = System.Guid.NewGuid().ToString();
-                // Caption, window text and Tag all come from the ribbon button barButtonItem2.
-                objForm.Text = barButtonItem2.Caption;
-                objForm.Tag = barButtonItem2.Caption;
-                objForm.MdiParent = this;
-                objForm.Show();
-            }
-            catch (Exception ex)
-            {
-                DialogResult DResult = DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), this.Text
-                    , MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            finally
-            {
-                this.Cursor = Cursors.Default;
-            }
-        }
-
-        /// <summary>
         /// 다국어코드관리
         /// </summary>
         /// <param name="sender"></param>
@@ -233,8 +176,8 @@ namespace zalvaNex
                 {
                     Common.Biz.Lang objForm = new Common.Biz.Lang();
                     objForm.Name = "barLang";                    
-                    objForm.Text = barButtonItem97.Caption;
-                    objForm.Tag = barButtonItem97.Caption;
+                    objForm.Text = langItem.Caption;
+                    objForm.Tag = langItem.Caption;
                     objForm.MdiParent = this;
                     objForm.Show();
                 }

@@ -448,7 +448,7 @@ namespace zalvaNex.ImageEditor
 			// still runs, at the same width and height.
 			Rectangle r = new Rectangle(new Point(0, 0), this.Viewer.Image.Size);
 
-			ImageResize dlg = new ImageResize(r.Width, r.Height);
+			CanvasResize dlg = new CanvasResize(r.Width, r.Height);
 			if (DialogResult.OK == dlg.ShowDialog())
 			{
 				r.Width = dlg.ImageWidth;

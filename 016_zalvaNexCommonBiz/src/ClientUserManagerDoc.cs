@@ -23,6 +23,7 @@ namespace zalvaNex.Common.Biz
         public string _MobilePhone;
         public string _Resno;
         public string _Email;
+        public string _Category = ""; // shown and edited by the user dialog (029 User); not stored
         public bool _IsManager;
         public string _UseProgram;
         public DateTime _Createdt;

@@ -33,6 +33,7 @@ namespace zalvaNex.Finance.Report
 
                 ClientUserDoc userDoc = new ClientUserDoc();
                 ClientUserDoc.UserID = "";
+                ClientUserDoc.UserPassword = "";
                 userDoc.FindByUserID(userIdEdit.Text.Trim());
 
                 // FindByUserID loads nothing when no row matches, so UserID stays empty.

@@ -155,7 +155,7 @@ namespace zalvaNex.Member.UI
         /// </summary>
         private void PrintPhotoReport()
         {
-            zalvaNex.Common.Biz.PrintSubject subject = new Common.Biz.PrintSubject();
+            zalvaNex.Common.Biz.PrintSubject subject = new zalvaNex.Common.Biz.PrintSubject();
             DialogResult result = subject.ShowDialog();
             // The report is built only when the subject dialog returns OK. Any other result does
             // nothing.

@@ -25,12 +25,12 @@ namespace zalvaNex.Member.UI {
         /// <summary>
         /// Values run from zero in declared order, so reordering or inserting renumbers them.
         /// </summary>
-        public enum WindowMode { Search, Group, Edu, Deleted, BirthDate }
+        public enum WindowMode { Search, Group, Edu, Deleted, BirthDate, Default, Quick, MemberEditOnly, MemberEditMobile, MemberList, QuickSearch, Enterpreneur, Delete = Deleted, Education = Edu, ReadWrite = Default }
         /// <summary>
         /// Inside this class, GridView means this enum; DevExpress's grid view type needs its full
         /// namespace.
         /// </summary>
-        public enum GridView { Grid, BandedGrid, Layout }
+        public enum GridView { Grid, BandedGrid, Layout, viewForDeletedMembers = Grid, 단체원 = Grid, UnUsualQuery = Grid }
         #endregion
     }
 }

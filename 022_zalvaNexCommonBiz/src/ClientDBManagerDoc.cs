@@ -27,6 +27,7 @@ namespace zalvaNex.Common.Biz
         public string _ClientAddrBunji;
         public byte[] _ClientStamp;
         public byte[] _MasterStamp;
+        public string _IntroduceClientName = "", _FinReturnPhone = ""; public bool _FinAmountPoint; // set by the client info screen (026); not stored
         public DateTime _Createdt;
         public DateTime _Updatedt;
         public string _ClientFirmName2;

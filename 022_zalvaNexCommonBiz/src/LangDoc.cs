@@ -11,6 +11,8 @@ namespace zalvaNex.Common.Biz
     /// </summary>
     public class LangDoc : Base
     {
+        // label keys of the user dialog (029 User); their texts were not in the sources
+        public static string _UserName = "", _DataIllegal_Message = "", _FullShapeDataError_Message = "", _UserID_Same_Message = "", _Password_Error = "";
         public int LangId;
         public string Locale;
         public string DefLabel;

@@ -21,7 +21,7 @@ using DevExpress.XtraLayout;
 
 using zalvaNex.Message;
 using zalvaNex.Member.Biz;
-// using zalvaNex.Comobj; (a namespace declared nowhere)
+using zalvaNex.Comobj;
 using zalvaNex.Finance.Biz;
 
 namespace zalvaNex.Finance.UI
@@ -38,23 +38,39 @@ namespace zalvaNex.Finance.UI
 
 		private int intBudgetYear = System.DateTime.Today.Year;
 
+        private System.ComponentModel.IContainer components = null;
 
+        private PanelControl panelControl1;
         private SimpleButton simpleButtonExecute;
         private CheckEdit checkAllContributors;
         private LabelControl labelControl1;
+        private ImageCollection imageCollection1;
         private GridControl gridControl1;
         private GridView gridView1;
+        private GridColumn gridColumn1;
+        private GridColumn gridColumn2;
+        private GridColumn gridColumn3;
+        private GridColumn gridColumn4;
+        private GridColumn gridColumn5;
+        private GridColumn gridColumn6;
+        private XtraTabControl xtraTabControl1;
         private XtraTabPage xtraTabPage1;
         private XtraTabPage xtraTabPage2;
         private GridControl gridControl2;
         private GridView gridViewCompleteness;
+        private GridColumn gridColumn7;
+        private GridColumn gridColumn8;
+        private GridColumn gridColumn9;
+        private GridColumn gridColumn10;
         private GridColumn gridColumn11;
         private GridColumn gridColumn12;
         private GridColumn gridColumn13;
         private GridColumn gridColumn14;
         private GridColumn gridColumn15;
         private GridColumn gridColumn16;
+        private RepositoryItemCheckEdit repositoryItemCheckEdit1;
         private GridColumn gridColumn17;
+        private DevExpress.XtraPrinting.PrintingSystem printingSystem1;
         private DevExpress.XtraPrinting.PrintableComponentLink printableComponentLinkContributor;
         private DevExpress.XtraPrinting.PrintableComponentLink printableComponentLinkJoin;
         private GridColumn gridColumn18;
@@ -71,10 +87,12 @@ namespace zalvaNex.Finance.UI
         private DateEdit dEdit3;
         private LabelControl labelControl6;
         private SimpleButton buttonMemberOK;
+        public TextEdit textMemberName;
         private XtraTabPage xtraTabPage3;
         private CheckEdit checkCompleteContributor;
         private CheckEdit checkIncompleteContributor;
         private LabelControl labelControl7;
+        private GroupControl groupControl1;
         private LabelControl labelControl8;
         private GridControl gridControl3;
         private GridView gridViewIncomplete;
@@ -85,9 +103,13 @@ namespace zalvaNex.Finance.UI
         private GridColumn gridColumn24;
         private GridColumn gridColumn25;
         private GridColumn gridColumn26;
+        private GridColumn gridColumn27;
         private GridColumn gridColumn28;
         private GridColumn gridColumn29;
         private GridColumn gridColumn30;
+        private GridColumn gridColumn31;
+        private RepositoryItemCheckEdit repositoryItemCheckEdit2;
+        private GridColumn gridColumn32;
         private GridControl gcMember;
         private GridView gvMember;
         private GridColumn gridColumn33;
@@ -102,6 +124,7 @@ namespace zalvaNex.Finance.UI
         private GridColumn gridColumn42;
         private GridColumn gridColumn43;
         private GridColumn gridColumn44;
+        private RepositoryItemCheckEdit repositoryItemCheckEdit3;
         private GridColumn gridColumn45;
         private SimpleButton simpleButtonSend;
         private GridColumn gridColumn46;

@@ -10,7 +10,7 @@ namespace zalvaNex.Member.Biz
     /// age and name summaries of its members. Each database method opens and closes its own
     /// connection, and every change is followed by a push to the online service.
     /// </summary>
-    public class FamilyInfoDoc : Common.Biz.Base
+    public partial class FamilyInfoDoc : Common.Biz.Base
     {
         public int FamilyInfoID;
         public int FamilyHolderID;

@@ -57,6 +57,32 @@ namespace zalvaNex.Member.Biz
             return FindByID(true);
         }
 
+        /// <summary>Writes one field of this member (a column of B003_Member).</summary>
+        public void UpdateField(string field, string value)
+        {
+            UpdateFieldString(field, value, MemberID.ToString());
+        }
+
+        /// <summary>Sets whether the given members (comma-separated IDs) are shown in the Alimi app; returns the first of them as stored.</summary>
+        public DataRow UpdateByIsAlimi(string memberids, bool isAlimi)
+        {
+            string safeIds = string.Join(",", Array.ConvertAll(memberids.Split(','), x => Convert.ToInt32(x).ToString()));
+            try
+            {
+                OpenDB();
+                InitSqlCommand();
+                Command.CommandText = "UPDATE B003_Member SET IsAlimi = ?, Updatedt = getdate() WHERE MemberID IN (" + safeIds + ")";
+                Command.Parameters.AddWithValue("@IsAlimi", isAlimi);
+                ExecuteNonQuery();
+            }
+            finally
+            {
+                CloseDB();
+            }
+            DataSet ds = FindByMemberIDs(safeIds);
+            return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0] : null;
+        }
+
         void Row2DocMore(DataRow dr)
         {
             if (dr.Table.Columns.Contains("IsAlimi") && !dr.IsNull("IsAlimi")) IsAlimi = Convert.ToBoolean(dr["IsAlimi"]);

@@ -125,7 +125,7 @@ namespace DevExpress.XtraBars
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) { Item = item; PaintStyle = paintStyle; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool mostRecentlyUsed, bool visible, int width)
         { Item = item; BeginGroup = beginGroup; Visible = visible; Width = width; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool mostRecentlyUsed, bool visible, int width, string keyTip, BarItemPaintStyle paintStyle)
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool mostRecentlyUsed, bool visible, int width, Image glyph, BarItemPaintStyle paintStyle)
         { Item = item; BeginGroup = beginGroup; Visible = visible; Width = width; PaintStyle = paintStyle; }
         public BarItem Item { get; }
         public bool BeginGroup { get; }
@@ -366,7 +366,7 @@ namespace DevExpress.XtraBars
     // A list of strings shown as a drop-down; ListItemClick gives the index clicked.
     public class BarListItem : BarItem
     {
-        public System.Collections.Specialized.StringCollection Strings { get; } = new System.Collections.Specialized.StringCollection();
+        public BarListStrings Strings { get; } = new BarListStrings();
         public int DataIndex { get; set; } = -1;
         public int ItemIndex { get; set; } = -1;
         public bool ShowChecks { get; set; }
@@ -397,6 +397,12 @@ namespace DevExpress.XtraBars
         }
     }
 
+
+    public class BarListStrings : List<string>
+    {
+        public new int Add(string s) { base.Add(s); return Count - 1; }
+        public void AddRange(object[] items) { foreach (var i in items) base.Add(Convert.ToString(i)); }
+    }
 
     // Hosts a real editor (made from Edit) in the strip; EditValue is the editor's value.
     public class BarEditItem : BarItem
@@ -451,6 +457,7 @@ namespace DevExpress.XtraBars
         public bool DisableClose { get; set; }
         public bool DisableCustomization { get; set; }
         public bool RotateWhenVertical { get; set; } = true;
+        public bool AllowLinkLighting { get; set; } = true;
     }
 
     // A toolbar: a real ToolStrip (MenuStrip for the main menu, StatusStrip for the status bar).
@@ -605,13 +612,14 @@ namespace DevExpress.XtraBars
 
     public class StandaloneBarDockControl : BarDockControl { }
 
-    public class BarAndDockingController : Component
+    public class BarAndDockingController : Component, ISupportInitialize
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
+        void ISupportInitialize.BeginInit() { } void ISupportInitialize.EndInit() { }
         public Utils.AppearanceObject AppearancesBar { get; } = new Utils.AppearanceObject();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public object PropertiesBar { get; } = new BarOptions();
+        public BarOptions PropertiesBar { get; } = new BarOptions();
         public string PaintStyleName { get; set; }
     }
 

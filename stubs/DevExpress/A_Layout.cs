@@ -159,6 +159,19 @@ namespace DevExpress.XtraLayout
         public TextAlignModeGroup TextAlignMode { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public bool Expanded { get; set; } = true;
+        bool enabled = true;
+        // Enables or disables the controls of the group's items.
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; foreach (var c in Controls(this)) c.Enabled = value; }
+        }
+        static IEnumerable<Control> Controls(BaseLayoutItem item)
+        {
+            if (item is LayoutControlItem li && li.Control != null) yield return li.Control;
+            if (item is LayoutGroup g) foreach (var i in g.Items) foreach (var c in Controls(i)) yield return c;
+            if (item is TabbedGroupHost t) foreach (var p in t.TabPages) foreach (var c in Controls(p)) yield return c;
+        }
         public bool ExpandButtonVisible { get; set; }
         public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
         public LayoutControlItem AddItem() { var i = new LayoutControlItem(); Items.Add(i); return i; }
@@ -211,6 +224,7 @@ namespace DevExpress.XtraLayout
                 SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, value));
             }
         }
+        public string SelectedTabPageName { get { return SelectedTabPage?.Name ?? ""; } }
         public int SelectedTabPageIndex
         {
             get { return TabPages.IndexOf(SelectedTabPage); }

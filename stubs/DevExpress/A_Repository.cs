@@ -392,7 +392,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override BaseEdit CreateEditor() { return BaseEdit.Create<PictureEdit>(this); }
         public PictureSizeMode SizeMode { get; set; }
-        public float ZoomAccelerationFactor { get; set; } = 1;
+        public double ZoomAccelerationFactor { get; set; } = 1;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public bool ShowMenu { get; set; } = true;
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;

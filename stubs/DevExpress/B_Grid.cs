@@ -247,7 +247,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; }
@@ -530,7 +530,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
         public bool AllowCellMerge { get; set; }
         public bool ShowPreview { get; set; }
-        public bool ShowPreviewRowLines { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ShowPreviewRowLines { get; set; }
         public bool AutoCalcPreviewLineCount { get; set; }
         public bool ShowViewCaption { get; set; }
         public bool ShowBands { get; set; } = true;
@@ -1011,7 +1011,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     col.Width = Math.Max(20, c.Width);
                     col.Tag = c;
                     col.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
-                    col.SortMode = c.OptionsColumn.AllowSort && OptionsCustomization.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+                    col.SortMode = c.OptionsColumn.AllowSort != DevExpress.Utils.DefaultBoolean.False && OptionsCustomization.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                     if (!string.IsNullOrEmpty(c.DisplayFormat.FormatString) && c.DisplayFormat.FormatType != FormatType.None) col.DefaultCellStyle.Format = c.DisplayFormat.FormatString.Replace("{0:", "").Replace("}", "");
                     if (c.AppearanceCell.BackColor != Color.Empty) col.DefaultCellStyle.BackColor = c.AppearanceCell.BackColor;
                     dgv.Columns.Add(col);

@@ -824,6 +824,7 @@ namespace DevExpress.XtraScheduler
         public DateNavigator() { MaxSelectionCount = 1; DateSelected += (s, e) => { if (control != null) control.Start = e.Start; }; }
         public SchedulerControl SchedulerControl { get { return control; } set { control = value; } }
         public DateTime DateTime { get { return SelectionStart; } set { SetDate(value); } }
+        public new DayOfWeek FirstDayOfWeek { get { return base.FirstDayOfWeek == Day.Default ? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek : (DayOfWeek)(((int)base.FirstDayOfWeek + 1) % 7); } set { base.FirstDayOfWeek = (Day)(((int)value + 6) % 7); } }
         public bool AllowAnimatedContentChange { get; set; }
         public Padding CellPadding { get; set; }
         public bool ShowTodayButton { get; set; } = true;

@@ -45,6 +45,7 @@ namespace System.Data.OleDb
             s = Regex.Replace(s, @"#(\d{1,4}[-/.]\d{1,2}[-/.]\d{1,4}(?:\s+\d{1,2}:\d{2}(?::\d{2})?)?)#", "'$1'");
             s = Regex.Replace(s, @"\binsert\s+into\s+#", "insert into ", CI);
             s = Regex.Replace(s, @"\binsert\s+(?!into\b)(?=[\w\[""])", "insert into ", CI);
+            s = Regex.Replace(s, @"(?<![\w.@""])now\b(?!\s*\()", "now()", CI);
             s = Regex.Replace(s, @"\bcreate\s+table\s+#", "create temp table ", CI);
             s = Regex.Replace(s, @"\binto\s+#", "into temp ", CI);
             s = Regex.Replace(s, @"#(?=[A-Za-z_])", "");

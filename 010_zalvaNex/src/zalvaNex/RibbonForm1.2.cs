@@ -158,6 +158,12 @@ namespace zalvaNex
                     }
                     else
                     {
+                        // 열린 창 닫기: the windows of an earlier sign-in close before the chosen start
+                        // screen opens (closing them after it closed the start screen too).
+                        foreach (Form frm in MdiChildren)
+                        {
+                            frm.Close();
+                        }
 
                         #region 시작 화면 
 
@@ -232,12 +238,6 @@ namespace zalvaNex
                     this.Text = ClientDBDoc.ClientFirmName + " - zalvaNex";
                     if (ClientDBDoc.IsPlus) this.Text += " PLUS";
 
-                    // 열린 창 닫기
-                    foreach (Form frm in MdiChildren)
-                    {
-                        frm.Close();
-                    }
-
                     LoadSearchFields();
 
                     // Only managers can use these four buttons, and they are recomputed on every
@@ -254,6 +254,13 @@ namespace zalvaNex
                     else
                     {
                         barButtonItem114.Visibility = BarItemVisibility.Never;
+                    }
+
+                    // The language label editor (from 002) is for the supervisor only; this only ever
+                    // makes the item visible.
+                    if (ClientUserDoc.UserID.Equals(Global.Databus.supervisorID))
+                    {
+                        langItem.Visibility = BarItemVisibility.Always;
                     }
                 }
                 catch (Exception exc)

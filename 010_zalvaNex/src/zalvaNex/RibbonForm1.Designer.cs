@@ -142,6 +142,7 @@ namespace zalvaNex
             this.exportItem = new DevExpress.XtraBars.BarButtonItem();
             this.importItem = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem114 = new DevExpress.XtraBars.BarButtonItem();
+            this.langItem = new DevExpress.XtraBars.BarButtonItem();
             this.helpItem = new DevExpress.XtraBars.BarButtonItem();
             this.helpChmItem = new DevExpress.XtraBars.BarButtonItem();
             this.manualItem = new DevExpress.XtraBars.BarButtonItem();
@@ -323,6 +324,7 @@ namespace zalvaNex
             this.ribbonPageGroup33.ItemLinks.Add(this.exportItem);
             this.ribbonPageGroup33.ItemLinks.Add(this.importItem);
             this.ribbonPageGroup33.ItemLinks.Add(this.barButtonItem114);
+            this.ribbonPageGroup33.ItemLinks.Add(this.langItem);
             this.ribbonPageGroup37.Name = "ribbonPageGroup37";
             this.ribbonPageGroup37.Text = "도움말";
             this.ribbonPageGroup37.ItemLinks.Add(this.helpItem);
@@ -776,6 +778,14 @@ namespace zalvaNex
             this.barButtonItem114.Name = "barButtonItem114";
             this.ribbonControl.Items.Add(this.barButtonItem114);
             this.barButtonItem114.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenDataImport);
+            // 
+            // langItem: the language label editor, shown to the supervisor only
+            // 
+            this.langItem.Caption = "다국어 코드 관리";
+            this.langItem.Name = "langItem";
+            this.langItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.ribbonControl.Items.Add(this.langItem);
+            this.langItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenLangForm);
             // 
             // helpItem
             // 
@@ -1268,6 +1278,7 @@ namespace zalvaNex
         private DevExpress.XtraBars.BarButtonItem exportItem;
         private DevExpress.XtraBars.BarButtonItem importItem;
         private DevExpress.XtraBars.BarButtonItem barButtonItem114;
+        private DevExpress.XtraBars.BarButtonItem langItem;
         private DevExpress.XtraBars.BarButtonItem helpItem;
         private DevExpress.XtraBars.BarButtonItem helpChmItem;
         private DevExpress.XtraBars.BarButtonItem manualItem;

@@ -19,6 +19,11 @@ namespace zalvaNex
         bool isDataLoaded = false;
 
         /// <summary>
+        /// The label document ReadUserLabel (002) reads, as the 002 constructor set it.
+        /// </summary>
+        string currentValue = System.IO.Path.Combine(Application.StartupPath, Global.cmddtl, Global.Databus.CpuLoad);
+
+        /// <summary>
         /// 010 asks the payment check under this name; the check the code has is 002's
         /// CheckLicenseAndPayment, joined here.
         /// </summary>
@@ -116,7 +121,7 @@ namespace zalvaNex
         /// </summary>
         void showAlimi()
         {
-            ribbonPage5.Visible = ClientDBDoc.IsPlus && !ClientDBDoc.ClientName.Equals(ClientDBDoc.Bless);
+            ribbonPage5.Visible = ClientDBDoc.IsPlus;
         }
 
         void InitDepTree()

@@ -17,6 +17,7 @@ namespace zalvaNex.Manager
     internal static class ConstantTable
     {
         internal static int GetInt(int id) => 0;
+        internal static int GetInt32(int id) => 0;
         internal static float GetSingle(int id) => 0f;
         internal static double GetDouble(int id) => 0d;
     }

@@ -118,7 +118,7 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(1000m - Convert.ToDecimal(row["Amount"]), Convert.ToDecimal(row["Balance"]));
         }
 
-        // F2: a pledge account and a bank book are listed by their list screens.
+        // F2: a pledge account and a bank book are listed by their list screens, a deposit by its book.
         [Fact]
         public void PledgeAccountAndBankBook_AreListed()
         {
@@ -136,6 +136,14 @@ namespace zalvaNex.Tests.Finance
             book.BankOwner = "교회";
             book.Comment = "";
             book.Create();
+            BankTransDoc deposit = new BankTransDoc();
+            deposit.BankBookId = book.BankBookId;
+            deposit.InAmount = 500m;
+            deposit.Transdt = FinanceFixture.Year + "-02-02";
+            deposit.Comment = "입금";
+            deposit.Create();
+            DataRow trans = new BankTransDoc().FindByBankBookId(book.BankBookId).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(500m, Convert.ToDecimal(trans["InAmount"]));
 
             DataTable pledges = null, books = null;
             FinanceUi.Run(() =>

@@ -155,6 +155,29 @@ namespace zalvaNex.Tests.Messages
         }
 
         [Fact]
+        public void G1_ReserveTimeBeforeTheServerTimeIsRefused()
+        {
+            db.SignIn("church-g1r");
+            db.SenderNumber("02-123-4567");
+            db.PaidAccount(10);
+
+            List<string> boxes = Ui.Run(b =>
+            {
+                MessageSend f = new MessageSend();
+                f.DataSource = Members(new[] { "1", "Kim", "Kim", "010-1111-2222" });
+                f.Show();
+                Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = "Hello";
+                Field<DevExpress.XtraEditors.CheckEdit>(f, "reserveCheck").Checked = true;
+                Field<DevExpress.XtraEditors.DateEdit>(f, "reserveDateEdit").DateTime = DateTime.Today.AddDays(-1);
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "contactButton").PerformClick();
+                f.Close();
+            });
+
+            Assert.Contains("예약전송시간은 최소 시스템시간보다 30분은 이후여야 합니다.", boxes);
+            Assert.Empty(db.Rows("select 1 from message where clientname = @c", "church-g1r"));
+        }
+
+        [Fact]
         public void G1_WithoutCashTheMessageIsNotSent()
         {
             db.SignIn("church-g1c");

@@ -65,7 +65,11 @@ namespace zalvaNex.Tests
                 children = main.MdiChildren.Select(c => c.GetType().Name).ToArray();
             }, (f, main) =>
             {
-                if (f is zalvaNex.Finance.Report.Login) SignIn(f, "shell", "pw");
+                if (f is zalvaNex.Finance.Report.Login)
+                {
+                    ((DevExpress.XtraEditors.ComboBoxEdit)f.Controls.Find("startMenuEdit", true)[0]).SelectedIndex = 2;
+                    SignIn(f, "shell", "pw");
+                }
                 else if (f.GetType().Name == "MessageBoxForm") Answer(f, DialogResult.Yes);
                 else f.Close();
             });
@@ -74,6 +78,7 @@ namespace zalvaNex.Tests
             Assert.Equal("ShellChurch", ClientDBDoc.ClientName);
             Assert.True(pages > 0);
             Assert.Equal("homePage", page);
+            Assert.Contains("MemberSearchsByGroup", children);
             Assert.Contains("Home", children);
         }
 
@@ -124,6 +129,25 @@ namespace zalvaNex.Tests
             Assert.Equal("Msg", db.Scalar("select kind from alimi where clientname = 'ShellChurch'"));
         }
 
+        [Fact]
+        public void LanguageLabel_Changed_IsSaved()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            db.Execute("delete from langtext where clientname = 'ShellChurch'");
+            db.Execute("insert into langtext (locale, deflabel, userlabel, program, kind, clientname) values ('ko', '그룹이름', '', 'Member', 'L', 'ShellChurch')");
+            RunDialog(() =>
+            {
+                zalvaNex.Common.Biz.Lang form = new zalvaNex.Common.Biz.Lang();
+                form.Show();
+                System.Data.DataTable labels = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)form.Controls.Find("gridControl1", true)[0]).DataSource;
+                labels.Rows[0]["userlabel"] = "구역이름";
+                Click(form, "saveButton");
+                form.Close();
+            }, f => Answer(f, DialogResult.OK));
+
+            Assert.Equal("구역이름", db.Scalar("select userlabel from langtext where clientname = 'ShellChurch'"));
+        }
+
         static void SignIn(Form login, string user, string password)
         {
             login.Controls.Find("userIdEdit", true)[0].Text = user;
@@ -171,7 +195,7 @@ namespace zalvaNex.Tests
                 {
                     foreach (Form f in main.MdiChildren)
                         if (!seen.Contains(f.GetType().Name)) seen.Add(f.GetType().Name);
-                    if (up && !done && shown != null && Application.OpenForms.Count == 1 + main.MdiChildren.Length)
+                    if (up && !done && shown != null && !Application.OpenForms.Cast<Form>().Any(f => f.Visible && f != main && !f.IsMdiChild))
                     {
                         done = true;
                         shown(main);

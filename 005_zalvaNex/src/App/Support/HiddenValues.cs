@@ -85,6 +85,22 @@ namespace zalvaNex.Member
         internal static System.ComponentModel.IContainer Container => null;
     }
 
+    // the member list's default sort orders (hidden: none)
+    internal static class BandedGridSortDefault
+    {
+        internal static DevExpress.XtraGrid.Columns.GridColumnSortInfo[] Value2 => new DevExpress.XtraGrid.Columns.GridColumnSortInfo[0];
+    }
+
+    internal static class GridSortDefault
+    {
+        internal static DevExpress.XtraGrid.Columns.GridColumnSortInfo[] Value2 => new DevExpress.XtraGrid.Columns.GridColumnSortInfo[0];
+    }
+
+    internal static class LayoutSortDefault
+    {
+        internal static DevExpress.XtraGrid.Columns.GridColumnSortInfo[] Value2 => new DevExpress.XtraGrid.Columns.GridColumnSortInfo[0];
+    }
+
     internal static class IContainerHolder
     {
         internal static System.ComponentModel.IContainer Container => null;

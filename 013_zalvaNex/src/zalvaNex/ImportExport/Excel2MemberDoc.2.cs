@@ -46,11 +46,11 @@ namespace zalvaNex.ImportExport
                 DataSet set = base.ExecuteDataSet();
                 foreach (DataRow current in set.Tables[0].Rows)
                 {
-                    string str = Convert.ToString(current["cm_seq"]);
+                    string str = System.Convert.ToString(current["cm_seq"]);
                     // Convert.ToInt32 throws on a DBNull, so a flagged member whose plant id or
                     // head is null stops the whole run.
-                    int plantId = Convert.ToInt32(current["cm_plant_id"]);
-                    int head = Convert.ToInt32(current["cm_head"]);
+                    int plantId = System.Convert.ToInt32(current["cm_plant_id"]);
+                    int head = System.Convert.ToInt32(current["cm_head"]);
                     OleDbCommand command2 = base.Command;
                     // The member's sequence value is bound as the group_id parameter, so a faulty
                     // member marks the group whose id equals that sequence.
@@ -75,8 +75,8 @@ namespace zalvaNex.ImportExport
                 DataSet set2 = base.ExecuteDataSet();
                 foreach (DataRow row2 in set2.Tables[0].Rows)
                 {
-                    int seq = Convert.ToInt32(row2["cm_seq"]);
-                    int plantId = Convert.ToInt32(row2["cm_plant_id"]);
+                    int seq = System.Convert.ToInt32(row2["cm_seq"]);
+                    int plantId = System.Convert.ToInt32(row2["cm_plant_id"]);
                     OleDbCommand command4 = base.Command;
                     // "explain is null" keeps a row that is already marked from being written
                     // again. The subselect limits the update to sequences that also exist in
@@ -94,7 +94,7 @@ namespace zalvaNex.ImportExport
                 DataSet set3 = base.ExecuteDataSet();
                 foreach (DataRow row5 in set3.Tables[0].Rows)
                 {
-                    string str2 = Convert.ToString(row5["group_id"]);
+                    string str2 = System.Convert.ToString(row5["group_id"]);
                     OleDbCommand command7 = base.Command;
                     // Unlike the earlier updates, this one names the client schema and matches on
                     // group_id alone, so every plant's group with that id is marked.
@@ -111,9 +111,9 @@ namespace zalvaNex.ImportExport
                 FamilyInfoDoc doc = new FamilyInfoDoc();
                 foreach (DataRow row7 in set4.Tables[0].Rows)
                 {
-                    int root = Convert.ToInt32(row7["cm_head"]);
-                    int band = Convert.ToInt32(row7["band_id"]);
-                    int group = Convert.ToInt32(row7["group_id"]);
+                    int root = System.Convert.ToInt32(row7["cm_head"]);
+                    int band = System.Convert.ToInt32(row7["band_id"]);
+                    int group = System.Convert.ToInt32(row7["group_id"]);
                     string familyMembersAge = doc.GetFamilyMembersAge(root);
                     string familyChildAge = doc.GetFamilyChildAge(root, band, group);
                     string familyMembers = doc.GetFamilyMembers(root);
@@ -135,7 +135,7 @@ namespace zalvaNex.ImportExport
                 // The count is read from v_member, so it covers whatever that view exposes of the
                 // flagged member tables.
                 base.Command.CommandText = string.Format("select count(*) from {0}.v_member where (explain is not null)", ClientDBDoc.ClientName);
-                num = Convert.ToInt32(base.ExecuteScalar());
+                num = System.Convert.ToInt32(base.ExecuteScalar());
             }
             catch (Exception exception)
             {

@@ -284,7 +284,7 @@ namespace zalvaNex.User.UI
             // 
             this.readCol.Caption = "Read";
             this.readCol.ColumnEdit = this.readRepoCheck;
-            this.readCol.FieldName = "IsRead";
+            this.readCol.FieldName = "Use_Re";
             this.readCol.Name = "readCol";
             this.readCol.Visible = true;
             this.readCol.VisibleIndex = 1;
@@ -302,7 +302,7 @@ namespace zalvaNex.User.UI
             // 
             this.editCol.Caption = "Add/Edit";
             this.editCol.ColumnEdit = this.editRepoCheck;
-            this.editCol.FieldName = "IsEdit";
+            this.editCol.FieldName = "Use_Up";
             this.editCol.Name = "editCol";
             this.editCol.Visible = true;
             this.editCol.VisibleIndex = 2;
@@ -320,7 +320,7 @@ namespace zalvaNex.User.UI
             // 
             this.deleteCol.Caption = "Delete";
             this.deleteCol.ColumnEdit = this.deleteRepoCheck;
-            this.deleteCol.FieldName = "IsDelete";
+            this.deleteCol.FieldName = "Use_De";
             this.deleteCol.Name = "deleteCol";
             this.deleteCol.Visible = true;
             this.deleteCol.VisibleIndex = 3;
@@ -338,7 +338,7 @@ namespace zalvaNex.User.UI
             // 
             this.reportCol.Caption = "Report";
             this.reportCol.ColumnEdit = this.reportRepoCheck;
-            this.reportCol.FieldName = "IsReport";
+            this.reportCol.FieldName = "Use_Cr";
             this.reportCol.Name = "reportCol";
             this.reportCol.Visible = true;
             this.reportCol.VisibleIndex = 4;
@@ -401,7 +401,7 @@ namespace zalvaNex.User.UI
             // 
             this.readColForm.Caption = "Read";
             this.readColForm.ColumnEdit = this.readRepoCheckForm;
-            this.readColForm.FieldName = "IsRead";
+            this.readColForm.FieldName = "Use_Re";
             this.readColForm.Name = "readColForm";
             this.readColForm.Visible = true;
             this.readColForm.VisibleIndex = 1;
@@ -419,7 +419,7 @@ namespace zalvaNex.User.UI
             // 
             this.editColForm.Caption = "Add/Edit";
             this.editColForm.ColumnEdit = this.editRepoCheckForm;
-            this.editColForm.FieldName = "IsEdit";
+            this.editColForm.FieldName = "Use_Up";
             this.editColForm.Name = "editColForm";
             this.editColForm.Visible = true;
             this.editColForm.VisibleIndex = 2;
@@ -437,7 +437,7 @@ namespace zalvaNex.User.UI
             // 
             this.deleteColForm.Caption = "Delete";
             this.deleteColForm.ColumnEdit = this.deleteRepoCheckForm;
-            this.deleteColForm.FieldName = "IsDelete";
+            this.deleteColForm.FieldName = "Use_De";
             this.deleteColForm.Name = "deleteColForm";
             this.deleteColForm.Visible = true;
             this.deleteColForm.VisibleIndex = 3;
@@ -455,7 +455,7 @@ namespace zalvaNex.User.UI
             // 
             this.approveColForm.Caption = "Report";
             this.approveColForm.ColumnEdit = this.approveRepoCheckForm;
-            this.approveColForm.FieldName = "IsReport";
+            this.approveColForm.FieldName = "Use_Cr";
             this.approveColForm.Name = "approveColForm";
             this.approveColForm.Visible = true;
             this.approveColForm.VisibleIndex = 4;
@@ -632,7 +632,7 @@ namespace zalvaNex.User.UI
             // 
             this.readColUser.Caption = "Read";
             this.readColUser.ColumnEdit = this.readRepoCheckUser;
-            this.readColUser.FieldName = "IsRead";
+            this.readColUser.FieldName = "Use_Re";
             this.readColUser.Name = "readColUser";
             this.readColUser.Visible = true;
             this.readColUser.VisibleIndex = 1;
@@ -649,7 +649,7 @@ namespace zalvaNex.User.UI
             // 
             this.editColUser.Caption = "Add/Edit";
             this.editColUser.ColumnEdit = this.editRepoCheckUser;
-            this.editColUser.FieldName = "IsEdit";
+            this.editColUser.FieldName = "Use_Up";
             this.editColUser.Name = "editColUser";
             this.editColUser.Visible = true;
             this.editColUser.VisibleIndex = 2;
@@ -666,7 +666,7 @@ namespace zalvaNex.User.UI
             // 
             this.deleteColUser.Caption = "Delete";
             this.deleteColUser.ColumnEdit = this.deleteRepoCheckUser;
-            this.deleteColUser.FieldName = "IsDelete";
+            this.deleteColUser.FieldName = "Use_De";
             this.deleteColUser.Name = "deleteColUser";
             this.deleteColUser.Visible = true;
             this.deleteColUser.VisibleIndex = 3;
@@ -683,7 +683,7 @@ namespace zalvaNex.User.UI
             // 
             this.reportColUser.Caption = "Report";
             this.reportColUser.ColumnEdit = this.reportRepoCheckUser;
-            this.reportColUser.FieldName = "IsReport";
+            this.reportColUser.FieldName = "Use_Cr";
             this.reportColUser.Name = "reportColUser";
             this.reportColUser.Visible = true;
             this.reportColUser.VisibleIndex = 4;
