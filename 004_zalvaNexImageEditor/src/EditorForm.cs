@@ -711,6 +711,8 @@ namespace zalvaNex.ImageEditor
                 ((ImageListStreamer)(resources.GetObject("imageListLarge.ImageStream")));
 
             this.iconList.TransparentColor = Color.Transparent;
+            // the pictures of this list (the form's .resx) are not in the checkout: blank ones fill the 22 slots the items name
+            for (int i = this.iconList.Images.Count; i < 22; i++) this.iconList.Images.Add(new Bitmap(16, 16));
             this.iconList.Images.SetKeyName(0, "");
             this.iconList.Images.SetKeyName(1, "");
             this.iconList.Images.SetKeyName(2, "");

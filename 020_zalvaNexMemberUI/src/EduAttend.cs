@@ -232,7 +232,7 @@ namespace zalvaNex.Member.UI
 
 				// An empty ID returns before the picker is cleared, so it keeps whatever dates it
 				// held before. The finally block still restores the cursor.
-				if(EduDoc.ID == "")
+				if(EduDoc.ID == 0)
 				{
 					//尚未存檔
 					return;

@@ -65,7 +65,7 @@ namespace zalvaNex.Manager
         /// document holds and does not re-read those editors.
         /// </summary>
         public ClientDBManagerDoc clientDBManagerDoc = new ClientDBManagerDoc();
-        private string configPath = System.IO.Path.Combine(Application.StartupPath, StringResources.GetString(30075));
+        private string configPath = PathHelper.Combine(Application.StartupPath, StringResources.GetString(30075));
         /// <summary>
         /// Holds the final line ReadConfigFile read. It stays "" until a read finds at least one
         /// line.

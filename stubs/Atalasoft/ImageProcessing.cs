@@ -55,7 +55,8 @@ namespace Atalasoft.Imaging.ImageProcessing
         internal static Bitmap Resample(Bitmap source, Size size, InterpolationMode mode)
         {
             Bitmap result = new Bitmap(size.Width, size.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            result.SetResolution(source.HorizontalResolution, source.VerticalResolution);
+            if (source.HorizontalResolution > 0 && source.VerticalResolution > 0)
+                result.SetResolution(source.HorizontalResolution, source.VerticalResolution);
             using (Graphics g = Graphics.FromImage(result))
             {
                 g.InterpolationMode = mode;

@@ -408,8 +408,10 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         object editValue;
-        BaseEdit editor;
-        public RepositoryItem Edit { get; set; }
+        RepositoryItem edit;
+        readonly List<Panel> hosts = new List<Panel>();
+        readonly List<BaseEdit> editors = new List<BaseEdit>();
+        public RepositoryItem Edit { get { return edit; } set { edit = value; foreach (var h in hosts) MakeEditor(h); } }
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
         public event EventHandler EditValueChanged;
@@ -421,20 +423,28 @@ namespace DevExpress.XtraBars
             {
                 if (Equals(editValue, value)) return;
                 editValue = value;
-                if (editor != null && !Equals(editor.EditValue, value)) editor.EditValue = value;
+                foreach (var ed in editors) if (!Equals(ed.EditValue, value)) ed.EditValue = value;
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        internal override ToolStripItem CreateToolItem(BarItemLink link)
+        void MakeEditor(Panel host)
         {
-            editor = (Edit ?? new RepositoryItemTextEdit()).CreateEditor();
-            editor.Width = Width > 0 ? Width : EditWidth;
+            foreach (Control c in host.Controls) editors.Remove(c as BaseEdit);
+            host.Controls.Clear();
+            var editor = (edit ?? new RepositoryItemTextEdit()).CreateEditor();
+            editor.Dock = DockStyle.Fill;
             if (editValue != null) editor.EditValue = editValue;
             editor.EditValueChanged += (s, e) => EditValue = editor.EditValue;
-            var host = new ToolStripControlHost(editor) { AutoSize = false, Width = editor.Width };
-            var label = Caption;
+            editors.Add(editor);
+            host.Controls.Add(editor);
+        }
+        internal override ToolStripItem CreateToolItem(BarItemLink link)
+        {
+            var panel = new Panel { Width = Width > 0 ? Width : EditWidth, Height = 20 };
+            hosts.Add(panel);
+            MakeEditor(panel);
+            var host = new ToolStripControlHost(panel) { AutoSize = false, Width = panel.Width };
             Apply(host);
-            host.Text = label;
             return host;
         }
     }

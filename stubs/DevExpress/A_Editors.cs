@@ -25,6 +25,7 @@ namespace DevExpress.XtraEditors
     public class XtraUserControl : UserControl
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     public class XtraScrollableControl : ScrollableControl

@@ -287,7 +287,9 @@ namespace DevExpress.XtraLayout
             {
                 var c = li.Control;
                 if (c.Parent == null) Controls.Add(c);
-                c.Visible = shown;
+                // Only undo what the layout itself hid, so the program's own Visible settings stay.
+                if (!shown) { if (c.Visible) { c.Visible = false; hiddenByLayout.Add(c); } }
+                else if (hiddenByLayout.Remove(c)) c.Visible = true;
                 bool wantLabel = li.TextVisible && li.Text.Length > 0;
                 if (wantLabel && li.Label == null)
                 {
@@ -351,6 +353,7 @@ namespace DevExpress.XtraLayout
             finally { applyingTabs = false; }
         }
         bool applyingTabs;
+        readonly HashSet<Control> hiddenByLayout = new HashSet<Control>();
 
         static Rectangle Union(Rectangle a, Rectangle b) { return a.IsEmpty ? b : b.IsEmpty ? a : Rectangle.Union(a, b); }
         static Rectangle ControlBounds(BaseLayoutItem item)

@@ -33,3 +33,95 @@ namespace zalvaNex.Manager
         internal static string GetString(int id) => "";
     }
 }
+
+// Designer and code holders of the obfuscated payment history (as the other parts' holders).
+namespace zalvaNex.Manager
+{
+    internal static class ContainerHolder
+    {
+        internal static System.ComponentModel.IContainer Container => null;
+    }
+
+    internal static class ImageCast
+    {
+        internal static System.Drawing.Image CastToImage(object value) => value as System.Drawing.Image;
+    }
+
+    internal static class TextFormatter
+    {
+        internal static string Concat(params string[] values) => string.Concat(values);
+    }
+
+    internal static class PathHelper
+    {
+        internal static string Combine(string a, string b) => System.IO.Path.Combine(a, b);
+        internal static string Join(string separator, params string[] values) => string.Join(separator, values);
+    }
+
+    internal static class ResourceTypes2
+    {
+        internal static System.RuntimeTypeHandle GetTypeHandle() => typeof(ClientPaymentHistory).TypeHandle;
+    }
+}
+
+namespace zalvaNex.Manager
+{
+    // The user screens' message and label texts: a resource not in the checkout (empty, as above).
+    internal static class Messages
+    {
+        internal static string Label_Label_38 => "";
+        internal static string Error_13 => "";
+        internal static string Error_Password => "";
+        internal static string Confirm_6 => "";
+        internal static string Confirm_7 => "";
+        internal static string Confirm_9 => "";
+        internal static string Confirm_13 => "";
+        internal static string Confirm_14 => "";
+    }
+
+    // The client wizard's message texts (the same).
+    internal static class translate
+    {
+        internal static string messageDialog1 => "";
+        internal static string messageDialog28 => "";
+        internal static string messageDialog73 => "";
+        internal static string messageDialog96 => "";
+        internal static string messageDialog125 => "";
+        internal static string messageDialog150 => "";
+        internal static string messageDialog171 => "";
+        internal static string messageDialog200 => "";
+        internal static string messageDialog247 => "";
+        internal static string messageDialog272 => "";
+        internal static string messageDialog301 => "";
+        internal static string messageDialog322 => "";
+        internal static string messageDialog14441 => "";
+        internal static string messageDialog14492 => "";
+        internal static string messageDialog14495 => "";
+        internal static string messageDialog14526 => "";
+        internal static string messageDialog22351 => "";
+    }
+
+    internal static class Resource
+    {
+        internal static string ENG => "";
+        internal static string _015_CLIENT_INFO_CHECKNAME_1 => "";
+        internal static string _015_CLIENT_INFO_CHECKNAME_2 => "";
+        internal static string _015_CLIENT_INFO_CHECKNAME_3 => "";
+        internal static string _015_CLIENT_INFO_CHECKNAME_4 => "";
+        internal static string _015_CLIENT_INFO_CHECKNAME_5 => "";
+        internal static string _029_USER_INFO_WORNNING => "";
+        internal static string _030_USER_INFO => "";
+        internal static string _031_USER_INFO1 => "";
+        internal static string _032_USER_INFO2 => "";
+        internal static string _033_USER_INFO3 => "";
+        internal static string _034_INPUT_VALID_ZIPCODE => "";
+        internal static string _035_INPUT_VALID_ZIPCODE => "";
+    }
+
+    internal static class ConstClass
+    {
+        internal static string BLANK => "";
+        internal static string DONG_EMPTY_MSG => "";
+        internal static string CODE_HAS_NO_ALPHA_DIGIT => "";
+    }
+}

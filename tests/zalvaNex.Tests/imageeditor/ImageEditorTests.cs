@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -16,6 +17,7 @@ namespace zalvaNex.Tests.ImageEditor
     {
         static string answerPath;
         static Size answerSize;
+        static readonly List<string> others = new List<string>();
 
         static void Call(object o, string method)
         {
@@ -35,7 +37,7 @@ namespace zalvaNex.Tests.ImageEditor
                     continue;
                 }
                 ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox));
-                if (name == null) { f.Close(); continue; }
+                if (name == null) { others.Add(f.Text); f.Close(); continue; }
                 name.Text = answerPath;
                 ((Button)f.AcceptButton).PerformClick();
             }
@@ -86,6 +88,7 @@ namespace zalvaNex.Tests.ImageEditor
             t.Start();
             t.Join();
             if (error != null) throw new Exception("UI", error);
+            Assert.Empty(others);
 
             using (Bitmap written = new Bitmap(saved))
             {

@@ -153,6 +153,12 @@ namespace ChurchReports
     {
         internal static string Get(int id) => "";
     }
+
+    // resource strings of the attendance chart (QrAttendChart's save-dialog title)
+    internal static class SR
+    {
+        internal static string strXPath2 => "";
+    }
 }
 
 namespace ReportHelpers
