@@ -603,9 +603,6 @@ create table if not exists memberattendchk (
     crmemberid integer, crworkermemberid integer, cruserid text, upmemberid integer, upworkermemberid integer, upuserid text,
     createdate timestamp, updatedate timestamp
 );
-create table if not exists tmember (
-    memberid integer not null, eduid integer not null, outregdt text not null default '', outregyn integer not null default 0
-);
 create table if not exists teduattendchk (
     eduattendchkid serial primary key,
     chkdate timestamp, yr integer, mo integer, we integer, dy integer,
@@ -616,10 +613,40 @@ create table if not exists teduattendchk (
     upworkermemberid integer not null default 0, upuserid text not null default '', deleted integer not null default 0
 );
 create table if not exists teduattendrate (
-    clientname text not null default '', chkdate timestamp, eduid integer, memberid integer,
+    eduattendrateid serial primary key, eduattendratemaxchkid serial,
+    clientname text not null default '', chkdate timestamp, yr integer, mo integer, we integer, dy integer, eduid integer, memberid integer,
     allcnt integer not null default 0, chkcnt integer not null default 0, chkrate double precision not null default 0,
-    userchecked integer not null default 0
+    userchecked integer not null default 0,
+    createdt timestamp not null default localtimestamp, updatedt timestamp not null default localtimestamp,
+    crworkermemberid integer not null default 0, cruserid text not null default '',
+    upworkermemberid integer not null default 0, upuserid text not null default ''
 );
+-- the check rows of each course date up to today (EduAttendDoc.ChkDatesByEduID)
+create or replace view teduattendchkmaxdatetoday as
+    select distinct on (eduid, chkdate) * from teduattendchk
+    where deleted = 0 and chkdate <= localtimestamp order by eduid, chkdate, eduattendchkid desc;
+-- certificate templates of the course attendance panel (EduCertDoc)
+create table if not exists dfemutual_educert (
+    edudfeid serial primary key, mutualrecordcode text not null default '', edufilecontent text not null default '',
+    edudfename text not null default '', edupdd timestamp, edudfd timestamp, edudfedby text not null default '', edudfeud text not null default ''
+);
+-- course members as the attendance checks (EduAttendDoc) read them: the members of 컨테이너.전도인table
+create or replace view tmember as
+    select memberid, eduid, '' as outregdt, 0 as outregyn from 컨테이너.전도인table where deletedyn = 0;
+-- courses with their year, members with their registration span, and the days the checks are kept on
+create or replace view tedu as
+    select id as eduid, clientname, name, coalesce(nullif(substr(startdt, 1, 4), '')::integer, 0) as yr from edu;
+create or replace view viewallmemberkey as
+    select m.memberid, m.birthlunar, substr(m.birthdate, 1, 4) as birthyear, substr(m.birthdate, 6, 2) as birthmonth,
+           substr(m.birthdate, 9, 2) as birthday, m.birthdate as birthdate1, '' as birthdate2,
+           m.membername, m.membernamereal as membernamecall, f.addrdong as dong, f.addrbunji as bunji, f.addrzip as zip, m.resno,
+           m.entrydate as iniregdt, '2099-12-31'::timestamp as outregdt,
+           0 as outregyn, m.entrydate as membernoleavedt
+    from b003_member m left join familyinfo f on f.familyinfoid = m.familyinfoid
+    where m.deleted = 0;
+create or replace view tcalendar as
+    select e.clientname, d::timestamp as calendardt, to_char(d, 'YYYY-MM-DD') as calendarcode
+    from (select distinct clientname from edu) e, generate_series('2000-01-01'::date, '2099-12-31'::date, interval '1 day') d;
 create table if not exists teduattendweekchk (
     eduid integer, memberid integer, yr integer, we text, chk text, deleted integer not null default 0, updatedt timestamp
 );

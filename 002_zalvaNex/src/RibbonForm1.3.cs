@@ -231,28 +231,6 @@ namespace zalvaNex
             }
         }
 
-        /// <summary>
-        /// Saves name, comment and both dates together, whichever editor triggered it.
-        /// </summary>
-        private void SaveEduDetails(object sender, EventArgs e)
-        {
-            try
-            {
-                eduDoc.Name = nameTextEdit.Text;
-                eduDoc.Comment = commentMemoEdit.Text;
-                // The dates are passed as the editors' display text, not as DateTime values.
-                eduDoc.Startdt = startDateEdit.Text;
-                eduDoc.Enddt = endDateEdit.Text;
-                eduDoc.Update();
-
-                eduTree.FocusedNode.SetValue("", eduDoc.Name);
-                eduTree.FocusedNode.SetValue("", eduDoc.Comment);
-            }
-            catch (Exception ex)
-            {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-        }
 
         private void OpenEduList2(object sender, EventArgs e)
         {
@@ -331,61 +309,7 @@ namespace zalvaNex
         {
         }
 
-        /// <summary>
-        /// Activates the first MDI child whose Name matches exactly, using a case-sensitive
-        /// comparison, and returns true. It returns false if none match or an error is shown, and
-        /// in that case callers open a new form.
-        /// </summary>
-        private bool ActivateChildByName(string name)
-        {
-            bool isActivated = false;
-            try
-            {
-                Form[] children = this.MdiChildren;
-                for (int i = 0; i < children.Length; i++)
-                {
-                    if (children[i].Name.Equals(name))
-                    {
-                        children[i].Activate();
-                        isActivated = true;
-                        break;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-            return isActivated;
-        }
 
-        private void OpenScheduling(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            try
-            {
-                this.Cursor = Cursors.WaitCursor; //대기모드
-                if (ActivateChildByName("") == false)
-                {
-                    //새로운 폼 생성
-                    zalvaNex.Member.UI.SchedulingContainer frm = new zalvaNex.Member.UI.SchedulingContainer();
-                    // Name must match the name passed to ActivateChildByName above, so a second
-                    // click brings back the open window instead of creating another.
-                    frm.Name = "";
-                    frm.Text = barButtonItem17.Caption;
-                    frm.Tag = barButtonItem17.Caption;
-                    frm.MdiParent = this;
-                    frm.Show();
-                }
-            }
-            catch (Exception ex)
-            {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-            finally
-            {
-                this.Cursor = Cursors.Default; //원래상태로 세팅
-            }
-        }
 
         private void OnEmptyEventC(object sender, EventArgs e)
         {
@@ -418,39 +342,5 @@ namespace zalvaNex
             OpenMemberForm(memberDoc.MemberID);
         }
 
-        /// <summary>
-        /// 멤버폼 열기
-        /// </summary>
-        /// <param name="MemberID">멤버아이디</param>
-        private void OpenMemberForm(int MemberID)
-        {
-            try
-            {
-
-                this.Cursor = Cursors.WaitCursor; //대기모드
-                //새로운 폼 생성
-                zalvaNex.Member.UI.MemberForm frm = new zalvaNex.Member.UI.MemberForm();
-
-                // A unique Guid name lets several member records stay open at once.
-                frm.Name = Guid.NewGuid().ToString();
-                frm.Text = frm.Text;
-                frm.Tag = frm.Text;
-
-
-                // Data is loaded before the form is attached and shown, so it is displayed already
-                // filled.
-                frm.LoadData(MemberID);
-                frm.MdiParent = this;
-                frm.Show();
-            }
-            catch (Exception ex)
-            {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-            finally
-            {
-                this.Cursor = Cursors.Default; //원래상태로 세팅
-            }
-        }
     }
 }

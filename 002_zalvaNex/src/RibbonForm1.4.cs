@@ -1,28 +1,6 @@
 namespace zalvaNex
 {
     public partial class RibbonForm1 : DevExpress.XtraBars.Ribbon.RibbonForm {
-        private void OpenDeletedMembers(object e, DevExpress.XtraBars.ItemClickEventArgs f) {
-            try {
-                this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                zalvaNex.Member.UI.DeletedMembers deletedmembers = new zalvaNex.Member.UI.DeletedMembers();
-                // A fresh GUID gives each instance its own Name, so opening the same window
-                // several times never yields two MDI children with the same Name.
-                deletedmembers.Name = System.Guid.NewGuid().ToString();
-                deletedmembers.Text = barButtonItem20.Caption;
-                deletedmembers.Tag = barButtonItem20.Caption;
-                // Setting MdiParent before Show makes the window open inside this main form rather
-                // than as a separate top-level window.
-                deletedmembers.MdiParent = this;
-                deletedmembers.Show();
-            } catch ( System.Exception ex ) {
-                // ex.ToString() includes the exception type and stack trace, not just the message.
-                System.Windows.Forms.DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show( ex.ToString(), this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning );
-            } finally {
-                // The finally block restores the default cursor whether the window opened or the
-                // constructor threw.
-                this.Cursor = System.Windows.Forms.Cursors.Default;
-            }
-        }
 
         private void OnPlaceholderClick(object e, DevExpress.XtraBars.ItemClickEventArgs f) {
         }
@@ -57,24 +35,6 @@ namespace zalvaNex
             CloseForm();
         }
 
-        private void OpenMemberForm(object e, DevExpress.XtraBars.ItemClickEventArgs f) {
-            try {
-                this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                zalvaNex.Member.UI.MemberForm memberform = new zalvaNex.Member.UI.MemberForm();
-                memberform.Name = System.Guid.NewGuid().ToString();
-                memberform.Text = memberItem.Caption;
-                memberform.Tag = memberItem.Caption;
-                memberform.MdiParent = this;
-                // Data is loaded before Show. If LoadData throws, the catch shows the message and
-                // the form is never displayed.
-                memberform.LoadData(0);
-                memberform.Show();
-            } catch ( System.Exception ex ) {
-                System.Windows.Forms.DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show( ex.ToString(), this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning );
-            } finally {
-                this.Cursor = System.Windows.Forms.Cursors.Default;
-            }
-        }
 
         private void OnSelectedPageChanged(object e, System.EventArgs f) {
             // Pages are matched by Name. The finance page keeps whichever color scheme was set
@@ -136,21 +96,6 @@ namespace zalvaNex
             }
         }
 
-        private void OpenContributorReport(object e, DevExpress.XtraBars.ItemClickEventArgs f) {
-            try {
-                this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                zalvaNex.Finance.UI.ContributorReport contributorreport = new zalvaNex.Finance.UI.ContributorReport();
-                contributorreport.Name = System.Guid.NewGuid().ToString();
-                contributorreport.Text = contributorreport.Text;
-                contributorreport.Tag = contributorreport.Text;
-                contributorreport.MdiParent = this;
-                contributorreport.Show();
-            } catch ( System.Exception ex ) {
-                System.Windows.Forms.DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show( ex.ToString(), this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning );
-            } finally {
-                this.Cursor = System.Windows.Forms.Cursors.Default;
-            }
-        }
 
         private void OnSearchMenuClick(object e, DevExpress.XtraBars.ListItemClickEventArgs f) {
             try {

@@ -104,147 +104,20 @@ namespace zalvaNex
             this.managerNameEdit.Text = "";
         }
 
-        private void HandleRefreshClick(object sender, EventArgs e)
-        {
-            MonthlyRePpt();
-        }
 
         #endregion
 
         #region GroupView
         
 
-        private void OpenGroupList(object sender, EventArgs e)
-        {
-            try
-            {
-                this.Cursor = Cursors.WaitCursor;
-
-                GroupList f = new GroupList();
-                f.Name = Guid.NewGuid().ToString();
-                f.Text = f.Text;
-                f.Tag = f.Text;
-                // The list opens on the 제직인원현황 tab, filtered to the focused row's group path.
-                f.SelectTab = GroupList.SelectedTab.제직인원현황;
-                // GetFocusedDataRow returns null when no group row is focused, and a table without
-                // a "GroupPath" column also throws. Either way the exception is caught below and
-                // no list window opens.
-                f.FindByPath(gridView4.GetFocusedDataRow()["GroupPath"].ToString());
-                // The list receives this form's groupDoc, which holds the leader and manager
-                // picked on the ribbon.
-                f.setGroupDoc = this.groupDoc;
-                f.MdiParent = this;
-                f.Show();
-
-            }
-            catch (Exception f)
-            {
-                DialogResult qw = System.Windows.Forms.MessageBox.Show(f.ToString());
-            }
-            finally
-            {
-                this.Cursor = Cursors.Default;
-            }
-        }
 
 
 
-        private void ForwardDefaultCommand(object sender, EventArgs e)
-        {
-            // The original event args are dropped; the target handler always gets a fresh, empty
-            // EventArgs.
-            btnMonthlyLand_Click(sender, new EventArgs());
-        }
-        private void OpenHelpDocument(object sender, ListItemClickEventArgs e)
-        {
-            try
-            {
-                // Every index from 0 to 10 does the same thing. The clicked item's Name is the
-                // resource key, and the resource value is passed as the argument to the program at
-                // assemblyFilePath. Indexes above 10 fall to default and do nothing.
-                switch (e.Index)
-                {
-                    case 0:
-                        // Process.Start throws when the file or its argument cannot be opened. The
-                        // catch below reports it, and the ribbon keeps working.
-                        System.Diagnostics.Process officePro = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 1:
-                        System.Diagnostics.Process officePro2 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 2:
-                        System.Diagnostics.Process officePro3 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 3:
-                        System.Diagnostics.Process officePro4 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 4:
-                        System.Diagnostics.Process officePro5 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 5:
-                        System.Diagnostics.Process officePro6 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 6:
-                        System.Diagnostics.Process officePro7 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 7:
-                        System.Diagnostics.Process officePro8 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 8:
-                        System.Diagnostics.Process officePro9 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 9:
-                        System.Diagnostics.Process officePro10 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 10:
-                        System.Diagnostics.Process officePro11 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    default:
-                        break;
-                }
-            }
-            catch (Exception f)
-            {
-                DialogResult qw = System.Windows.Forms.MessageBox.Show(f.ToString(), "MS-Excel Form File OpenError", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
 
 
 
         #endregion
 
-        private void OpenGuideDocument(object sender, ListItemClickEventArgs e)
-        {
-            try
-            {
-                // Only indexes 0 to 5 are handled. Any other item is ignored with no message.
-                switch (e.Index)
-                {
-                    case 0:
-                        System.Diagnostics.Process officePro = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 1:
-                        System.Diagnostics.Process officePro2 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 2:
-                        System.Diagnostics.Process officePro3 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 3:
-                        System.Diagnostics.Process officePro4 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 4:
-                        System.Diagnostics.Process officePro5 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                    case 5:
-                        System.Diagnostics.Process officePro6 = System.Diagnostics.Process.Start(assemblyFilePath, Locale.LocaleDoc.GetLocaleResource(e.Item.Name));
-                        break;
-                }
-            }
-            catch (Exception f)
-            {
-                DialogResult qw = System.Windows.Forms.MessageBox.Show(f.ToString(), "MS-Excel Form File OpenError", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
 
 
         #region mold
@@ -421,44 +294,12 @@ namespace zalvaNex
             }
         }
 
-        private void OpenJakjungAccountList(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                this.Cursor = Cursors.WaitCursor;
-
-                // Unlike the slip and template screens, this list opens with no permission check.
-                zalvaNex.Finance.UI.JakjungAccountList f = new Finance.UI.JakjungAccountList();
-                f.Name = Guid.NewGuid().ToString();
-                f.Text = f.Text;
-                f.Tag = f.Text;
-                f.MdiParent = this;
-                f.Show();
-            }
-            catch (Exception f)
-            {
-                DialogResult qw = DevExpress.XtraEditors.XtraMessageBox.Show(f.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            finally
-            {
-                this.Cursor = Cursors.Default;
-            }
-        }
         #endregion
 
 
 
         #region json
 
-        private void ShowUserInfo(object sender, ItemClickEventArgs e)
-        {
-            zalvaNex.Manager.UserInfo f = new zalvaNex.Manager.UserInfo();
-            // Data for the signed-in user is loaded before the dialog opens, so the modal window
-            // never starts empty. No catch surrounds this, so a failure here reaches the caller.
-            f.LoadData(zalvaNex.Common.Biz.ClientUserDoc.UserID);
-            DialogResult qw = f.ShowDialog();
-
-        }
 
         private void OpenManual2(object sender, ItemClickEventArgs e)
         {

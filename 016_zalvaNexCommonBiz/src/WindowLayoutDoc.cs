@@ -3,6 +3,7 @@ namespace zalvaNex.Common.Biz
     using System;
     using System.IO;
     using System.Windows.Forms;
+    using System.Xml;
 
     /// <summary>
     /// Holds the names and last values of saved window settings, and builds their file paths under
@@ -52,6 +53,64 @@ namespace zalvaNex.Common.Biz
                 throw exception;
             }
             return (this.XmlDir + layoutname + ".xml");
+        }
+
+        /// <summary>
+        /// Reads each saved setting back from its own file in the Layout folder (Layout\CSP001.xml
+        /// and so on). A setting with no file keeps its current value.
+        /// </summary>
+        public void ReadXml()
+        {
+            this.XmlValue_ExploreSplitterPosition = this.ReadValue(this.XmlName_ExploreSplitterPosition, this.XmlValue_ExploreSplitterPosition);
+            this.XmlValue_Explorer = this.ReadValue(this.XmlName_Explorer, this.XmlValue_Explorer);
+            this.XmlValue_ExplorerEduTab = this.ReadValue(this.XmlName_ExplorerEduTab, this.XmlValue_ExplorerEduTab);
+            this.XmlValue_ExplorerGroupTab = this.ReadValue(this.XmlName_ExplorerGroupTab, this.XmlValue_ExplorerGroupTab);
+            this.XmlValue_MainSplitter = this.ReadValue(this.XmlName_MainSplitter, this.XmlValue_MainSplitter);
+            this.XmlValue_RibbonMinimized = this.ReadValue(this.XmlName_RibbonMinimized, this.XmlValue_RibbonMinimized);
+            this.XmlValue_Skin = this.ReadValue(this.XmlName_Skin, this.XmlValue_Skin);
+        }
+
+        /// <summary>
+        /// Writes every setting to its own file in the Layout folder, one element named after the
+        /// setting holding its value.
+        /// </summary>
+        public void WriteXml()
+        {
+            this.WriteValue(this.XmlName_ExploreSplitterPosition, this.XmlValue_ExploreSplitterPosition);
+            this.WriteValue(this.XmlName_Explorer, this.XmlValue_Explorer);
+            this.WriteValue(this.XmlName_ExplorerEduTab, this.XmlValue_ExplorerEduTab);
+            this.WriteValue(this.XmlName_ExplorerGroupTab, this.XmlValue_ExplorerGroupTab);
+            this.WriteValue(this.XmlName_MainSplitter, this.XmlValue_MainSplitter);
+            this.WriteValue(this.XmlName_RibbonMinimized, this.XmlValue_RibbonMinimized);
+            this.WriteValue(this.XmlName_Skin, this.XmlValue_Skin);
+        }
+
+        private string ReadValue(string name, string value)
+        {
+            string path = this.GetLayouPath(name);
+            if (!File.Exists(path))
+            {
+                return value;
+            }
+            XmlDocument doc = new XmlDocument();
+            doc.XmlResolver = null;
+            doc.Load(path);
+            return doc.DocumentElement.InnerText;
+        }
+
+        private void WriteValue(string name, string value)
+        {
+            XmlTextWriter writer = new XmlTextWriter(this.GetLayouPath(name), System.Text.Encoding.UTF8);
+            try
+            {
+                writer.WriteStartDocument();
+                writer.WriteElementString(name, value);
+                writer.WriteEndDocument();
+            }
+            finally
+            {
+                writer.Close();
+            }
         }
     }
 }

@@ -15,6 +15,14 @@ namespace zalvaNex.Common.Biz
 
         public enum Commands { Create, Update, Delete, Read }
 
+        /// <summary>
+        /// The right to open the command's screen: its Read right.
+        /// </summary>
+        public static bool Authority(CommandKey commandKey)
+        {
+            return Authority(commandKey, Commands.Read);
+        }
+
         public static bool Authority(CommandKey commandKey, Commands command)
         {
             if (ClientUserDoc.IsManager == true)

@@ -13,6 +13,8 @@ namespace zalvaNex.Member.Biz
         public const string COL_MemberID = "MemberID";
         public const string FieldName_MemberID = "MemberID";
         public const string FieldName_MemberName = "MemberName";
+        /// <summary>Search field of the mobile phone (SearchDoc.Search, member search by phone of the SMS window).</summary>
+        public const string DF_MOBILE_PHONE = "MobilePhone";
 
         /// <summary>Shown in the Alimi app (column IsAlimi).</summary>
         public bool IsAlimi = false;

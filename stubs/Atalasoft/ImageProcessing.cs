@@ -16,9 +16,7 @@ namespace Atalasoft.Imaging.ImageProcessing
 
     public enum ResampleMethod
     {
-        NearestNeighbor,
-        FastLinear,
-        BiCubic
+        FastLinear
     }
 
     public class CropCommand : ImageCommand
@@ -37,19 +35,16 @@ namespace Atalasoft.Imaging.ImageProcessing
     public class ResampleCommand : ImageCommand
     {
         private readonly Size size;
-        private readonly ResampleMethod method;
 
+        /// <summary>Resamples to the size; FastLinear is bilinear filtering.</summary>
         public ResampleCommand(Size size, ResampleMethod method)
         {
             this.size = size;
-            this.method = method;
         }
 
         public override AtalaImage ApplyToImage(AtalaImage image)
         {
-            return new AtalaImage(Resample(image.Bitmap, size,
-                method == ResampleMethod.NearestNeighbor ? InterpolationMode.NearestNeighbor
-                : method == ResampleMethod.BiCubic ? InterpolationMode.HighQualityBicubic : InterpolationMode.Bilinear));
+            return new AtalaImage(Resample(image.Bitmap, size, InterpolationMode.Bilinear));
         }
 
         internal static Bitmap Resample(Bitmap source, Size size, InterpolationMode mode)
@@ -130,29 +125,25 @@ namespace Atalasoft.Imaging.ImageProcessing.Document
 {
     public enum ResampleDocumentMethod
     {
-        Default,
         Bicubic
     }
 
-    /// <summary>Resamples a 1-bit document image from the given source size to the rectangle's size; the result stays 1-bit.</summary>
+    /// <summary>Resamples a 1-bit document image from the given source size to the rectangle's size (bicubic); the result stays 1-bit.</summary>
     public class ResampleDocumentCommand : ImageCommand
     {
         private readonly Rectangle destination;
         private readonly Size sourceSize;
-        private readonly ResampleDocumentMethod method;
 
         public ResampleDocumentCommand(Rectangle destination, Size sourceSize, ResampleDocumentMethod method)
         {
             this.destination = destination;
             this.sourceSize = sourceSize;
-            this.method = method;
         }
 
         public override AtalaImage ApplyToImage(AtalaImage image)
         {
             using (Bitmap source = image.Bitmap.Clone(new Rectangle(Point.Empty, sourceSize), System.Drawing.Imaging.PixelFormat.Format24bppRgb))
-            using (Bitmap resampled = ResampleCommand.Resample(source, destination.Size,
-                method == ResampleDocumentMethod.Bicubic ? InterpolationMode.HighQualityBicubic : InterpolationMode.Bilinear))
+            using (Bitmap resampled = ResampleCommand.Resample(source, destination.Size, InterpolationMode.HighQualityBicubic))
                 return new AtalaImage(resampled.Clone(new Rectangle(Point.Empty, destination.Size),
                     System.Drawing.Imaging.PixelFormat.Format1bppIndexed));
         }

@@ -132,7 +132,17 @@ namespace DevExpress.XtraEditors
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
-        public int SplitterPosition { get { return SplitterDistance; } set { if (value > 0) try { SplitterDistance = value; } catch (InvalidOperationException) { } } }
+        int wanted = -1;
+        // Kept until the container is large enough to take it.
+        public int SplitterPosition { get { return SplitterDistance; } set { wanted = value; TryApply(); } }
+        void TryApply()
+        {
+            int size = Orientation == Orientation.Vertical ? Width : Height;
+            if (wanted <= Panel1MinSize || wanted >= size - Panel2MinSize - SplitterWidth) return;
+            try { SplitterDistance = wanted; wanted = -1; } catch (Exception e) when (e is InvalidOperationException || e is ArgumentException) { }
+        }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (wanted > 0) TryApply(); }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -231,10 +241,8 @@ namespace DevExpress.XtraEditors
                 ed.MouseDown += (s, e) => OnMouseDown(e);
                 ed.MouseUp += (s, e) => OnMouseUp(e);
                 ed.MouseMove += (s, e) => OnMouseMove(e);
-                ed.Enter += (s, e) => OnEnter(e);
-                ed.Leave += (s, e) => OnLeave(e);
-                ed.Validating += (s, e) => OnValidating(e);
                 Controls.Add(ed);
+                base.TabStop = false;
             }
             Size = DefaultEditSize;
         }
@@ -299,6 +307,10 @@ namespace DevExpress.XtraEditors
             base.OnGotFocus(e);
             if (Editor != null && Editor.CanFocus) Editor.Focus();
         }
+
+        // Tab order and focus go to the hosted editor.
+        public new bool TabStop { get { return Editor?.TabStop ?? base.TabStop; } set { if (Editor != null) Editor.TabStop = value; else base.TabStop = value; } }
+        public new bool Focus() { return Editor != null && Editor.CanFocus ? Editor.Focus() : base.Focus(); }
 
         public virtual void SelectAll() { }
         public virtual void Reset() { EditValue = null; }
@@ -485,7 +497,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditorTextChanged()
         {
-            if (Combo.SelectedIndex >= 0 && Equals(Combo.SelectedItem?.ToString(), Combo.Text)) return;
+            if (Combo.SelectedIndex >= 0 && Equals(Combo.SelectedItem?.ToString(), Combo.Text)) { OnTextChanged(EventArgs.Empty); return; }
             base.OnEditorTextChanged();
         }
 

@@ -288,7 +288,7 @@ namespace DevExpress.XtraLayout
                 var c = li.Control;
                 if (c.Parent == null) Controls.Add(c);
                 // Only undo what the layout itself hid, so the program's own Visible settings stay.
-                if (!shown) { if (c.Visible) { c.Visible = false; hiddenByLayout.Add(c); } }
+                if (!shown) { c.Visible = false; hiddenByLayout.Add(c); }
                 else if (hiddenByLayout.Remove(c)) c.Visible = true;
                 bool wantLabel = li.TextVisible && li.Text.Length > 0;
                 if (wantLabel && li.Label == null)

@@ -176,7 +176,7 @@ namespace zalvaNex
             {
                 this.Cursor = Cursors.WaitCursor;
 
-                ImportExport.Import frmImp = new ImportExport.Import();
+                ImportExport.Imports frmImp = new ImportExport.Imports();
 
                 // Restore is modal. The wait cursor stays until the dialog closes.
                 DialogResult frmImpDialogResult = frmImp.ShowDialog();

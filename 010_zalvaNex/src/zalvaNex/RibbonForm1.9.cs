@@ -46,35 +46,6 @@ namespace zalvaNex
 
         #endregion
         #region JakjungExpenseTemplate
-        /// <summary>
-        /// Opens the expense template screen as an MDI child. A new GUID name on each click means
-        /// repeated clicks open separate windows rather than reusing one.
-        /// </summary>
-        private void OpenExpenseTemplate(object sender, ItemClickEventArgs e)
-        {
-            try
-            {
-                this.Cursor = Cursors.WaitCursor;
-
-                zalvaNex.Finance.UI.ExpenseTemplate frm = new Finance.UI.ExpenseTemplate();
-                frm.Name = System.Guid.NewGuid().ToString(); ;
-                frm.Text = frm.Text;
-                // Tag takes the window caption, as in the other child-screen openers.
-                frm.Tag = frm.Text; 
-
-                frm.MdiParent = this;
-                frm.Show();
-
-            }
-            catch (Exception ex)
-            {
-                DialogResult ret = DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            finally
-            {
-                this.Cursor = Cursors.Default;
-            }
-        }
         #endregion
 
         private void OnReservedItemClick1(object sender, ItemClickEventArgs e)

@@ -59,8 +59,9 @@ namespace zalvaNex
             this.eduSendButton = new DevExpress.XtraEditors.SimpleButton();
             this.eduRemoveButton = new DevExpress.XtraEditors.SimpleButton();
             this.comboBox2 = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.eduTree = new DevExpress.XtraTreeList.TreeList();
             this.managerNameEdit = new DevExpress.XtraEditors.TextEdit();
+            this.jangroText = new DevExpress.XtraEditors.TextEdit();
+            this.evrirelListItem = new DevExpress.XtraBars.BarButtonItem();
             this.homePage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup15 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -220,6 +221,7 @@ namespace zalvaNex
             this.ribbonPageGroup2.ItemLinks.Add(this.eduListItem);
             this.ribbonPageGroup2.ItemLinks.Add(this.attendReportItem);
             this.ribbonPageGroup2.ItemLinks.Add(this.chartListItem);
+            this.ribbonPageGroup2.ItemLinks.Add(this.evrirelListItem);
             this.ribbonPageGroup2.ItemLinks.Add(this.schedulingItem);
             this.ribbonPageGroup2.ItemLinks.Add(this.preachItem);
             this.ribbonPageGroup3.Name = "ribbonPageGroup3";
@@ -428,6 +430,13 @@ namespace zalvaNex
             this.chartListItem.Strings.AddRange(new string[] { "교인 통계", "심방 통계", "출석 통계", "교육 통계", "에브리렐 통계" });
             this.chartListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnMenuListItemClick);
             // 
+            // evrirelListItem
+            // 
+            this.evrirelListItem.Caption = "에브리렐 목록";
+            this.evrirelListItem.Name = "evrirelListItem";
+            this.ribbonControl.Items.Add(this.evrirelListItem);
+            this.evrirelListItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenEvrirelList);
+            // 
             // schedulingItem
             // 
             this.schedulingItem.Caption = "일정";
@@ -482,14 +491,14 @@ namespace zalvaNex
             this.slipInputItem.Caption = "수입 전표";
             this.slipInputItem.Name = "slipInputItem";
             this.ribbonControl.Items.Add(this.slipInputItem);
-            this.slipInputItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenSlipInputForm);
+            this.slipInputItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ConfirmFinanceIn);
             // 
             // slipOutputItem
             // 
             this.slipOutputItem.Caption = "지출 전표";
             this.slipOutputItem.Name = "slipOutputItem";
             this.ribbonControl.Items.Add(this.slipOutputItem);
-            this.slipOutputItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenSlipOutputForm);
+            this.slipOutputItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ConfirmFinanceOut);
             // 
             // expenseTemplateItem
             // 
@@ -524,8 +533,8 @@ namespace zalvaNex
             this.budgetListItem.Caption = "예산/결산";
             this.budgetListItem.Name = "budgetListItem";
             this.ribbonControl.Items.Add(this.budgetListItem);
-            this.budgetListItem.Strings.AddRange(new string[] { "예산", "", "", "", "", "보고서 결과" });
-            this.budgetListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OpenBudgetOrResultForm);
+            this.budgetListItem.Strings.AddRange(new string[] { "예산", "결산" });
+            this.budgetListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnFinanceMenuClick);
             // 
             // contributorReportItem
             // 
@@ -546,8 +555,8 @@ namespace zalvaNex
             this.contributorListItem.Caption = "재정 검색";
             this.contributorListItem.Name = "contributorListItem";
             this.ribbonControl.Items.Add(this.contributorListItem);
-            this.contributorListItem.Strings.AddRange(new string[] { "헌금자 검색", "수입", "지출", "연간 헌금자 헌금 내역", "헌금자 연간 계" });
-            this.contributorListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OpenContributorForms);
+            this.contributorListItem.Strings.AddRange(new string[] { "수입", "지출", "헌금자 검색", "연간 헌금자 헌금 내역", "교인 계정", "헌금자 연간 계" });
+            this.contributorListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnSearchMenuClick);
             // 
             // reportListItem
             // 
@@ -1013,6 +1022,9 @@ namespace zalvaNex
             this.groupTree.Columns.AddField("Name").Visible = true;
             this.groupTree.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.HandleFocusedNodeChanged);
             this.groupTree.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnGroupTreeMouseUp);
+            this.groupTree.AllowDrop = true;
+            this.groupTree.DragDrop += new System.Windows.Forms.DragEventHandler(this.GroupTreeDragDrop);
+            this.groupTree.DragOver += new System.Windows.Forms.DragEventHandler(this.GroupTreeDragOver);
             this.eduTreeList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.eduTreeList.Name = "eduTreeList";
             this.eduTreeList.KeyFieldName = "ID";
@@ -1021,6 +1033,18 @@ namespace zalvaNex
             this.eduTreeList.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.HandleFocusedNodeChanged);
             this.eduTreeList.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnDepartmentTreeMouseUp);
             this.eduTreeList.NodeChanged += new DevExpress.XtraTreeList.NodeChangedEventHandler(this.GroupTreeNodeChanged);
+            this.eduTreeList.AllowDrop = true;
+            this.eduTreeList.DragDrop += new System.Windows.Forms.DragEventHandler(this.EduTreeDragDrop);
+            this.eduTreeList.DragOver += new System.Windows.Forms.DragEventHandler(this.EduTreeDragOver);
+            // 
+            // the names the 002 handlers give these controls
+            // 
+            this.eduTree = this.eduTreeList;
+            this.memberGridView = this.groupGridView;
+            this.firstGrid = this.gridControl;
+            this.mainRibbon = this.ribbonControl;
+            this.explorerSplitter = this.exploreSplitter;
+            this.galleryBarItem = this.galleryBarItem1;
             // 
             // groupTabControl: the focused group's members, and the member basket
             // 
@@ -1309,5 +1333,12 @@ namespace zalvaNex
         private System.Windows.Forms.FlowLayoutPanel basketToolPanel;
         private System.Windows.Forms.FlowLayoutPanel eduToolPanel;
         private string currentKey = "";
+        private DevExpress.XtraEditors.TextEdit jangroText;
+        private DevExpress.XtraBars.BarButtonItem evrirelListItem;
+        private DevExpress.XtraGrid.Views.Grid.GridView memberGridView;
+        private DevExpress.XtraGrid.GridControl firstGrid;
+        private DevExpress.XtraBars.Ribbon.RibbonControl mainRibbon;
+        private DevExpress.XtraEditors.SplitContainerControl explorerSplitter;
+        private RibbonGalleryBarItem galleryBarItem;
     }
 }

@@ -169,6 +169,25 @@ namespace zalvaNex
             }
         }
 
+        /// <summary>
+        /// The 002 names of the reloads after members are dropped on a group or a course, and of
+        /// the course list with no arguments (OnEduMenuClick).
+        /// </summary>
+        void showMember(int groupId)
+        {
+            OpenGroupMemberData(groupId);
+        }
+
+        void EduRefresh(int eduId)
+        {
+            OpenEduMemberData(eduId);
+        }
+
+        void OpenEduList()
+        {
+            OpenEduList(this, null);
+        }
+
         void OpenGroupMemberData(int groupId)
         {
             memberGroupLink.GroupID = groupId;

@@ -17,8 +17,11 @@ namespace zalvaNex.Tests.Members
     // The member screens the main window opens, opened directly (behind the payment check) on the tests' database.
     public class MemberScreensTests : IClassFixture<TestDatabase>
     {
+        readonly TestDatabase db;
+
         public MemberScreensTests(TestDatabase db)
         {
+            this.db = db;
             ClientDBDoc.ClientName = "membertest";
             ClientUserDoc.UserID = "tester";
             RegistryDoc registry = new RegistryDoc();
@@ -77,6 +80,53 @@ namespace zalvaNex.Tests.Members
             m.BirthDate = birthDate;
             m.Create();
             return m;
+        }
+
+        [Fact]
+        public void M1_MemberFormShowsTheMemberAndAsksForANameToSearch()
+        {
+            MemberDoc m = NewMember("오양식", "1981-08-08");
+            List<string> boxes = OnUi(() =>
+            {
+                MemberForm form = new MemberForm();
+                form.LoadData(m.MemberID);
+                DevExpress.XtraEditors.ButtonEdit name = Field<DevExpress.XtraEditors.ButtonEdit>(form, "browseButtonEdit");
+                Assert.Equal("오양식", name.Text);
+                name.Text = " ";
+                form.GetType().GetMethod("SearchMember", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            });
+            Assert.Equal(new[] { "이름을 입력하세요." }, boxes);
+        }
+
+        [Fact]
+        public void M8_CourseWindowListsTheCourseMembersAndTheirAttendance()
+        {
+            db.Execute("insert into edu (clientname, name, startdt) values (@p0, '제자반', '2024-01-01')", ClientDBDoc.ClientName);
+            EduDoc edu = new EduDoc();
+            edu.ID = Convert.ToInt32(db.Scalar("select id from edu where name = '제자반'"));
+            edu.Name = "제자반";
+            MemberDoc m = NewMember("배제자", "1990-09-09");
+            Member2EduDoc m2e = new Member2EduDoc();
+            m2e.EduID = edu.ID;
+            m2e.Create(new int[] { m.MemberID });
+            EduAttendDoc attend = new EduAttendDoc();
+            attend.EduID = edu.ID;
+            attend.ChkDate = DateTime.Today;
+            attend.Creates();
+
+            List<string> boxes = OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.setEduDoc = edu;
+                EduAttend panel = Field<EduAttend>(list, "eduAttend");
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(panel, "gridControl").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+                DataTable members = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(list, "memberList"), "gridControl").DataSource;
+                Assert.Contains(members.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+
+                panel.GetType().GetMethod("PrintCertificate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
+            });
+            Assert.Equal(new[] { "請選擇證書!" }, boxes);
         }
 
         [Fact]

@@ -1,7 +1,9 @@
 // The readers of the member part's hidden values: numbered constants and strings (and designer
 // holders) that the code reads from a resource which is not in the checkout. They stay hidden: no
 // value is decoded or written in their place; each reader answers the empty value of its type
-// (0, 0f, 0d, "", no container, an empty data set or list), as the other parts' readers do.
+// (0, 0f, 0d, "", no container, an empty data set or list), as the other parts' readers do. Only a
+// hidden single of the screens' designer code reads as the default font size, not 0f: those values
+// are font sizes, and a font of size 0 is refused, so a 0 would keep the screen from opening.
 namespace zalvaNex.Member
 {
     internal static class IntConstants
@@ -9,24 +11,29 @@ namespace zalvaNex.Member
         internal static int Get(int id) => 0;
         internal static int GetInt(int id) => 0;
         internal static int GetNumber(int id) => 0;
-        internal static float GetFloat(int id) => 0f;
-        internal static float GetSingle(int id) => 0f;
+        internal static float GetFloat(int id) => HiddenSize.Font;
+        internal static float GetSingle(int id) => HiddenSize.Font;
         internal static int ReadValue(int id) => 0;
-        internal static float ReadSingle(int id) => 0f;
-        internal static float ReadFloat(int id) => 0f;
+        internal static float ReadSingle(int id) => HiddenSize.Font;
+        internal static float ReadFloat(int id) => HiddenSize.Font;
         internal static double ReadDouble(int id) => 0d;
+    }
+
+    internal static class HiddenSize
+    {
+        internal static float Font => System.Windows.Forms.Control.DefaultFont.Size;
     }
 
     internal static class NumericConstants
     {
         internal static int GetInt32(int id) => 0;
-        internal static float GetSingle(int id) => 0f;
+        internal static float GetSingle(int id) => HiddenSize.Font;
     }
 
     internal static class NumberTable
     {
         internal static int GetInt(int id) => 0;
-        internal static float GetFloat(int id) => 0f;
+        internal static float GetFloat(int id) => HiddenSize.Font;
     }
 
     internal static class EmbeddedData
@@ -53,31 +60,32 @@ namespace zalvaNex.Member
         internal static string GetString(int id) => "";
     }
 
-    // designer holders: arrays of a hidden length, and the designer container
+    // designer holders: arrays of a hidden length (it reads 0; one slot is made, for the designer code
+    // stores at the hidden index 0), and the designer container
     internal static class BaseViewArrayFactory
     {
-        internal static DevExpress.XtraGrid.Views.Base.BaseView[] Create(int length) => new DevExpress.XtraGrid.Views.Base.BaseView[length];
-        internal static DevExpress.XtraGrid.Views.Base.BaseView[] CreateArray(int length) => new DevExpress.XtraGrid.Views.Base.BaseView[length];
+        internal static DevExpress.XtraGrid.Views.Base.BaseView[] Create(int length) => new DevExpress.XtraGrid.Views.Base.BaseView[System.Math.Max(length, 1)];
+        internal static DevExpress.XtraGrid.Views.Base.BaseView[] CreateArray(int length) => new DevExpress.XtraGrid.Views.Base.BaseView[System.Math.Max(length, 1)];
     }
 
     internal static class RadioGroupItemFactory
     {
-        internal static DevExpress.XtraEditors.Controls.RadioGroupItem[] CreateArray(int length) => new DevExpress.XtraEditors.Controls.RadioGroupItem[length];
+        internal static DevExpress.XtraEditors.Controls.RadioGroupItem[] CreateArray(int length) => new DevExpress.XtraEditors.Controls.RadioGroupItem[System.Math.Max(length, 1)];
     }
 
     internal static class ColumnArrays
     {
-        internal static DevExpress.XtraGrid.Columns.GridColumn[] Create(int length) => new DevExpress.XtraGrid.Columns.GridColumn[length];
+        internal static DevExpress.XtraGrid.Columns.GridColumn[] Create(int length) => new DevExpress.XtraGrid.Columns.GridColumn[System.Math.Max(length, 1)];
     }
 
     internal static class TabPageArrayFactory
     {
-        internal static DevExpress.XtraTab.XtraTabPage[] Create(int length) => new DevExpress.XtraTab.XtraTabPage[length];
+        internal static DevExpress.XtraTab.XtraTabPage[] Create(int length) => new DevExpress.XtraTab.XtraTabPage[System.Math.Max(length, 1)];
     }
 
     internal static class LayoutItemArrayFactory
     {
-        internal static DevExpress.XtraLayout.BaseLayoutItem[] Create(int length) => new DevExpress.XtraLayout.BaseLayoutItem[length];
+        internal static DevExpress.XtraLayout.BaseLayoutItem[] Create(int length) => new DevExpress.XtraLayout.BaseLayoutItem[System.Math.Max(length, 1)];
     }
 
     internal static class ContainerHolder
@@ -112,7 +120,7 @@ namespace zalvaNex.Member.Support
     internal static class IntConstants
     {
         internal static int ReadValue(int id) => 0;
-        internal static float ReadSingle(int id) => 0f;
+        internal static float ReadSingle(int id) => HiddenSize.Font;
     }
 
     internal static class StringTable

@@ -117,9 +117,9 @@ namespace zalvaNex.User.UI
                      // and it must happen before Create.
                      this.clientUserManagerDoc._IsManager = this.checkEditIsManager.Checked;
 
-                    // The password goes to Create as an argument. The other fields reach the doc
-                    // through the EditValueChanged handlers.
-                    this.clientUserManagerDoc.Create(textEditUserPassword.Text);
+                    // Create takes the church the user belongs to; the fields, the password too,
+                    // reach the doc through the EditValueChanged handlers.
+                    this.clientUserManagerDoc.Create(zalvaNex.Common.Biz.ClientDBDoc.ClientName);
                     //
                     bool ok = this.createProgramDoc.CreateUser(this.clientUserManagerDoc._ClientUserID, this.clientUserManagerDoc._UserID, this.clientUserManagerDoc._UserName);
                     ret = true;

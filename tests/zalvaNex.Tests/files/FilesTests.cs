@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using zalvaNex.Common.Biz;
+using zalvaNex.Files.Biz;
+using zalvaNex.Files.UI;
+using zalvaNex.Manager;
+
+namespace zalvaNex.Tests.Files
+{
+    // The files part's jobs (D1 file storage, D3/S5 users, D4 payment and cert wizard) through the
+    // screens the ribbon opens and their Docs, behind the payment check.
+    public class FilesTests : IClassFixture<TestDatabase>
+    {
+        readonly TestDatabase db;
+
+        public FilesTests(TestDatabase db)
+        {
+            this.db = db;
+            VendorServer.Start();
+            ClientDBDoc.ClientName = "filestest";
+            ClientUserDoc.UserID = "keeper";
+            ClientUserDoc.IsManager = true;
+        }
+
+        // D1: a file sent into My folder is listed by the explorer; moved to the trash it leaves the
+        // folder, is listed by the trash window, and its bytes are still on the file server.
+        [Fact]
+        public void SentFile_ShowsInExplorer_AndInTrashAfterDeletion()
+        {
+            string local = Path.Combine(Path.GetTempPath(), "bulletin" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
+            File.WriteAllText(local, "주보 2026");
+            FilesDoc root = new FilesDoc { FileCategory = FilesDoc.FileCategory_MyFolder, OwnerUserID = ClientUserDoc.UserID };
+            root.FindRootByFileCategory();
+            new zalvaNex.Files.Transfer.Upload { Files = new[] { local }, ParentFilesDoc = root, ServerPath = root.DiskPath }.Run();
+
+            List<string> boxes = Ui.Run(() =>
+            {
+                Explorer explorer = new Explorer();
+                explorer.Show();
+                DataTable listed = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(explorer, "gridControl").DataSource;
+                Assert.Contains(listed.Rows.Cast<DataRow>(), r => (string)r["FileName"] == Path.GetFileName(local));
+
+                var view = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(explorer, "gridView");
+                int row = listed.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["FileName"] == Path.GetFileName(local));
+                view.FocusedRowHandle = view.GetRowHandle(row);
+                view.SelectRow(view.FocusedRowHandle);
+                Ui.Call(explorer, "MoveSelectedRowsToTrash", explorer, EventArgs.Empty);
+                listed = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(explorer, "gridControl").DataSource;
+                Assert.DoesNotContain(listed.Rows.Cast<DataRow>(), r => (string)r["FileName"] == Path.GetFileName(local));
+                explorer.Close();
+
+                ThrashFiles trash = new ThrashFiles();
+                trash.Show();
+                DataTable trashed = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(trash, "gridControl1").DataSource;
+                DataRow inTrash = trashed.Rows.Cast<DataRow>().Single(r => (string)r["FileName"] == Path.GetFileName(local));
+                Assert.Equal("주보 2026", System.Text.Encoding.UTF8.GetString(
+                    new zalvaNex.Files.Transfer.FileTransferClient.FileTransferServiceClient().DownloadFile((string)inTrash["DiskPath"])));
+                trash.Close();
+            });
+            Assert.Single(boxes);
+        }
+
+        // D1: a file sent to another user is in his received files and in the sender's sent files.
+        [Fact]
+        public void FileSentToAnotherUser_IsInHisReceivedFiles()
+        {
+            FilesDoc root = new FilesDoc { FileCategory = FilesDoc.FileCategory_ShareFolder, OwnerUserID = ClientUserDoc.UserID };
+            root.FindRootByFileCategory();
+            FilesDoc file = new FilesDoc { ParentID = root.ID, FileName = "order.pdf", FileType = FilesDoc.FileType_File, DiskPath = root.DiskPath + "/order.pdf" };
+            file.Create();
+            new SendFile { FilesDoc = file }.Send("deacon");
+
+            ClientUserDoc.UserID = "deacon";
+            Ui.Run(() =>
+            {
+                ReceiveFiles received = new ReceiveFiles();
+                received.Show();
+                Assert.Contains(received.Rows.Rows.Cast<DataRow>(), r => (string)r["FileName"] == "order.pdf" && (string)r["SendUserID"] == "keeper");
+                received.Close();
+            });
+            ClientUserDoc.UserID = "keeper";
+            FilesDoc sent = new FilesDoc { SendUserID = "keeper" };
+            Assert.Contains(sent.FindSent().Tables[0].Rows.Cast<DataRow>(), r => (string)r["OwnerUserID"] == "deacon");
+        }
+
+        // D3: a user added through the user dialog is in the church's user list and can sign in.
+        [Fact]
+        public void UserAdded_ShowsInUserList_AndCanSignIn()
+        {
+            string id = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Ui.Run(() =>
+            {
+                ClientUserDlg dlg = new ClientUserDlg();
+                dlg.LoadData(-1);
+                dlg.Show();
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserID").Text = id;
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserName").Text = "집사";
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserPassword").Text = "pw1234";
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserPassword2").Text = "pw1234";
+                Assert.True(dlg.CreateData());
+                dlg.Close();
+
+                ClientUserList list = new ClientUserList();
+                list.Show();
+                DataTable users = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(list, "grdClientUser").DataSource;
+                Assert.Contains(users.Rows.Cast<DataRow>(), r => (string)r["UserID"] == id && (string)r["FullName"] == "집사");
+                list.Close();
+            });
+            Assert.True(new ClientUserManagerDoc().CheckLogin(id, "pw1234"));
+            Assert.False(new ClientUserManagerDoc().CheckLogin(id, "wrong"));
+        }
+
+        // D3: rights given to a user on the users screen's grids are the ones the program checks.
+        [Fact]
+        public void CommandRightsSaved_AreTheOnesTheProgramChecks()
+        {
+            zalvaNex.User.Biz.Command2UserDoc rights = new zalvaNex.User.Biz.Command2UserDoc();
+            DataTable table = rights.FindByUserID(ClientUserDoc.UserID, new[] { "Finance_In" });
+            table.Rows[0]["Use_Re"] = 1;
+            rights.Row2Doc(table.Rows[0]);
+            rights.Update();
+            ClientUserDoc.IsManager = false;
+            Assert.True(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Finance_In, AuthorityCommandDoc.Commands.Read));
+            Assert.False(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Finance_In, AuthorityCommandDoc.Commands.Delete));
+        }
+
+        // S5: my user info saves what I change.
+        [Fact]
+        public void MyUserInfo_SavesTheNewEmail()
+        {
+            ClientUserManagerDoc me = new ClientUserManagerDoc { _UserID = "me" + Guid.NewGuid().ToString("N").Substring(0, 6), _UserPassword = "pw", _UserName = "권사" };
+            me.Create(ClientDBDoc.ClientName);
+            Ui.Run(() =>
+            {
+                UserInfo info = new UserInfo();
+                info.LoadData(me._UserID);
+                info.Show();
+                UserInfoControl control = info.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<UserInfoControl>().Single();
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(control, "textEmail").Text = "kwonsa@church.example";
+                Assert.True(control.UpdateData());
+                info.Close();
+            });
+            ClientUserManagerDoc stored = new ClientUserManagerDoc();
+            stored.FindByUserID(me._UserID);
+            Assert.Equal("kwonsa@church.example", stored._Email);
+        }
+
+        // D4: the wizard refuses a cert code the maker does not know, with the message of that step.
+        [Fact]
+        public void CertWizard_RefusesAnUnknownCertCode()
+        {
+            bool saved = true;
+            List<string> boxes = Ui.Run(() =>
+            {
+                ClientInfoControlWizard wizard = new ClientInfoControlWizard();
+                foreach (string part in new[] { "CertPartEdit1", "CertPartEdit2", "CertPartEdit3", "CertPartEdit4" })
+                    Ui.Field<DevExpress.XtraEditors.TextEdit>(wizard, part).Text = "A1B";
+                saved = (bool)Ui.Call(wizard, "SaveCertificate");
+            });
+            Assert.False(saved);
+            Assert.Single(boxes);
+        }
+
+        // D4: the payment history of a church that paid nothing lists no payment.
+        [Fact]
+        public void PaymentHistory_ListsNoPayment()
+        {
+            Ui.Run(() =>
+            {
+                ClientPaymentHistory history = new ClientPaymentHistory();
+                history.Show();
+                Assert.Empty(((DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(history, "gridPayments").DataSource).Rows);
+                history.Close();
+            });
+        }
+    }
+
+    // Runs screen code on its own UI thread; a modal box it opens is answered with its first button
+    // (its text kept).
+    static class Ui
+    {
+        public static List<string> Run(Action action)
+        {
+            List<string> boxes = new List<string>();
+            Exception error = null;
+            Thread t = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
+                        Button b = All(f).OfType<Button>().FirstOrDefault(x => x.Visible && x.Enabled);
+                        if (text != null && b != null) b.PerformClick(); else f.Close();
+                    }
+                };
+                timer.Start();
+                try { action(); }
+                catch (Exception e) { error = e; }
+                timer.Stop();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null) throw new Exception("UI: " + string.Join(" | ", boxes), error);
+            return boxes;
+        }
+
+        public static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(name);
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x)) yield return y;
+            }
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using AutoUpdate;
+using Xunit;
+
+namespace zalvaNex.Tests.Programs
+{
+    // P1: the updater's own update logic (frmUpdate.GetTocFromUrl and UpdateFile) against the file list of the
+    // vendor stand-in (update/UpdateXml.asp, files of stubs/vendor/update), the user's "Yes" already given.
+    public class UpdaterTests : IClassFixture<TestDatabase>
+    {
+        public UpdaterTests(TestDatabase db)
+        {
+            VendorServer.Start();
+        }
+
+        // Runs frmUpdate's update over the program folder dir, as AutoUpdateStart does after the dialog.
+        static void Update(string dir)
+        {
+            Exception error = null;
+            Thread t = new Thread(() =>
+            {
+                try
+                {
+                    using (frmUpdate form = new frmUpdate())
+                    {
+                        form.aUpdateUrl = new[] { "http://127.0.0.1:" + VendorServer.Port + "/update" };
+                        form.MainPath = dir;
+                        BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                        typeof(frmUpdate).GetField("isConfirm", flags).SetValue(form, true);
+                        object[] args = { null };
+                        string toc = (string)typeof(frmUpdate).GetMethod("GetTocFromUrl", flags).Invoke(form, args);
+                        typeof(frmUpdate).GetField("UpdateUrl", flags).SetValue(form, args[0]);
+                        typeof(frmUpdate).GetMethod("UpdateFile", flags).Invoke(form, new object[] { toc, null });
+                    }
+                }
+                catch (Exception e) { error = e; }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null) throw new Exception("updater", error);
+        }
+
+        // A file published on the update server, dated a day ago; removed again by the caller.
+        static string Publish(string content)
+        {
+            string published = Path.Combine(ProgramServers.Repo(), "stubs", "vendor", "update", "upd" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(published));
+            File.WriteAllText(published, content);
+            File.SetLastWriteTime(published, DateTime.Now.AddDays(-1));
+            return published;
+        }
+
+        [Fact]
+        public void Update_ReplacesTheLocalFileWhenTheServerHasANewerOne()
+        {
+            string published = Publish("new version");
+            string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string local = Path.Combine(dir, Path.GetFileName(published));
+            File.WriteAllText(local, "old version");
+            File.SetLastWriteTime(local, DateTime.Now.AddDays(-3));
+            try
+            {
+                Update(dir);
+                Assert.Equal("new version", File.ReadAllText(local));
+                Assert.Equal(File.GetLastWriteTime(published).ToString("yyyyMMddHHmm"), File.GetLastWriteTime(local).ToString("yyyyMMddHHmm"));
+            }
+            finally
+            {
+                File.Delete(published);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void Update_WithNothingNewerDownloadsNothing()
+        {
+            string published = Publish("server copy");
+            string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string local = Path.Combine(dir, Path.GetFileName(published));
+            File.WriteAllText(local, "local copy");
+            try
+            {
+                Update(dir);
+                Assert.Equal("local copy", File.ReadAllText(local));
+            }
+            finally
+            {
+                File.Delete(published);
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
