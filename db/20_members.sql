@@ -640,8 +640,8 @@ create or replace view viewallmemberkey as
     select m.memberid, m.birthlunar, substr(m.birthdate, 1, 4) as birthyear, substr(m.birthdate, 6, 2) as birthmonth,
            substr(m.birthdate, 9, 2) as birthday, m.birthdate as birthdate1, '' as birthdate2,
            m.membername, m.membernamereal as membernamecall, f.addrdong as dong, f.addrbunji as bunji, f.addrzip as zip, m.resno,
-           m.entrydate as iniregdt, '2099-12-31'::timestamp as outregdt,
-           0 as outregyn, m.entrydate as membernoleavedt
+           to_char(m.entrydate, 'YYYY-MM-DD') as iniregdt, '2099-12-31'::text as outregdt,
+           0 as outregyn, to_char(m.entrydate, 'YYYY-MM-DD') as membernoleavedt
     from b003_member m left join familyinfo f on f.familyinfoid = m.familyinfoid
     where m.deleted = 0;
 create or replace view tcalendar as
@@ -665,10 +665,17 @@ create or replace function instr(text, integer) returns integer language sql imm
 -- B003_Member keeps its dates as the text the Docs write; FindByBirthDate compares them with dates
 create or replace function text_ge_ts(text, timestamp) returns boolean language sql immutable as 'select nullif($1, '''')::timestamp >= $2';
 create or replace function text_le_ts(text, timestamp) returns boolean language sql immutable as 'select nullif($1, '''')::timestamp <= $2';
+-- and the other way round (EduAttendDoc.FindByEduID compares check dates with registration dates kept as text)
+create or replace function ts_ge_text(timestamp, text) returns boolean language sql immutable as 'select $1 >= nullif($2, '''')::timestamp';
+create or replace function ts_le_text(timestamp, text) returns boolean language sql immutable as 'select $1 <= nullif($2, '''')::timestamp';
 do $$ begin
   if not exists (select 1 from pg_operator where oprname = '>=' and oprleft = 'text'::regtype and oprright = 'timestamp'::regtype) then
     create operator >= (leftarg = text, rightarg = timestamp, function = text_ge_ts);
     create operator <= (leftarg = text, rightarg = timestamp, function = text_le_ts);
+  end if;
+  if not exists (select 1 from pg_operator where oprname = '>=' and oprleft = 'timestamp'::regtype and oprright = 'text'::regtype) then
+    create operator >= (leftarg = timestamp, rightarg = text, function = ts_ge_text);
+    create operator <= (leftarg = timestamp, rightarg = text, function = ts_le_text);
   end if;
 end $$;
 

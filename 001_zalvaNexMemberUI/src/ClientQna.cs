@@ -79,6 +79,10 @@ namespace zalvaNex.Member.UI
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.Columns.AddVisible(Consts.FLD_Subject, "제목");
+            this.gridView1.Columns.AddVisible(Consts.FLD_UserName, "작성자");
+            this.gridView1.Columns.AddVisible(Consts.FLD_Createdt, "작성일");
+            this.gridView1.Columns.AddVisible(Consts.FLD_Attach1Name, "첨부파일");
             this.gridView1.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
             this.buttonPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonPanel.Height = 36;

@@ -490,10 +490,7 @@ namespace zalvaNex.Files.UI
             // 
             this.folderImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("TreeListImageList.ImageStream")));
             this.folderImageList.TransparentColor = System.Drawing.Color.Magenta;
-            this.folderImageList.Images.SetKeyName(0, "catalog_16x16.png");
-            this.folderImageList.Images.SetKeyName(1, "directory.png");
-            this.folderImageList.Images.SetKeyName(2, "taskpane_16x16.png");
-            this.folderImageList.Images.SetKeyName(3, "workpad_16x16.png");
+            // (the names of its images: the images were not in the checkout, the list stays empty)
             // 
             // myFolderPanel
             // 
@@ -969,10 +966,7 @@ namespace zalvaNex.Files.UI
             // 
             this.iconImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
             this.iconImageList.TransparentColor = System.Drawing.Color.Magenta;
-            this.iconImageList.Images.SetKeyName(0, "");
-            this.iconImageList.Images.SetKeyName(1, "");
-            this.iconImageList.Images.SetKeyName(2, "GoogleDoc2013-32x32.png");
-            this.iconImageList.Images.SetKeyName(3, "plone.gif");
+            // (the names of its images: the images were not in the checkout, the list stays empty)
             // 
             // nameGridColumn
             // 

@@ -502,13 +502,13 @@ namespace zalvaNex.Member.UI
             this.schedulerControl.PrintStyles.Add(memoPrintStyle1);
             this.schedulerControl.ResourceNavigator.Visibility = (DevExpress.XtraScheduler.ResourceNavigatorVisibility)IntConstants.ReadValue(672);
             this.schedulerControl.Size = new System.Drawing.Size(IntConstants.ReadValue(676), IntConstants.ReadValue(680));
-            this.schedulerControl.Start = new System.DateTime(IntConstants.ReadValue(684), IntConstants.ReadValue(688), IntConstants.ReadValue(692), IntConstants.ReadValue(696), IntConstants.ReadValue(700), IntConstants.ReadValue(704), IntConstants.ReadValue(708));
+            this.schedulerControl.Start = HiddenParse.Date(IntConstants.ReadValue(684), IntConstants.ReadValue(688), IntConstants.ReadValue(692), IntConstants.ReadValue(696), IntConstants.ReadValue(700), IntConstants.ReadValue(704), IntConstants.ReadValue(708));
             this.schedulerControl.TabIndex = IntConstants.ReadValue(712);
             this.schedulerControl.Text = StringTable.GetText(676);
             this.schedulerControl.ToolTipController = this.toolTipController;
             this.schedulerControl.Views.DayView.ResourcesPerPage = IntConstants.ReadValue(716);
             this.schedulerControl.Views.DayView.TimeRulers.Add(timeRuler1);
-            this.schedulerControl.Views.DayView.VisibleTime = new DevExpress.XtraScheduler.TimeOfDayInterval(System.TimeSpan.Parse(StringTable.GetText(711)), System.TimeSpan.Parse(StringTable.GetText(728)));
+            this.schedulerControl.Views.DayView.VisibleTime = new DevExpress.XtraScheduler.TimeOfDayInterval(HiddenParse.Time(StringTable.GetText(711)), HiddenParse.Time(StringTable.GetText(728)));
             this.schedulerControl.Views.GanttView.Enabled = IntConstants.ReadValue(720) != 0;
             this.schedulerControl.Views.MonthView.ResourcesPerPage = IntConstants.ReadValue(724);
             this.schedulerControl.Views.MonthView.WeekCount = IntConstants.ReadValue(728);
@@ -518,7 +518,7 @@ namespace zalvaNex.Member.UI
             this.schedulerControl.Views.WorkWeekView.ResourcesPerPage = IntConstants.ReadValue(744);
             this.schedulerControl.Views.WorkWeekView.ShowFullWeek = IntConstants.ReadValue(748) != 0;
             this.schedulerControl.Views.WorkWeekView.TimeRulers.Add(timeRuler2);
-            this.schedulerControl.Views.WorkWeekView.VisibleTime = new DevExpress.XtraScheduler.TimeOfDayInterval(System.TimeSpan.Parse(StringTable.GetText(711)), System.TimeSpan.Parse(StringTable.GetText(728)));
+            this.schedulerControl.Views.WorkWeekView.VisibleTime = new DevExpress.XtraScheduler.TimeOfDayInterval(HiddenParse.Time(StringTable.GetText(711)), HiddenParse.Time(StringTable.GetText(728)));
             this.schedulerControl.EditAppointmentFormShowing += new DevExpress.XtraScheduler.AppointmentFormEventHandler(this.OnEditAppointmentFormShowing);
             // 
             // schedulerStorage
@@ -684,7 +684,7 @@ namespace zalvaNex.Member.UI
             // 
             this.dockPanel.Controls.Add(this.dockPanelContainer);
             this.dockPanel.Dock = (DevExpress.XtraBars.Docking.DockingStyle)IntConstants.ReadValue(1108);
-            this.dockPanel.ID = new System.Guid(StringTable.GetText(1773));
+            this.dockPanel.ID = HiddenParse.Guid(StringTable.GetText(1773));
             this.dockPanel.Location = new System.Drawing.Point(IntConstants.ReadValue(1112), IntConstants.ReadValue(1116));
             this.dockPanel.Name = StringTable.GetText(1846);
             this.dockPanel.Options.ShowCloseButton = IntConstants.ReadValue(1120) != 0;

@@ -461,7 +461,7 @@ namespace zalvaNex.Member.UI
             // 
             // dateEditStartDate
             // 
-            this.dateEditStartDate.EditValue = new System.DateTime(IntConstants.ReadValue(39364), IntConstants.ReadValue(39368), IntConstants.ReadValue(39372), IntConstants.ReadValue(39376), IntConstants.ReadValue(39380), IntConstants.ReadValue(39384), IntConstants.ReadValue(39388));
+            this.dateEditStartDate.EditValue = HiddenParse.Date(IntConstants.ReadValue(39364), IntConstants.ReadValue(39368), IntConstants.ReadValue(39372), IntConstants.ReadValue(39376), IntConstants.ReadValue(39380), IntConstants.ReadValue(39384), IntConstants.ReadValue(39388));
             this.dateEditStartDate.Location = new System.Drawing.Point(IntConstants.ReadValue(39392), IntConstants.ReadValue(39396));
             this.dateEditStartDate.Name = StringTable.GetText(45245);
             this.dateEditStartDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -474,7 +474,7 @@ namespace zalvaNex.Member.UI
             // 
             // dateEditEndDate
             // 
-            this.dateEditEndDate.EditValue = new System.DateTime(IntConstants.ReadValue(39432), IntConstants.ReadValue(39436), IntConstants.ReadValue(39440), IntConstants.ReadValue(39444), IntConstants.ReadValue(39448), IntConstants.ReadValue(39452), IntConstants.ReadValue(39456));
+            this.dateEditEndDate.EditValue = HiddenParse.Date(IntConstants.ReadValue(39432), IntConstants.ReadValue(39436), IntConstants.ReadValue(39440), IntConstants.ReadValue(39444), IntConstants.ReadValue(39448), IntConstants.ReadValue(39452), IntConstants.ReadValue(39456));
             this.dateEditEndDate.Location = new System.Drawing.Point(IntConstants.ReadValue(39460), IntConstants.ReadValue(39464));
             this.dateEditEndDate.Name = StringTable.GetText(45260);
             this.dateEditEndDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -487,7 +487,7 @@ namespace zalvaNex.Member.UI
             // 
             // timeEditStartTime
             // 
-            this.timeEditStartTime.EditValue = new System.DateTime(IntConstants.ReadValue(39500), IntConstants.ReadValue(39504), IntConstants.ReadValue(39508), IntConstants.ReadValue(39512), IntConstants.ReadValue(39516), IntConstants.ReadValue(39520), IntConstants.ReadValue(39524));
+            this.timeEditStartTime.EditValue = HiddenParse.Date(IntConstants.ReadValue(39500), IntConstants.ReadValue(39504), IntConstants.ReadValue(39508), IntConstants.ReadValue(39512), IntConstants.ReadValue(39516), IntConstants.ReadValue(39520), IntConstants.ReadValue(39524));
             this.timeEditStartTime.Location = new System.Drawing.Point(IntConstants.ReadValue(39528), IntConstants.ReadValue(39532));
             this.timeEditStartTime.Name = StringTable.GetText(45271);
             this.timeEditStartTime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -498,7 +498,7 @@ namespace zalvaNex.Member.UI
             // 
             // timeEditEndTime
             // 
-            this.timeEditEndTime.EditValue = new System.DateTime(IntConstants.ReadValue(39556), IntConstants.ReadValue(39560), IntConstants.ReadValue(39564), IntConstants.ReadValue(39568), IntConstants.ReadValue(39572), IntConstants.ReadValue(39576), IntConstants.ReadValue(39580));
+            this.timeEditEndTime.EditValue = HiddenParse.Date(IntConstants.ReadValue(39556), IntConstants.ReadValue(39560), IntConstants.ReadValue(39564), IntConstants.ReadValue(39568), IntConstants.ReadValue(39572), IntConstants.ReadValue(39576), IntConstants.ReadValue(39580));
             this.timeEditEndTime.Location = new System.Drawing.Point(IntConstants.ReadValue(39584), IntConstants.ReadValue(39588));
             this.timeEditEndTime.Name = StringTable.GetText(45290);
             this.timeEditEndTime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

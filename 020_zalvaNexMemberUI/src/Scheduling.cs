@@ -499,13 +499,13 @@ namespace zalvaNex.Member.UI
             this.schedulerControl1.PrintStyles.Add(memoPrintStyle1);
             this.schedulerControl1.ResourceNavigator.Visibility = (DevExpress.XtraScheduler.ResourceNavigatorVisibility)IntConstants.ReadValue(40328);
             this.schedulerControl1.Size = new System.Drawing.Size(IntConstants.ReadValue(40332), IntConstants.ReadValue(40336));
-            this.schedulerControl1.Start = new System.DateTime(IntConstants.ReadValue(40340), IntConstants.ReadValue(40344), IntConstants.ReadValue(40348), IntConstants.ReadValue(40352), IntConstants.ReadValue(40356), IntConstants.ReadValue(40360), IntConstants.ReadValue(40364));
+            this.schedulerControl1.Start = HiddenParse.Date(IntConstants.ReadValue(40340), IntConstants.ReadValue(40344), IntConstants.ReadValue(40348), IntConstants.ReadValue(40352), IntConstants.ReadValue(40356), IntConstants.ReadValue(40360), IntConstants.ReadValue(40364));
             this.schedulerControl1.TabIndex = IntConstants.ReadValue(40368);
             this.schedulerControl1.Text = StringTable.GetText(676);
             this.schedulerControl1.ToolTipController = this.toolTipController1;
             this.schedulerControl1.Views.DayView.ResourcesPerPage = IntConstants.ReadValue(40372);
             this.schedulerControl1.Views.DayView.TimeRulers.Add(timeRuler1);
-            this.schedulerControl1.Views.DayView.VisibleTime = new DevExpress.XtraScheduler.TimeOfDayInterval(System.TimeSpan.Parse(StringTable.GetText(711)), System.TimeSpan.Parse(StringTable.GetText(728)));
+            this.schedulerControl1.Views.DayView.VisibleTime = new DevExpress.XtraScheduler.TimeOfDayInterval(HiddenParse.Time(StringTable.GetText(711)), HiddenParse.Time(StringTable.GetText(728)));
             this.schedulerControl1.Views.GanttView.Enabled = IntConstants.ReadValue(40376) != 0;
             this.schedulerControl1.Views.MonthView.ResourcesPerPage = IntConstants.ReadValue(40380);
             this.schedulerControl1.Views.MonthView.WeekCount = IntConstants.ReadValue(40384);
@@ -515,7 +515,7 @@ namespace zalvaNex.Member.UI
             this.schedulerControl1.Views.WorkWeekView.ResourcesPerPage = IntConstants.ReadValue(40400);
             this.schedulerControl1.Views.WorkWeekView.ShowFullWeek = IntConstants.ReadValue(40404) != 0;
             this.schedulerControl1.Views.WorkWeekView.TimeRulers.Add(timeRuler2);
-            this.schedulerControl1.Views.WorkWeekView.VisibleTime = new DevExpress.XtraScheduler.TimeOfDayInterval(System.TimeSpan.Parse(StringTable.GetText(711)), System.TimeSpan.Parse(StringTable.GetText(728)));
+            this.schedulerControl1.Views.WorkWeekView.VisibleTime = new DevExpress.XtraScheduler.TimeOfDayInterval(HiddenParse.Time(StringTable.GetText(711)), HiddenParse.Time(StringTable.GetText(728)));
             this.schedulerControl1.ActiveViewChanged += new System.EventHandler(this.schedulerControl1_ActiveViewChanged);
             this.schedulerControl1.AllowAppointmentCreate += new DevExpress.XtraScheduler.AppointmentOperationEventHandler(this.schedulerControl1_AllowAppointmentCreate);
             this.schedulerControl1.PreparePopupMenu += new DevExpress.XtraScheduler.PreparePopupMenuEventHandler(this.schedulerControl1_PreparePopupMenu);
@@ -729,7 +729,7 @@ namespace zalvaNex.Member.UI
             // 
             this.dockPanel1.Controls.Add(this.dockPanel1_Container);
             this.dockPanel1.Dock = (DevExpress.XtraBars.Docking.DockingStyle)IntConstants.ReadValue(40872);
-            this.dockPanel1.ID = new System.Guid(StringTable.GetText(1773));
+            this.dockPanel1.ID = HiddenParse.Guid(StringTable.GetText(1773));
             this.dockPanel1.Location = new System.Drawing.Point(IntConstants.ReadValue(40876), IntConstants.ReadValue(40880));
             this.dockPanel1.Name = StringTable.GetText(1846);
             this.dockPanel1.Options.ShowCloseButton = IntConstants.ReadValue(40884) != 0;

@@ -52,8 +52,9 @@ namespace zalvaNex.Member.UI
         protected string CheckedCategories()
         {
             string nodes = "";
-            foreach (object item in categoryList.CheckedItems)
-                nodes = nodes + (nodes.Length > 0 ? "," : "") + "'" + item.ToString().Replace("'", "''") + "'";
+            foreach (var item in categoryList.Items)
+                if (item.CheckState == CheckState.Checked)
+                    nodes = nodes + (nodes.Length > 0 ? "," : "") + "'" + item.Value.ToString().Replace("'", "''") + "'";
             return nodes;
         }
 

@@ -29,6 +29,19 @@ namespace zalvaNex.Member.UI
             users.Columns.Add("UserID", typeof(string));
             users.Columns.Add("UserName", typeof(string));
         }
+
+        // A typed data set keeps its own serialization mode (the designer code sets it).
+        public override SchemaSerializationMode SchemaSerializationMode { get; set; } = SchemaSerializationMode.IncludeSchema;
+
+        /// <summary>
+        /// The designer code names the set from the hidden string table; a hidden (empty) name is
+        /// refused by DataSet, so the set then keeps its own name.
+        /// </summary>
+        public new string DataSetName
+        {
+            get { return base.DataSetName; }
+            set { if (!string.IsNullOrEmpty(value)) base.DataSetName = value; }
+        }
     }
 }
 

@@ -91,6 +91,25 @@ namespace zalvaNex.Member.Biz
             return ds;
         }
 
+        /// <summary>All courses of the client, for the course tree of the main window (ID under ParentID).</summary>
+        public DataSet FindByAll()
+        {
+            DataSet ds = null;
+            try
+            {
+                OpenDB();
+                InitSqlCommand();
+                Command.CommandText = "SELECT E.*, E.ID AS EduDocID FROM Edu E WHERE E.ClientName = ? ORDER BY E.RowIndex";
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                ds = ExecuteDataSet();
+            }
+            finally
+            {
+                CloseDB();
+            }
+            return ds;
+        }
+
         public void Update()
         {
             try

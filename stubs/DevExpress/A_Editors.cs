@@ -20,6 +20,7 @@ namespace DevExpress.XtraEditors
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowFormSkin { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     public class XtraUserControl : UserControl
@@ -1132,5 +1133,5 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return Convert.ToString(editValue); } set { EditValue = value; } }
     }
 
-    public class CheckedListBoxControl : CheckedListBox { }
+    public class CheckedListBoxControl : CheckedListBox { public new DevExpress.XtraEditors.Repository.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Repository.CheckedListBoxItemCollection(); public new System.Collections.Generic.List<object> CheckedItems => Items.FindAll(i => i.CheckState == CheckState.Checked).ConvertAll(i => i.Value); }
 }

@@ -921,41 +921,129 @@ namespace DevExpress.XtraScheduler.UI
         public AppointmentFormController(SchedulerControl control, Appointment apt) : base(control, apt) { }
     }
 
-    /// <summary>The recurrence form: plain controls for the recurrence type, interval and end.</summary>
+    /// <summary>A recurrence pattern panel: "every N" with its labels, named as the form's callers look them up.</summary>
+    public class RecurrenceControlBase : UserControl
+    {
+        internal readonly NumericUpDown Every = new NumericUpDown { Minimum = 1, Maximum = 999, Value = 1, Left = 60, Top = 4, Width = 60 };
+        protected Label AddLabel(string name, string text, int left, int top) { Label l = new Label { Name = name, Text = text, Left = left, Top = top + 4, AutoSize = true }; Controls.Add(l); return l; }
+        public RecurrenceControlBase() { Height = 60; Width = 330; Controls.Add(Every); AddLabel("lblEvery", "Every", 4, 4); }
+    }
+    public class DailyRecurrenceControl : RecurrenceControlBase
+    {
+        public DailyRecurrenceControl() { AddLabel("lblEveryNDaysDescription", "day(s)", 126, 4); AddLabel("lblWeekDaysOnlyDescription", "Every weekday", 4, 32); }
+    }
+    public class WeeklyRecurrenceControl : RecurrenceControlBase
+    {
+        public WeeklyRecurrenceControl() { AddLabel("lblEveryWeekDescription", "week(s)", 126, 4); }
+    }
+    public class MonthlyRecurrenceControl : RecurrenceControlBase
+    {
+        internal readonly NumericUpDown Day = new NumericUpDown { Name = "edtMonthlyDay", Minimum = 1, Maximum = 31, Value = 1, Left = 200, Top = 4, Width = 50 };
+        public MonthlyRecurrenceControl()
+        {
+            Controls.Add(Day);
+            AddLabel("lblEveryMonth", "month(s) on day", 126, 4);
+            AddLabel("lblEvery2", "", 4, 32);
+            AddLabel("lblEvery3", "", 60, 32);
+            AddLabel("lblEveryMonths", "", 126, 32);
+        }
+    }
+    public class YearlyRecurrenceControl : RecurrenceControlBase
+    {
+        public YearlyRecurrenceControl()
+        {
+            AddLabel("lblEveryMonth", "year(s)", 126, 4);
+            Controls.Add(new TextBox { Name = "edtRegenerateDay", Left = 200, Top = 4, Width = 50 });
+        }
+    }
+
+    /// <summary>The recurrence form: time, pattern (daily/weekly/monthly/yearly) and range of the pattern appointment.
+    /// OK writes the choice to the pattern's RecurrenceInfo; Remove Recurrence answers Abort.</summary>
     public class AppointmentRecurrenceForm : DevExpress.XtraEditors.XtraForm
     {
         protected readonly Appointment Pattern;
         protected readonly AppointmentFormControllerBase Controller;
-        readonly ComboBox type = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Left = 10, Top = 10, Width = 200 };
-        readonly NumericUpDown every = new NumericUpDown { Left = 10, Top = 40, Minimum = 1, Maximum = 999, Value = 1 };
-        readonly NumericUpDown count = new NumericUpDown { Left = 10, Top = 70, Minimum = 0, Maximum = 999 };
-        public AppointmentRecurrenceForm() { }
+        protected GroupBox grpAptTime = new GroupBox { Text = "Appointment time", Left = 8, Top = 8, Width = 460, Height = 60 };
+        protected GroupBox grpRecurrencePattern = new GroupBox { Text = "Recurrence pattern", Left = 8, Top = 74, Width = 460, Height = 130 };
+        protected GroupBox grpRecurrenceRange = new GroupBox { Text = "Range of recurrence", Left = 8, Top = 210, Width = 460, Height = 110 };
+        protected Label lblStart = new Label { Text = "Start:", Left = 8, Top = 26, AutoSize = true };
+        protected Label lblEnd = new Label { Text = "End:", Left = 160, Top = 26, AutoSize = true };
+        protected Label lblDuration = new Label { Text = "Duration:", Left = 310, Top = 26, AutoSize = true };
+        protected Label lblRangeStart = new Label { Text = "Start:", Left = 8, Top = 26, AutoSize = true };
+        protected Label lblRangeOccurrencesCount = new Label { Text = "occurrences", Left = 330, Top = 54, AutoSize = true };
+        protected RadioButton chkDaily = new RadioButton { Text = "Daily", Left = 8, Top = 20 };
+        protected RadioButton chkWeekly = new RadioButton { Text = "Weekly", Left = 8, Top = 45 };
+        protected RadioButton chkMonthly = new RadioButton { Text = "Monthly", Left = 8, Top = 70 };
+        protected RadioButton chkYearly = new RadioButton { Text = "Yearly", Left = 8, Top = 95 };
+        protected RadioButton chkNoEndDate = new RadioButton { Text = "No end date", Left = 200, Top = 22, Width = 200 };
+        protected RadioButton chkEndAfterNumberOfOccurrences = new RadioButton { Text = "End after:", Left = 200, Top = 50, Width = 100 };
+        protected RadioButton chkEndByDate = new RadioButton { Text = "End by:", Left = 200, Top = 78, Width = 100 };
+        protected Button btnOk = new Button { Text = "OK", DialogResult = DialogResult.OK, Left = 150, Top = 330 };
+        protected Button btnCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Left = 240, Top = 330 };
+        protected Button btnRemoveRecurrence = new Button { Text = "Remove Recurrence", DialogResult = DialogResult.Abort, Left = 330, Top = 330, Width = 130 };
+        protected DailyRecurrenceControl dailyRecurrenceControl1 = new DailyRecurrenceControl { Left = 120, Top = 18 };
+        protected WeeklyRecurrenceControl weeklyRecurrenceControl1 = new WeeklyRecurrenceControl { Left = 120, Top = 18 };
+        protected MonthlyRecurrenceControl monthlyRecurrenceControl1 = new MonthlyRecurrenceControl { Left = 120, Top = 18 };
+        protected YearlyRecurrenceControl yearlyRecurrenceControl1 = new YearlyRecurrenceControl { Left = 120, Top = 18 };
+        readonly DateTimePicker rangeStart = new DateTimePicker { Left = 60, Top = 22, Width = 120, Format = DateTimePickerFormat.Short };
+        readonly DateTimePicker rangeEnd = new DateTimePicker { Left = 300, Top = 76, Width = 120, Format = DateTimePickerFormat.Short };
+        readonly NumericUpDown occurrences = new NumericUpDown { Left = 300, Top = 50, Width = 28, Minimum = 1, Maximum = 999, Value = 10 };
+
+        public AppointmentRecurrenceForm() { Build(); }
         public AppointmentRecurrenceForm(Appointment pattern, FirstDayOfWeek firstDayOfWeek, AppointmentFormControllerBase controller)
         {
             Pattern = pattern;
             Controller = controller;
-            Text = "Recurrence";
-            Width = 260; Height = 200;
-            foreach (RecurrenceType t in new[] { RecurrenceType.Daily, RecurrenceType.Weekly, RecurrenceType.Monthly, RecurrenceType.Yearly }) type.Items.Add(t);
-            RecurrenceInfo ri = pattern?.RecurrenceInfo ?? new RecurrenceInfo();
-            type.SelectedItem = ri.Type;
-            every.Value = Math.Max(1, ri.Periodicity);
-            count.Value = ri.OccurrenceCount;
-            Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Left = 10, Top = 110 };
-            Button remove = new Button { Text = "Remove", DialogResult = DialogResult.Abort, Left = 90, Top = 110 };
-            Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Left = 170, Top = 110, Width = 60 };
-            ok.Click += (s, e) =>
+            Build();
+            RecurrenceInfo ri = pattern?.RecurrenceInfo ?? new RecurrenceInfo { Start = pattern?.Start ?? DateTime.Today };
+            if (pattern != null)
             {
-                if (Pattern == null) return;
-                if (Pattern.RecurrenceInfo == null) Pattern.RecurrenceInfo = new RecurrenceInfo { Start = Pattern.Start, End = Pattern.End };
-                Pattern.RecurrenceInfo.Type = (RecurrenceType)(type.SelectedItem ?? RecurrenceType.Daily);
-                Pattern.RecurrenceInfo.Periodicity = (int)every.Value;
-                Pattern.RecurrenceInfo.OccurrenceCount = (int)count.Value;
-                Pattern.RecurrenceInfo.Range = count.Value > 0 ? RecurrenceRange.OccurrenceCount : RecurrenceRange.NoEndDate;
-            };
-            Controls.AddRange(new Control[] { type, every, count, ok, remove, cancel });
-            AcceptButton = ok;
-            CancelButton = cancel;
+                lblStart.Text = "Start: " + pattern.Start.ToShortTimeString();
+                lblEnd.Text = "End: " + pattern.End.ToShortTimeString();
+                lblDuration.Text = "Duration: " + (pattern.End - pattern.Start);
+            }
+            (ri.Type == RecurrenceType.Weekly ? chkWeekly : ri.Type == RecurrenceType.Monthly ? chkMonthly : ri.Type == RecurrenceType.Yearly ? chkYearly : chkDaily).Checked = true;
+            foreach (RecurrenceControlBase c in PatternControls) c.Every.Value = Math.Max(1, Math.Min(999, ri.Periodicity));
+            monthlyRecurrenceControl1.Day.Value = Math.Max(1, Math.Min(31, ri.DayNumber == 0 ? ri.Start.Day : ri.DayNumber));
+            rangeStart.Value = ri.Start == DateTime.MinValue ? DateTime.Today : ri.Start.Date;
+            (ri.Range == RecurrenceRange.OccurrenceCount ? chkEndAfterNumberOfOccurrences : ri.Range == RecurrenceRange.EndByDate ? chkEndByDate : chkNoEndDate).Checked = true;
+            if (ri.OccurrenceCount > 0) occurrences.Value = Math.Min(999, ri.OccurrenceCount);
+            if (ri.End > DateTime.MinValue && ri.End.Year > 1900) rangeEnd.Value = ri.End.Date;
+            ShowPattern();
+        }
+        RecurrenceControlBase[] PatternControls { get { return new RecurrenceControlBase[] { dailyRecurrenceControl1, weeklyRecurrenceControl1, monthlyRecurrenceControl1, yearlyRecurrenceControl1 }; } }
+        void Build()
+        {
+            Text = "Appointment Recurrence";
+            Width = 490; Height = 400;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            grpAptTime.Controls.AddRange(new Control[] { lblStart, lblEnd, lblDuration });
+            grpRecurrencePattern.Controls.AddRange(new Control[] { chkDaily, chkWeekly, chkMonthly, chkYearly, dailyRecurrenceControl1, weeklyRecurrenceControl1, monthlyRecurrenceControl1, yearlyRecurrenceControl1 });
+            grpRecurrenceRange.Controls.AddRange(new Control[] { lblRangeStart, rangeStart, chkNoEndDate, chkEndAfterNumberOfOccurrences, occurrences, lblRangeOccurrencesCount, chkEndByDate, rangeEnd });
+            Controls.AddRange(new Control[] { grpAptTime, grpRecurrencePattern, grpRecurrenceRange, btnOk, btnCancel, btnRemoveRecurrence });
+            foreach (RadioButton r in new[] { chkDaily, chkWeekly, chkMonthly, chkYearly }) r.CheckedChanged += (s, e) => ShowPattern();
+            AcceptButton = btnOk;
+            CancelButton = btnCancel;
+            btnOk.Click += (s, e) => Apply();
+        }
+        void ShowPattern()
+        {
+            dailyRecurrenceControl1.Visible = chkDaily.Checked;
+            weeklyRecurrenceControl1.Visible = chkWeekly.Checked;
+            monthlyRecurrenceControl1.Visible = chkMonthly.Checked;
+            yearlyRecurrenceControl1.Visible = chkYearly.Checked;
+        }
+        void Apply()
+        {
+            if (Pattern == null) return;
+            RecurrenceInfo ri = Pattern.RecurrenceInfo ?? (Pattern.RecurrenceInfo = new RecurrenceInfo());
+            ri.Type = chkWeekly.Checked ? RecurrenceType.Weekly : chkMonthly.Checked ? RecurrenceType.Monthly : chkYearly.Checked ? RecurrenceType.Yearly : RecurrenceType.Daily;
+            ri.Periodicity = (int)(chkWeekly.Checked ? weeklyRecurrenceControl1 : chkMonthly.Checked ? monthlyRecurrenceControl1 : chkYearly.Checked ? (RecurrenceControlBase)yearlyRecurrenceControl1 : dailyRecurrenceControl1).Every.Value;
+            ri.DayNumber = (int)monthlyRecurrenceControl1.Day.Value;
+            ri.Start = rangeStart.Value.Date + Pattern.Start.TimeOfDay;
+            ri.Range = chkEndAfterNumberOfOccurrences.Checked ? RecurrenceRange.OccurrenceCount : chkEndByDate.Checked ? RecurrenceRange.EndByDate : RecurrenceRange.NoEndDate;
+            ri.OccurrenceCount = (int)occurrences.Value;
+            ri.End = rangeEnd.Value.Date;
         }
         public bool ShowExceptionsRemoveMsgBox() { return true; }
         public void SetMenuManager(object menuManager) { }

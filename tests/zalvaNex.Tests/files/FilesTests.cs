@@ -168,17 +168,25 @@ namespace zalvaNex.Tests.Files
             Assert.Single(boxes);
         }
 
-        // D4: the payment history of a church that paid nothing lists no payment.
+        // D4: the licence payment form orders nothing: no service has a price (the maker's stand-in
+        // prices none), so a payment asked for finds no item and no billing is made.
         [Fact]
-        public void PaymentHistory_ListsNoPayment()
+        public void LicencePayment_OrdersNothing()
         {
-            Ui.Run(() =>
+            ClientUserManagerDoc user = new ClientUserManagerDoc { _UserID = "pay" + Guid.NewGuid().ToString("N").Substring(0, 6), _UserPassword = "pw" };
+            user.Create(ClientDBDoc.ClientName);
+            List<string> boxes = Ui.Run(() =>
             {
-                ClientPaymentHistory history = new ClientPaymentHistory();
-                history.Show();
-                Assert.Empty(((DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(history, "gridPayments").DataSource).Rows);
-                history.Close();
+                ClientPayment pay = new ClientPayment();
+                pay.Show();
+                Ui.Call(pay, "btnAppAdd_Click", pay, EventArgs.Empty);
+                Assert.Equal(0, Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(pay, "gridViewPayment").RowCount);
+                Ui.Call(pay, "btnPayment_Click_new", pay, EventArgs.Empty);
+                pay.Close();
             });
+            Assert.Equal(2, boxes.Count);
+            Assert.Contains("no price", boxes[0]);
+            Assert.Equal("결제할 품목이 없습니다.", boxes[1]);
         }
     }
 

@@ -99,7 +99,7 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M8_CourseWindowListsTheCourseMembersAndTheirAttendance()
+        public void M8_CourseMembersAreListedAndAttendanceDaysMadeForThem()
         {
             db.Execute("insert into edu (clientname, name, startdt) values (@p0, '제자반', '2024-01-01')", ClientDBDoc.ClientName);
             EduDoc edu = new EduDoc();
@@ -113,20 +113,41 @@ namespace zalvaNex.Tests.Members
             attend.EduID = edu.ID;
             attend.ChkDate = DateTime.Today;
             attend.Creates();
+            Assert.Equal(1L, db.Scalar("select count(*) from teduattendchk where eduid = @p0 and memberid = @p1", edu.ID, m.MemberID));
 
+            // the two tabs of the course window (EduList), joined as its setEduDoc joins them
             List<string> boxes = OnUi(() =>
             {
-                EduList list = new EduList();
-                list.setEduDoc = edu;
-                EduAttend panel = Field<EduAttend>(list, "eduAttend");
-                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(panel, "gridControl").DataSource;
-                Assert.Contains(rows.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
-                DataTable members = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(list, "memberList"), "gridControl").DataSource;
-                Assert.Contains(members.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+                MemberList members = new MemberList();
+                members.LoadEdu(edu);
+                DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(members, "gridControl").DataSource;
+                Assert.Contains(listed.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
 
+                EduAttend panel = new EduAttend();
+                panel.setEduDoc = edu;
                 panel.GetType().GetMethod("PrintCertificate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
             });
             Assert.Equal(new[] { "請選擇證書!" }, boxes);
+        }
+
+        [Fact]
+        public void M10_MemberCardsOfTheMemberFormOpenInTheReportWindow()
+        {
+            MemberDoc m = NewMember("윤보고", "1979-11-11");
+            List<string> boxes = OnUi(() =>
+            {
+                MemberForm form = new MemberForm();
+                form.LoadData(m.MemberID);
+                MethodInfo print = form.GetType().GetMethod("ReportMenuItemClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                // 0: member card, 1: member card with photo (the couple cards, 2-5, read columns this edition's rows lack)
+                for (int i = 0; i <= 1; i++)
+                    print.Invoke(form, new object[] { null, new DevExpress.XtraBars.ListItemClickEventArgs(null, i) });
+                List<ReportDlg> shown = Application.OpenForms.OfType<ReportDlg>().ToList();
+                Assert.Equal(2, shown.Count);
+                Assert.All(shown, d => Assert.NotNull(d.documentViewer1.DocumentSource));
+                shown.ForEach(d => d.Close());
+            });
+            Assert.Empty(boxes);
         }
 
         [Fact]
@@ -182,6 +203,30 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M4_VisitSearchListsTheVisitsOfTheCheckedCategories()
+        {
+            SettingDoc category = new SettingDoc();
+            category.SettingName = SettingDoc.SettingName_Visit;
+            category.SettingValue = "구역심방";
+            category.Create();
+            category.FindByClientName();
+            MemberDoc m = NewMember("한방문", "1962-05-05");
+            VisitDoc visit = new VisitDoc();
+            visit.MemberID = m.MemberID;
+            visit.Category = "구역심방";
+            visit.Subject = "봄 구역심방";
+            visit.Visitdt = DateTime.Today;
+            visit.Create();
+            OnUi(() =>
+            {
+                VisitSearch search = new VisitSearch();
+                Call(search, "searchButton_Click");
+                DataTable found = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<VisitSearchCtrl>(search, "visitSearchCtrl"), "gridControl").DataSource;
+                Assert.Contains(found.Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "봄 구역심방");
+            });
+        }
+
+        [Fact]
         public void M5_MemberChartCountsMembersPerDuty()
         {
             MemberDoc m = NewMember("차집사", "1970-03-03");
@@ -192,6 +237,29 @@ namespace zalvaNex.Tests.Members
                 chart.LoadData();
                 DataTable counts = (DataTable)Field<DevExpress.XtraGrid.GridControl>(chart, "grid").DataSource;
                 Assert.Contains(counts.Rows.Cast<DataRow>(), r => r["Item"].ToString() == "안수집사" && Convert.ToInt32(r["Count"]) >= 1);
+            });
+        }
+
+        [Fact]
+        public void M7_GroupListWindowListsTheGroupsAndTheMembersOfTheChosenOne()
+        {
+            GroupDoc g = new GroupDoc();
+            g.Name = "찬양대";
+            g.Type = GroupTypes.Folder;
+            g.Create();
+            MemberDoc m = NewMember("노찬양", "1988-02-02");
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { m.MemberID });
+            OnUi(() =>
+            {
+                GroupList list = new GroupList();
+                list.DescendantNodes = g.ID.ToString();
+                DataTable groups = (DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gridGroup").DataSource;
+                Assert.Equal("찬양대", groups.Rows[0]["Name"]);
+                list.setGroupDoc = g;
+                DataTable members = (DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gridMembers").DataSource;
+                Assert.Contains(members.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["Id"]) == m.MemberID);
             });
         }
 

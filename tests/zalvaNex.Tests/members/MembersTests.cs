@@ -176,14 +176,14 @@ namespace zalvaNex.Tests.Members
         public void Settings_ValuesOfOneNameInOrder()
         {
             SettingDoc s = new SettingDoc();
-            s.SettingName = SettingDoc.SettingName_Visit;
-            s.SettingValue = "대심방";
+            s.SettingName = SettingDoc.SettingName_Shin;
+            s.SettingValue = "모태신앙";
             s.Create();
-            s.SettingValue = "병문안";
+            s.SettingValue = "새신자";
             s.Create();
             s.FindByClientName();
-            DataRow[] rows = s.SettingValues(SettingDoc.SettingName_Visit);
-            Assert.Equal(new[] { "대심방", "병문안" }, Array.ConvertAll(rows, r => r["SettingValue"].ToString()));
+            DataRow[] rows = s.SettingValues(SettingDoc.SettingName_Shin);
+            Assert.Equal(new[] { "모태신앙", "새신자" }, Array.ConvertAll(rows, r => r["SettingValue"].ToString()));
         }
     }
 

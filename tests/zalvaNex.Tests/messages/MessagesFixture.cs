@@ -38,7 +38,8 @@ namespace zalvaNex.Tests.Messages
             foreach (string t in new[] { "message_send where messageid in (select messageid from message where clientname = @c)",
                                          "message2user where messageid in (select messageid from message where clientname = @c)",
                                          "message where clientname = @c", "messageuser where clientname = @c",
-                                         "message_charge where clientname = @c", "returnphone where userid = @c" })
+                                         "message_charge where clientname = @c", "returnphone where userid = @c",
+                                         "smsaddress where clientname = @c" })
                 Rows("delete from " + t, client);
             ClientDBDoc.ClientName = client;
             ClientUserDoc.UserID = "tester";
@@ -66,7 +67,6 @@ namespace zalvaNex.Tests.Messages
             u.Cash = cash;
             u.Create1();
         }
-
     }
 
     // Runs screen code on its own UI thread; the message boxes it opens are answered with their first

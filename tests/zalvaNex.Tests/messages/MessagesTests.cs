@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Npgsql;
 using Xunit;
 using zalvaNex.Common.Biz;
 using zalvaNex.Message;

@@ -2,8 +2,9 @@
 // holders) that the code reads from a resource which is not in the checkout. They stay hidden: no
 // value is decoded or written in their place; each reader answers the empty value of its type
 // (0, 0f, 0d, "", no container, an empty data set or list), as the other parts' readers do. Only a
-// hidden single of the screens' designer code reads as the default font size, not 0f: those values
-// are font sizes, and a font of size 0 is refused, so a 0 would keep the screen from opening.
+// hidden single reads as the default font size, not 0f: the screens' and reports' designer code
+// gives fonts their size with it, and a font of size 0 is refused, so a 0 would keep the screen or
+// report from opening (the same value then stands in the positions and sizes read with it).
 namespace zalvaNex.Member
 {
     internal static class IntConstants
@@ -39,7 +40,7 @@ namespace zalvaNex.Member
     internal static class EmbeddedData
     {
         internal static int ReadInt(int id) => 0;
-        internal static float ReadFloat(int id) => 0f;
+        internal static float ReadFloat(int id) => zalvaNex.Member.HiddenSize.Font;
         internal static double ReadDouble(int id) => 0d;
     }
 
@@ -174,7 +175,7 @@ namespace ReportHelpers
     internal static class EmbeddedData
     {
         internal static int ReadInt(int id) => 0;
-        internal static float ReadFloat(int id) => 0f;
+        internal static float ReadFloat(int id) => zalvaNex.Member.HiddenSize.Font;
         internal static double ReadDouble(int id) => 0d;
     }
 
@@ -189,7 +190,7 @@ namespace Resources
     internal static class IntConstants
     {
         internal static int GetInt(int id) => 0;
-        internal static float GetFloat(int id) => 0f;
+        internal static float GetFloat(int id) => zalvaNex.Member.HiddenSize.Font;
     }
 
     internal static class ComponentHolder

@@ -201,7 +201,7 @@ namespace zalvaNex.Member.Chart
             string fileName = Application.ProductName;
             int iidx = fileName.LastIndexOf("-") + 1;
             if (iidx > 5) fileName = fileName.Substring(iidx, fileName.Length - iidx);
-            dlgSave.Title = WinUtility.StrTran(SR.strXPath2, "data", title);
+            dlgSave.Title = WinUtility.StrTran(ChurchReports.SR.strXPath2, "data", title);
             dlgSave.FileName = fileName;
             dlgSave.Filter = iFilter;
             if (dlgSave.ShowDialog() == DialogResult.OK)

@@ -576,11 +576,7 @@ namespace zalvaNex.User.UI
             // 
             this.imgList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgList.ImageStream")));
             this.imgList.TransparentColor = System.Drawing.Color.Magenta;
-            this.imgList.Images.SetKeyName(0, "group_add.png");
-            this.imgList.Images.SetKeyName(1, "group.png");
-            this.imgList.Images.SetKeyName(2, "group_edit.png");
-            this.imgList.Images.SetKeyName(3, "group_delete.png");
-            this.imgList.Images.SetKeyName(4, "group_key.png");
+            // (the names of its images: the images were not in the checkout, the list stays empty)
             // 
             // fourthTabPage
             // 

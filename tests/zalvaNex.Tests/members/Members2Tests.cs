@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using zalvaNex.Common.Biz;
+using zalvaNex.Member.Biz;
+using zalvaNex.Member.UI;
+
+namespace zalvaNex.Tests.Members
+{
+    // The calendar, birthday, family-change, group-attendance and chart screens, opened directly (behind the payment check).
+    public class Members2Tests : IClassFixture<TestDatabase>
+    {
+        readonly TestDatabase db;
+
+        public Members2Tests(TestDatabase db)
+        {
+            this.db = db;
+            ClientDBDoc.ClientName = "members2";
+            ClientUserDoc.UserID = "tester2";
+            RegistryDoc registry = new RegistryDoc();
+            registry.SetValue("SmartSyncType", "2");
+            registry.SetValue("UseSmartApp", "OFF");
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static void Call(object o, string handler, params object[] args)
+        {
+            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
+        }
+
+        // Runs the screen code on an STA thread, answering (and recording) every message box it opens;
+        // a dialog that fill takes is filled by it instead.
+        static List<string> OnUi(Action action, Func<Form, bool> fill = null)
+        {
+            List<string> boxes = new List<string>();
+            Exception error = null;
+            Thread t = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (fill != null && fill(f)) continue;
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                try { action(); } catch (Exception e) { error = e; }
+                timer.Stop();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null) throw new Exception("UI", error);
+            return boxes;
+        }
+
+        static MemberDoc NewMember(string name, string birthDate)
+        {
+            MemberDoc m = new MemberDoc();
+            m.FamilyInfoID = 0;
+            m.MemberName = name;
+            m.BirthDate = birthDate;
+            m.Create();
+            return m;
+        }
+
+        [Fact]
+        public void M3_BirthdayListOfTheHomePageShowsAMemberBornThisMonth()
+        {
+            DateTime born = new DateTime(1985, DateTime.Today.Month, 1);
+            MemberDoc m = NewMember("생일자", born.ToString("yyyy-MM-dd"));
+            NewMember("다른달", born.AddMonths(1).ToString("yyyy-MM-dd"));
+            OnUi(() =>
+            {
+                MemberBirthSch panel = new MemberBirthSch();
+                panel.LoadData();
+                DevExpress.XtraScheduler.SchedulerStorage storage = Field<DevExpress.XtraScheduler.SchedulerStorage>(panel, "schedulerStorage");
+                DataTable shown = (DataTable)storage.Appointments.DataSource;
+                DataRow row = shown.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+                Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), row["StartTime"]);
+                Assert.DoesNotContain(shown.Rows.Cast<DataRow>(), r => r["MemberName"].ToString() == "다른달");
+                Assert.Contains(storage.Appointments.Items, a => Convert.ToInt32(a.CustomFields["MemberID"]) == m.MemberID);
+            });
+        }
+
+        [Fact]
+        public void M6_ScheduleAddedInTheCalendarIsSavedAndShownAgain()
+        {
+            OnUi(() =>
+            {
+                Scheduling calendar = new Scheduling();
+                DevExpress.XtraScheduler.SchedulerControl control = Field<DevExpress.XtraScheduler.SchedulerControl>(calendar, "schedulerControl1");
+                Call(calendar, "barButtonItem21_ItemClick", null, null);
+                DevExpress.XtraScheduler.Appointment apt = new DevExpress.XtraScheduler.Appointment(DateTime.Today.AddHours(10), DateTime.Today.AddHours(11), "구역예배");
+                apt.CustomFields["AllUser"] = true;
+                apt.CustomFields["AlertTime"] = 10;
+                control.Storage.Appointments.Add(apt);
+            });
+            Assert.Equal(1L, db.Scalar("select count(*) from tbscheduledoc where subject = '구역예배' and userid = 'tester2' and clientuserid = 'members2'"));
+            OnUi(() =>
+            {
+                Scheduling calendar = new Scheduling();
+                Call(calendar, "barButtonItem21_ItemClick", null, null);
+                DevExpress.XtraScheduler.SchedulerStorage storage = Field<DevExpress.XtraScheduler.SchedulerStorage>(calendar, "schedulerStorage1");
+                Assert.Contains(((DataTable)storage.Appointments.DataSource).Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "구역예배");
+            });
+        }
+
+        [Fact]
+        public void M10_FamilyChangeEnteredInTheDialogIsListedForTheFamily()
+        {
+            FamilyInfoDoc family = new FamilyInfoDoc();
+            family.AddrCity = "Busan";
+            family.Create();
+            MemberDoc m = NewMember("이사간", "1975-04-04");
+            m.UpdateFieldString("FamilyInfoID", family.FamilyInfoID.ToString(), m.MemberID.ToString());
+            bool emptyTried = false;
+            List<string> boxes = OnUi(() =>
+            {
+                FamilyChanges changes = new FamilyChanges();
+                changes.FamilyInfoID = family.FamilyInfoID;
+                Call(changes, "AddButton_ItemClick", null, null);
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(changes, "FamilyChangesGrid").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["变更详情"].ToString() == "부산으로 이사");
+            }, f =>
+            {
+                if (!(f is FamilyChangesDlg)) return false;
+                if (!emptyTried)
+                {
+                    emptyTried = true;
+                    Call(f, "okButton_Click");
+                    return true;
+                }
+                if (f.DialogResult == DialogResult.None && Application.OpenForms.Cast<Form>().Count(o => o.Modal) == 1)
+                {
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "memberLookUpEdit").EditValue = m.MemberID;
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "commentTextEdit").Text = "부산으로 이사";
+                    Call(f, "okButton_Click");
+                }
+                return true;
+            });
+            Assert.Equal(new[] { "鍵入成員後，再按下確定鈕." }, boxes);
+            Assert.Equal(1L, db.Scalar("select count(*) from 家庭变更记录 where familyinfoid = @p0", family.FamilyInfoID));
+        }
+
+    }
+}
