@@ -121,12 +121,12 @@ namespace zalvaNex.Member.UI
                     {
                         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                         eduDoc = value;
-                        if (value.Comment.Replace(StringTable.GetText(13730), StringTable.GetText(13735)).Equals(""))
+                        if (HiddenText.Replace(value.Comment, StringTable.GetText(13730), StringTable.GetText(13735)).Equals(""))
                         {
                             ((System.Windows.Forms.Control)this.lblPath).Text = value.Path;
                         }
                         else
-                            ((System.Windows.Forms.Control)this.lblPath).Text = CertNumberFormatter.FormatPath(value.Path, StringTable.GetText(13738), value.Comment.Replace(StringTable.GetText(13730), StringTable.GetText(13735)));
+                            ((System.Windows.Forms.Control)this.lblPath).Text = CertNumberFormatter.FormatPath(value.Path, StringTable.GetText(13738), HiddenText.Replace(value.Comment, StringTable.GetText(13730), StringTable.GetText(13735)));
                         this.Text = value.Name;
                         this.member2EduDoc.EduID = value.ID;
                         this.eduAttend.setEduDoc = eduDoc;

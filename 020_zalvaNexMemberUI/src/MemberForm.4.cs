@@ -189,7 +189,7 @@ namespace zalvaNex.Member.UI
 
                 // InitBunji is assigned before the empty-code check, so it holds the bunji text
                 // with string-table entry 13735 removed even when the search stops here.
-                findZip.InitBunji = bunjiEdit.Text.Replace(Support.StringTable.GetText(13735), "");
+                findZip.InitBunji = HiddenText.Replace(bunjiEdit.Text, Support.StringTable.GetText(13735), "");
 
                 if (zipCodeEdit.Text.Trim().Equals(""))
                 {

@@ -31,7 +31,7 @@ namespace zalvaNex.Manager
         private void ShowDefaultPicture(object sender, System.EventArgs e)
         {
             masterStampPicture.Image =
-                global::App.Utilities.ImageHolder.Image;
+                App.Utilities.ImageHolder.Image;
         }
 
         private void HandleKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)

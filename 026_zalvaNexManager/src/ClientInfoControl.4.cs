@@ -15,72 +15,6 @@ namespace zalvaNex.Manager
 	/// </summary>
 	public partial class ClientInfoControl : DevExpress.XtraEditors.XtraUserControl
 	{
-        private DevExpress.XtraLayout.LayoutControl layoutControl;
-        private DevExpress.XtraEditors.LabelControl labelControl;
-        private DevExpress.XtraEditors.SimpleButton findButton;
-        private DevExpress.XtraEditors.SimpleButton addressSearchButton;
-        private DevExpress.XtraEditors.SimpleButton stampBrowseButton;
-        private DevExpress.XtraEditors.SimpleButton clientStampBrowseButton;
-        private DevExpress.XtraEditors.TextEdit bunjiTextEdit;
-        private DevExpress.XtraEditors.TextEdit addressTextEdit;
-        private DevExpress.XtraEditors.TextEdit dongTextEdit;
-        private DevExpress.XtraEditors.TextEdit masterNameTextEdit;
-        private DevExpress.XtraEditors.TextEdit clientFirmNameTextEdit;
-        private DevExpress.XtraEditors.TextEdit associationTextEdit;
-        private DevExpress.XtraEditors.SimpleButton clearButton;
-        private DevExpress.XtraEditors.TextEdit clientNameTextEdit;
-        private DevExpress.XtraLayout.LayoutControlGroup rootGroup;
-        private DevExpress.XtraLayout.LayoutControlItem clientNameItem;
-        private DevExpress.XtraLayout.LayoutControlItem clientStatusItem;
-        private DevExpress.XtraLayout.LayoutControlItem masterStampItem;
-        private DevExpress.XtraLayout.LayoutControlItem clientStampItem;
-        private DevExpress.XtraLayout.LayoutControlItem firmNameItem;
-        private DevExpress.XtraLayout.LayoutControlItem associationItem;
-        private DevExpress.XtraLayout.LayoutControlItem masterNameItem;
-        private DevExpress.XtraLayout.LayoutControlItem clientNumberItem;
-        private DevExpress.XtraLayout.LayoutControlItem zipItem;
-        private DevExpress.XtraLayout.LayoutControlItem dongItem;
-        private DevExpress.XtraLayout.LayoutControlItem bunjiItem;
-        private DevExpress.XtraLayout.LayoutControlItem introduceNameItem;
-        private DevExpress.XtraLayout.LayoutControlItem addressSearchItem;
-        private DevExpress.Utils.ImageCollection imageCollection;
-        private DevExpress.XtraLayout.EmptySpaceItem spacerItem1;
-        private DevExpress.XtraLayout.EmptySpaceItem spacerItem2;
-        private DevExpress.XtraLayout.EmptySpaceItem spacerItem3;
-        private DevExpress.XtraLayout.EmptySpaceItem spacerItem4;
-        private DevExpress.XtraLayout.EmptySpaceItem spacerItem5;
-        private DevExpress.XtraLayout.EmptySpaceItem spacerItem6;
-        private DevExpress.XtraLayout.EmptySpaceItem spacerItem7;
-        private System.Windows.Forms.OpenFileDialog imageOpenDialog;
-        private DevExpress.XtraEditors.PictureEdit masterStampPictureEdit;
-        private DevExpress.XtraEditors.PictureEdit clientStampPictureEdit;
-        private DevExpress.XtraLayout.LayoutControlItem masterStampPictureItem;
-        private DevExpress.XtraLayout.LayoutControlItem clientStampPictureItem;
-        private DevExpress.XtraLayout.EmptySpaceItem spacerItem8;
-        private DevExpress.XtraEditors.TextEdit introduceClientNameEdit;
-        private DevExpress.XtraLayout.LayoutControlItem introduceNameTextItem;
-        private DevExpress.XtraEditors.TextEdit clientNumberTextEdit;
-        private DevExpress.XtraLayout.LayoutControlItem clientNumberTextItem;
-        private DevExpress.XtraLayout.LayoutControlGroup clientAddressGroup;
-        private DevExpress.XtraEditors.TextEdit clientAddress2Edit;
-        private DevExpress.XtraEditors.TextEdit clientNumber2Edit;
-        private DevExpress.XtraEditors.TextEdit clientFirmName2Edit;
-        private DevExpress.XtraLayout.LayoutControlGroup optionsGroup;
-        private DevExpress.XtraLayout.LayoutControlItem evrirelItem;
-        private DevExpress.XtraLayout.LayoutControlItem certPrint1Item;
-        private DevExpress.XtraLayout.LayoutControlItem finAmountPointItem;
-        private DevExpress.XtraEditors.CheckEdit isEvrirelCheckEdit;
-        private DevExpress.XtraLayout.LayoutControlItem certPrint2Item;
-        private DevExpress.XtraEditors.CheckEdit certPrint2CheckEdit;
-        private DevExpress.XtraEditors.CheckEdit certPrint1CheckEdit;
-        private DevExpress.XtraLayout.LayoutControlItem finReturnItem;
-        private DevExpress.XtraLayout.LayoutControlItem finAmountPointItem2;
-        private DevExpress.XtraEditors.SimpleButton addressFindButton;
-        private DevExpress.XtraEditors.TextEdit finReturnPhoneEdit;
-        private DevExpress.XtraLayout.LayoutControlItem finReturnPhoneItem;
-        private DevExpress.XtraLayout.LayoutControlItem finReturnButtonItem;
-        private DevExpress.XtraEditors.CheckEdit finAmountPointCheckEdit;
-        private DevExpress.XtraLayout.LayoutControlItem finAmountPointItem3;
 
 		/// <summary>객체 초기화</summary>
         public ClientDBManagerDoc clientDBManagerDoc = new ClientDBManagerDoc();
@@ -96,7 +30,6 @@ namespace zalvaNex.Manager
 		CreateProgramDoc createProgramDoc = new CreateProgramDoc();
         FindZip findZip = new FindZip();
 
-        private System.ComponentModel.IContainer components = null;
 
 		/// <summary>생성자</summary>
 		public ClientInfoControl()
@@ -119,13 +52,13 @@ namespace zalvaNex.Manager
                 // throws.
                 this.Cursor = Cursors.WaitCursor;
 
-                clientDBManagerDoc.FindByClientName(clientName);
+                clientDBManagerDoc.FindByClientName();
 
                 // The name that was used to look up this record cannot be edited on this screen.
                 clientNameTextEdit.Enabled = false;
                 clientStatusItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
-                clientDBManagerDoc.FindByClientName(clientName);
+                clientDBManagerDoc.FindByClientName();
                 // Every editor is filled from the loaded record. Assigning Text raises the Changed
                 // handlers, which write the same values straight back into clientDBManagerDoc.
                 bunjiTextEdit.Text = clientDBManagerDoc._ClientAddrBunji;				//상세주소
@@ -334,7 +267,7 @@ namespace zalvaNex.Manager
                     ClientDBDoc clientDBDoc = new ClientDBDoc();
                     // Reloads the record for the name held in ClientDBDoc.ClientName after the
                     // save.
-                    clientDBDoc.FindByClientName(ClientDBDoc.ClientName);
+                    clientDBDoc.FindByClientName();
                     bResult = true;
                 }
                 else {

@@ -15,6 +15,7 @@ namespace zalvaNex.Manager
 {
     public partial class ClientInfoControl : DevExpress.XtraEditors.XtraUserControl
     {
+        private DevExpress.XtraLayout.LayoutControl layoutControl;
         private DevExpress.XtraEditors.SimpleButton saveButton;
         private DevExpress.XtraEditors.SimpleButton cancelButton;
         private DevExpress.XtraEditors.SimpleButton browseStampButton;
@@ -26,12 +27,19 @@ namespace zalvaNex.Manager
         private DevExpress.XtraEditors.TextEdit firmNameEdit;
         private DevExpress.XtraEditors.TextEdit associationEdit;
         private DevExpress.XtraEditors.TextEdit clientNameEdit;
+        private DevExpress.XtraLayout.LayoutControlGroup rootGroup;
+        private DevExpress.XtraLayout.LayoutControlItem clientNameItem;
+        private DevExpress.XtraLayout.LayoutControlItem masterNameItem;
+        private DevExpress.XtraLayout.LayoutControlItem firmNameItem;
+        private DevExpress.XtraLayout.LayoutControlItem associationItem;
+        private DevExpress.XtraLayout.LayoutControlItem clientNumberItem;
         private DevExpress.XtraLayout.LayoutControlItem addrZipItem;
         private DevExpress.XtraLayout.LayoutControlItem addrDongItem;
         private DevExpress.XtraLayout.LayoutControlItem addrBunjiItem;
         private DevExpress.XtraLayout.LayoutControlItem denominationItem;
         private DevExpress.XtraLayout.LayoutControlItem hideConversionItem;
         private DevExpress.XtraLayout.LayoutControlItem stampButtonsItem;
+        private DevExpress.Utils.ImageCollection imageCollection;
         private DevExpress.XtraLayout.EmptySpaceItem spacerItemOne;
         private DevExpress.XtraLayout.EmptySpaceItem spacerItemTwo;
         private DevExpress.XtraLayout.EmptySpaceItem spacerItemThree;
@@ -42,10 +50,13 @@ namespace zalvaNex.Manager
         private OpenFileDialog imageDialog;
         private DevExpress.XtraEditors.PictureEdit masterStampPicture;
         private DevExpress.XtraEditors.PictureEdit clientStampPicture;
+        private DevExpress.XtraLayout.LayoutControlItem masterStampItem;
+        private DevExpress.XtraLayout.LayoutControlItem clientStampItem;
         private DevExpress.XtraEditors.TextEdit clientNumberEdit;
         private DevExpress.XtraLayout.LayoutControlItem clientNumberTwoItem;
         private DevExpress.XtraLayout.LayoutControlGroup firmGroup;
         private DevExpress.XtraEditors.TextEdit address2Edit;
+        private DevExpress.XtraEditors.TextEdit clientNumber2Edit;
         private DevExpress.XtraEditors.TextEdit clientFirmNameEdit;
         private DevExpress.XtraLayout.LayoutControlGroup stampGroup;
         private DevExpress.XtraLayout.LayoutControlItem firmNameTwoItem;
@@ -72,6 +83,7 @@ namespace zalvaNex.Manager
         /// </summary>
         private string lastLine = "";
         private FindZip zipFinder = new FindZip();
+        private IContainer components = ContainerHolder.Container;
 
         public ClientInfoControl()
         {

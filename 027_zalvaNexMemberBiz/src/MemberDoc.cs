@@ -711,7 +711,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = @"SELECT * FROM B003_Member WHERE " +
-                                        "MemberID in (" + memberids + ")";
+                                        "MemberID in (" + memberids.TrimEnd(',') + ")";
                 int affectRow = ExecuteNonQuery();
                 ds = ExecuteDataSet();
             }

@@ -109,7 +109,7 @@ namespace System.Data.OleDb
                 if (at >= names.Count) throw new InvalidOperationException("No value given for one or more required parameters.");
                 int p;
                 if (!byName || !slot.TryGetValue(at, out p)) { p = taken.Count; taken.Add(at); if (byName) slot[at] = p; }
-                return "@p" + p;
+                return "@p" + p + (m.Index + m.Length < s.Length && char.IsLetterOrDigit(s[m.Index + m.Length]) ? " " : ""); // "?AND" as written in MemberDoc.FindBySearchEdu
             });
             return Unmask(s, lits);
         }

@@ -117,18 +117,30 @@ namespace zalvaNex.Tests.Files
             Assert.False(new ClientUserManagerDoc().CheckLogin(id, "wrong"));
         }
 
-        // D3: rights given to a user on the users screen's grids are the ones the program checks.
+        // D3: a right ticked for a user on the users screen and saved is the one the program checks.
         [Fact]
-        public void CommandRightsSaved_AreTheOnesTheProgramChecks()
+        public void RightSavedOnUsersScreen_IsTheOneTheProgramChecks()
         {
-            zalvaNex.User.Biz.Command2UserDoc rights = new zalvaNex.User.Biz.Command2UserDoc();
-            DataTable table = rights.FindByUserID(ClientUserDoc.UserID, new[] { "Finance_In" });
-            table.Rows[0]["Use_Re"] = 1;
-            rights.Row2Doc(table.Rows[0]);
-            rights.Update();
+            ClientUserManagerDoc clerk = new ClientUserManagerDoc { _UserID = "clerk" + Guid.NewGuid().ToString("N").Substring(0, 6), _UserPassword = "pw", _UserName = "서기" };
+            clerk.Create(ClientDBDoc.ClientName);
+            List<string> boxes = Ui.Run(() =>
+            {
+                zalvaNex.User.UI.Users users = new zalvaNex.User.UI.Users();
+                users.Show();
+                var list = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(users, "focusedGrid");
+                DataTable rows = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(users, "groupRoleGrid").DataSource;
+                list.FocusedRowHandle = list.GetRowHandle(rows.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Acct"] == clerk._UserID));
+                DataTable rights = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(users, "permissionGrid").DataSource;
+                rights.Rows.Cast<DataRow>().Single(r => (string)r["CommandKey"] == "Member_Search")["Use_Re"] = 1;
+                Ui.Call(users, "processCommand2GroupUser");
+                users.Close();
+            });
+            Assert.Single(boxes);
+            ClientUserDoc.UserID = clerk._UserID;
             ClientUserDoc.IsManager = false;
-            Assert.True(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Finance_In, AuthorityCommandDoc.Commands.Read));
-            Assert.False(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Finance_In, AuthorityCommandDoc.Commands.Delete));
+            Assert.True(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Member_Search, AuthorityCommandDoc.Commands.Read));
+            Assert.False(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Member_Search, AuthorityCommandDoc.Commands.Delete));
+            Assert.False(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Member_MemberInfo, AuthorityCommandDoc.Commands.Read));
         }
 
         // S5: my user info saves what I change.

@@ -169,6 +169,20 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M3_MemberListSearchFindsTheMemberByName()
+        {
+            MemberDoc m = NewMember("석명단", "1984-04-14");
+            OnUi(() =>
+            {
+                MemberSearchsByGroup search = new MemberSearchsByGroup();
+                Field<DevExpress.XtraEditors.TextEdit>(search, "txtCName").Text = "석명단";
+                Call(search, "RunSearch");
+                DataTable found = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(search, "memberList1"), "gridControl").DataSource;
+                Assert.Contains(found.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+            });
+        }
+
+        [Fact]
         public void M3_BirthDatePanelListsMembersByBirthday()
         {
             MemberDoc m = NewMember("유생일", "1999-12-24");
@@ -223,6 +237,40 @@ namespace zalvaNex.Tests.Members
                 Call(search, "searchButton_Click");
                 DataTable found = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<VisitSearchCtrl>(search, "visitSearchCtrl"), "gridControl").DataSource;
                 Assert.Contains(found.Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "봄 구역심방");
+            });
+        }
+
+        [Fact]
+        public void M4_DeletedMembersWindowListsTheDeletedMember()
+        {
+            MemberDoc m = NewMember("주이명", "1950-10-10");
+            m.Deleted = true;
+            m.DeletedComment = "이명";
+            m.Delete();
+            OnUi(() =>
+            {
+                DeletedMembers window = new DeletedMembers();
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(window, "_memberList"), "gridControl").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+            });
+        }
+
+        [Fact]
+        public void M5_EvrirelListShowsTheCareGroupsWithTheirManager()
+        {
+            MemberDoc manager = NewMember("권목자", "1966-06-16");
+            GroupDoc g = new GroupDoc();
+            g.Name = "1목장";
+            g.Type = GroupTypes.Folder;
+            g.Create();
+            g.ManagerID1 = manager.MemberID;
+            g.Update();
+            OnUi(() =>
+            {
+                EvrirelList list = new EvrirelList();
+                list.LoadData();
+                DataTable groups = (DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gridGroups").DataSource;
+                Assert.Contains(groups.Rows.Cast<DataRow>(), r => r["GroupName"].ToString() == "1목장" && r["ManagerName"].ToString() == "권목자");
             });
         }
 

@@ -162,6 +162,16 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M9_BasketLoadsTheDroppedMembersFromTheIdListTheWindowBuilds()
+        {
+            MemberDoc a = NewMember("장바구", "1980-01-02");
+            MemberDoc b = NewMember("장니다", "1981-01-02");
+            // the main window joins the dropped ids with a trailing comma ("3,8,")
+            DataTable rows = new MemberDoc().FindByMemberIDs(a.MemberID + "," + b.MemberID + ",").Tables[0];
+            Assert.Equal(2, rows.Rows.Count);
+        }
+
+        [Fact]
         public void M9_DeniedUserIsRefused()
         {
             DenyUsersDoc d = new DenyUsersDoc();

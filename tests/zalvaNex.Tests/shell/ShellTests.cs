@@ -148,6 +148,118 @@ namespace zalvaNex.Tests
             Assert.Equal("구역이름", db.Scalar("select userlabel from langtext where clientname = 'ShellChurch'"));
         }
 
+        [Fact]
+        public void SkinChosen_IsBackAfterRestart()
+        {
+            string skin = null;
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                RibbonGalleryBarItem gallery = (RibbonGalleryBarItem)Field(main, "galleryBarItem1");
+                GalleryItem darkSide = gallery.Gallery.Groups.Cast<GalleryItemGroup>().SelectMany(g => g.Items.Cast<GalleryItem>()).First(i => i.Caption == "Dark Side");
+                Call(main, "HandleSkinItemClick", gallery, new GalleryItemClickEventArgs(darkSide, gallery.Gallery));
+                main.Dispose();
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle("Blue");
+
+                RibbonForm1 again = new RibbonForm1();
+                Call(again, "RestoreLayout");
+                skin = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
+                again.Dispose();
+            }, f => f.Close());
+
+            Assert.Equal("Dark Side", skin);
+        }
+
+        [Fact]
+        public void QnaQuestion_WithAttachment_ReachesTheVendorAndShowsInTheList()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            ClientUserDoc.UserID = "shell";
+            db.Execute("delete from clientqna where clientname = 'ShellChurch'");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "shell-qna.txt");
+            System.IO.File.WriteAllText(file, "bulletin draft");
+            System.Data.DataRow[] rows = null;
+            RunDialog(() =>
+            {
+                zalvaNex.Member.UI.ClientQna form = new zalvaNex.Member.UI.ClientQna();
+                form.Show();
+                Click(form, "newButton");
+                System.Data.DataTable list = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)form.Controls.Find("gridControl1", true)[0]).DataSource;
+                rows = list.Select("subject = '주보 문의'");
+                form.Close();
+            }, f =>
+            {
+                if (f is zalvaNex.Member.UI.ClientQnaDlg)
+                {
+                    f.Controls.Find("SubjectTextEdit", true)[0].Text = "주보 문의";
+                    f.Controls.Find("ReplyAttachButtonEdit", true)[0].Text = file;
+                    Click(f, "okButton");
+                }
+                else Answer(f, DialogResult.OK);
+            });
+
+            Assert.Single(rows);
+            Assert.Equal("shell-qna.txt", rows[0]["attach1name"]);
+            Assert.Equal("bulletin draft", new System.Net.WebClient().DownloadString(rows[0]["attach1url"].ToString()));
+        }
+
+        [Fact]
+        public void HelpManualAndAbout_Open()
+        {
+            List<string> seen = new List<string>();
+            bool manual = false;
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                Call(main, "ShowHelpDialog", null, null);
+                Call(main, "ShowAbout", null, null);
+                Call(main, "OpenManualForm", null, null);
+                Form m = Application.OpenForms.OfType<zalvaNex.Manual>().FirstOrDefault();
+                manual = m != null && m.Visible;
+                if (m != null) m.Close();
+                main.Dispose();
+            }, f => { seen.Add(f.GetType().Name); f.Close(); });
+
+            Assert.Contains("Help", seen);
+            Assert.Contains("About", seen);
+            Assert.True(manual);
+        }
+
+        [Fact]
+        public void SettingsAndMyUserInfo_Open()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            ClientUserDoc.UserID = "shell";
+            List<string> seen = new List<string>();
+            string userName = null;
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                Call(main, "OpenSettings", null, null);
+                Call(main, "ShowUserInfo", null, null);
+                main.Dispose();
+            }, f =>
+            {
+                seen.Add(f.GetType().Name);
+                if (f is zalvaNex.Manager.UserInfo) userName = Descendants(f).Select(c => c.Text).FirstOrDefault(t => t == "박목사");
+                f.Close();
+            });
+
+            Assert.Contains("Setting", seen);
+            Assert.Equal("박목사", userName);
+        }
+
+        static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Call(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethods(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+        }
+
         static void SignIn(Form login, string user, string password)
         {
             login.Controls.Find("userIdEdit", true)[0].Text = user;

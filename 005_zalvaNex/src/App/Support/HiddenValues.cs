@@ -25,6 +25,16 @@ namespace zalvaNex.Member
         internal static float Font => System.Windows.Forms.Control.DefaultFont.Size;
     }
 
+    // text.Replace with a hidden text to replace: a hidden (empty) one is refused by Replace, so
+    // nothing is replaced then (the course window's comment, the house number of the zip search)
+    internal static class HiddenText
+    {
+        internal static string Replace(string text, string oldValue, string newValue)
+        {
+            return oldValue.Length == 0 ? text : text.Replace(oldValue, newValue);
+        }
+    }
+
     internal static class NumericConstants
     {
         internal static int GetInt32(int id) => 0;
