@@ -36,8 +36,10 @@ start_display() {
     if [ -z "${DISPLAY:-}" ]; then
         export DISPLAY=:93
         Xvfb :93 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+        DISPLAY_PIDS="$!"
         sleep 1
         # forms get their Activated event from a window manager
         matchbox-window-manager -use_titlebar no >/dev/null 2>&1 &
+        DISPLAY_PIDS="$DISPLAY_PIDS $!"
     fi
 }

@@ -5,9 +5,12 @@ source "$(dirname "$0")/env.sh"
 start_postgres
 build_all || { echo "0 passed, 1 failed"; exit 1; }
 start_display
+trap 'kill ${DISPLAY_PIDS:-} 2>/dev/null || true' EXIT
 export ZALVANEX_DB=zalvanex_test
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-mono "$runner" "$OUT/bin/zalvaNex.Tests/Debug/net48/zalvaNex.Tests.dll" -noappdomain -parallel none | tee "$OUT/test.log"
+timeout 2400 mono "$runner" "$OUT/bin/zalvaNex.Tests/Debug/net48/zalvaNex.Tests.dll" -noappdomain -parallel none | tee "$OUT/test.log"
+# the servers the tests started (vendor stand-in, web pages, mail) outlive the runner under Mono
+pkill -f "$OUT/bin/(webhost|smtp|ftp)/" || true
 line=$(grep -E "Total: [0-9]+" "$OUT/test.log" | tail -1)
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/'); failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
 errors=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')

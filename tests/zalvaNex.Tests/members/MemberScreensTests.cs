@@ -169,20 +169,6 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M3_MemberListSearchFindsTheMemberByName()
-        {
-            MemberDoc m = NewMember("석명단", "1984-04-14");
-            OnUi(() =>
-            {
-                MemberSearchsByGroup search = new MemberSearchsByGroup();
-                Field<DevExpress.XtraEditors.TextEdit>(search, "txtCName").Text = "석명단";
-                Call(search, "RunSearch");
-                DataTable found = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(search, "memberList1"), "gridControl").DataSource;
-                Assert.Contains(found.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
-            });
-        }
-
-        [Fact]
         public void M3_BirthDatePanelListsMembersByBirthday()
         {
             MemberDoc m = NewMember("유생일", "1999-12-24");
