@@ -196,6 +196,8 @@ namespace zalvaNex.Member.UI
             this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView, this.bandedGridView, this.layoutView });
             this.gridView.OptionsSelection.MultiSelect = true;
             this.bandedGridView.OptionsSelection.MultiSelect = true;
+            this.bandedGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.OnBandedCellValueChanged);
+            this.layoutView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.OnLayoutCellValueChanged);
             this.gridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutPath, this.layoutFamilyMember, this.layoutItem5, this.layoutEdu, this.layoutItem142, this.layoutItem144, this.FieldEntryDate });
             this.layoutPath.FieldName = "Path";
             this.layoutFamilyMember.FieldName = "FamilyMembers";

@@ -94,7 +94,10 @@ namespace zalvaNex.Common.Biz
             }
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
-            doc.Load(path);
+            using (FileStream stream = File.OpenRead(path))
+            {
+                doc.Load(stream);
+            }
             return doc.DocumentElement.InnerText;
         }
 

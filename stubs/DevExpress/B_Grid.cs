@@ -247,10 +247,10 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AllowMerge { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
@@ -482,8 +482,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
@@ -530,7 +530,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
         public bool AllowCellMerge { get; set; }
         public bool ShowPreview { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowPreviewRowLines { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowPreviewRowLines { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AutoCalcPreviewLineCount { get; set; }
         public bool ShowViewCaption { get; set; }
         public bool ShowBands { get; set; } = true;
@@ -565,7 +565,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int AnimationType { get; set; }
         public int RowHeight { get; set; }
         public int GroupFooterShowMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowButtons { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowButtons { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
     public enum ShowButtonModeEnum { Default = 0, ShowAlways = 1, ShowForFocusedRow = 2, ShowForFocusedCell = 3, ShowOnlyInEditor = 4 }
     public enum ShowFilterPanelMode { Default = 0, ShowAlways = 1, Never = 2 }
@@ -588,8 +588,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowBandsInCustomizationForm { get; set; } = true;
         public bool AllowFieldHiding { get; set; } = true;
         public bool AllowCustomizeCards { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean AllowSortCards { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowFilterCards { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowSortCards { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+        public DevExpress.Utils.DefaultBoolean AllowFilterCards { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool ShowGroupCardCaptions { get; set; } = true;
         public bool ShowGroupCards { get; set; } = true;
         public bool ShowGroupFields { get; set; } = true;
@@ -700,8 +700,8 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public class ColumnViewOptionsClipboard
     {
-        public DevExpress.Utils.DefaultBoolean CopyColumnHeaders { get; set; }
-        public DevExpress.Utils.DefaultBoolean AllowCopy { get; set; }
+        public DevExpress.Utils.DefaultBoolean CopyColumnHeaders { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+        public DevExpress.Utils.DefaultBoolean AllowCopy { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
 
     public class ViewAppearances
@@ -1131,6 +1131,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             dgv.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridColumn c) c.SetWidthSilently(e.Column.Width); };
             dgv.ColumnHeaderMouseClick += (s, e) => { if (!syncing) { selected.Clear(); } };
+            dgv.DataBindingComplete += (s, e) => { bool add = OptionsBehavior.AllowAddRows == DevExpress.Utils.DefaultBoolean.True && list is IBindingList b3 && b3.AllowNew; if (dgv.AllowUserToAddRows != add) dgv.AllowUserToAddRows = add; };
         }
         internal DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyleHandlers;
         internal DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler RowStyleHandlers;

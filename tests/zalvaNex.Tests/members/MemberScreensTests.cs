@@ -151,6 +151,25 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M1_PhoneEditedInTheMemberListIsStored()
+        {
+            MemberDoc m = NewMember("남목록", "1972-02-12");
+            OnUi(() =>
+            {
+                MemberList list = new MemberList();
+                list.setGridView = MemberList.GridView.BandedGrid;
+                list.LoadSearch("남목록", "", "", true, false, false, false);
+                DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView view = Field<DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView>(list, "bandedGridView");
+                view.FocusedRowHandle = 0;
+                view.SetRowCellValue(0, "MobilePhone", "010-5555-0000");
+            });
+            MemberDoc stored = new MemberDoc();
+            stored.MemberID = m.MemberID;
+            stored.FindByID(false);
+            Assert.Equal("010-5555-0000", stored.MobilePhone);
+        }
+
+        [Fact]
         public void M2_MemberSearchDialogListsAndReturnsTheMemberFound()
         {
             MemberDoc m = NewMember("송검색", "1977-07-07");

@@ -125,41 +125,32 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M10_FamilyChangeEnteredInTheDialogIsListedForTheFamily()
+        public void M10_RelatedHouseholdSavedInTheDialogIsListedWithItsMembers()
         {
-            FamilyInfoDoc family = new FamilyInfoDoc();
-            family.AddrCity = "Busan";
-            family.Create();
-            MemberDoc m = NewMember("이사간", "1975-04-04");
-            m.UpdateFieldString("FamilyInfoID", family.FamilyInfoID.ToString(), m.MemberID.ToString());
-            bool emptyTried = false;
-            List<string> boxes = OnUi(() =>
+            FamilyInfoDoc mine = new FamilyInfoDoc();
+            mine.Create();
+            FamilyInfoDoc other = new FamilyInfoDoc();
+            other.Create();
+            MemberDoc m = NewMember("사돈댁", "1950-06-06");
+            m.UpdateFieldString("FamilyInfoID", other.FamilyInfoID.ToString(), m.MemberID.ToString());
+            OnUi(() =>
             {
-                FamilyChanges changes = new FamilyChanges();
-                changes.FamilyInfoID = family.FamilyInfoID;
-                Call(changes, "AddButton_ItemClick", null, null);
-                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(changes, "FamilyChangesGrid").DataSource;
-                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["变更详情"].ToString() == "부산으로 이사");
+                FamilyGroup panel = new FamilyGroup();
+                panel.FamilyInfoId = mine.FamilyInfoID;
+                Call(panel, "tsbNew_ItemClick", null, null);
+                DataTable related = (DataTable)Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gvMyFamily").GridControl.DataSource;
+                DataRow row = related.Rows.Cast<DataRow>().Single();
+                Assert.Equal(other.FamilyInfoID, Convert.ToInt32(row["RelativeFamilyId"]));
+                Assert.Equal("사돈", row["FamilyRelation"]);
             }, f =>
             {
-                if (!(f is FamilyChangesDlg)) return false;
-                if (!emptyTried)
-                {
-                    emptyTried = true;
-                    Call(f, "okButton_Click");
-                    return true;
-                }
-                if (f.DialogResult == DialogResult.None && Application.OpenForms.Cast<Form>().Count(o => o.Modal) == 1)
-                {
-                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "memberLookUpEdit").EditValue = m.MemberID;
-                    Field<DevExpress.XtraEditors.TextEdit>(f, "commentTextEdit").Text = "부산으로 이사";
-                    Call(f, "okButton_Click");
-                }
+                if (!(f is FamilyGroupDlg)) return false;
+                if (Application.OpenForms.Cast<Form>().Count(o => o.Modal) > 1 || f.DialogResult != DialogResult.None) return true;
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "memberLookUp").EditValue = other.FamilyInfoID;
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "relationCombo").Text = "사돈";
+                f.BeginInvoke((Action)(() => Call(f, "okButton_Click")));
                 return true;
             });
-            Assert.Equal(new[] { "鍵入成員後，再按下確定鈕." }, boxes);
-            Assert.Equal(1L, db.Scalar("select count(*) from 家庭变更记录 where familyinfoid = @p0", family.FamilyInfoID));
         }
-
     }
 }

@@ -245,7 +245,7 @@ namespace zalvaNex.Tests
                 f.Close();
             });
 
-            Assert.Contains("Setting", seen);
+            Assert.Equal(new[] { "Setting", "UserInfo" }, seen);
             Assert.Equal("박목사", userName);
         }
 
