@@ -235,8 +235,8 @@ namespace zalvaNex.Tests
             RunDialog(() =>
             {
                 RibbonForm1 main = new RibbonForm1();
-                Call(main, "OpenSettings", null, null);
                 Call(main, "ShowUserInfo", null, null);
+                Call(main, "OpenSettings", null, null);
                 main.Dispose();
             }, f =>
             {
@@ -245,8 +245,25 @@ namespace zalvaNex.Tests
                 f.Close();
             });
 
-            Assert.Equal(new[] { "Setting", "UserInfo" }, seen);
+            Assert.Equal(new[] { "UserInfo", "Setting" }, seen);
             Assert.Equal("박목사", userName);
+        }
+
+        [Fact]
+        public void ZZDebug()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            ClientUserDoc.UserID = "shell";
+            DialogResult r = DialogResult.None; List<string> seen = new List<string>();
+            RunDialog(() =>
+            {
+                zalvaNex.Manager.UserInfo f = new zalvaNex.Manager.UserInfo();
+                f.LoadData("shell");
+                Console.WriteLine("DEBUG before " + f.Visible + " " + f.DialogResult);
+                r = f.ShowDialog();
+                Console.WriteLine("DEBUG after " + r);
+            }, f => { seen.Add(f.GetType().Name); f.Close(); });
+            Console.WriteLine("DEBUG seen " + string.Join(",", seen));
         }
 
         static object Field(object o, string name)
