@@ -421,7 +421,7 @@ namespace DevExpress.XtraBars
             get { return editValue; }
             set
             {
-                if (Equals(editValue, value)) return;
+                if (XtraEditors.BaseEdit.SameValue(editValue, value)) { editValue = value; return; }
                 editValue = value;
                 foreach (var ed in editors) if (!Equals(ed.EditValue, value)) ed.EditValue = value;
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
@@ -434,7 +434,7 @@ namespace DevExpress.XtraBars
             var editor = (edit ?? new RepositoryItemTextEdit()).CreateEditor();
             editor.Dock = DockStyle.Fill;
             if (editValue != null) editor.EditValue = editValue;
-            editor.EditValueChanged += (s, e) => EditValue = editor.EditValue;
+            editor.EditValueChanged += (s, e) => { if (!BaseEdit.SameValue(editValue, editor.EditValue)) EditValue = editor.EditValue; };
             editors.Add(editor);
             host.Controls.Add(editor);
         }

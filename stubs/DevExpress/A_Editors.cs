@@ -63,6 +63,8 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
+        // Sized to its text unless AutoSizeMode is None.
+        public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
         public object StyleController { get; set; }
@@ -248,6 +250,12 @@ namespace DevExpress.XtraEditors
             Size = DefaultEditSize;
         }
 
+        // null and DBNull both mean "no value": a change between them is no change.
+        internal static bool SameValue(object a, object b)
+        {
+            return Equals(a, b) || ((a == null || a is DBNull) && (b == null || b is DBNull));
+        }
+
         protected virtual Size DefaultEditSize { get { return new Size(100, 20); } }
         protected virtual RepositoryItem CreateProperties() { return new RepositoryItem(); }
         protected virtual Control CreateEditor() { return null; }
@@ -277,7 +285,7 @@ namespace DevExpress.XtraEditors
         // Takes a new value: asks EditValueChanging (may cancel), shows it, then raises EditValueChanged.
         protected internal bool SetEditValue(object value, bool show)
         {
-            if (Equals(value, editValue)) return true;
+            if (SameValue(value, editValue)) return true;
             var a = new ChangingEventArgs(editValue, value);
             EditValueChanging?.Invoke(this, a);
             properties.RaiseEditValueChanging(this, a);
@@ -729,34 +737,58 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return Picker.Text; } set { if (DateTime.TryParse(value, out var d)) Time = d; } }
     }
 
-    // A NumericUpDown; EditValue and Value are decimal.
+    // A text box (Controls[0]) with up/down arrows (Controls[1]); EditValue and Value are decimal.
     public class SpinEdit : BaseEdit
     {
+        readonly VScrollBar arrows = new VScrollBar { Dock = DockStyle.Right, Width = 16, Minimum = 0, Maximum = 2, LargeChange = 1, SmallChange = 1, Value = 1, TabStop = false };
+        int decimals;
+        bool thousands;
         protected override RepositoryItem CreateProperties() { return new RepositoryItemSpinEdit(); }
-        protected override Control CreateEditor() { return new NumericUpDown { Minimum = -1000000000, Maximum = 1000000000, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
+        protected override Control CreateEditor() { return new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, TextAlign = HorizontalAlignment.Right }; }
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
-        NumericUpDown Spin { get { return (NumericUpDown)Editor; } }
 
         public SpinEdit()
         {
             editValue = 0m;
-            Spin.ValueChanged += (s, e) => { if (!updating) SetEditValue(Spin.Value, false); };
+            Controls.Add(arrows);
+            Editor.BringToFront();
+            arrows.Scroll += (s, e) =>
+            {
+                if (e.NewValue == 1 || Properties.ReadOnly) return;
+                Value = Clamp(Value + (e.NewValue < 1 ? Properties.Increment : -Properties.Increment));
+                arrows.Value = 1;
+            };
+            Editor.Leave += (s, e) => TakeText();
+            Editor.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Enter) TakeText();
+                else if (e.KeyCode == Keys.Up && !Properties.ReadOnly) Value = Clamp(Value + Properties.Increment);
+                else if (e.KeyCode == Keys.Down && !Properties.ReadOnly) Value = Clamp(Value - Properties.Increment);
+            };
+            ShowValue();
+        }
+
+        decimal Clamp(decimal v)
+        {
+            if (Properties.MinValue == 0 && Properties.MaxValue == 0) return v;
+            return Math.Max(Properties.MinValue, Math.Min(Properties.MaxValue, v));
+        }
+
+        void TakeText()
+        {
+            decimal d;
+            if (decimal.TryParse(Editor.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out d)) Value = Clamp(d);
+            else ShowValue();
         }
 
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            updating = true;
-            try
-            {
-                if (Properties.MinValue != 0 || Properties.MaxValue != 0) { Spin.Minimum = Properties.MinValue; Spin.Maximum = Properties.MaxValue; }
-                Spin.Increment = Properties.Increment;
-                Spin.ReadOnly = Properties.ReadOnly;
-                Spin.DecimalPlaces = Decimals(Properties.DisplayFormat.FormatString ?? "");
-                Spin.ThousandsSeparator = (Properties.DisplayFormat.FormatString ?? "").IndexOfAny(new[] { 'n', 'N', ',' }) >= 0;
-                ShowValueCore();
-            }
-            finally { updating = false; }
+            var format = Properties.DisplayFormat.FormatString ?? "";
+            decimals = Decimals(format);
+            thousands = format.IndexOfAny(new[] { 'n', 'N', ',' }) >= 0;
+            ((TextBox)Editor).ReadOnly = Properties.ReadOnly;
+            ShowValue();
         }
 
         static int Decimals(string format)
@@ -771,9 +803,8 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValueCore()
         {
-            decimal v = Value;
-            if (v < Spin.Minimum) v = Spin.Minimum; else if (v > Spin.Maximum) v = Spin.Maximum;
-            Spin.Value = v;
+            bool formatted = !string.IsNullOrEmpty(Properties.DisplayFormat.FormatString);
+            Editor.Text = formatted ? Value.ToString((thousands ? "N" : "F") + decimals, CultureInfo.CurrentCulture) : (Value / 1.000000000000000000000000000000000m).ToString(CultureInfo.CurrentCulture);
         }
 
         public override object EditValue
@@ -793,7 +824,7 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public override string Text { get { return Spin.Text; } set { decimal d; if (decimal.TryParse(value, out d)) Value = d; } }
+        public override string Text { get { return Editor.Text; } set { decimal d; if (decimal.TryParse(value, out d)) Value = d; } }
     }
 
     public class CalcEdit : SpinEdit { }

@@ -32,7 +32,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPageGroup : Component, ILinksOwner
     {
-        readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Left, AutoSize = true, LayoutStyle = ToolStripLayoutStyle.Flow };
+        readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, LayoutStyle = ToolStripLayoutStyle.Flow, Height = 72, Margin = new Padding(0) };
         bool visible = true;
         string text = "";
         public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(this); }
@@ -49,6 +49,21 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage Page { get; internal set; }
         public event EventHandler CaptionButtonClick;
         internal ToolStrip Strip { get { return strip; } }
+
+        // Items stand in columns of up to three, like the small buttons of a ribbon group.
+        internal void Fit()
+        {
+            ((FlowLayoutSettings)strip.LayoutSettings).FlowDirection = FlowDirection.TopDown;
+            int width = 0, col = 0, n = 0;
+            foreach (ToolStripItem i in strip.Items)
+            {
+                if (!i.Available) continue;
+                col = Math.Max(col, i.GetPreferredSize(Size.Empty).Width + i.Margin.Horizontal);
+                if (++n == 3) { width += col; col = 0; n = 0; }
+            }
+            width += col;
+            strip.Width = Math.Max(width + 4, 20);
+        }
         ToolStripItemCollection ILinksOwner.LinkItems { get { return strip.Items; } }
         bool ILinksOwner.IsMenu { get { return false; } }
     }
@@ -65,9 +80,13 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonPage : Component
     {
         internal readonly TabPage Tab = new TabPage();
-        readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+        readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
         bool visible = true;
-        public RibbonPage() { Groups = new RibbonPageGroupCollection(this); Tab.Controls.Add(panel); Tab.Tag = this; }
+        public RibbonPage()
+        {
+            Groups = new RibbonPageGroupCollection(this); Tab.Controls.Add(panel); Tab.Tag = this;
+            Tab.VisibleChanged += (s, e) => { if (Tab.Visible) foreach (var g in Groups) g.Fit(); };
+        }
         public RibbonPage(string text) : this() { Text = text; }
         public RibbonPageGroupCollection Groups { get; }
         public string Name { get { return Tab.Name; } set { Tab.Name = value; } }
@@ -81,7 +100,8 @@ namespace DevExpress.XtraBars.Ribbon
         {
             g.Page = this;
             panel.Controls.Add(g.Strip);
-            panel.Controls.Add(new Label { Width = 1, Height = 60, BorderStyle = BorderStyle.Fixed3D, Margin = new Padding(2) });
+            panel.Controls.Add(new Label { Width = 2, Height = 70, BorderStyle = BorderStyle.Fixed3D, Margin = new Padding(2, 0, 2, 0) });
+            g.Strip.VisibleChanged += (s, e) => g.Fit();
         }
     }
 
@@ -142,7 +162,7 @@ namespace DevExpress.XtraBars.Ribbon
             Height = 110;
             Controls.Add(tabs);
             Controls.Add(Toolbar.Strip);
-            tabs.SelectedIndexChanged += (s, e) => { if (!showing) SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
+            tabs.SelectedIndexChanged += (s, e) => { foreach (var g in SelectedPage?.Groups ?? new RibbonPageGroupCollection(null)) g.Fit(); if (!showing) SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
         }
         public RibbonPageCollection Pages { get; }
         public RibbonPageCategoryCollection PageCategories { get; } = new RibbonPageCategoryCollection();
@@ -209,6 +229,12 @@ namespace DevExpress.XtraBars.Ribbon
         {
             get { return minimized; }
             set { if (minimized == value) return; minimized = value; MinimizedChanged?.Invoke(this, EventArgs.Empty); Height = value ? tabs.ItemSize.Height + 6 + (Toolbar.Strip.Visible ? Toolbar.Strip.Height : 0) : 110; }
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            foreach (var p in Pages) foreach (var g in p.Groups) g.Fit();
         }
 
         public void BeginInit() { }

@@ -1045,6 +1045,7 @@ namespace zalvaNex
             this.mainRibbon = this.ribbonControl;
             this.explorerSplitter = this.exploreSplitter;
             this.galleryBarItem = this.galleryBarItem1;
+            this.member2GroupDoc = this.memberGroupLink;
             // 
             // groupTabControl: the focused group's members, and the member basket
             // 

@@ -125,7 +125,7 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M10_RelatedHouseholdSavedInTheDialogIsListedWithItsMembers()
+        public void M10_RelatedHouseholdSavedInTheDialogIsListedWithItsDetail()
         {
             FamilyInfoDoc mine = new FamilyInfoDoc();
             mine.Create();
@@ -142,6 +142,8 @@ namespace zalvaNex.Tests.Members
                 DataRow row = related.Rows.Cast<DataRow>().Single();
                 Assert.Equal(other.FamilyInfoID, Convert.ToInt32(row["RelativeFamilyId"]));
                 Assert.Equal("사돈", row["FamilyRelation"]);
+                DataTable detail = (DataTable)Field<DevExpress.XtraGrid.GridControl>(panel, "gcDetail").DataSource;
+                Assert.Equal(other.FamilyInfoID, Convert.ToInt32(detail.Rows.Cast<DataRow>().Single()["FamilyInfoId"]));
             }, f =>
             {
                 if (!(f is FamilyGroupDlg)) return false;

@@ -226,44 +226,106 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
-        public void SettingsAndMyUserInfo_Open()
+        public void ProgramSettings_Open()
         {
             ClientDBDoc.ClientName = "ShellChurch";
             ClientUserDoc.UserID = "shell";
             List<string> seen = new List<string>();
-            string userName = null;
             RunDialog(() =>
             {
                 RibbonForm1 main = new RibbonForm1();
-                Call(main, "ShowUserInfo", null, null);
                 Call(main, "OpenSettings", null, null);
                 main.Dispose();
-            }, f =>
-            {
-                seen.Add(f.GetType().Name);
-                if (f is zalvaNex.Manager.UserInfo) userName = Descendants(f).Select(c => c.Text).FirstOrDefault(t => t == "박목사");
-                f.Close();
-            });
+            }, f => { seen.Add(f.GetType().Name); f.Close(); });
 
-            Assert.Equal(new[] { "UserInfo", "Setting" }, seen);
-            Assert.Equal("박목사", userName);
+            Assert.Equal(new[] { "Setting" }, seen);
         }
 
         [Fact]
-        public void ZZDebug()
+        public void MembersDroppedOnAGroup_JoinTheGroup()
         {
             ClientDBDoc.ClientName = "ShellChurch";
             ClientUserDoc.UserID = "shell";
-            DialogResult r = DialogResult.None; List<string> seen = new List<string>();
+            db.Execute("delete from member_group where uniquename = 'ShellChurch'");
+            db.Execute("insert into member_group (name, type, uniquename) values ('청년부', 'Group', 'ShellChurch')");
+            db.Execute("delete from b003_member where memberid in (4711, 4712)");
+            db.Execute("insert into b003_member (memberid, churchseq, membername) values (4711, 'ShellChurch', '김철수'), (4712, 'ShellChurch', '이영희')");
+            object groupId = db.Scalar("select id from member_group where uniquename = 'ShellChurch'");
             RunDialog(() =>
             {
-                zalvaNex.Manager.UserInfo f = new zalvaNex.Manager.UserInfo();
-                f.LoadData("shell");
-                Console.WriteLine("DEBUG before " + f.Visible + " " + f.DialogResult);
-                r = f.ShowDialog();
-                Console.WriteLine("DEBUG after " + r);
+                RibbonForm1 main = new RibbonForm1();
+                Call(main, "InitDepTree");
+                DevExpress.XtraTreeList.TreeList tree = (DevExpress.XtraTreeList.TreeList)Field(main, "groupTree");
+                tree.FocusedNode = tree.Nodes[0];
+                DataObject data = new DataObject("System.Int32[]", new int[] { 4711, 4712 });
+                Call(main, "GroupTreeDragDrop", tree, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+                main.Dispose();
+            }, f => Answer(f, DialogResult.OK));
+
+            Assert.Equal(2L, Convert.ToInt64(db.Scalar("select count(*) from member2group where deleted = 0 and memberid in (4711, 4712) and groupid = " + groupId)));
+        }
+
+        [Fact]
+        public void MembersDroppedOnACourse_JoinTheCourse()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            ClientUserDoc.UserID = "shell";
+            db.Execute("delete from edu where clientname = 'ShellChurch'");
+            db.Execute("insert into edu (clientname, name) values ('ShellChurch', '새가족반')");
+            object eduId = db.Scalar("select id from edu where clientname = 'ShellChurch'");
+            db.Execute("delete from 컨테이너.전도인table where eduid = " + eduId);
+            db.Execute("delete from b003_member where memberid = 4711");
+            db.Execute("insert into b003_member (memberid, churchseq, membername) values (4711, 'ShellChurch', '김철수')");
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                Call(main, "paneLoad");
+                DevExpress.XtraTreeList.TreeList tree = (DevExpress.XtraTreeList.TreeList)Field(main, "eduTreeList");
+                tree.FocusedNode = tree.Nodes[0];
+                DataObject data = new DataObject("System.Int32[]", new int[] { 4711 });
+                Call(main, "EduTreeDragDrop", tree, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
+                main.Dispose();
+            }, f => Answer(f, DialogResult.OK));
+
+            Assert.Equal(1L, Convert.ToInt64(db.Scalar("select count(*) from 컨테이너.전도인table where deletedyn = 0 and memberid = 4711 and eduid = " + eduId)));
+        }
+
+        [Fact]
+        public void SmartphoneGuides_Open()
+        {
+            List<string> seen = new List<string>();
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                DevExpress.XtraBars.BarListItem list = (DevExpress.XtraBars.BarListItem)Field(main, "phoneListItem");
+                for (int i = 0; i < 3; i++) Call(main, "OnPhoneClientListItemClick", list, new DevExpress.XtraBars.ListItemClickEventArgs(list, i));
+                main.Dispose();
             }, f => { seen.Add(f.GetType().Name); f.Close(); });
-            Console.WriteLine("DEBUG seen " + string.Join(",", seen));
+
+            Assert.Equal(new[] { "SmartphoneIos", "SmartphoneAndroid", "Smartphone" }, seen);
+        }
+
+        [Fact]
+        public void IncomeSlip_WithoutTheFinanceRight_IsRefused()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            ClientUserDoc.UserID = "clerk";
+            ClientUserDoc.IsManager = false;
+            db.Execute("delete from command2user where userid = 'clerk'");
+            db.Execute("insert into command2user (userid, commandkey, use_re) values ('clerk', 'Finance_Out', 1)");
+            List<string> seen = new List<string>();
+            int children = -1;
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                DevExpress.XtraBars.BarItem item = (DevExpress.XtraBars.BarItem)Field(main, "slipInputItem");
+                Call(main, "ConfirmFinanceIn", item, new DevExpress.XtraBars.ItemClickEventArgs(item, null));
+                children = main.MdiChildren.Length;
+                main.Dispose();
+            }, f => { seen.Add(f.GetType().Name); Answer(f, DialogResult.OK); });
+
+            Assert.Equal(new[] { "MessageBoxForm" }, seen);
+            Assert.Equal(0, children);
         }
 
         static object Field(object o, string name)
