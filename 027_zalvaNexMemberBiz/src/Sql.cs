@@ -48,7 +48,7 @@ namespace zalvaNex.Member.Biz
             "DELETE FROM SmartModify WHERE TableName = 'B009_Member_Photo' AND Deleted = 1";
 
         public const string Member_Search_Select_Member_By_ST_SearchStr_ST_CH_SEARCH_Field =
-            "SELECT Field, Caption FROM MemberSearchField ORDER BY RowIndex";
+            "SELECT Field, Caption, Caption AS Item, Field AS Member, Caption AS text, Field AS value FROM MemberSearchField ORDER BY RowIndex";
 
         private const string SearchFrom =
             "SELECT * FROM (SELECT M.*, M.MemberName AS Name, " +

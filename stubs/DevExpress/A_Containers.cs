@@ -314,8 +314,10 @@ namespace DevExpress.XtraBars.Navigation
     public enum ItemShowMode { Default, Image, Text, ImageAndText, ImageOrText }
 
     // Shows one page at a time, with a strip of buttons to choose the page.
-    public class NavigationFrameBase : Panel
+    public class NavigationFrameBase : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly FlowLayoutPanel buttons = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
         NavigationPageBase selected;
         public NavigationFrameBase() { Pages = new NavigationPageCollection(this); Controls.Add(buttons); ButtonsDock = DockStyle.Top; }

@@ -379,6 +379,8 @@ namespace DevExpress.XtraEditors
         protected override Control CreateEditor() { return new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
         protected override Size DefaultEditSize { get { return new Size(100, 96); } }
+        // Mono cuts a text box to one line when its handle is made: give it the full height back.
+        public MemoEdit() { Editor.SizeChanged += (s, e) => { if (Editor.Height < ClientSize.Height) Editor.Height = ClientSize.Height; }; }
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
@@ -1154,6 +1156,37 @@ namespace DevExpress.XtraEditors
 
         public void PerformStep() { Position = Position + Properties.Step; }
         public void Increment(int value) { Position = Position + value; }
+    }
+
+    public class TrackBarControl : BaseEdit
+    {
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemTrackBar(); }
+        protected override Control CreateEditor() { return new TrackBar { TickStyle = TickStyle.None, AutoSize = false }; }
+        public new RepositoryItemTrackBar Properties { get { return (RepositoryItemTrackBar)base.Properties; } }
+        TrackBar Bar { get { return (TrackBar)Editor; } }
+
+        public TrackBarControl()
+        {
+            Bar.ValueChanged += (s, e) => { if (!updating) SetEditValue(Bar.Value, false); };
+        }
+
+        protected override void ShowValueCore()
+        {
+            Bar.Minimum = Properties.Minimum; Bar.Maximum = Math.Max(Properties.Maximum, Properties.Minimum);
+            Bar.Value = Math.Max(Bar.Minimum, Math.Min(Bar.Maximum, Value));
+        }
+
+        public int Value
+        {
+            get { return editValue == null || editValue is DBNull ? 0 : Convert.ToInt32(editValue); }
+            set { EditValue = value; }
+        }
+
+        public override object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value == null ? 0 : (object)Convert.ToInt32(value), true); }
+        }
     }
 
     public class MarqueeProgressBarControl : BaseEdit

@@ -413,12 +413,14 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
+        public override BaseEdit CreateEditor() { return BaseEdit.Create<MarqueeProgressBarControl>(this); }
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public bool ShowTitle { get; set; }
     }
 
     public class RepositoryItemTrackBar : RepositoryItem
     {
+        public override BaseEdit CreateEditor() { return BaseEdit.Create<TrackBarControl>(this); }
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 10;
     }

@@ -154,19 +154,22 @@ namespace DevExpress.Utils
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
         public event ToolTipControllerBeforeShowEventHandler BeforeShow;
 
-        public void Attach(Control control)
+        public void Attach(Control control) { Attach(control, control); }
+
+        // Tips for the owner control, from the mouse over the inner control that fills it.
+        internal void Attach(Control control, Control inner)
         {
-            control.MouseMove += (s, e) =>
+            inner.MouseMove += (s, e) =>
             {
-                var a = new ToolTipControllerGetActiveObjectInfoEventArgs(control, e.Location);
+                var a = new ToolTipControllerGetActiveObjectInfoEventArgs(control, control.PointToClient(inner.PointToScreen(e.Location)));
                 GetActiveObjectInfo?.Invoke(this, a);
-                if (a.Info == null) { tip.SetToolTip(control, null); ActiveObject = null; return; }
+                if (a.Info == null) { tip.SetToolTip(inner, null); ActiveObject = null; return; }
                 if (Equals(a.Info.Object, ActiveObject)) return;
                 ActiveObject = a.Info.Object;
                 var show = new ToolTipControllerShowEventArgs { SelectedControl = control, ToolTip = a.Info.Text };
                 BeforeShow?.Invoke(this, show);
                 tip.ToolTipTitle = show.Title ?? "";
-                tip.SetToolTip(control, show.ToolTip);
+                tip.SetToolTip(inner, show.ToolTip);
             };
         }
     }

@@ -145,7 +145,8 @@ namespace DevExpress.XtraGrid
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
         public object MenuManager { get; set; }
-        public ToolTipController ToolTipController { get; set; }
+        ToolTipController toolTipController;
+        public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; value?.Attach(this, Grid); } }
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool ShowOnlyPredefinedDetails { get; set; }

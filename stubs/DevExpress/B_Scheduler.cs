@@ -710,7 +710,8 @@ namespace DevExpress.XtraScheduler
         public DateNavigationBarOptions DateNavigationBar { get; } = new DateNavigationBarOptions();
         public DevExpress.XtraScheduler.Printing.SchedulerPrintStyleCollection PrintStyles { get; } = new DevExpress.XtraScheduler.Printing.SchedulerPrintStyleCollection();
         public object MenuManager { get; set; }
-        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        DevExpress.Utils.ToolTipController toolTipController;
+        public DevExpress.Utils.ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; value?.Attach(this, grid); } }
         public bool SupportsRecurrence { get { return true; } }
         public bool SupportsReminders { get { return true; } }
         public TimeInterval SelectedInterval { get { return new TimeInterval(start, start.AddHours(1)); } }

@@ -300,7 +300,8 @@ namespace DevExpress.XtraTreeList
         public TreeListState State { get { return TreeListState.Regular; } }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public object MenuManager { get; set; }
-        public ToolTipController ToolTipController { get; set; }
+        ToolTipController toolTipController;
+        public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; value?.Attach(this, View); } }
         public bool IsLookUpMode { get; set; }
 
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;

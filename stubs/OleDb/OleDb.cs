@@ -295,7 +295,19 @@ namespace System.Data.OleDb
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
             NpgsqlCommand cmd = Build();
-            return new OleDbDataReader(cmd.ExecuteReader(behavior), this, SqlDialect.Spellings(commandText));
+            Queue<NpgsqlCommand> rest = new Queue<NpgsqlCommand>();
+            if (CommandType != CommandType.StoredProcedure && cmd.CommandText.IndexOf("@@rowcount", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                // a batch that reads @@ROWCOUNT runs one statement at a time (NextResult runs the next)
+                foreach (string one in SqlDialect.Statements(cmd.CommandText))
+                {
+                    NpgsqlCommand c = new NpgsqlCommand(one, cmd.Connection) { CommandTimeout = cmd.CommandTimeout };
+                    foreach (NpgsqlParameter p in cmd.Parameters) if (one.Contains("@" + p.ParameterName)) c.Parameters.Add(p.Clone());
+                    rest.Enqueue(c);
+                }
+                cmd = rest.Dequeue();
+            }
+            return new OleDbDataReader(cmd.ExecuteReader(rest.Count > 0 ? behavior & ~CommandBehavior.CloseConnection : behavior), this, SqlDialect.Spellings(commandText), rest, behavior);
         }
 
         public override int ExecuteNonQuery()
@@ -345,11 +357,13 @@ namespace System.Data.OleDb
     /// <summary>Reads PostgreSQL rows; column names take the case the command text wrote them in.</summary>
     public sealed class OleDbDataReader : DbDataReader
     {
-        readonly NpgsqlDataReader r;
+        NpgsqlDataReader r;
         readonly Dictionary<string, string> spellings;
-        internal OleDbDataReader(NpgsqlDataReader reader, OleDbCommand command, Dictionary<string, string> spellings)
+        readonly Queue<NpgsqlCommand> rest;
+        readonly CommandBehavior behavior;
+        internal OleDbDataReader(NpgsqlDataReader reader, OleDbCommand command, Dictionary<string, string> spellings, Queue<NpgsqlCommand> rest, CommandBehavior behavior)
         {
-            r = reader; this.spellings = spellings;
+            r = reader; this.spellings = spellings; this.rest = rest; this.behavior = behavior;
         }
         public override string GetName(int ordinal)
         {
@@ -393,7 +407,18 @@ namespace System.Data.OleDb
             return n;
         }
         public override bool IsDBNull(int ordinal) { return r.IsDBNull(ordinal); }
-        public override bool NextResult() { return r.NextResult(); }
+        public override bool NextResult()
+        {
+            if (r.NextResult()) return true;
+            if (rest.Count == 0) return false;
+            // the next statement of the batch; @@ROWCOUNT is the row count of the one before
+            uint rows = r.Statements.Count > 0 ? r.Statements[r.Statements.Count - 1].Rows : 0;
+            r.Close();
+            NpgsqlCommand next = rest.Dequeue();
+            next.CommandText = System.Text.RegularExpressions.Regex.Replace(next.CommandText, "@@rowcount", rows.ToString(CultureInfo.InvariantCulture), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            r = next.ExecuteReader(rest.Count > 0 ? behavior & ~CommandBehavior.CloseConnection : behavior);
+            return true;
+        }
         public override bool Read() { return r.Read(); }
         public override void Close() { r.Close(); }
         public override DataTable GetSchemaTable()

@@ -1,7 +1,8 @@
 // Stand-in part: the SQL adaptation behind the System.Data.OleDb stand-in (and the vendor stand-in).
 // The program writes SQL Server (T-SQL) and Access SQL; this turns one command text into PostgreSQL:
 // [names], X.dbo. prefixes, N'..', top n, @@identity, convert/cast types, datepart units, #dates#,
-// #temp tables, True/False, Date(), UPDATE t SET .. FROM t. What a PostgreSQL function can do (getdate, isnull, iif, year,
+// #temp tables, ORDER BY m.col after a UNION, True/False (iif(c, True, False) as the condition c), Date(), UPDATE t SET .. FROM t, statements of a
+// batch written one after another without ';'. What a PostgreSQL function can do (getdate, isnull, iif, year,
 // month, charindex, len, text +) is left to db/05_functions.sql. Identifiers are lowercased
 // (the schema is created unquoted); placeholders @name and ? are bound by BindParameters.
 using System;
@@ -32,7 +33,7 @@ namespace System.Data.OleDb
         {
             if (string.IsNullOrEmpty(sql)) return sql;
             List<string> lits;
-            string s = Mask(sql, out lits);
+            string s = Separate(Mask(sql, out lits));
 
             s = Regex.Replace(s, @"(?<![\w" + Mark + @"])N(?=" + Mark + ")", "");
             s = Regex.Replace(s, @"\[([^\]]+)\]", m => Ident(m.Groups[1].Value));
@@ -49,12 +50,14 @@ namespace System.Data.OleDb
             s = Regex.Replace(s, @"\bcreate\s+table\s+#", "create temp table ", CI);
             s = Regex.Replace(s, @"\binto\s+#", "into temp ", CI);
             s = Regex.Replace(s, @"#(?=[A-Za-z_])", "");
-            s = Regex.Replace(s, @"(?<![\w.@])(true|false)\b", m => m.Value.ToLowerInvariant() == "true" ? "1" : "0", CI);
+            s = RewriteCalls(s, "iif", IifCall);
+            s = Regex.Replace(s, @"(?<![\w.@])(?<!\bis\s+(not\s+)?)(true|false)\b", m => m.Value.ToLowerInvariant() == "true" ? "1" : "0", CI);
             s = Regex.Replace(s, @"\b(datepart|datediff|dateadd|datename)\s*\(\s*(\w+)\s*,", "$1('$2',", CI);
             s = Regex.Replace(s, @"\bdate\s*\(\s*\)", "current_date", CI);
             s = Regex.Replace(s, @"(?<=\+\s*)char\s*\(\s*(\d+)\s*\)|char\s*\(\s*(\d+)\s*\)(?=\s*\+)", m => "chr(" + m.Groups[1].Value + m.Groups[2].Value + ")", CI);
             s = RewriteCalls(s, "convert", ConvertCall);
             s = RewriteCalls(s, "cast", CastCall);
+            s = UnionOrder(s);
             s = Top(s);
             return Unmask(s, lits);
         }
@@ -89,12 +92,13 @@ namespace System.Data.OleDb
             if (string.IsNullOrEmpty(sql)) return sql;
             List<string> lits;
             string s = Mask(sql, out lits);
-            MatchCollection ms = Regex.Matches(s, @"(?<![@\w])@(?!@)[\w]+|\?");
+            const string place = @"(?<![\w?])\?\w+\?|(?<![@\w])@(?!@)[\w]+|\?"; // ?NAME? as HistoryDoc writes it, @name, ?
+            MatchCollection ms = Regex.Matches(s, place);
             List<string> found = new List<string>();
             foreach (Match m in ms) found.Add(m.Value);
             Func<string, int> index = n => {
                 for (int i = 0; i < names.Count; i++)
-                    if (string.Equals(names[i].TrimStart('@', '?', ':'), n.TrimStart('@'), StringComparison.OrdinalIgnoreCase)) return i;
+                    if (string.Equals(names[i].Trim().Trim('@', '?', ':'), n.Trim('@', '?'), StringComparison.OrdinalIgnoreCase)) return i;
                 return -1;
             };
             bool byName = found.TrueForAll(f => f != "?" && index(f) >= 0);
@@ -102,7 +106,7 @@ namespace System.Data.OleDb
                 byName = true;
             int k = 0;
             Dictionary<int, int> slot = new Dictionary<int, int>();
-            s = Regex.Replace(s, @"(?<![@\w])@(?!@)[\w]+|\?", m => {
+            s = Regex.Replace(s, place, m => {
                 int at = byName ? index(m.Value) : k;
                 k++;
                 if (at < 0) throw new InvalidOperationException("Must declare the scalar variable \"" + m.Value + "\".");
@@ -112,6 +116,26 @@ namespace System.Data.OleDb
                 return "@p" + p + (m.Index + m.Length < s.Length && char.IsLetterOrDigit(s[m.Index + m.Length]) ? " " : ""); // "?AND" as written in MemberDoc.FindBySearchEdu
             });
             return Unmask(s, lits);
+        }
+
+        /// <summary>The statements of a translated text, split at the ';' outside literals and parentheses.</summary>
+        public static List<string> Statements(string sql)
+        {
+            List<string> lits, list = new List<string>();
+            string s = Mask(sql, out lits);
+            int d = 0, start = 0;
+            for (int i = 0; i <= s.Length; i++)
+            {
+                if (i < s.Length && s[i] == '(') d++;
+                else if (i < s.Length && s[i] == ')') d--;
+                else if (i == s.Length || (s[i] == ';' && d == 0))
+                {
+                    string one = s.Substring(start, i - start);
+                    if (one.Trim().Length > 0) list.Add(Unmask(one, lits));
+                    start = i + 1;
+                }
+            }
+            return list;
         }
 
         /// <summary>The spelling each word has in the original text, to give result columns their written case.</summary>
@@ -210,6 +234,64 @@ namespace System.Data.OleDb
                 from = m.Index + rep.Length;
             }
             return s;
+        }
+
+        // A T-SQL batch may write its statements one after another ("... ORDER BY x SELECT @@ROWCOUNT"):
+        // a ';' goes before each select/insert/update/delete at the top level that begins a new statement.
+        static string Separate(string s)
+        {
+            StringBuilder sb = new StringBuilder();
+            int depth = 0, last = 0;
+            string kind = null, prev = null;
+            bool hasSelect = false, hasValues = false;
+            foreach (Match m in Regex.Matches(s, @"[\p{L}_][\w]*|[();,]"))
+            {
+                string t = m.Value.ToLowerInvariant();
+                char before = m.Index > 0 ? s[m.Index - 1] : ' ';
+                if (t == "(") { depth++; continue; }
+                if (t == ")") { depth--; prev = t; continue; }
+                if (depth > 0) continue;
+                if (t == ";") { kind = prev = null; hasSelect = hasValues = false; continue; }
+                if (kind != null && "[.@#".IndexOf(before) < 0 && (t == "select" || t == "insert" || t == "update" || t == "delete"))
+                {
+                    bool same = t == "select"
+                        ? prev == "union" || prev == "all" || prev == "except" || prev == "intersect" || prev == "as"
+                          || ((kind == "insert" || kind == "with") && !hasSelect && !hasValues)
+                        : prev == "on" || prev == "for" || prev == "of" || prev == "after" || prev == ",";
+                    if (!same)
+                    {
+                        sb.Append(s, last, m.Index - last).Append("; ");
+                        last = m.Index;
+                        kind = null; hasSelect = hasValues = false;
+                    }
+                }
+                if (kind == null) kind = t;
+                if (t == "select") hasSelect = true;
+                if (t == "values") hasValues = true;
+                prev = t;
+            }
+            return sb.Append(s, last, s.Length - last).ToString();
+        }
+
+        // the ORDER BY of a UNION names output columns: "order by m.MemberName" (as SQL Server takes it) -> "order by MemberName"
+        static string UnionOrder(string s)
+        {
+            return Regex.Replace(s, @"\border\s+by\s+[^;()]*(?=;|$)", m => {
+                string outer = s.Substring(s.LastIndexOf(';', m.Index) + 1, m.Index - s.LastIndexOf(';', m.Index) - 1), prev;
+                do { prev = outer; outer = Regex.Replace(outer, @"\([^()]*\)", " "); } while (outer != prev);
+                return Regex.IsMatch(outer, @"\bunion\b", CI) ? Regex.Replace(m.Value, @"(?<![\w.])[\w""]+\.(?=[\w""])", "") : m.Value;
+            }, CI);
+        }
+
+        // iif(c, True, False) is the condition c itself (False when c is null), so it can stand beside OR/AND
+        static string IifCall(string inner)
+        {
+            List<string> a = Args(inner);
+            if (a.Count != 3) return null;
+            string yes = a[1].ToLowerInvariant(), no = a[2].ToLowerInvariant();
+            if (yes == "true" && no == "false") return "((" + a[0] + ") is true)";
+            if (yes == "false" && no == "true") return "((" + a[0] + ") is not true)";
+            return null;
         }
 
         static string ConvertCall(string inner)

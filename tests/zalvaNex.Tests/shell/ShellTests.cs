@@ -195,7 +195,7 @@ namespace zalvaNex.Tests
                     f.Controls.Find("ReplyAttachButtonEdit", true)[0].Text = file;
                     Click(f, "okButton");
                 }
-                else Answer(f, DialogResult.OK);
+                else if (!(f is zalvaNex.Member.UI.ClientQna)) Answer(f, DialogResult.OK);
             });
 
             Assert.Single(rows);
