@@ -154,5 +154,43 @@ namespace zalvaNex.Tests.Members
                 return true;
             });
         }
+
+        [Fact]
+        public void M10_FamilyChangeEnteredInTheDialogIsListedForTheFamily()
+        {
+            FamilyInfoDoc family = new FamilyInfoDoc();
+            family.AddrCity = "Busan";
+            family.Create();
+            MemberDoc m = NewMember("이사간", "1975-04-04");
+            m.UpdateFieldString("FamilyInfoID", family.FamilyInfoID.ToString(), m.MemberID.ToString());
+            bool emptyTried = false;
+            List<string> boxes = OnUi(() =>
+            {
+                FamilyChanges changes = new FamilyChanges();
+                changes.FamilyInfoID = family.FamilyInfoID;
+                Call(changes, "AddButton_ItemClick", null, null);
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(changes, "FamilyChangesGrid").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["变更详情"].ToString() == "부산으로 이사");
+            }, f =>
+            {
+                if (!(f is FamilyChangesDlg)) return false;
+                if (!emptyTried)
+                {
+                    emptyTried = true;
+                    f.BeginInvoke((Action)(() => Call(f, "okButton_Click")));
+                    return true;
+                }
+                if (f.DialogResult == DialogResult.None && Application.OpenForms.Cast<Form>().Count(o => o.Modal) == 1)
+                {
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "memberLookUpEdit").EditValue = m.MemberID;
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "commentTextEdit").Text = "부산으로 이사";
+                    Call(f, "okButton_Click");
+                }
+                return true;
+            });
+            Assert.Equal(new[] { "鍵入成員後，再按下確定鈕." }, boxes);
+            Assert.Equal(1L, db.Scalar("select count(*) from 家庭变更记录 where familyinfoid = @p0", family.FamilyInfoID));
+        }
+
     }
 }
