@@ -191,6 +191,5 @@ namespace zalvaNex.Tests.Members
             Assert.Equal(new[] { "鍵入成員後，再按下確定鈕." }, boxes);
             Assert.Equal(1L, db.Scalar("select count(*) from 家庭变更记录 where familyinfoid = @p0", family.FamilyInfoID));
         }
-
     }
 }

@@ -11,10 +11,17 @@ namespace zalvaNex.Member.Common
 	/// </summary>
 	public class Smartphone : DevExpress.XtraEditors.XtraForm
 	{
-		public Smartphone()
+		public Smartphone() : this("스마트폰 앱 안내", "http://church.example/app")
+		{
+		}
+
+		/// <summary>The same guide for one kind of phone: its caption and the app's address.</summary>
+		protected Smartphone(string caption, string appUrl)
 		{
 			components = new Container();
 			InitializeComponent();
+			this.Text = caption;
+			this.hyperLinkEdit.EditValue = appUrl;
 		}
 
 		private System.ComponentModel.IContainer components;
@@ -30,7 +37,6 @@ namespace zalvaNex.Member.Common
 			// 
 			// hyperLinkEdit
 			// 
-			this.hyperLinkEdit.EditValue = "http://church.example/app";
 			this.hyperLinkEdit.Location = new System.Drawing.Point(129, 6);
 			this.hyperLinkEdit.Name = "hyperLinkEdit";
 			this.hyperLinkEdit.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -53,7 +59,6 @@ namespace zalvaNex.Member.Common
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
 			this.Name = "Smartphone";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = "스마트폰 앱 안내";
 			((System.ComponentModel.ISupportInitialize)(this.hyperLinkEdit.Properties)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();

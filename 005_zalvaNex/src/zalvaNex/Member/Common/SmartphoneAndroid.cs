@@ -1,62 +1,13 @@
-using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-
-using DevExpress.XtraEditors;
-
 namespace zalvaNex.Member.Common
 {
 	/// <summary>
-	/// Guide window of the smartphone app (안드로이드 앱 설치 안내): where to get the app, as Smartpad beside it.
+	/// Guide window of the smartphone app (안드로이드 앱 설치 안내): the Smartphone guide with this phone's app address.
 	/// </summary>
-	public class SmartphoneAndroid : DevExpress.XtraEditors.XtraForm
+	public class SmartphoneAndroid : Smartphone
 	{
-		public SmartphoneAndroid()
+		public SmartphoneAndroid() : base("안드로이드 앱 설치 안내", "http://church.example/app/android")
 		{
-			components = new Container();
-			InitializeComponent();
-		}
-
-		private System.ComponentModel.IContainer components;
-		private DevExpress.XtraEditors.HyperLinkEdit hyperLinkEdit;
-		private DevExpress.XtraEditors.LabelControl lblPhone;
-
-		private void InitializeComponent()
-		{
-			this.hyperLinkEdit = new DevExpress.XtraEditors.HyperLinkEdit();
-			this.lblPhone = new DevExpress.XtraEditors.LabelControl();
-			((System.ComponentModel.ISupportInitialize)(this.hyperLinkEdit.Properties)).BeginInit();
-			this.SuspendLayout();
-			// 
-			// hyperLinkEdit
-			// 
-			this.hyperLinkEdit.EditValue = "http://church.example/app/android";
-			this.hyperLinkEdit.Location = new System.Drawing.Point(129, 6);
-			this.hyperLinkEdit.Name = "hyperLinkEdit";
-			this.hyperLinkEdit.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-			this.hyperLinkEdit.Size = new System.Drawing.Size(300, 18);
-			this.hyperLinkEdit.TabIndex = 1;
-			// 
-			// lblPhone
-			// 
-			this.lblPhone.Location = new System.Drawing.Point(8, 6);
-			this.lblPhone.Name = "lblPhone";
-			this.lblPhone.Size = new System.Drawing.Size(111, 14);
-			this.lblPhone.TabIndex = 0;
-			this.lblPhone.Text = "zalvaNex.Member";
-			// 
-			// SmartphoneAndroid
-			// 
-			this.ClientSize = new System.Drawing.Size(450, 40);
-			this.Controls.Add(this.hyperLinkEdit);
-			this.Controls.Add(this.lblPhone);
-			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
 			this.Name = "SmartphoneAndroid";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = "안드로이드 앱 설치 안내";
-			((System.ComponentModel.ISupportInitialize)(this.hyperLinkEdit.Properties)).EndInit();
-			this.ResumeLayout(false);
-			this.PerformLayout();
 		}
 	}
 }

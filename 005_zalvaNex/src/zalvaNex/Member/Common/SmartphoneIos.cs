@@ -1,62 +1,13 @@
-using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-
-using DevExpress.XtraEditors;
-
 namespace zalvaNex.Member.Common
 {
 	/// <summary>
-	/// Guide window of the smartphone app (아이폰 앱 설치 안내): where to get the app, as Smartpad beside it.
+	/// Guide window of the smartphone app (아이폰 앱 설치 안내): the Smartphone guide with this phone's app address.
 	/// </summary>
-	public class SmartphoneIos : DevExpress.XtraEditors.XtraForm
+	public class SmartphoneIos : Smartphone
 	{
-		public SmartphoneIos()
+		public SmartphoneIos() : base("아이폰 앱 설치 안내", "http://church.example/app/ios")
 		{
-			components = new Container();
-			InitializeComponent();
-		}
-
-		private System.ComponentModel.IContainer components;
-		private DevExpress.XtraEditors.HyperLinkEdit hyperLinkEdit;
-		private DevExpress.XtraEditors.LabelControl lblPhone;
-
-		private void InitializeComponent()
-		{
-			this.hyperLinkEdit = new DevExpress.XtraEditors.HyperLinkEdit();
-			this.lblPhone = new DevExpress.XtraEditors.LabelControl();
-			((System.ComponentModel.ISupportInitialize)(this.hyperLinkEdit.Properties)).BeginInit();
-			this.SuspendLayout();
-			// 
-			// hyperLinkEdit
-			// 
-			this.hyperLinkEdit.EditValue = "http://church.example/app/ios";
-			this.hyperLinkEdit.Location = new System.Drawing.Point(129, 6);
-			this.hyperLinkEdit.Name = "hyperLinkEdit";
-			this.hyperLinkEdit.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-			this.hyperLinkEdit.Size = new System.Drawing.Size(300, 18);
-			this.hyperLinkEdit.TabIndex = 1;
-			// 
-			// lblPhone
-			// 
-			this.lblPhone.Location = new System.Drawing.Point(8, 6);
-			this.lblPhone.Name = "lblPhone";
-			this.lblPhone.Size = new System.Drawing.Size(111, 14);
-			this.lblPhone.TabIndex = 0;
-			this.lblPhone.Text = "zalvaNex.Member";
-			// 
-			// SmartphoneIos
-			// 
-			this.ClientSize = new System.Drawing.Size(450, 40);
-			this.Controls.Add(this.hyperLinkEdit);
-			this.Controls.Add(this.lblPhone);
-			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
 			this.Name = "SmartphoneIos";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = "아이폰 앱 설치 안내";
-			((System.ComponentModel.ISupportInitialize)(this.hyperLinkEdit.Properties)).EndInit();
-			this.ResumeLayout(false);
-			this.PerformLayout();
 		}
 	}
 }
