@@ -213,7 +213,8 @@ create table if not exists slipsub (
     updatedt timestamp not null default now(),
     cruserid text not null default '',
     upuserid text not null default '',
-    deleted integer not null default 0
+    deleted integer not null default 0,
+    rowindex integer not null default 0
 );
 
 create table if not exists expense (
