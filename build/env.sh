@@ -34,8 +34,10 @@ build_all() {
 
 start_display() {
     if [ -z "${DISPLAY:-}" ]; then
-        export DISPLAY=:93
-        Xvfb :93 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+        local n
+        for n in $(seq 93 130); do [ -e /tmp/.X$n-lock ] || break; done
+        export DISPLAY=:$n
+        Xvfb :$n -screen 0 1280x1024x24 >/dev/null 2>&1 &
         DISPLAY_PIDS="$!"
         sleep 1
         # forms get their Activated event from a window manager
