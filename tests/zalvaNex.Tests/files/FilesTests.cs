@@ -202,37 +202,12 @@ namespace zalvaNex.Tests.Files
         }
     }
 
-    // Runs screen code on its own UI thread; a modal box it opens is answered with its first button
-    // (its text kept).
+    // The screen helpers of these tests; Run is the tests' shared UI runner.
     static class Ui
     {
         public static List<string> Run(Action action)
         {
-            List<string> boxes = new List<string>();
-            Exception error = null;
-            Thread t = new Thread(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
-                        Button b = All(f).OfType<Button>().FirstOrDefault(x => x.Visible && x.Enabled);
-                        if (text != null && b != null) b.PerformClick(); else f.Close();
-                    }
-                };
-                timer.Start();
-                try { action(); }
-                catch (Exception e) { error = e; }
-                timer.Stop();
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
-            if (error != null) throw new Exception("UI: " + string.Join(" | ", boxes), error);
-            return boxes;
+            return zalvaNex.Tests.Ui.Run(action);
         }
 
         public static T Field<T>(object o, string name)
@@ -253,15 +228,6 @@ namespace zalvaNex.Tests.Files
                 if (m != null) return m.Invoke(o, args);
             }
             throw new MissingMethodException(name);
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control x in c.Controls)
-            {
-                yield return x;
-                foreach (Control y in All(x)) yield return y;
-            }
         }
     }
 }

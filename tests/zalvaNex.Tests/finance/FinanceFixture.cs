@@ -62,49 +62,4 @@ namespace zalvaNex.Tests.Finance
             return table.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r[column]));
         }
     }
-
-    // Runs screen code on its own UI thread; a message box it opens is answered with its first button and
-    // its text kept, another modal dialog is closed and its caption kept.
-    public static class FinanceUi
-    {
-        public static List<string> Run(Action action)
-        {
-            List<string> boxes = new List<string>();
-            Exception error = null;
-            Thread t = new Thread(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Modal) continue;
-                        var text = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                        if (text == null) { boxes.Add(f.Text); f.Close(); continue; }
-                        boxes.Add((string)text.GetValue(f));
-                        Button b = Controls(f).OfType<Button>().FirstOrDefault(x => x.Visible && x.Enabled);
-                        if (b != null) b.PerformClick(); else f.Close();
-                    }
-                };
-                timer.Start();
-                try { action(); }
-                catch (Exception e) { error = e; }
-                timer.Stop();
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
-            if (error != null) throw new Exception("UI: " + string.Join(" | ", boxes), error);
-            return boxes;
-        }
-
-        static IEnumerable<Control> Controls(Control c)
-        {
-            foreach (Control x in c.Controls)
-            {
-                yield return x;
-                foreach (Control y in Controls(x)) yield return y;
-            }
-        }
-    }
 }

@@ -41,7 +41,7 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(350m, FinanceFixture.Sum(ledger, "Amt"));
 
             DataTable summary = null, dailyReport = null;
-            FinanceUi.Run(() =>
+            Ui.Run(() =>
             {
                 DailyExistsForm daily = new DailyExistsForm();
                 daily.Show();
@@ -89,7 +89,7 @@ namespace zalvaNex.Tests.Finance
         {
             DateTime day = new DateTime(FinanceFixture.Year, 4, 5);
             DataTable result = null;
-            FinanceUi.Run(() =>
+            Ui.Run(() =>
             {
                 Budget budget = new Budget();
                 budget.spinYear.Value = FinanceFixture.Year;
@@ -106,7 +106,7 @@ namespace zalvaNex.Tests.Finance
             doc.AccountID = db.ExpenseMok;
             doc.Amount = 300m;
             doc.Create();
-            FinanceUi.Run(() =>
+            Ui.Run(() =>
             {
                 ResultForm form = new ResultForm();
                 form.spinYear.Value = FinanceFixture.Year;
@@ -146,7 +146,7 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(500m, Convert.ToDecimal(trans["InAmount"]));
 
             DataTable pledges = null, books = null;
-            FinanceUi.Run(() =>
+            Ui.Run(() =>
             {
                 JakjungAccountList list = new JakjungAccountList();
                 list.LoadData();
@@ -167,7 +167,7 @@ namespace zalvaNex.Tests.Finance
             db.Income(day, 40m, 21, "박검색");
             db.Income(day.AddDays(7), 60m, 21, "박검색");
             DataTable found = null, contributors = null, year = null, account = null, sums = null;
-            FinanceUi.Run(() =>
+            Ui.Run(() =>
             {
                 InSearch inSearch = new InSearch();
                 inSearch.dateStart.DateTime = day;
@@ -232,7 +232,7 @@ namespace zalvaNex.Tests.Finance
         {
             db.Income(new DateTime(FinanceFixture.Year, 7, 1), 500m, 41, "최월별");
             DataTable monthly = null;
-            FinanceUi.Run(() =>
+            Ui.Run(() =>
             {
                 MonthlyForm form = new MonthlyForm();
                 form.spinYear.Value = FinanceFixture.Year;
@@ -261,7 +261,7 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(FinanceFixture.Year + "/01", new TaxDoc().FindByMaxYearMon(taxMemberId));
 
             DataTable receipt = null;
-            FinanceUi.Run(() =>
+            Ui.Run(() =>
             {
                 TaxMemberList list = new TaxMemberList();
                 list.spinYear.Value = FinanceFixture.Year;
@@ -282,7 +282,7 @@ namespace zalvaNex.Tests.Finance
         public void ExpenseTemplateWithoutAccount_IsRefused()
         {
             object before = db.Scalar("select count(*) from slipsub where churchcode = @p0", "financetest");
-            var boxes = FinanceUi.Run(() =>
+            var boxes = Ui.Run(() =>
             {
                 ExpenseTemplate form = new ExpenseTemplate();
                 form.Show();
@@ -297,7 +297,7 @@ namespace zalvaNex.Tests.Finance
         [Fact]
         public void TaxMemberWithoutMember_IsRefused()
         {
-            var boxes = FinanceUi.Run(() =>
+            var boxes = Ui.Run(() =>
             {
                 TaxMemberDlg dlg = new TaxMemberDlg();
                 dlg.Show();
@@ -318,7 +318,7 @@ namespace zalvaNex.Tests.Finance
         {
             DateTime day = new DateTime(FinanceFixture.Year, 8, 15);
             string sum = null;
-            FinanceUi.Run(() =>
+            Ui.Run(() =>
             {
                 SlipInput form = new SlipInput();
                 Field<DevExpress.XtraBars.BarEditItem>(form, "txtSlipDate").EditValue = day;

@@ -11,6 +11,7 @@ using zalvaNex.Member.Biz;
 using zalvaNex.Member.Chart;
 using zalvaNex.Member.Common;
 using zalvaNex.Member.UI;
+using static zalvaNex.Tests.Members.MemberScreenHelpers;
 
 namespace zalvaNex.Tests.Members
 {
@@ -27,59 +28,6 @@ namespace zalvaNex.Tests.Members
             RegistryDoc registry = new RegistryDoc();
             registry.SetValue("SmartSyncType", "2");
             registry.SetValue("UseSmartApp", "OFF");
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static void Call(object o, string handler)
-        {
-            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
-        }
-
-        // Runs the screen code on an STA thread, answering (and recording) every message box it opens.
-        static List<string> OnUi(Action action)
-        {
-            List<string> boxes = new List<string>();
-            Exception error = null;
-            Thread t = new Thread(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
-                        f.Close();
-                    }
-                };
-                timer.Start();
-                try { action(); } catch (Exception e) { error = e; }
-                timer.Stop();
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
-            if (error != null) throw new Exception("UI", error);
-            return boxes;
-        }
-
-        static MemberDoc NewMember(string name, string birthDate)
-        {
-            MemberDoc m = new MemberDoc();
-            m.FamilyInfoID = 0;
-            m.MemberName = name;
-            m.BirthDate = birthDate;
-            m.Create();
-            return m;
         }
 
         [Fact]
