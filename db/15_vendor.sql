@@ -332,6 +332,8 @@ create or replace function uws_clientpaymentbilling_findbyid(clientpaymentbillin
 
 create or replace function usp_clientpaymentbilling_findbyclientname(clientname text) returns setof clientpaymentbilling language sql stable as
 'select * from clientpaymentbilling b where b.clientname = $1 and not b.deleted order by b.requestdt desc';
+-- the same under the name 022 ClientPaymentBillingDoc.FindByClientName calls (the payment history)
+create or replace function select_clientpaymentbillingbyclientname(clientname text) returns setof clientpaymentbilling language sql stable as 'select * from usp_clientpaymentbilling_findbyclientname($1)';
 
 -- Dates as the screens give them (yyyy-MM-dd), both days included; an empty status takes every status.
 create or replace function usp_clientpaymentbilling_findbyrequestdts(startdt text, enddt text, status text) returns setof clientpaymentbilling language sql stable as

@@ -108,7 +108,7 @@ create or replace view member as
            m.membername as name, m.membername as simplename, m.membername, m.gender as sex, m.duty as position,
            m.duty, m.job, case when m.deleted = 0 then 0 else -1 end as status, m.memberstatus, m.posid, m.deleted, m.birthdate,
            m.attendgroupid, substr(m.birthdate, 6, 2) || substr(m.birthdate, 9, 2) as birthmmdd,
-           nullif(m.birthdate, '') as birthyyyy, m.ismcf, p.photo as photodata, m.familyinfoid, m.mobilephone
+           nullif(m.birthdate, '') as birthyyyy, m.ismcf <> 0 as ismcf, p.photo as photodata, m.familyinfoid, m.mobilephone
     from b003_member m left join b009_member_photo p on p.memberid = m.memberid;
 create or replace view worker as
     select memberid as workermemberid, membername as name, churchseq as clientname from b003_member;
@@ -614,7 +614,7 @@ create table if not exists teduattendchk (
 );
 create table if not exists teduattendrate (
     eduattendrateid serial primary key, eduattendratemaxchkid serial,
-    clientname text not null default '', chkdate timestamp, yr integer, mo integer, we integer, dy integer, eduid integer, memberid integer,
+    clientname text not null default '', chkdate timestamp, yr integer, mo integer, we integer, dy integer, eduid integer, memberid integer not null default 0,
     allcnt integer not null default 0, chkcnt integer not null default 0, chkrate double precision not null default 0,
     userchecked integer not null default 0,
     createdt timestamp not null default localtimestamp, updatedt timestamp not null default localtimestamp,
@@ -659,7 +659,8 @@ create table if not exists teduattendweekrate (
 create table if not exists client (familyinfoid integer not null, c_year1 integer not null default 0, c_year2 integer not null default 0);
 create table if not exists church (clientname text not null default '', m_startbirthyear integer);
 create table if not exists clientusers (clientname text not null default '', userpid integer);
-create table if not exists users (userid text not null default '', username text not null default '', clientname text not null default '');
+-- Users: the program's users (DenyUsersDoc.FindByCommand joins the denied user IDs to their names)
+create or replace view users as select userid, username, compcd as clientname from sy_clientuser;
 -- Access InStr(text, value) as Member2GroupDoc.Delete writes it
 create or replace function instr(text, integer) returns integer language sql immutable as 'select strpos($1, $2::text)';
 -- B003_Member keeps its dates as the text the Docs write; FindByBirthDate compares them with dates
@@ -689,3 +690,20 @@ create table if not exists zipcode (
     lat double precision,
     lon double precision
 );
+
+-- ---------------------------------------------------------------- the course's own procedures (Member2EduDoc.FindByEduID)
+-- FindByEduID calls a procedure named after the course, "<EduID>_전도수료인도자ë§_ByEduID" (IsKorea) or
+-- "<EduID>_전도수료인_ByEduID", with the course's ID: each course gets both when it is made; they list the
+-- course's members as 엑셀_전도전체이력photo_ByEduID does.
+create or replace function edu_procedures() returns trigger language plpgsql as $$
+declare n text;
+begin
+  foreach n in array array[new.id || '_전도수료인도자ë§_byeduid', new.id || '_전도수료인_byeduid'] loop
+    execute format('create or replace function %I(eduid integer) returns table (eduid integer, memberid integer, membername text, gender text, duty text, mobilephone text, '
+      'folderduty text, rowindex integer, etc1 text, etc2 text, etc3 text, isfinished integer, photo bytea) '
+      'language sql stable as ''select * from 엑셀_전도전체이력photo_byeduid($1)''', n);
+  end loop;
+  return new;
+end $$;
+drop trigger if exists edu_procedures on edu;
+create trigger edu_procedures after insert on edu for each row execute function edu_procedures();

@@ -26,7 +26,10 @@ create table if not exists modu_account_tb (
     updatedt timestamp not null default now(),
     cruserid text not null default '',
     upuserid text not null default '',
-    deleted integer not null default 0
+    deleted integer not null default 0,
+    -- the Gwan's class as the cash in/out report lists it (CashInoutForm.ControlSet): its name,
+    -- which the reports' Gwan filters compare with
+    class_index text generated always as (name) stored
 );
 
 -- The accounts as the slip Docs read them (ContributorDoc, ExpenseDoc, ExpenseTemplateDoc, SlipDoc):

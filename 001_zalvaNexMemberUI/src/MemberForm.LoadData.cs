@@ -15,15 +15,12 @@ namespace zalvaNex.Member.UI
 
         /// <summary>
         /// Shows the member's record: the member and household rows, the household's members, the
-        /// photo and the tabs (visits, history, family changes). An ID of 0 or less opens a new member.
+        /// photo and the tabs (visits, history, family changes). An ID of 0 or less (the root,
+        /// Constants.ID_ROOT_DEPT_GUID) loads no member: the callers that want a new one call NewMember.
         /// </summary>
         public void LoadData(int memberID)
         {
-            if (memberID <= 0)
-            {
-                NewMember();
-                return;
-            }
+            if (memberID <= 0) return;
             memberDoc = new MemberDoc();
             memberDoc.MemberID = memberID;
             memberDoc.FindByID(true);

@@ -253,6 +253,7 @@ namespace zalvaNex.Member.UI {
 
 				DataRow dr=this.familyInfoDoc.FindByID();
 				this.familyInfoDoc.FamilyHolderID=this.memberDoc.MemberID;
+				this.familyInfoDoc.Update();
 
 				// Only a positive CurrentGroupID attaches the new member to a group; zero, the
 				// constructor default, skips it.

@@ -24,6 +24,8 @@ namespace zalvaNex.Member.UI
 
         public MemberSearchsByBrithDate()
         {
+            // its size where a host does not dock it (the wrap window's dock style is a hidden value)
+            Size = new System.Drawing.Size(1000, 600);
             topPanel.Dock = DockStyle.Top;
             topPanel.Height = 40;
             startDateEdit.SetBounds(12, 9, 130, 22);

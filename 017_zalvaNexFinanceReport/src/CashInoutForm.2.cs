@@ -40,6 +40,12 @@ namespace zalvaNex.Finance.Report
         {
             DataSetSouce = new SlipSearchDoc().Daily(deDateS.DateTime, deDateE.DateTime);
             DataSetSouce.Tables[0].Columns.Add("Remain", typeof(decimal), "Carry + Diff");
+            // the grid's columns (designer field names): account, its code, receipts, expenses, balance
+            DataSetSouce.Tables[0].Columns.Add("account", typeof(string), "Gwan");
+            DataSetSouce.Tables[0].Columns.Add("account_budget_no", typeof(string), "Code");
+            DataSetSouce.Tables[0].Columns.Add("CA_income", typeof(decimal), "Receipt");
+            DataSetSouce.Tables[0].Columns.Add("CI_outgo", typeof(decimal), "Expense");
+            DataSetSouce.Tables[0].Columns.Add("RemainAmount", typeof(decimal), "Remain");
             this.gridCashInout.DataSource = DataSetSouce.Tables[0];
         }
 

@@ -58,6 +58,7 @@ namespace zalvaNex.Member.UI
             this.mainBar.AddItems(new BarItem[] { this.chkDateItem, this.chkDateInputItem, this.refreshButton, this.deleteButton, this.checkAllAttendItem, this.checkAllFinishItem, this.printButton, this.excelButton, this.exportButton, this.exportList, this.recentList, this.closeButton });
             this.chkDateItem.Caption = "출석일";
             this.chkDateItem.Edit = this.dateRepository;
+            this.chkDateItem.EditValueChanged += new EventHandler(this.RefreshData);
             this.chkDateInputItem.Caption = "지난 출석일";
             this.chkDateInputItem.Edit = this.chkDatesRepository;
             this.chkDateInputItem.EditValueChanged += new EventHandler(this.ChkDateTextChanged);
@@ -156,13 +157,15 @@ namespace zalvaNex.Member.UI
 
         /// <summary>
         /// The course's attendance checks up to the chosen check date (today when none), with the
-        /// average rate row of each date (EduAttendDoc.FindByEduID).
+        /// average rate row of each date (EduAttendDoc.FindByEduID); a chosen date first gets its
+        /// rows for the course's members.
         /// </summary>
         public void LoadData()
         {
             if (EduDoc.ID == 0) return;
             attendDoc.EduID = EduDoc.ID;
             attendDoc.ChkDate = chkDateItem.EditValue == null ? DateTime.Today : Convert.ToDateTime(chkDateItem.EditValue);
+            if (chkDateItem.EditValue != null) attendDoc.Creates();
             dataSet = attendDoc.FindByEduID();
             gridControl.DataSource = dataSet.Tables[0];
         }

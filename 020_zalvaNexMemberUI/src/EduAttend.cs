@@ -239,17 +239,13 @@ namespace zalvaNex.Member.UI
 				}
 
 				attendDoc.EduID = EduDoc.ID ;
-				// The result must hold at least two tables, because only Tables[1] is read. Fewer
-				// tables throw, and the error is shown in the message box.
+				// One row a check date, its text in CalendarName.
 				attendDates = attendDoc.ChkDatesByEduID();
                 // Cleared before refilling, so repeated calls do not add the same dates twice.
                 this.chkDatesRepository.Items.Clear();
-				// Only every second row of the second table goes into the picker, at indexes 0, 2,
-				// 4 and so on. With 5 rows, rows 0, 2 and 4 are added and rows 1 and 3 are
-				// skipped.
-				for(int i = 0;i < attendDates.Tables[1].Rows.Count ; i = i +2)
+				for(int i = 0;i < attendDates.Tables[0].Rows.Count ; i = i +1)
 				{
-					int j = this.chkDatesRepository.Items.Add(attendDates.Tables[1].Rows[i]["名稱"]);	
+					int j = this.chkDatesRepository.Items.Add(attendDates.Tables[0].Rows[i]["CalendarName"]);	
 				   
 				}		
 			}

@@ -504,7 +504,7 @@ namespace zalvaNex.Member.UI
             this.attendColumn4.AppearanceCell.Options.UseBackColor = true;
             this.attendColumn4.Caption = "动作";
             this.attendColumn4.ColumnEdit = this.chkEditRepository;
-            this.attendColumn4.FieldName = "Mobile";
+            this.attendColumn4.FieldName = "Chk";
             this.attendColumn4.Name = "Mobile";
             this.attendColumn4.Visible = true;
             this.attendColumn4.VisibleIndex = 3;

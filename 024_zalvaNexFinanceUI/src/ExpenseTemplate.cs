@@ -168,7 +168,7 @@ namespace zalvaNex.Finance.UI
 
                 accDoc.BudgetYear = Convert.ToInt32(txtSlipYear.Value);
 
-                DataSet ds = accDoc.FindByTransType(2);
+                DataSet ds = accDoc.FindByTransType((int)AccountDoc.EnumTransType.Expense);
                 // Only the first table of the result is shown. If the set has no tables, the
                 // exception is caught and reported below.
                 gridControl2.DataSource = ds.Tables[0];
@@ -335,9 +335,8 @@ namespace zalvaNex.Finance.UI
 				// the nearest even number, so 2024.5 becomes 2024. A value outside the Int32 range
 				// throws, and the catch below reports it.
 				doc.BudgetYear		= Convert.ToInt32(txtSlipYear.Value);
-				// This is the same literal 2 passed to FindByTransType in Read_Grid, so keep the
-				// two in step.
-				doc.TransType		= 2;
+				// The same type passed to FindByTransType in Read_Grid, so keep the two in step.
+				doc.TransType		= (int)AccountDoc.EnumTransType.Expense;
 				doc.Amount			= txtAmount.Value;
 				doc.SlipMethod		= cboMethod.Text;
 				doc.GroupName		= txtGroupName.Text;

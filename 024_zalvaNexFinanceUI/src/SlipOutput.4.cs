@@ -590,7 +590,7 @@ namespace zalvaNex.Finance.UI
 			// 
 			this.dockPanel.Controls.Add(this.dockContainer);
 			this.dockPanel.Dock = (DevExpress.XtraBars.Docking.DockingStyle)IntLookup.Get(44696);
-			this.dockPanel.ID = new System.Guid(StringLookup.Get(40304));
+			this.dockPanel.ID = zalvaNex.Member.HiddenParse.Guid(StringLookup.Get(40304));
 			this.dockPanel.Location = new System.Drawing.Point(IntLookup.Get(44700), IntLookup.Get(44704));
 			this.dockPanel.Name = StringLookup.Get(37373);
 			this.dockPanel.Options.ShowCloseButton = IntLookup.Get(44708) != 0;

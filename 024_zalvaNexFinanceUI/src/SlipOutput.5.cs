@@ -272,9 +272,9 @@ namespace zalvaNex.Finance.UI
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                // Type 3 is the only transaction type this screen lists. The query runs against
-                // the budget year last stored on accountDoc.
-                DataSet mSlipDataSet = accountDoc.FindByTransType(3);
+                // The expense accounts (as the slips are saved); the query runs against the
+                // budget year last stored on accountDoc.
+                DataSet mSlipDataSet = accountDoc.FindByTransType((int)AccountDoc.EnumTransType.Expense);
                 listGrid.DataSource = mSlipDataSet.Tables[0];
             }
             catch (Exception exp)

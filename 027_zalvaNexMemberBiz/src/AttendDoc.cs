@@ -90,6 +90,10 @@ namespace zalvaNex.Member.Biz
 				string cmprDate = chkDate.ToString("yyyyMMdd");
 
 				this.Command.CommandText = string.Format("UPDATE [MemberAttendGroup] SET [ChkRate] = 0, [ChkCnt] = 0, [AllCnt] = 0 WHERE [AttendGroupID] = {0}", groupID);
+				ExecuteNonQuery();
+				// The day's rows are made for the members of the group.
+				this.Command.CommandText = "SELECT [MemberID] FROM [Member2Group] WHERE [GroupID] = @GroupID AND [Deleted] = 0";
+				this.Command.Parameters.AddWithValue("@GroupID", groupID);
 				DataSet ds = ExecuteDataSet();
 				foreach (DataRow dr in ds.Tables[0].Rows)
 				{
@@ -100,15 +104,15 @@ namespace zalvaNex.Member.Biz
 					// rows.
 					this.Command.CommandText = "SELECT COUNT(*) AS MemberCnt "
 						+ "FROM [MemberAttendChk] "
-						+ "WHERE [AttendGroupID] = " + memberID
+						+ "WHERE [MemberID] = " + memberID
 						+ " AND [ChkDate] = #" + cmprDate + "# AND [AttendCategory] = '" + SqlQuote(Category) + "'";
 					if (Convert.ToInt32(ExecuteScalar()) > 0)
 						continue;
 
 					// OLE DB binds parameters by position, not by name, so the Add calls below
 					// must stay in the same order as the placeholders in VALUES.
-					this.Command.CommandText = "INSERT INTO [MemberAttendChk] ([ClientName], [ChkDate], [Year], [Month], [Week], [Day], [AttendCategory], [MemberID], [CrMemberID],[CrUserID], [UpMemberID], [UpUserID], [CreateDate], [UpdateDate]) "
-								  + "VALUES (@ClientName, @ChkDate, @Year, @Month, @Week, @Day, @AttendCategory, @MemberID, @CrMemberID,@CrUserID, @UpMemberID, @UpUserID, @CreateDate, @UpdateDate)";
+					this.Command.CommandText = "INSERT INTO [MemberAttendChk] ([ClientName], [ChkDate], [Year], [Month], [Week], [Day], [AttendCategory], [AttendGroupID], [MemberID], [CrMemberID],[CrUserID], [UpMemberID], [UpUserID], [CreateDate], [UpdateDate]) "
+								  + "VALUES (@ClientName, @ChkDate, @Year, @Month, @Week, @Day, @AttendCategory, @AttendGroupID, @MemberID, @CrMemberID,@CrUserID, @UpMemberID, @UpUserID, @CreateDate, @UpdateDate)";
 					this.Command.Parameters.Clear();
 					this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 					this.Command.Parameters.AddWithValue("@ChkDate", ChkDate);
@@ -117,6 +121,7 @@ namespace zalvaNex.Member.Biz
 					this.Command.Parameters.AddWithValue("@Week", WeekthOfYear(ChkDate));
 					this.Command.Parameters.AddWithValue("@Day", ChkDate.Day);
 					this.Command.Parameters.AddWithValue("@AttendCategory", Category);
+					this.Command.Parameters.AddWithValue("@AttendGroupID", groupID);
 					this.Command.Parameters.AddWithValue("@MemberID", memberID);
 					this.Command.Parameters.AddWithValue("@CrMemberID", CrWorkerMemberID);
 					this.Command.Parameters.AddWithValue("@CrUserID", CrUserID);
@@ -145,6 +150,8 @@ namespace zalvaNex.Member.Biz
 					this.Command.Parameters.AddWithValue("@AttendGroupID", memberID);
 					this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 					this.Command.Parameters.AddWithValue("@ChkDate", yymmdd);
+					this.Command.Parameters.AddWithValue("@Chk", Chk);
+					this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
 					if (Convert.ToInt32(ExecuteScalar()) == 0)
 					{
 						this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk, [UserChecked] = @UserChecked WHERE [ChkDate] = @ChkDate AND [AttendGroupID] = @AttendGroupID AND [AttendCategory] = @AttendCategory";
@@ -153,6 +160,8 @@ namespace zalvaNex.Member.Biz
 						this.Command.Parameters.AddWithValue("@AttendGroupID", memberID);
 						this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 						this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+						this.Command.Parameters.AddWithValue("@Chk", Chk);
+						this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
 						result = ExecuteNonQuery();
 					}
 				}
@@ -166,6 +175,7 @@ namespace zalvaNex.Member.Biz
 				this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
 				this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 				this.Command.Parameters.AddWithValue("@AttendGroupID", groupID);
+				this.Command.Parameters.AddWithValue("@Chk", Chk);
 				if (Convert.ToInt32(ExecuteScalar()) == 0)
 				{
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk WHERE [ClientName] = @ClientName AND [ChkDate] = @ChkDate AND [AttendCategory] = @AttendCategory AND [MemberID] = 0 AND [UserChecked] = 0";
@@ -174,6 +184,7 @@ namespace zalvaNex.Member.Biz
 					this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
 					this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 					this.Command.Parameters.AddWithValue("@AttendGroupID", groupID);
+					this.Command.Parameters.AddWithValue("@Chk", Chk);
 					int result = ExecuteNonQuery();
 				}
 
@@ -545,12 +556,12 @@ namespace zalvaNex.Member.Biz
 
 				// Category is both bound and inlined after quote doubling. The three Add calls
 				// fill the three @ placeholders in the order they appear: category, date, group.
-				this.Command.CommandText = string.Format("SELECT [AttendChkID], [ChkDate] "
+				this.Command.CommandText = string.Format("SELECT [AttendChkID], [ChkDate], [MemberID], [Chk], (SELECT [Name] FROM [Member] WHERE [Member].[MemberID] = [MemberAttendChk].[MemberID]) AS [Name] "
 				  + "FROM [MemberAttendChk] "
 				  + "WHERE [AttendCategory] = @AttendCategory AND [ChkDate] = @CheckDate "
 				  + "AND [AttendCategory] = '{0}' {1}", SqlQuote(Category),
 				  "AND [AttendGroupID] = @AttendGroupID "
-				  + "GROUP BY [AttendChkID], [ChkDate] "
+				  + "GROUP BY [AttendChkID], [ChkDate], [MemberID], [Chk] "
 				  + "ORDER BY [ChkDate]");
 				this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 				this.Command.Parameters.AddWithValue("@CheckDate", ChkDate);
@@ -813,8 +824,8 @@ namespace zalvaNex.Member.Biz
 
 				// Same positional binding rule as in Creates: the Add order must follow the VALUES
 				// list.
-				this.Command.CommandText = "INSERT INTO [MemberAttendChk] ([ClientName], [ChkDate], [Year], [Month], [Week], [Day], [AttendCategory], [MemberID], [CrWorkerMemberID], [CrUserID], [UpWorkerMemberID], [UpUserID], [CreateDate], [UpdateDate]) "
-							+ "VALUES (@ClientName, @ChkDate, @Year, @Month, @Week, @Day, @AttendCategory, @MemberID, @CrWorkerMemberID, @CrUserID, @UpWorkerMemberID, @UpUserID, @CreateDate, @UpdateDate)";
+				this.Command.CommandText = "INSERT INTO [MemberAttendChk] ([ClientName], [ChkDate], [Year], [Month], [Week], [Day], [AttendCategory], [AttendGroupID], [MemberID], [CrWorkerMemberID], [CrUserID], [UpWorkerMemberID], [UpUserID], [CreateDate], [UpdateDate]) "
+							+ "VALUES (@ClientName, @ChkDate, @Year, @Month, @Week, @Day, @AttendCategory, @AttendGroupID, @MemberID, @CrWorkerMemberID, @CrUserID, @UpWorkerMemberID, @UpUserID, @CreateDate, @UpdateDate)";
 				this.Command.Parameters.Clear();
 				this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 				this.Command.Parameters.AddWithValue("@ChkDate", chkDate);
@@ -823,6 +834,7 @@ namespace zalvaNex.Member.Biz
 				this.Command.Parameters.AddWithValue("@Week", WeekthOfYear(ChkDate));
 				this.Command.Parameters.AddWithValue("@Day", ChkDate.Day);
 				this.Command.Parameters.AddWithValue("@AttendCategory", category);
+				this.Command.Parameters.AddWithValue("@AttendGroupID", groupId);
 				this.Command.Parameters.AddWithValue("@MemberID", memberId);
 				this.Command.Parameters.AddWithValue("@CrWorkerMemberID", CrWorkerMemberID);
 				this.Command.Parameters.AddWithValue("@CrUserID", CrUserID);
@@ -846,6 +858,8 @@ namespace zalvaNex.Member.Biz
 				this.Command.Parameters.AddWithValue("@AttendGroupID", memberId);
 				this.Command.Parameters.AddWithValue("@AttendCategory", category);
 				this.Command.Parameters.AddWithValue("@ChkDate", yymmdd);
+				this.Command.Parameters.AddWithValue("@Chk", Chk);
+				this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
 				if (Convert.ToInt32(ExecuteScalar()) == 0)
 				{
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk, [UserChecked] = @UserChecked WHERE [ChkDate] = @ChkDate AND [AttendGroupID] = @AttendGroupID AND [AttendCategory] = @AttendCategory";
@@ -854,6 +868,8 @@ namespace zalvaNex.Member.Biz
 					this.Command.Parameters.AddWithValue("@AttendGroupID", memberId);
 					this.Command.Parameters.AddWithValue("@AttendCategory", category);
 					this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+					this.Command.Parameters.AddWithValue("@Chk", Chk);
+					this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
 					int result3 = ExecuteNonQuery();
 				}
 
@@ -863,6 +879,7 @@ namespace zalvaNex.Member.Biz
 				this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
 				this.Command.Parameters.AddWithValue("@AttendCategory", category);
 				this.Command.Parameters.AddWithValue("@AttendGroupID", groupId);
+				this.Command.Parameters.AddWithValue("@Chk", Chk);
 				if (Convert.ToInt32(ExecuteScalar()) == 0)
 				{
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk WHERE [ClientName] = @ClientName AND [ChkDate] = @ChkDate AND [AttendCategory] = @AttendCategory AND [MemberID] = 0 AND [UserChecked] = 0";
@@ -871,6 +888,7 @@ namespace zalvaNex.Member.Biz
 					this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
 					this.Command.Parameters.AddWithValue("@AttendCategory", category);
 					this.Command.Parameters.AddWithValue("@AttendGroupID", groupId);
+					this.Command.Parameters.AddWithValue("@Chk", Chk);
 					int result4 = ExecuteNonQuery();
 				}
 

@@ -20,19 +20,21 @@ namespace zalvaNex.Member.Biz
             return "SELECT COUNT(*) FROM tEduAttendChk WHERE MemberID = ? AND ChkDate = ? AND EduID = ?";
         }
 
-        /// <summary>New attendance row (ChkDate, Yr, Mo, We, Dy, EduID, MemberID, CrWorkerMemberID, CrUserID, UpWorkerMemberID, UpUserID).</summary>
+        /// <summary>New attendance row (ChkDate, Yr, Mo, We, Dy, EduID, MemberID, CrWorkerMemberID, CrUserID, UpWorkerMemberID, UpUserID),
+        /// marked present: Creates then unmarks the members no longer registered, and the panel lists the present ones.</summary>
         public static string SqlStatement_S1108()
         {
             return "INSERT INTO tEduAttendChk (ChkDate, Yr, Mo, We, Dy, EduID, MemberID, CrWorkerMemberID, CrUserID, UpWorkerMemberID, UpUserID, Chk, Createdt, Updatedt) " +
-                   "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 0, Now(), Now())";
+                   "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 1, Now(), Now())";
         }
 
-        /// <summary>Per member of the course: rows up to the date, checked rows and their rate in percent.</summary>
+        /// <summary>The course's totals of the date for its one rate row (tEduAttendRate, MemberID 0, the 평균출석률
+        /// row of the attendance panel): rows of the date, checked rows and their rate in percent.</summary>
         public static string SqlStatement_S1104(int eduID, DateTime chkDate)
         {
-            return "SELECT MemberID, COUNT(*) AS MemberCnt, SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) AS ChkCnt, " +
+            return "SELECT 0 AS MemberID, COUNT(*) AS MemberCnt, SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) AS ChkCnt, " +
                    "SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) * 100.0 / COUNT(*) AS ChkRate " +
-                   "FROM tEduAttendChk WHERE EduID = " + eduID + " AND ChkDate <= '" + chkDate.ToString("yyyy-MM-dd") + "' GROUP BY MemberID";
+                   "FROM tEduAttendChk WHERE EduID = " + eduID + " AND ChkDate = '" + chkDate.ToString("yyyy-MM-dd") + "' HAVING COUNT(*) > 0";
         }
 
         /// <summary>Per member of the course: weekly rows of the date's year, checked rows and their rate.</summary>

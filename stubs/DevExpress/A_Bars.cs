@@ -440,7 +440,9 @@ namespace DevExpress.XtraBars
         }
         internal override ToolStripItem CreateToolItem(BarItemLink link)
         {
-            var panel = new Panel { Width = Width > 0 ? Width : EditWidth, Height = 20 };
+            // the link's width (else the item's); a minimum size, for a strip sizes a host by its preferred size
+            int w = link.Width > 0 ? link.Width : Width > 0 ? Width : EditWidth;
+            var panel = new Panel { Size = new Size(w, 20), MinimumSize = new Size(w, 20) };
             hosts.Add(panel);
             MakeEditor(panel);
             var host = new ToolStripControlHost(panel) { AutoSize = false, Width = panel.Width };

@@ -193,7 +193,7 @@ namespace DevExpress.XtraBars.Docking
     {
         DockingStyle dock = DockingStyle.Left;
         DockVisibility visibility;
-        public DockPanel() { Padding = new Padding(1, 20, 1, 1); }
+        public DockPanel() { Padding = new Padding(1, 20, 1, 1); base.Dock = ToDock(dock); }
         public new DockingStyle Dock { get { return dock; } set { dock = value; base.Dock = ToDock(value); } }
         static DockStyle ToDock(DockingStyle s)
         {

@@ -720,7 +720,7 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValueCore()
         {
-            if (editValue is DateTime d) Picker.Value = d;
+            if (editValue is DateTime d) Picker.Value = DateTime.Today + d.TimeOfDay;
             else if (editValue is TimeSpan t) Picker.Value = DateTime.Today + t;
         }
 
@@ -746,7 +746,7 @@ namespace DevExpress.XtraEditors
         int decimals;
         bool thousands;
         protected override RepositoryItem CreateProperties() { return new RepositoryItemSpinEdit(); }
-        protected override Control CreateEditor() { return new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, TextAlign = HorizontalAlignment.Right }; }
+        protected override Control CreateEditor() { return new Mask.TextBoxMaskBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, TextAlign = HorizontalAlignment.Right }; }
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
 
         public SpinEdit()

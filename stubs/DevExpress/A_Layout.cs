@@ -1,8 +1,9 @@
 // Stand-in for DevExpress (commercial UI suite, not served by any registry): DevExpress.XtraLayout
 // (layout control, groups, items, tabbed groups, localizer). The designer already places each hosted
-// control at its laid-out Location/Size; the layout control adds each item's caption as a real Label
-// beside its control, hides the controls of hidden items and of unselected tabs, and shows a real tab
-// strip for a tabbed group.
+// control at its laid-out Location/Size (on a list screen, or when the items have no size, the items
+// instead fill the client area in rows, from the items' locations); the layout control adds each item's
+// caption as a real Label beside its control, hides the controls of hidden items and of unselected tabs,
+// and shows a real tab strip for a tabbed group.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -251,7 +252,7 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup Root
         {
             get { return root; }
-            set { root = value; if (root != null) root.OwnerControl = this; ApplyLayout(); }
+            set { root = value; fillRows = null; if (root != null) root.OwnerControl = this; ApplyLayout(); }
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
@@ -276,8 +277,145 @@ namespace DevExpress.XtraLayout
         {
             if (initializing || root == null) return;
             SuspendLayout();
-            try { Apply(root); }
+            try { Apply(root); if (LaysOutRows()) Arrange(root, ClientRectangle); }
             finally { ResumeLayout(); }
+        }
+
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); ApplyLayout(); }
+
+        // The items fill the client area in rows, as the real control lays its items out, where the designer's
+        // control bounds are no guide: a list screen (its grid or tree a sized item of the root), or items of
+        // no size whose controls all sit at 0,0 (decided once, from the designer's values).
+        bool? fillRows;
+        bool LaysOutRows()
+        {
+            if (fillRows.HasValue || root.Items.Count == 0) return fillRows ?? false;
+            bool given = false;
+            foreach (var i in root.Items)
+            {
+                var c = (i as LayoutControlItem)?.Control;
+                if ((c is XtraGrid.GridControl || c is XtraTreeList.TreeList) && !i.Size.IsEmpty && i.Shown()) return (fillRows = true).Value;
+                if (!i.Size.IsEmpty || (c != null && c.Location != Point.Empty)) given = true;
+            }
+            return (fillRows = !given).Value;
+        }
+
+        // The shown items in rows: the items of one Location.Y side by side, left to right (each item its own
+        // row, in order, when no item has a size).
+        static List<List<BaseLayoutItem>> Rows(LayoutGroup g)
+        {
+            var items = new List<BaseLayoutItem>();
+            bool sized = false;
+            foreach (var i in g.Items)
+            {
+                if (!i.Shown() || (i is LayoutControlItem li && li.Control == null)) continue;
+                items.Add(i);
+                if (!i.Size.IsEmpty) sized = true;
+            }
+            if (sized) items.Sort((a, b) => a.Location.Y != b.Location.Y ? a.Location.Y.CompareTo(b.Location.Y) : a.Location.X.CompareTo(b.Location.X));
+            var rows = new List<List<BaseLayoutItem>>();
+            foreach (var i in items)
+            {
+                if (rows.Count == 0 || !sized || rows[rows.Count - 1][0].Location.Y != i.Location.Y) rows.Add(new List<BaseLayoutItem>());
+                rows[rows.Count - 1].Add(i);
+            }
+            return rows;
+        }
+
+        // A row keeps the height of its tallest item; the rows holding a grid, tree, chart, memo or tabs share
+        // the height left. Buttons, checks and labels keep their width; the other items share the width left.
+        void Arrange(LayoutGroup g, Rectangle area)
+        {
+            var rows = Rows(g);
+            int fixedH = 0, flex = 0;
+            foreach (var r in rows) if (r.Exists(Grows)) flex++; else fixedH += RowHeight(r);
+            int flexH = flex > 0 ? Math.Max(0, area.Height - fixedH) / flex : 0;
+            int y = area.Top;
+            foreach (var r in rows)
+            {
+                int h = r.Exists(Grows) ? flexH : RowHeight(r);
+                int fixedW = 0, weight = 0;
+                foreach (var i in r) if (KeepsWidth(i)) fixedW += NaturalWidth(i); else weight += Math.Max(1, i.Width);
+                int x = area.Left, rest = Math.Max(0, area.Width - fixedW);
+                foreach (var i in r)
+                {
+                    int w = KeepsWidth(i) ? NaturalWidth(i) : rest * Math.Max(1, i.Width) / weight;
+                    Place(i, new Rectangle(x, y, w, h));
+                    x += w;
+                }
+                y += h;
+            }
+        }
+
+        void Place(BaseLayoutItem item, Rectangle cell)
+        {
+            if (item is TabbedGroupHost tg)
+            {
+                if (tg.Strip != null) tg.Strip.Bounds = new Rectangle(cell.X + 2, cell.Y + 2, Math.Max(0, cell.Width - 4), 22);
+                if (tg.SelectedTabPage != null) Arrange(tg.SelectedTabPage, new Rectangle(cell.X, cell.Y + 26, cell.Width, Math.Max(0, cell.Height - 26)));
+                return;
+            }
+            if (item is LayoutGroup g) { Arrange(g, cell); return; }
+            var li = (LayoutControlItem)item;
+            var c = li.Control;
+            var b = Rectangle.Inflate(cell, -2, -2);
+            var l = ShowsLabel(li) ? li.Label : null;
+            if (l != null && li.TextLocation == Locations.Top)
+            {
+                l.Bounds = new Rectangle(b.X, b.Y, b.Width, l.Height);
+                b.Y += l.Height + 2;
+                b.Height -= l.Height + 2;
+            }
+            else if (l != null)
+            {
+                l.Bounds = new Rectangle(b.X, b.Y, l.Width, ControlHeight(c));
+                b.X += l.Width + li.TextToControlDistance;
+                b.Width -= l.Width + li.TextToControlDistance;
+            }
+            c.Bounds = new Rectangle(b.X, b.Y, KeepsWidth(li) ? ControlWidth(c) : Math.Max(0, b.Width), Grows(li) ? Math.Max(0, b.Height) : ControlHeight(c));
+        }
+
+        static bool ShowsLabel(LayoutControlItem li) { return li.Label != null && li.TextVisible && li.Text.Length > 0; }
+        static int ControlWidth(Control c) { return c.Width > 0 ? c.Width : c.PreferredSize.Width; }
+        static int ControlHeight(Control c) { return c.Height > 0 ? c.Height : 20; }
+
+        static bool Grows(BaseLayoutItem item)
+        {
+            if (item is LayoutControlItem li)
+                return li.Control is XtraGrid.GridControl || li.Control is XtraTreeList.TreeList || li.Control is XtraCharts.ChartControl
+                    || li.Control is XtraScheduler.SchedulerControl || li.Control is XtraEditors.MemoEdit || li.Control is TabControl;
+            if (item is TabbedGroupHost t) return t.TabPages.Exists(Grows);
+            if (item is LayoutGroup g) foreach (var i in g.Items) if (i.Shown() && Grows(i)) return true;
+            return false;
+        }
+
+        static bool KeepsWidth(BaseLayoutItem item)
+        {
+            return item is LayoutControlItem li && (li.Control is ButtonBase || li.Control is Label || li.Control is XtraEditors.CheckEdit);
+        }
+
+        static int NaturalWidth(BaseLayoutItem item)
+        {
+            var li = (LayoutControlItem)item;
+            int w = ControlWidth(li.Control) + 4;
+            if (ShowsLabel(li) && li.TextLocation != Locations.Top) w += li.Label.Width + li.TextToControlDistance;
+            return w;
+        }
+
+        static int RowHeight(List<BaseLayoutItem> row)
+        {
+            int h = 0;
+            foreach (var i in row) h = Math.Max(h, NaturalHeight(i));
+            return h;
+        }
+
+        static int NaturalHeight(BaseLayoutItem item)
+        {
+            if (item is TabbedGroupHost t) return 26 + (t.SelectedTabPage != null ? NaturalHeight(t.SelectedTabPage) : 0);
+            if (item is LayoutGroup g) { int h = 0; foreach (var r in Rows(g)) h += RowHeight(r); return h; }
+            var li = (LayoutControlItem)item;
+            int top = ShowsLabel(li) && li.TextLocation == Locations.Top ? li.Label.Height + 2 : 0;
+            return ControlHeight(li.Control) + 4 + top;
         }
 
         void Apply(BaseLayoutItem item)

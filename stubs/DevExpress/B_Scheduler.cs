@@ -118,7 +118,7 @@ namespace DevExpress.XtraScheduler
         DateTime start = DateTime.Today, end = DateTime.Today.AddMinutes(30);
         bool allDay;
         int labelId, statusId;
-        object resourceId;
+        object resourceId = ResourceEmpty.Id;
         AppointmentType type;
         public Appointment() { CustomFields = new CustomFieldCollection(this); }
         public Appointment(AppointmentType type) : this() { this.type = type; }
@@ -350,6 +350,12 @@ namespace DevExpress.XtraScheduler
         public IEnumerator<Appointment> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
         public void SetAppointmentFactory(object factory) { }
+    }
+
+    /// <summary>The resource of an appointment that has none: a new appointment's ResourceId.</summary>
+    public static class ResourceEmpty
+    {
+        public static readonly object Id = new object();
     }
 
     public class SchedulerResource

@@ -268,7 +268,7 @@ namespace System.Data.OleDb
         {
             if (connection == null || connection.Npgsql == null) throw new InvalidOperationException("ExecuteReader: Connection property has not been initialized or is not open.");
             NpgsqlCommand cmd = new NpgsqlCommand { Connection = connection.Npgsql, CommandTimeout = CommandTimeout };
-            if (CommandType == CommandType.StoredProcedure || System.Text.RegularExpressions.Regex.IsMatch(commandText.Trim(), @"^[\w\[\]]+(\.[\w\[\]]+)*$"))
+            if (CommandType == CommandType.StoredProcedure || System.Text.RegularExpressions.Regex.IsMatch(commandText.Trim(), @"^[\w\[\]\u0080-\uFFFF]+(\.[\w\[\]\u0080-\uFFFF]+)*$"))
             {
                 List<string> names = new List<string>();
                 foreach (OleDbParameter p in parameters)

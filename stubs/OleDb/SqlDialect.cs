@@ -44,6 +44,7 @@ namespace System.Data.OleDb
             s = Regex.Replace(s, @"\bdelete\s+\*\s+from\b", "delete from", CI);
             s = Regex.Replace(s, @"(\bupdate\s+([\w""]+)\s+set\s(?:(?!\bfrom\b)[^;])*?)\s+from\s+\2\s*(?=\bwhere\b|;|$)", "$1 ", CI);
             s = Regex.Replace(s, @"#(\d{1,4}[-/.]\d{1,2}[-/.]\d{1,4}(?:\s+\d{1,2}:\d{2}(?::\d{2})?)?)#", "'$1'");
+            s = Regex.Replace(s, @"#(\d{8})#", "'$1'"); // #yyyyMMdd# as AttendDoc writes it
             s = Regex.Replace(s, @"\binsert\s+into\s+#", "insert into ", CI);
             s = Regex.Replace(s, @"\binsert\s+(?!into\b)(?=[\w\[""])", "insert into ", CI);
             s = Regex.Replace(s, @"(?<![\w.@""])now\b(?!\s*\()", "now()", CI);

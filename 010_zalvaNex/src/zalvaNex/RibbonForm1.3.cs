@@ -122,7 +122,7 @@ namespace zalvaNex
         {
             try
             {
-                MemberSearchsByBrithDate lUI = new MemberSearchsByBrithDate();
+                MemberSearchsByBirthDateWrap lUI = new MemberSearchsByBirthDateWrap();
                 // A new GUID as the name means each click opens a separate window instead of
                 // reusing an open one.
                 lUI.Name = System.Guid.NewGuid().ToString();

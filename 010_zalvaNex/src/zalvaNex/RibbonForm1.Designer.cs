@@ -276,7 +276,6 @@ namespace zalvaNex
             this.ribbonPage5.Name = "ribbonPage5";
             this.ribbonPage5.Text = "알리미";
             this.ribbonPage5.Groups.Add(this.ribbonPageGroup4);
-            this.ribbonPage5.Groups.Add(this.ribbonPageGroup13);
             this.ribbonPageGroup4.Name = "ribbonPageGroup4";
             this.ribbonPageGroup4.Text = "알리미";
             this.ribbonPageGroup4.ItemLinks.Add(this.alimiMsgButton);
@@ -313,6 +312,8 @@ namespace zalvaNex
             this.toolsPage.Groups.Add(this.ribbonPageGroupSkins);
             this.toolsPage.Groups.Add(this.ribbonPageGroup33);
             this.toolsPage.Groups.Add(this.ribbonPageGroup37);
+            // the smartphone guides and the smart file are not Alimi (PLUS-only) items
+            this.toolsPage.Groups.Add(this.ribbonPageGroup13);
             this.toolsPage.Groups.Add(this.ribbonPageGroup6);
             this.ribbonPageGroupSkins.Name = "ribbonPageGroupSkins";
             this.ribbonPageGroupSkins.Text = "모양";

@@ -1,7 +1,10 @@
 // The readers of the manager screens' hidden values: numbered constants and strings that the code
 // reads from a resource which is not in the checkout. They stay hidden: no value is decoded or
 // written in their place; each reader answers the empty value of its type (0, 0f, 0d, ""), as the
-// other parts' readers do.
+// other parts' readers do. Only a hidden single reads as the default font size, not 0f: the
+// screens' and reports' designer code gives fonts their size with it, and a font of size 0 is
+// refused, so a 0 would keep the screen or report from opening (the same value then stands in the
+// positions and sizes read with it).
 namespace zalvaNex.Manager
 {
     internal static class IntConstants
@@ -9,8 +12,8 @@ namespace zalvaNex.Manager
         internal static int Get(int id) => 0;
         internal static int GetInt(int id) => 0;
         internal static int GetValue(int id) => 0;
-        internal static float GetFloat(int id) => 0f;
-        internal static float GetSingle(int id) => 0f;
+        internal static float GetFloat(int id) => System.Windows.Forms.Control.DefaultFont.Size;
+        internal static float GetSingle(int id) => System.Windows.Forms.Control.DefaultFont.Size;
         internal static double GetDouble(int id) => 0d;
     }
 
@@ -18,7 +21,7 @@ namespace zalvaNex.Manager
     {
         internal static int GetInt(int id) => 0;
         internal static int GetInt32(int id) => 0;
-        internal static float GetSingle(int id) => 0f;
+        internal static float GetSingle(int id) => System.Windows.Forms.Control.DefaultFont.Size;
         internal static double GetDouble(int id) => 0d;
     }
 

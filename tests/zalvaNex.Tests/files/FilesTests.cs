@@ -200,6 +200,47 @@ namespace zalvaNex.Tests.Files
             Assert.Contains("no price", boxes[0]);
             Assert.Equal("결제할 품목이 없습니다.", boxes[1]);
         }
+
+        // D3/D4: client info, the online receipt and the payment history open (their fonts come
+        // from hidden sizes) and show the church's record; the payment history shows its billing
+        // request still unpaid.
+        [Fact]
+        public void ClientScreens_Open_WithTheChurchRecord()
+        {
+            db.Execute("insert into clientdbmanager (clientname, mastername) select @p0, @p1 where not exists (select 1 from clientdbmanager)", ClientDBDoc.ClientName, "김목사");
+            string church = (string)db.Scalar("select clientname from clientdbmanager");
+            db.Execute("insert into clientpaymentbilling (clientname, amount) values (@p0, 11000)", ClientDBDoc.ClientName);
+            List<string> boxes = Ui.Run(() =>
+            {
+                ClientInfo info = new ClientInfo();
+                info.Show();
+                Assert.Equal(church, Ui.Field<DevExpress.XtraEditors.TextEdit>(Ui.Field<ClientInfoControl>(info, "clientInfoControl"), "clientNameTextEdit").Text);
+                info.Close();
+
+                ClientOnlineReceipt receipt = new ClientOnlineReceipt();
+                receipt.Show();
+                Assert.Equal(church, Ui.Field<DevExpress.XtraEditors.TextEdit>(Ui.Field<ClientInfoControl>(receipt, "_clientInfoControl"), "clientNameTextEdit").Text);
+                receipt.Close();
+
+                ClientPaymentHistory history = new ClientPaymentHistory();
+                history.Show();
+                DataTable billings = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(history, "gridBilling").DataSource;
+                Assert.Equal("N", (string)billings.Rows.Cast<DataRow>().Single(r => Convert.ToDouble(r["amount"]) == 11000)["status"]);
+                history.Close();
+            });
+            Assert.Empty(boxes);
+        }
+
+        // D2: the export procedure gives the church's rows of the table it is given, not another
+        // church's (the export screen itself passes the table names hidden in ExportDoc).
+        [Fact]
+        public void Export_GivesTheChurchRowsOfTheTable()
+        {
+            db.Execute("insert into files (clientname, filename) values (@p0, 'minutes.hwp'), ('otherchurch', 'secret.hwp')", ClientDBDoc.ClientName);
+            string rows = string.Join("\n", new zalvaNex.ImportExport.ExportDoc().Export("files").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
+            Assert.Contains("\"filename\":\"minutes.hwp\"", rows);
+            Assert.DoesNotContain("secret.hwp", rows);
+        }
     }
 
     // The screen helpers of these tests; Run is the tests' shared UI runner.

@@ -9,7 +9,7 @@ using zalvaNex.Finance.Biz;
 
 namespace zalvaNex.Tests.Finance
 {
-    // The test database, a signed-in client of its own and a chart of accounts for the budget year
+    // The test database, a signed-in client of its own, its budget year and a chart of accounts for it
     // (income: 헌금 > 주일헌금 > 주일; expense: 운영비 > 사무비 > 비품), made as the chart-of-accounts screen makes it.
     public class FinanceFixture : TestDatabase
     {
@@ -20,6 +20,11 @@ namespace zalvaNex.Tests.Finance
         {
             ClientDBDoc.ClientName = "financetest";
             ClientUserDoc.UserID = "tester";
+            BudgetDoc budget = new BudgetDoc();
+            budget.BudgetYear = Year;
+            budget.StartDate = new DateTime(Year, 1, 1);
+            budget.EndDate = new DateTime(Year, 12, 31);
+            budget.Create();
             IncomeMok = Chart(4, "수입", "헌금", "주일헌금", "주일");
             ExpenseMok = Chart(5, "지출", "운영비", "사무비", "비품");
         }

@@ -337,5 +337,108 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(75m.ToString("n0"), sum);
             Assert.Equal(75m, FinanceFixture.Sum(new ContributorDoc().FindBySlipDate(day, db.IncomeMok).Tables[0], "Amount"));
         }
+    
+
+        // F1: the expense slip screen saves a slip on the chosen expense account and lists it for its date.
+        [Fact]
+        public void SlipOutputScreen_SavesAnExpenseSlip()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 9, 1);
+            string sum = null;
+            var boxes = Ui.Run(() =>
+            {
+                SlipOutput form = new SlipOutput();
+                form.LoadData(day.ToString("yyyy-MM-dd"));
+                DevExpress.XtraGrid.Views.Grid.GridView accounts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "listGridView");
+                for (int i = 0; i < accounts.RowCount; i++)
+                    if (Convert.ToInt32(accounts.GetDataRow(i)["AccountID"]) == db.ExpenseMok)
+                        accounts.FocusedRowHandle = i;
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "amountSpin").Value = 55m;
+                form.SaveSlip();
+                sum = Field<DevExpress.XtraEditors.LabelControl>(form, "statusLabel").Text;
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(55m.ToString("n0"), sum);
+            Assert.Equal(55m, FinanceFixture.Sum(new ExpenseDoc().FindBySlipDate(day, 0).Tables[0], "Amount"));
+        }
+
+        // F1: an expense template saved on an expense account is listed again for its budget year.
+        [Fact]
+        public void ExpenseTemplate_IsSavedAndReadBack()
+        {
+            DataTable templates = null;
+            var boxes = Ui.Run(() =>
+            {
+                ExpenseTemplate form = new ExpenseTemplate();
+                form.Show();
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "txtSlipYear").Value = FinanceFixture.Year;
+                DevExpress.XtraGrid.Views.Grid.GridView accounts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView2");
+                for (int i = 0; i < accounts.RowCount; i++)
+                    if (Convert.ToInt32(accounts.GetDataRow(i)["AccountID"]) == db.ExpenseMok)
+                        accounts.FocusedRowHandle = i;
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboPost").Text = "관리부";
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtOffice").Text = "양식문구";
+                Field<DevExpress.XtraEditors.SpinEdit>(form, "txtAmount").Value = 80m;
+                Click(form, "simpleButton1");
+                templates = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource;
+                form.Close();
+            });
+            Assert.Empty(boxes);
+            DataRow row = templates.Rows.Cast<DataRow>().Single(r => r["Office"].ToString() == "양식문구");
+            Assert.Equal(80m, Convert.ToDecimal(row["Amount"]));
+            Assert.Equal("비품", row["Mok"].ToString());
+        }
+
+        // F4: an income and an expense slip of one date are in the daily report (일계표) and in cash in/out
+        // with their sums, and the expense in the general ledger of its account.
+        [Fact]
+        public void IncomeAndExpenseOfADate_AreInTheDailyReportAndTheLedger()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 10, 5);
+            db.Income(day, 100m, 61, "한일계");
+            ExpenseDoc expense = new ExpenseDoc();
+            expense.SlipDate = day;
+            expense.BudgetYear = FinanceFixture.Year;
+            expense.TransType = 5;
+            expense.AccountID = db.ExpenseMok;
+            expense.Amount = 30m;
+            expense.Create();
+            DataTable daily = null, ledger = null, cash = null;
+            var boxes = Ui.Run(() =>
+            {
+                DailyExistsForm form = new DailyExistsForm();
+                form.Show();
+                Field<DevExpress.XtraEditors.DateEdit>(form, "cDate_toDate").DateTime = day;
+                Field<DevExpress.XtraEditors.DateEdit>(form, "cDate_fromDate").DateTime = day;
+                Click(form, "btnView");
+                daily = form.DailyTable;
+                form.Close();
+                TotalLedgerForm ledgerForm = new TotalLedgerForm();
+                ledgerForm.Show();
+                Field<DevExpress.XtraEditors.DateEdit>(ledgerForm, "txtDate").DateTime = day;
+                Field<DevExpress.XtraEditors.DateEdit>(ledgerForm, "txtDate02").DateTime = day;
+                DevExpress.XtraGrid.Views.Grid.GridView accounts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(ledgerForm, "gridView01");
+                for (int i = 0; i < accounts.RowCount; i++)
+                    if (accounts.GetDataRow(i)["futKey"].ToString() == db.ExpenseMok.ToString())
+                        accounts.FocusedRowHandle = i;
+                Click(ledgerForm, "btnSearch");
+                ledger = ledgerForm.LedgerData.Tables[0];
+                ledgerForm.Close();
+                CashInoutForm cashForm = new CashInoutForm();
+                cashForm.Show();
+                Field<DevExpress.XtraEditors.DateEdit>(cashForm, "deDateS").DateTime = day;
+                Field<DevExpress.XtraEditors.DateEdit>(cashForm, "deDateE").DateTime = day;
+                Click(cashForm, "simpleButton1");
+                cash = cashForm.CashInoutData.Tables[0];
+                cashForm.Close();
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(100m, FinanceFixture.Sum(daily, "Receipt"));
+            Assert.Equal(30m, FinanceFixture.Sum(daily, "Expense"));
+            Assert.Equal(70m, FinanceFixture.Sum(daily, "Diff"));
+            Assert.Equal(30m, FinanceFixture.Sum(ledger, "Amt"));
+            Assert.Equal(100m, FinanceFixture.Sum(cash, "CA_income"));
+            Assert.Equal(30m, FinanceFixture.Sum(cash, "CI_outgo"));
+        }
     }
 }

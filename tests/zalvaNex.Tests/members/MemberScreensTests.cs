@@ -47,6 +47,22 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M1_NewMemberOfTheRibbonIsOneMemberHoldingItsNewHousehold()
+        {
+            long before = Convert.ToInt64(db.Scalar("select count(*) from b003_member"));
+            MemberDoc m = null;
+            OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                main.GetType().GetMethod("OpenMemberForm", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(DevExpress.XtraBars.ItemClickEventArgs) }, null).Invoke(main, new object[] { null, null });
+                m = main.MdiChildren.OfType<MemberForm>().Single().memberDoc;
+                main.Dispose();
+            });
+            Assert.Equal(before + 1, Convert.ToInt64(db.Scalar("select count(*) from b003_member")));
+            Assert.Equal(m.MemberID, Convert.ToInt32(db.Scalar("select familyholderid from familyinfo where familyinfoid = @p0", m.FamilyInfoID)));
+        }
+
+        [Fact]
         public void M8_CourseMembersAreListedAndAttendanceDaysMadeForThem()
         {
             db.Execute("insert into edu (clientname, name, startdt) values (@p0, '제자반', '2024-01-01')", ClientDBDoc.ClientName);
@@ -136,15 +152,51 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M3_BirthDatePanelListsMembersByBirthday()
+        public void M3_BirthDateSearchOfTheRibbonOpensAWindowListingTheMember()
         {
             MemberDoc m = NewMember("유생일", "1999-12-24");
             OnUi(() =>
             {
-                MemberSearchsByBirthDateWrap wrap = new MemberSearchsByBirthDateWrap();
-                MemberSearchsByBrithDate panel = wrap.Controls.OfType<MemberSearchsByBrithDate>().Single();
+                RibbonForm1 main = new RibbonForm1();
+                main.GetType().GetMethod("OpenBirthDateSearch", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(DevExpress.XtraBars.ItemClickEventArgs) }, null).Invoke(main, new object[] { null, null });
+                MemberSearchsByBirthDateWrap window = Application.OpenForms.OfType<MemberSearchsByBirthDateWrap>().Single();
+                Assert.True(window.Visible);
+                MemberSearchsByBrithDate panel = window.Controls.OfType<MemberSearchsByBrithDate>().Single();
                 DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(panel, "gridMembers").DataSource;
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+                window.Close();
+                main.Dispose();
+            });
+        }
+
+        [Fact]
+        public void M6_AppointmentEnteredInTheScheduleFormIsSavedAndShownInTheCalendar()
+        {
+            List<string> boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                ClientUserDoc.UserID = "tester"; // as the sign-in sets it
+                Call(main, "OpenScheduling", null, null);
+                Scheduling calendar = Field<Scheduling>(main.MdiChildren.OfType<SchedulingContainer>().Single(), "scheduling");
+                Field<DevExpress.XtraScheduler.SchedulerControl>(calendar, "schedulerControl1").CreateAppointment(false);
+                main.Dispose();
+            }, f =>
+            {
+                if (!(f is ScheForm)) return false;
+                Field<DevExpress.XtraEditors.TextEdit>(f, "textEditSubject").Text = "새벽기도회";
+                Call(f, "btn_OK_Click");
+                f.Close();
+                return true;
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(1L, db.Scalar("select count(*) from tbscheduledoc where subject = '새벽기도회' and userid = 'tester'"));
+            OnUi(() =>
+            {
+                SchedulingContainer window = new SchedulingContainer();
+                window.Show();
+                DevExpress.XtraScheduler.SchedulerStorage storage = Field<DevExpress.XtraScheduler.SchedulerStorage>(Field<Scheduling>(window, "scheduling"), "schedulerStorage1");
+                Assert.Contains(((DataTable)storage.Appointments.DataSource).Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "새벽기도회");
+                window.Close();
             });
         }
 
@@ -265,14 +317,25 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M9_AddingAPermissionWithNoUserChosenSaysNoSelected()
+        public void M9_PermissionAddedForTheChosenUserIsListedAndNoneChosenSaysSo()
         {
+            VendorServer.Start(); // the users come through the maker's service (ClientUserManagerDoc)
+            db.Execute("insert into sy_clientuser (compcd, userid, userpassword, username) values ('membertest', 'clerk9', 'pw', '서기')");
+            DataTable denied = null;
             List<string> boxes = OnUi(() =>
             {
                 DenyUsers users = new DenyUsers();
+                users.Show();
                 Call(users, "btnAdd_Click");
+                DataTable offered = (DataTable)Field<DevExpress.XtraGrid.GridControl>(users, "gridControl2").DataSource;
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(users, "gridView2").FocusedRowHandle = offered.Rows.IndexOf(offered.Select("UserID = 'clerk9'")[0]);
+                Call(users, "gridView2_Click");
+                Call(users, "btnAdd_Click");
+                denied = (DataTable)Field<DevExpress.XtraGrid.GridControl>(users, "gridControl1").DataSource;
+                users.Close();
             });
             Assert.Equal(new[] { "No selected " }, boxes);
+            Assert.Contains(denied.Rows.Cast<DataRow>(), r => r["LoginName"].ToString() == "clerk9" && r["UserFullName"].ToString() == "서기");
         }
 
         [Fact]

@@ -236,5 +236,19 @@ namespace zalvaNex.Tests.Messages
                 f.Close();
             });
         }
+
+        [Fact]
+        public void G2_JoinShowsTheTermsAndGoesNoFurtherWithoutConsent()
+        {
+            List<string> shown = Ui.Run(boxes =>
+            {
+                MessageJoin f = new MessageJoin();
+                f.Show();
+                Assert.Equal(new MessagePhoneDoc().ReadTerms(), Field<DevExpress.XtraEditors.MemoEdit>(f, "memoEdit1").Text);
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButton2").PerformClick();
+                f.Close();
+            });
+            Assert.StartsWith("개인정보취급이 미체크가 되었습니다.", Assert.Single(shown));
+        }
     }
 }

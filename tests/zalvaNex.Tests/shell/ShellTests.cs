@@ -306,6 +306,24 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
+        public void SmartphoneGuides_StayOnTheRibbonWithoutPlus()
+        {
+            bool alimi = true, phones = false;
+            RunDialog(() =>
+            {
+                ClientDBDoc.IsPlus = false;
+                RibbonForm1 main = new RibbonForm1();
+                Call(main, "showAlimi");
+                alimi = ((RibbonPage)Field(main, "ribbonPage5")).Visible;
+                phones = ((RibbonPageGroup)Field(main, "ribbonPageGroup13")).Page.Visible;
+                main.Dispose();
+            }, f => f.Close());
+
+            Assert.False(alimi);
+            Assert.True(phones);
+        }
+
+        [Fact]
         public void IncomeSlip_WithoutTheFinanceRight_IsRefused()
         {
             ClientDBDoc.ClientName = "ShellChurch";

@@ -35,10 +35,11 @@ namespace zalvaNex.Member
         }
     }
 
+    // read only for a scale (History's AutoScaleDimensions), never for a font: empty
     internal static class NumericConstants
     {
         internal static int GetInt32(int id) => 0;
-        internal static float GetSingle(int id) => HiddenSize.Font;
+        internal static float GetSingle(int id) => 0f;
     }
 
     internal static class NumberTable
@@ -197,10 +198,11 @@ namespace ReportHelpers
 
 namespace Resources
 {
+    // the birth-date search window's; its singles are a scale, never a font: empty
     internal static class IntConstants
     {
         internal static int GetInt(int id) => 0;
-        internal static float GetFloat(int id) => zalvaNex.Member.HiddenSize.Font;
+        internal static float GetFloat(int id) => 0f;
     }
 
     internal static class ComponentHolder

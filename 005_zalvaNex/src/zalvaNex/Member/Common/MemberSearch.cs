@@ -52,6 +52,14 @@ namespace zalvaNex.Member.Common
             CancelButton = btnCancel;
             btnOK.Click += new EventHandler(btnOK_Click);
             viewMembers.DoubleClick += new EventHandler(btnOK_Click);
+            Load += new EventHandler(MemberSearch_Load);
+        }
+
+        // Callers that open the dialog without searching first (the main window's 교인 찾기, the
+        // family change dialog) get every member to choose from (an empty value matches all).
+        private void MemberSearch_Load(object sender, EventArgs e)
+        {
+            if (gridMembers.DataSource == null) Search();
         }
 
         /// <summary>Runs the search and lists the members found; returns their number.</summary>

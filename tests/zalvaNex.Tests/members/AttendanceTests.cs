@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Xunit;
+using zalvaNex.Common.Biz;
+using zalvaNex.Member.Biz;
+using zalvaNex.Member.UI;
+using static zalvaNex.Tests.Members.MemberScreenHelpers;
+
+namespace zalvaNex.Tests.Members
+{
+    // Group and course attendance (M8), entered in the attendance tabs of the group and course list windows.
+    public class AttendanceTests : IClassFixture<TestDatabase>
+    {
+        readonly TestDatabase db;
+
+        public AttendanceTests(TestDatabase db)
+        {
+            this.db = db;
+            ClientDBDoc.ClientName = "attendtest";
+            ClientUserDoc.UserID = "tester3";
+        }
+
+        [Fact]
+        public void M8_GroupAttendanceTickedInTheGroupListIsSavedAndShownAgain()
+        {
+            GroupDoc g = new GroupDoc();
+            g.Name = "청년부";
+            g.Type = GroupTypes.Folder;
+            g.Create();
+            MemberDoc m = NewMember("출석자", "1995-05-05");
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { m.MemberID });
+            int rows = -1;
+            DataRow shown = null;
+            List<string> boxes = OnUi(() =>
+            {
+                GroupList list = new GroupList();
+                list.DescendantNodes = g.ID.ToString();
+                list.setGroupDoc = g;
+                GroupAttend attend = Field<GroupAttend>(list, "groupAttend");
+                Field<DevExpress.XtraBars.BarEditItem>(attend, "categoryItem").EditValue = "주일예배";
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(attend, "attendGridView");
+                Field<DevExpress.XtraBars.BarEditItem>(attend, "chkDateItem").EditValue = DateTime.Today;
+                rows = view.RowCount;
+                if (rows != 1) return;
+                view.FocusedRowHandle = 0;
+                view.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(attend, "attendColumn4"), true);
+                Call(attend, "LinkUserReflush_Click", null, null);
+                shown = view.GetDataRow(0);
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(1, rows);
+            Assert.Equal(m.MemberID, Convert.ToInt32(shown["MemberID"]));
+            Assert.Equal("출석자", shown["Name"]);
+            Assert.True(Convert.ToBoolean(shown["Chk"]));
+            Assert.Equal(1L, db.Scalar("select count(*) from memberattendchk where memberid = @p0 and attendgroupid = @p1 and chk = 1", m.MemberID, g.ID));
+        }
+
+        [Fact]
+        public void M8_CourseAbsenceEnteredInTheCourseListIsSavedAndShownAgain()
+        {
+            EduDoc edu = new EduDoc();
+            edu.ID = Convert.ToInt32(db.Scalar("insert into edu (clientname, name, startdt) values (@p0, '새가족반', '2024-03-01') returning id", ClientDBDoc.ClientName));
+            edu.FindByID();
+            MemberDoc present = NewMember("참석자", "1991-01-01");
+            MemberDoc absent = NewMember("결석자", "1992-02-02");
+            Member2EduDoc m2e = new Member2EduDoc();
+            m2e.EduID = edu.ID;
+            m2e.Create(new int[] { present.MemberID, absent.MemberID });
+            List<int> listed = null;
+            List<object> dates = null;
+            string rate = null;
+            List<string> boxes = OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.setEduDoc = edu;
+                EduAttend attend = Field<EduAttend>(list, "eduAttend");
+                Field<DevExpress.XtraBars.BarEditItem>(attend, "chkDateItem").EditValue = DateTime.Today;
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(attend, "gridView");
+                int row = Enumerable.Range(0, view.RowCount).First(i => Convert.ToInt32(view.GetDataRow(i)["MemberID"]) == absent.MemberID);
+                view.FocusedRowHandle = row;
+                view.SetRowCellValue(row, Field<DevExpress.XtraGrid.Columns.GridColumn>(attend, "birthDateColumn"), false);
+                Call(attend, "RefreshData");
+                listed = Enumerable.Range(0, view.RowCount).Select(i => Convert.ToInt32(view.GetDataRow(i)["MemberID"])).ToList();
+                rate = view.GetDataRow(listed.IndexOf(0))["MemberName"].ToString();
+                dates = Field<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(attend, "chkDatesRepository").Items.Cast<object>().ToList();
+            });
+            Assert.Empty(boxes);
+            Assert.Contains(present.MemberID, listed);
+            Assert.DoesNotContain(absent.MemberID, listed);
+            Assert.Equal("50%(1/2)", rate);
+            Assert.Equal(new object[] { DateTime.Today.ToString("yyyy-MM-dd") }, dates);
+            Assert.Equal(0L, db.Scalar("select count(*) from teduattendchk where eduid = @p0 and memberid = @p1 and chk = 1", edu.ID, absent.MemberID));
+        }
+    }
+}
