@@ -1130,7 +1130,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridColumn c = e.ColumnIndex >= 0 ? dgv.Columns[e.ColumnIndex].Tag as GridColumn : null;
                 OnCellClick(e.RowIndex, c, MouseButtons.Left, 2);
             };
-            dgv.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridColumn c) c.SetWidthSilently(e.Column.Width); };
+            // (widths that fill mode computes for the grid's size are not the columns' own)
+            dgv.ColumnWidthChanged += (s, e) => { if (!syncing && dgv.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill && e.Column.Tag is GridColumn c) c.SetWidthSilently(e.Column.Width); };
             dgv.ColumnHeaderMouseClick += (s, e) => { if (!syncing) { selected.Clear(); } };
             dgv.DataBindingComplete += (s, e) => { bool add = OptionsBehavior.AllowAddRows == DevExpress.Utils.DefaultBoolean.True && list is IBindingList b3 && b3.AllowNew; if (dgv.AllowUserToAddRows != add) dgv.AllowUserToAddRows = add; };
         }
