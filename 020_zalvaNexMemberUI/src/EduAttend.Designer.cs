@@ -167,7 +167,20 @@ namespace zalvaNex.Member.UI
             attendDoc.ChkDate = chkDateItem.EditValue == null ? DateTime.Today : Convert.ToDateTime(chkDateItem.EditValue);
             if (chkDateItem.EditValue != null) attendDoc.Creates();
             dataSet = attendDoc.FindByEduID();
-            gridControl.DataSource = dataSet.Tables[0];
+            // The finished mark and note of each member (IsFinished, Etc1) are the course's own
+            // (Member2EduDoc), which "전체 수료" and the note column save with DoFinish.
+            DataTable table = dataSet.Tables[0];
+            table.Columns.Add("IsFinished", typeof(bool));
+            table.Columns.Add("Etc1", typeof(string));
+            memberEduDoc.EduID = EduDoc.ID;
+            foreach (DataRow member in memberEduDoc.FindByEduID().Tables[0].Rows)
+                foreach (DataRow row in table.Select("MemberID = " + Convert.ToInt32(member["MemberID"])))
+                {
+                    row["IsFinished"] = Convert.ToBoolean(member["IsFinished"]);
+                    row["Etc1"] = member["Etc1"];
+                }
+            table.AcceptChanges();
+            gridControl.DataSource = table;
         }
     }
 }

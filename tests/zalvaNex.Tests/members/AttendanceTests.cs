@@ -95,5 +95,34 @@ namespace zalvaNex.Tests.Members
             Assert.Equal(new object[] { DateTime.Today.ToString("yyyy-MM-dd") }, dates);
             Assert.Equal(0L, db.Scalar("select count(*) from teduattendchk where eduid = @p0 and memberid = @p1 and chk = 1", edu.ID, absent.MemberID));
         }
+
+        [Fact]
+        public void M8_AllFinishedMarkedInTheCourseListIsSavedAndShownAgain()
+        {
+            EduDoc edu = new EduDoc();
+            edu.ID = Convert.ToInt32(db.Scalar("insert into edu (clientname, name, startdt) values (@p0, '제자반', '2024-03-01') returning id", ClientDBDoc.ClientName));
+            edu.FindByID();
+            MemberDoc m = NewMember("수료자", "1993-03-03");
+            Member2EduDoc m2e = new Member2EduDoc();
+            m2e.EduID = edu.ID;
+            m2e.Create(new int[] { m.MemberID });
+            List<DataRow> shown = null;
+            List<string> boxes = OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.setEduDoc = edu;
+                EduAttend attend = Field<EduAttend>(list, "eduAttend");
+                Field<DevExpress.XtraBars.BarEditItem>(attend, "chkDateItem").EditValue = DateTime.Today;
+                Field<DevExpress.XtraBars.BarCheckItem>(attend, "checkAllFinishItem").Checked = true;
+                Call(attend, "SaveAllFinish", null, null);
+                Call(attend, "RefreshData");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(attend, "gridView");
+                shown = Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)).Where(r => Convert.ToInt32(r["MemberID"]) == m.MemberID).ToList();
+            });
+            Assert.Empty(boxes);
+            Assert.NotEmpty(shown);
+            Assert.All(shown, r => Assert.True(Convert.ToBoolean(r["IsFinished"])));
+            Assert.Equal(1L, db.Scalar("select count(*) from 컨테이너.전도인table where eduid = @p0 and memberid = @p1 and isfinished = 1", edu.ID, m.MemberID));
+        }
     }
 }
