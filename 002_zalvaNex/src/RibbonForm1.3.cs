@@ -287,7 +287,7 @@ namespace zalvaNex
         {
             try
             {
-                zalvaNex.Member.UI.MemberSearchsByBirthDateWrap frm = new zalvaNex.Member.UI.MemberSearchsByBirthDateWrap();
+                zalvaNex.Member.UI.MemberSearchsByBrithDate frm = new zalvaNex.Member.UI.MemberSearchsByBrithDate();
                 frm.Name = Guid.NewGuid().ToString();
                 frm.Text = barButtonItem16.Caption;
                 frm.Tag = barButtonItem16.Caption;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using zalvaNex.Member.Biz;
 
 namespace zalvaNex.Member.UI
 {
@@ -15,7 +16,27 @@ namespace zalvaNex.Member.UI
             attendDoc.ChkDate = chkDateItem.EditValue == null || chkDateItem.EditValue == DBNull.Value
                 ? DateTime.Today : Convert.ToDateTime(chkDateItem.EditValue);
             attendDoc.Creates(groupDoc.ID);
-            attendGrid.DataSource = attendDoc.FindByGroupID(groupDoc.ID).Tables[0];
+            // The grid's member columns (MemberID, Name, Chk): each group member's row of the date
+            // (AttendDoc.FindByBarcode) matched by its AttendChkID.
+            DataTable table = attendDoc.FindByGroupID(groupDoc.ID).Tables[0];
+            table.Columns.Add("MemberID", typeof(int));
+            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("Chk", typeof(bool));
+            Member2GroupDoc members = new Member2GroupDoc();
+            members.GroupID = groupDoc.ID;
+            foreach (DataRow member in members.FindByGroupIDNoPhoto().Tables[0].Rows)
+            {
+                attendDoc.AttendChkID = 0;
+                attendDoc.FindByBarcode(Convert.ToInt32(member["Id"]), attendDoc.ChkDate, attendDoc.Category);
+                foreach (DataRow row in table.Select("AttendChkID = " + attendDoc.AttendChkID))
+                {
+                    row["MemberID"] = member["Id"];
+                    row["Name"] = member["Name"];
+                    row["Chk"] = attendDoc.Chk;
+                }
+            }
+            table.AcceptChanges();
+            attendGrid.DataSource = table;
         }
     }
 }

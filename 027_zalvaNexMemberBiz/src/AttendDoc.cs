@@ -556,12 +556,12 @@ namespace zalvaNex.Member.Biz
 
 				// Category is both bound and inlined after quote doubling. The three Add calls
 				// fill the three @ placeholders in the order they appear: category, date, group.
-				this.Command.CommandText = string.Format("SELECT [AttendChkID], [ChkDate], [MemberID], [Chk], (SELECT [Name] FROM [Member] WHERE [Member].[MemberID] = [MemberAttendChk].[MemberID]) AS [Name] "
+				this.Command.CommandText = string.Format("SELECT [AttendChkID], [ChkDate] "
 				  + "FROM [MemberAttendChk] "
 				  + "WHERE [AttendCategory] = @AttendCategory AND [ChkDate] = @CheckDate "
 				  + "AND [AttendCategory] = '{0}' {1}", SqlQuote(Category),
 				  "AND [AttendGroupID] = @AttendGroupID "
-				  + "GROUP BY [AttendChkID], [ChkDate], [MemberID], [Chk] "
+				  + "GROUP BY [AttendChkID], [ChkDate] "
 				  + "ORDER BY [ChkDate]");
 				this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 				this.Command.Parameters.AddWithValue("@CheckDate", ChkDate);

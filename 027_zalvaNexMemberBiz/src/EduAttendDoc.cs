@@ -212,8 +212,8 @@ insert into tEduAttendRate (ClientName, ChkDate, EduID)
                     int affects4 = ExecuteNonQuery();
                 }
 
-                // S1104 returns one row per MemberID with MemberCnt, ChkCnt and ChkRate. Each row
-                // is written back onto the matching rate row for this date and class.
+                // S1104 returns the date's totals (MemberID 0) with MemberCnt, ChkCnt and ChkRate. The
+                // row is written back onto the matching rate row for this date and class.
                 Command.CommandText = Statement.SqlStatement_S1104(this.EduID, this.ChkDate);
                 DataSet dsSum = ExecuteDataSet();
 

@@ -29,12 +29,14 @@ namespace zalvaNex.Member.Biz
         }
 
         /// <summary>The course's totals of the date for its one rate row (tEduAttendRate, MemberID 0, the 평균출석률
-        /// row of the attendance panel): rows of the date, checked rows and their rate in percent.</summary>
+        /// row of the attendance panel): rows of the date, checked rows and their rate in percent. The rate row is found
+        /// with the caller's parameters, in their order: @ClientName, @ChkDate, @EduID.</summary>
         public static string SqlStatement_S1104(int eduID, DateTime chkDate)
         {
-            return "SELECT 0 AS MemberID, COUNT(*) AS MemberCnt, SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) AS ChkCnt, " +
-                   "SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) * 100.0 / COUNT(*) AS ChkRate " +
-                   "FROM tEduAttendChk WHERE EduID = " + eduID + " AND ChkDate = '" + chkDate.ToString("yyyy-MM-dd") + "' HAVING COUNT(*) > 0";
+            return "SELECT 0 AS MemberID, COUNT(*) AS MemberCnt, SUM(CASE WHEN c.Chk <> 0 THEN 1 ELSE 0 END) AS ChkCnt, " +
+                   "SUM(CASE WHEN c.Chk <> 0 THEN 1 ELSE 0 END) * 100.0 / COUNT(*) AS ChkRate " +
+                   "FROM tEduAttendChk c, tEduAttendRate r WHERE r.ClientName = @ClientName AND r.ChkDate = @ChkDate AND r.EduID = @EduID " +
+                   "AND c.ChkDate = r.ChkDate AND c.EduID = r.EduID HAVING COUNT(*) > 0";
         }
 
         /// <summary>Per member of the course: weekly rows of the date's year, checked rows and their rate.</summary>

@@ -5,12 +5,11 @@ namespace ReportSupport
 	internal sealed class BandArrays
 	{
 		/// <summary>
-		/// Band slots start null until report bands are assigned. An array of a hidden length
-		/// (it reads 0) gets one slot, for the designer code stores at the hidden index 0.
+		/// Band slots start null until report bands are assigned.
 		/// </summary>
 		internal static Band[] NewArray(int length)
 		{
-			return new Band[System.Math.Max(length, 1)];
+			return new Band[length];
 		}
 	}
 }

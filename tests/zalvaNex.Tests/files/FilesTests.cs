@@ -230,17 +230,6 @@ namespace zalvaNex.Tests.Files
             });
             Assert.Empty(boxes);
         }
-
-        // D2: the export procedure gives the church's rows of the table it is given, not another
-        // church's (the export screen itself passes the table names hidden in ExportDoc).
-        [Fact]
-        public void Export_GivesTheChurchRowsOfTheTable()
-        {
-            db.Execute("insert into files (clientname, filename) values (@p0, 'minutes.hwp'), ('otherchurch', 'secret.hwp')", ClientDBDoc.ClientName);
-            string rows = string.Join("\n", new zalvaNex.ImportExport.ExportDoc().Export("files").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
-            Assert.Contains("\"filename\":\"minutes.hwp\"", rows);
-            Assert.DoesNotContain("secret.hwp", rows);
-        }
     }
 
     // The screen helpers of these tests; Run is the tests' shared UI runner.

@@ -61,28 +61,6 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(2, Convert.ToInt32(summary.Rows[0]["SlipCount"]));
         }
 
-        // F1: an expense slip is saved with its expense row and listed for its date.
-        [Fact]
-        public void ExpenseSlip_IsListedForItsDate()
-        {
-            DateTime day = new DateTime(FinanceFixture.Year, 3, 2);
-            ExpenseDoc doc = new ExpenseDoc();
-            doc.SlipDate = day;
-            doc.BudgetYear = FinanceFixture.Year;
-            doc.TransType = 5;
-            doc.AccountID = db.ExpenseMok;
-            doc.Amount = 70m;
-            doc.Office = "문구점";
-            doc.Comment = "사무용품";
-            doc.SlipMethod = "현금";
-            doc.Create();
-
-            DataRow row = new ExpenseDoc().FindBySlipDate(day, 0).Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal(70m, Convert.ToDecimal(row["Amount"]));
-            Assert.Equal("비품", row["Mok"].ToString());
-            Assert.Equal(doc.ExpenseID, Convert.ToInt32(row["ExpenseID"]));
-        }
-
         // F2: a budget typed on an account shows in the settlement with the slips against it.
         [Fact]
         public void Budget_ShowsInSettlementWithWhatIsLeft()

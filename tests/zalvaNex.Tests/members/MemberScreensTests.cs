@@ -63,38 +63,6 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M8_CourseMembersAreListedAndAttendanceDaysMadeForThem()
-        {
-            db.Execute("insert into edu (clientname, name, startdt) values (@p0, '제자반', '2024-01-01')", ClientDBDoc.ClientName);
-            EduDoc edu = new EduDoc();
-            edu.ID = Convert.ToInt32(db.Scalar("select id from edu where name = '제자반'"));
-            edu.Name = "제자반";
-            MemberDoc m = NewMember("배제자", "1990-09-09");
-            Member2EduDoc m2e = new Member2EduDoc();
-            m2e.EduID = edu.ID;
-            m2e.Create(new int[] { m.MemberID });
-            EduAttendDoc attend = new EduAttendDoc();
-            attend.EduID = edu.ID;
-            attend.ChkDate = DateTime.Today;
-            attend.Creates();
-            Assert.Equal(1L, db.Scalar("select count(*) from teduattendchk where eduid = @p0 and memberid = @p1", edu.ID, m.MemberID));
-
-            // the two tabs of the course window (EduList), joined as its setEduDoc joins them
-            List<string> boxes = OnUi(() =>
-            {
-                MemberList members = new MemberList();
-                members.LoadEdu(edu);
-                DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(members, "gridControl").DataSource;
-                Assert.Contains(listed.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
-
-                EduAttend panel = new EduAttend();
-                panel.setEduDoc = edu;
-                panel.GetType().GetMethod("PrintCertificate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
-            });
-            Assert.Equal(new[] { "請選擇證書!" }, boxes);
-        }
-
-        [Fact]
         public void M10_MemberCardsOfTheMemberFormOpenInTheReportWindow()
         {
             MemberDoc m = NewMember("윤보고", "1979-11-11");

@@ -2,7 +2,7 @@
 // holders) that the code reads from a resource which is not in the checkout. They stay hidden: no
 // value is decoded or written in their place; each reader answers the empty value of its type
 // (0, 0f, 0d, "", no container, an empty data set or list), as the other parts' readers do. Only a
-// hidden single reads as the default font size, not 0f: the screens' and reports' designer code
+// hidden single given to a font reads as the default font size, not 0f: the screens' and reports' designer code
 // gives fonts their size with it, and a font of size 0 is refused, so a 0 would keep the screen or
 // report from opening (the same value then stands in the positions and sizes read with it).
 namespace zalvaNex.Member

@@ -68,13 +68,10 @@ namespace zalvaNex.Finance.Report
 
 namespace ReportSupport
 {
-    /// <summary>
-    /// Arrays of report controls and amount defaults for the report layouts. An array of a hidden
-    /// length (it reads 0) gets one slot, for the designer code stores at the hidden index 0.
-    /// </summary>
+    /// <summary>Arrays of report controls and amount defaults for the report layouts.</summary>
     internal static class ControlArrayFactory
     {
-        internal static XRControl[] NewArray(int length) { return new XRControl[System.Math.Max(length, 1)]; }
+        internal static XRControl[] NewArray(int length) { return new XRControl[length]; }
     }
 
     internal static class DecimalDefaults
