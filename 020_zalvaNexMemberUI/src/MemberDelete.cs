@@ -41,10 +41,15 @@ namespace zalvaNex.Member.UI
 
         private void okButton_Click(object sender, EventArgs e)
         {
-            memberDoc.Deleted = true;
-            memberDoc.DeletedComment = commentMemo.Text;
-            memberDoc.Delete();
+            Delete(memberDoc, commentMemo.Text);
             DialogResult = DialogResult.OK;
+        }
+
+        protected virtual void Delete(MemberDoc member, string comment)
+        {
+            member.Deleted = true;
+            member.DeletedComment = comment;
+            member.Delete();
         }
     }
 }
