@@ -83,7 +83,7 @@ namespace zalvaNex.Member.UI
 		/// the form is disposed.
 		/// </summary>
 		private IContainer components;
-		private DevExpress.XtraLayout.LayoutControlGroup tabGroup;
+		private DevExpress.XtraLayout.TabbedControlGroup tabGroup;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup14;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;

@@ -6,7 +6,7 @@ namespace zalvaNex.Member.UI
     public partial class FamilyGroup
     {
         /// <summary>Lists the households related to this one; focuses the row of the given household.</summary>
-        private void LoadDataFamily(int focusFamilyInfoId)
+        internal void LoadDataFamily(int focusFamilyInfoId)
         {
             dsFamilyGroup = familyGroupDoc.FindByFamilyInfoId(FamilyInfoId, 1);
             gvMyFamily.GridControl.DataSource = dsFamilyGroup.Tables[0];

@@ -84,7 +84,7 @@ namespace zalvaNex.Member.UI
                 memberKindBox.Text = memberDoc.MemberKind;
                 entryKindBox.Text = memberDoc.EntryKind;
                 dutyBox.Text = memberDoc.Duty;
-                attendDateEdit.DateTime = memberDoc.EntryDate;
+                dateEntry.DateTime = memberDoc.EntryDate;
 
                 if ("".Equals(memberDoc.FirstEntryDate.Trim()))
                 {

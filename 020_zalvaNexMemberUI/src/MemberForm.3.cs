@@ -74,24 +74,6 @@ namespace zalvaNex.Member.UI {
             
         }
 
-        private void OnDeleteAlertButtonClick(object sender, AlertButtonClickEventArgs e) {
-            // 如果是删除
-            if (e.ButtonName.Equals(ic_delete)) {
-                try {
-                    // The Deleted flag is set before Delete() runs, and the form then reloads with
-                    // the same MemberID.
-                    memberDoc.Deleted = true;
-                    memberDoc.Delete();
-                    DialogResult dr = XtraMessageBox.Show(ic_info_delete_success, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    // refresh display.
-                    LoadData(memberDoc.MemberID);
-                }
-                catch (Exception ex) {
-                    var dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
-
         private void OnMoveRowUp(object sender, EventArgs e) {
             try {
                 Cursor = Cursors.WaitCursor;
@@ -101,10 +83,10 @@ namespace zalvaNex.Member.UI {
                 // When either handle has no data row, nothing is swapped or saved. The finally
                 // block still resets the cursor after this return.
                 if (rowA==null || rowB==null ) return;
-                // RowOrder is set to the visible row handle, so the two rows swap positions. For
+                // RowIndex is set to the visible row handle, so the two rows swap positions. For
                 // example, moving row 3 up gives it 2 and gives the row above it 3.
-                rowA["RowOrder"] = rowHandle-1;
-                rowB["RowOrder"] = rowHandle;
+                rowA["RowIndex"] = rowHandle-1;
+                rowB["RowIndex"] = rowHandle;
                 // Focus follows the moved row, so repeated clicks keep moving the same member.
                 familyGridView.FocusedRowHandle = rowHandle-1;
                 // One doc saves both rows in turn. Row2Doc reloads it from each row before its
@@ -132,8 +114,8 @@ namespace zalvaNex.Member.UI {
                 var rowA = familyGridView.GetDataRow(rowHandle);
                 var rowB = familyGridView.GetDataRow(rowHandle+1);
                 if (rowA==null || rowB==null  ) return;
-                rowA["RowOrder"] = rowHandle+1;
-                rowB["RowOrder"] = rowHandle;
+                rowA["RowIndex"] = rowHandle+1;
+                rowB["RowIndex"] = rowHandle;
                 familyGridView.FocusedRowHandle = rowHandle+1;
                 currentMemberDoc.Row2Doc(rowA);
                 currentMemberDoc.Update();
@@ -251,38 +233,6 @@ namespace zalvaNex.Member.UI {
             }
         }
 
-        private void OnSearchKeyDown2(object sender, KeyEventArgs e) {
-            if (e.KeyCode == Keys.Enter) {
-                try {
-                    MemberSearch ms = new MemberSearch();
-                    ms.SearchField = "姓名";
-                    ms.SearchValue = keywordTextEdit.Text;
-                    var i = ms.Search();
-                    if (ms.ShowDialog() == DialogResult.OK) {
-                        FamilyInfoDoc fid = new FamilyInfoDoc();
-                        fid.FamilyInfoID = memberDoc.FamilyInfoID;
-                        DataRow dr = fid.FindByID();
-                        int movedmemberFamilyInfoID = ms.GetMemberDoc.FamilyInfoID;
-                        string movedmemberFamilyRelation = ms.GetMemberDoc.FamilyRelation;
-                        string originalmemberFamilyname = fid.FamilyHolderName;
-                        ms.GetMemberDoc.FamilyInfoID = memberDoc.FamilyInfoID;
-                        if (ms.GetMemberDoc.ContainsField("FamilyInfoID")) ms.GetMemberDoc.UpdateField("FamilyInfoID", 
-                            memberDoc.FamilyInfoID.ToString());
-                        historyDoc.CreateByFamilyInfo(movedmemberFamilyInfoID, movedmemberFamilyRelation,
-                            originalmemberFamilyname, ms.GetMemberDoc.MemberID,
-                            historyDoc.History_fromFamilyToOther);
-                        this.LoadData(this.memberDoc.MemberID);
-                        // Clearing and refocusing the keyword box readies it for the next search.
-                        this.keywordTextEdit.Text = "";
-                        this.keywordTextEdit.Focus();
-                    }
-                }
-                catch (Exception ex) {
-                    var dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
-
         #region 工具条
 
         private void OnLayoutMenuItemClick(object sender, ListItemClickEventArgs e) {
@@ -309,21 +259,6 @@ namespace zalvaNex.Member.UI {
                     layoutControl.RestoreLayoutFromXml(layoutDoc.GetLayouPath(this.GetType().ToString()));
                 }
             } catch (Exception ex) {
-                var dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        private void ResetLayout() {
-            try {
-                // Only the saved file is removed. The layout on screen stays until the form is
-                // opened again and RestoreLayout finds no file.
-                if (File.Exists(layoutDoc.GetLayouPath(this.GetType().ToString()))) {
-                    File.Delete(layoutDoc.GetLayouPath(this.GetType().ToString()));
-                }
-               // This message shows even when there was no saved file to delete.
-               var dr = XtraMessageBox.Show(ic_info_delete_success, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-            catch (Exception ex) {
                 var dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

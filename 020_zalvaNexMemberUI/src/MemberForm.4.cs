@@ -415,7 +415,7 @@ namespace zalvaNex.Member.UI
 
         private void OnEntryDateChanged(object sender, EventArgs e)
         {
-            memberDoc.EntryDate = attendDateEdit.DateTime;
+            memberDoc.EntryDate = dateEntry.DateTime;
         }
 
         private void OnDutyDateChanged(object sender, EventArgs e)

@@ -356,7 +356,7 @@ namespace zalvaNex.Member.UI
 
 
                 zalvaNex.Member.Common.MemberSearch frmSearch = new zalvaNex.Member.Common.MemberSearch();
-                frmSearch.SearchField = "_Name";
+                frmSearch.SearchField = "Name";
                 frmSearch.SearchValue = browseButtonEdit.Text;
                 // The search runs before ShowDialog so the result list is already filled when the
                 // dialog opens.
@@ -388,7 +388,7 @@ namespace zalvaNex.Member.UI
         void OnFaithDateButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // Button index 1 clears the date text.
-            if (e.Button.Index == 1) attendDateEdit.Text = "";
+            if (e.Button.Index == 1) dateEntry.Text = "";
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using zalvaNex.Common.Biz;
 
 namespace zalvaNex.Member.Biz
 {
@@ -57,6 +58,43 @@ namespace zalvaNex.Member.Biz
         {
             MemberID = memberID;
             return FindByID(true);
+        }
+
+        /// <summary>
+        /// Writes this member's fields over its row (the member record's 수정, the family order moves),
+        /// then the household's member summary, as Create does.
+        /// </summary>
+        public void Update()
+        {
+            if (BirthDate.Length > 10) BirthDate = BirthDate.Substring(0, 10);
+            if (WeddingDate.Length > 10) WeddingDate = WeddingDate.Substring(0, 10);
+            if (DutyDate.Length > 10) DutyDate = DutyDate.Substring(0, 10);
+            if (ShinDate.Length > 10) ShinDate = ShinDate.Substring(0, 10);
+            try
+            {
+                OpenDB();
+                InitSqlCommand();
+                Command.CommandText = "UPDATE B003_Member SET FamilyInfoID = ?, " +
+                    "MemberName = ?, MemberNameDup = ?, MemberNameReal = ?, SpouseMemberID = ?, Gender = ?, FamilyRelation = ?, BirthDate = ?, " +
+                    "BirthLunar = ?, MobilePhone = ?, Marriage = ?, WeddingDate = ?, Manager = ?, MemberNo = ?, EntryDate = ?, EntryKind = ?, " +
+                    "MemberKind = ?, Duty = ?, DutyDate = ?, Shin = ?, ShinDate = ?, ShinComment = ?, Job = ?, Education = ?, Car = ?, Email = ?, " +
+                    "MemberComment = ?, Guide1 = ?, Guide2 = ?, ResNo = ?, FaithStart = ?, BasicEdu = ?, Lat = ?, Lon = ?, RowIndex = ?, " +
+                    "Updatedt = getdate(), UpWorkerMemberID = ?, UpUserID = ? WHERE MemberID = ?";
+                object[] values = { FamilyInfoID, MemberName, MemberNameDup, MemberNameReal, SpouseMemberID, Gender, FamilyRelation, BirthDate,
+                    BirthLunar, MobilePhone, Marriage, WeddingDate, Manager, MemberNo, EntryDate, EntryKind,
+                    MemberKind, Duty, DutyDate, Shin, ShinDate, ShinComment, Job, Education, Car, Email,
+                    MemberComment, Guide1, Guide2, ResNo, FaithStart, BasicEdu, Lat, Lon, RowIndex,
+                    UpWorkerMemberID, ClientUserDoc.UserID, MemberID };
+                for (int i = 0; i < values.Length; i++)
+                    Command.Parameters.AddWithValue("@p" + i, values[i]);
+                ExecuteNonQuery();
+            }
+            finally
+            {
+                CloseDB();
+            }
+            new FamilyInfoDoc().UpdateFamilyMembers(FamilyInfoID, MemberID);
+            ToSmart();
         }
 
         /// <summary>Writes one field of this member (a column of B003_Member).</summary>

@@ -741,7 +741,7 @@ namespace DevExpress.XtraBars.Alerter
     }
     public delegate void AlertButtonClickEventHandler(object sender, AlertButtonClickEventArgs e);
 
-    // Shows a small non-modal window with the caption and text near a screen corner.
+    // Shows a small non-modal window with the caption, the text and the buttons near a screen corner.
     public class AlertControl : Component
     {
         public AlertControl() { }
@@ -756,6 +756,15 @@ namespace DevExpress.XtraBars.Alerter
         {
             var f = new Form { Text = caption, FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual, Size = new Size(300, 120) };
             f.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill, Padding = new Padding(8) });
+            // its buttons (named by their hint) raise ButtonClick and close the window
+            var bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30 };
+            foreach (AlertButton b in Buttons)
+            {
+                var btn = new Button { Text = b.Hint ?? b.Name, AutoSize = true };
+                btn.Click += (s, e) => { f.Close(); ButtonClick?.Invoke(this, new AlertButtonClickEventArgs(b, f)); };
+                bar.Controls.Add(btn);
+            }
+            if (Buttons.Count > 0) f.Controls.Add(bar);
             var wa = Screen.PrimaryScreen.WorkingArea;
             int x = FormLocation == AlertFormLocation.TopLeft || FormLocation == AlertFormLocation.BottomLeft ? wa.Left : wa.Right - f.Width;
             int y = FormLocation == AlertFormLocation.TopLeft || FormLocation == AlertFormLocation.TopRight ? wa.Top : wa.Bottom - f.Height;

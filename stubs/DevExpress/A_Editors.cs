@@ -1197,5 +1197,33 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return Convert.ToString(editValue); } set { EditValue = value; } }
     }
 
-    public class CheckedListBoxControl : CheckedListBox { public new DevExpress.XtraEditors.Repository.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Repository.CheckedListBoxItemCollection(); public new System.Collections.Generic.List<object> CheckedItems => Items.FindAll(i => i.CheckState == CheckState.Checked).ConvertAll(i => i.Value); }
+    // Shows its items with their checks; a click checks an item and raises ItemCheck after the change.
+    public class CheckedListBoxControl : CheckedListBox
+    {
+        bool syncing;
+        public CheckedListBoxControl()
+        {
+            CheckOnClick = true;
+            Items.Changed += (s, e) => Sync();
+            base.ItemCheck += (s, e) =>
+            {
+                if (syncing) return;
+                syncing = true;
+                Items[e.Index].CheckState = e.NewValue;
+                syncing = false;
+                ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue));
+            };
+        }
+        void Sync()
+        {
+            if (syncing) return;
+            syncing = true;
+            base.Items.Clear();
+            foreach (var i in Items) base.Items.Add(i, i.CheckState);
+            syncing = false;
+        }
+        public new DevExpress.XtraEditors.Repository.CheckedListBoxItemCollection Items { get; } = new DevExpress.XtraEditors.Repository.CheckedListBoxItemCollection();
+        public new System.Collections.Generic.List<object> CheckedItems => Items.FindAll(i => i.CheckState == CheckState.Checked).ConvertAll(i => i.Value);
+        public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+    }
 }

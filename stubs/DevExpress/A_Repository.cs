@@ -293,14 +293,17 @@ namespace DevExpress.XtraEditors.Repository
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
-        public CheckState CheckState { get; set; }
+        CheckState checkState;
+        internal CheckedListBoxItemCollection Owner;
+        public CheckState CheckState { get { return checkState; } set { checkState = value; Owner?.RaiseChanged(); } }
         public override string ToString() { return Description ?? Value?.ToString() ?? ""; }
     }
 
     public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
     {
         internal event EventHandler Changed;
-        public new void Add(CheckedListBoxItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Add(CheckedListBoxItem item) { base.Add(item); item.Owner = this; RaiseChanged(); }
+        internal void RaiseChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public int Add(object value) { Add(new CheckedListBoxItem(value, false)); return Count - 1; }
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
