@@ -518,6 +518,11 @@ namespace zalvaNex.Member.UI
             this.familyGridView.OptionsSelection.MultiSelect = true;
             // the family rows in their order (the order moves write RowIndex)
             this.familyGridView.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "RowIndex" }, DevExpress.Data.ColumnSortOrder.Ascending));
+            foreach (string field in new string[] { "MemberName", "FamilyRelation", "Gender", "BirthDate", "MobilePhone", "Duty" })
+            {
+                this.familyGridView.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = field, Visible = true });
+                this.layoutView.Columns.Add(new DevExpress.XtraGrid.Columns.LayoutViewColumn { FieldName = field, Visible = true });
+            }
             this.familyTools.Dock = System.Windows.Forms.DockStyle.Top;
             this.familyTools.Height = 30;
             this.addFamilySearch.Width = 200;
@@ -571,6 +576,7 @@ namespace zalvaNex.Member.UI
             for (int i = 0; i < this.CommonTabPage.TabPages.Count; i++) this.mainTabControl.TabPages[i].Tag = this.CommonTabPage.TabPages[i];
             this.mainTabControl.SelectedPageChanging += (s, e) => { this.CommonTabPage.SelectedTabPage = (DevExpress.XtraLayout.LayoutGroup)e.Page.Tag; e.Cancel = this.CommonTabPage.SelectedTabPage != e.Page.Tag; };
             this.barcodePanel.Height = 30;
+            this.barcodePanel.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
             this.barcodeEdit.Dock = System.Windows.Forms.DockStyle.Left;
             this.attendCombo.Dock = System.Windows.Forms.DockStyle.Left;
             this.attendDateEdit.Dock = System.Windows.Forms.DockStyle.Left;

@@ -13,7 +13,8 @@ namespace zalvaNex.Member.UI
     {
         private DevExpress.XtraGrid.Columns.GridColumn FieldEntryDate;
         private SettingDoc SettingService;
-        private GridView activeGridView;
+        // the 020 pieces read the view in use under this name (001 MemberList.cs sets gridViewMode)
+        private GridView activeGridView { get { return gridViewMode; } }
         private DevExpress.XtraGrid.Columns.GridColumnSortInfo[] bandedGridSortOrder;
         private DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView bandedGridView;
         private string bandedLayoutClass;
@@ -206,6 +207,47 @@ namespace zalvaNex.Member.UI
             this.layoutItem142.FieldName = "MemberName";
             this.layoutItem144.FieldName = "MobilePhone";
             this.FieldEntryDate.FieldName = "EntryDate";
+            foreach (string field in new string[] { "MemberName", "Gender", "BirthDate", "MobilePhone", "FamilyRelation", "Duty", "MemberNo", "DeletedComment" })
+            {
+                DevExpress.XtraGrid.Columns.GridColumn column = field == "MemberName" ? this.layoutItem142 : field == "MobilePhone" ? this.layoutItem144 : new DevExpress.XtraGrid.Columns.GridColumn { FieldName = field };
+                if (column.View == null) this.gridView.Columns.Add(column);
+                column.Visible = true;
+            }
+            this.FieldEntryDate.Visible = true;
+            // the 020 pieces' name of the export list (seven rows of three strings)
+            this.exportMenuTable = this.listItemData;
+            this.barManager = new DevExpress.XtraBars.BarManager();
+            this.toolBar = new DevExpress.XtraBars.Bar(this.barManager, "MemberList");
+            this.reloadItem = new DevExpress.XtraBars.BarButtonItem { Caption = "새로 고침" };
+            this.newItem = new DevExpress.XtraBars.BarButtonItem { Caption = "신규" };
+            this.updateItem = new DevExpress.XtraBars.BarButtonItem { Caption = "일괄 수정" };
+            this.detailItem = new DevExpress.XtraBars.BarButtonItem { Caption = "관계" };
+            this.deleteRowsItem = new DevExpress.XtraBars.BarButtonItem { Caption = "목록에서 빼기" };
+            this.removeEduItem = new DevExpress.XtraBars.BarButtonItem { Caption = "교육에서 빼기" };
+            this.alimiItem = new DevExpress.XtraBars.BarButtonItem { Caption = "알리미 표시" };
+            this.unalimiItem = new DevExpress.XtraBars.BarButtonItem { Caption = "알리미 해제" };
+            this.smsListItem = new DevExpress.XtraBars.BarListItem { Caption = "문자" };
+            this.smsListItem.Strings.AddRange(new string[] { "전체", "선택한 교인" });
+            this.reportListItem = new DevExpress.XtraBars.BarListItem { Caption = "인쇄" };
+            this.reportListItem.Strings.AddRange(new string[] { "교인카드", "교인카드(사진)", "교인카드(부부)", "교인카드(부부, 구역)", "교인카드(부부, 사진)", "교인카드(부부, 사진, 구역)", "가족 사진" });
+            this.groupMenuItem = new DevExpress.XtraBars.BarListItem { Caption = "그룹 인쇄" };
+            this.groupMenuItem.Strings.AddRange(new string[] { "미리 보기", "사진", "부부" });
+            this.exportMenuItem.Caption = "내보내기";
+            this.layoutMenuItem = new DevExpress.XtraBars.BarListItem { Caption = "레이아웃" };
+            this.layoutMenuItem.Strings.AddRange(new string[] { "열 선택", "저장", "다른 이름으로 저장", "불러오기", "초기화" });
+            this.filterEditItem.Caption = "보기";
+            this.filterEditItem.Edit = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)this.filterEditItem.Edit).Items.AddRange(new object[] { Resources.EmbeddedStringTable.ReadString(15103), "QueryString", Strings.FriendDetailLevel });
+            this.filterEditItem.EditValue = Resources.EmbeddedStringTable.ReadString(15103);
+            // read-only until the filter says QueryString (ApplyEditableState)
+            this.gridView.OptionsBehavior.Editable = false;
+            this.bandedGridView.OptionsBehavior.Editable = false;
+            this.layoutView.OptionsBehavior.Editable = false;
+            this.barManager.Form = this;
+            this.barManager.Bars.Add(this.toolBar);
+            DevExpress.XtraBars.BarItem[] items = new DevExpress.XtraBars.BarItem[] { this.filterEditItem, this.reloadItem, this.newItem, this.updateItem, this.detailItem, this.deleteRowsItem, this.removeEduItem, this.smsListItem, this.reportListItem, this.groupMenuItem, this.exportMenuItem, this.alimiItem, this.unalimiItem, this.layoutMenuItem };
+            this.barManager.Items.AddRange(items);
+            this.toolBar.AddItems(items);
             this.windowMemberList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.windowMemberList.Controls.Add(this.gridControl);
             this.printableComponentLink1.Component = this.gridControl;
@@ -215,7 +257,43 @@ namespace zalvaNex.Member.UI
             this.Controls.Add(this.panelControl2);
             this.Controls.Add(this.topPanel);
             this.Size = new System.Drawing.Size(900, 600);
+            // handlers of the kept pieces
+            this.Load += new EventHandler(this.LoadSettingLists);
+            this.filterEditItem.EditValueChanged += new EventHandler(this.ApplyEditableState);
+            this.comboBoxEditViews.EditValueChanged += new EventHandler(this.GridViewSelectionChanged);
+            this.reloadItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnReloadItemClick);
+            this.newItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AddNewMember);
+            this.updateItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UpdateSelectedMembers);
+            this.detailItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnMemberDetailClick);
+            this.deleteRowsItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDeleteRowsClick);
+            this.removeEduItem.ItemClick += (s, e) => this.OnRemoveEducationsClick(s, e);
+            this.alimiItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnMarkAlimiClick);
+            this.unalimiItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnUnmarkAlimiClick);
+            this.smsListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.SelectAllRows);
+            this.reportListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnReportMenuItemClick);
+            this.groupMenuItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.HandleGroupMenuClick);
+            this.exportMenuItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnExportMenuItemClick);
+            this.layoutMenuItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnToolbarItemClick);
+            this.printingSystem1.AfterChange += new DevExpress.XtraPrinting.ChangeEventHandler(this.OnPrintingChanged);
+            this.nameSearchEdit.KeyDown += new KeyEventHandler(this.HandleNameSearchKey);
+            this.keywordSearchEdit.KeyDown += new KeyEventHandler(this.HandleKeywordSearchKey);
+            this.groupSearchEdit.KeyDown += new KeyEventHandler(this.OnGroupSearchKeyDown);
+            this.eduSearchEdit.KeyDown += new KeyEventHandler(this.OnEduSearchKeyDown);
+            this.textQuickSearch.KeyDown += new KeyEventHandler(this.HandleQuickKeyDown);
+            this.lookUpQuickSearch.EditValueChanged += new EventHandler(this.HandleQuickLoad);
+            this.gridControl.MouseUp += new MouseEventHandler(this.ShowContextMenu);
+            this.gridView.DoubleClick += new EventHandler(this.GridRowDoubleClick);
+            this.bandedGridView.DoubleClick += new EventHandler(this.BandedGridRowDoubleClick);
+            this.layoutView.FocusedRowChanged += (s, e) => this.OnGroupFocusedRowChanged(s, e);
+            this.gridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.OnCellValueChanged);
+            this.gridView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.OnCustomDrawGridCell);
+            this.bandedGridView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.OnCustomDrawBandedCell);
         }
+
+        private DevExpress.XtraBars.BarManager barManager;
+        private DevExpress.XtraBars.Bar toolBar;
+        private DevExpress.XtraBars.BarButtonItem reloadItem, newItem, updateItem, detailItem, deleteRowsItem, removeEduItem, alimiItem, unalimiItem;
+        private DevExpress.XtraBars.BarListItem smsListItem, reportListItem, groupMenuItem, layoutMenuItem;
 
         private System.Windows.Forms.FlowLayoutPanel topPanel;
         private System.Windows.Forms.FlowLayoutPanel settingPanel;

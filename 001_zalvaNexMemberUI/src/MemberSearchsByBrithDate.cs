@@ -15,6 +15,7 @@ namespace zalvaNex.Member.UI
     public class MemberSearchsByBrithDate : XtraUserControl
     {
         private MemberDoc memberDoc = new MemberDoc();
+        private GroupDoc groupDoc = new GroupDoc();
         private DateEdit startDateEdit = new DateEdit();
         private DateEdit endDateEdit = new DateEdit();
         private SimpleButton searchButton = new SimpleButton();
@@ -44,9 +45,23 @@ namespace zalvaNex.Member.UI
             searchButton.Click += new EventHandler(searchButton_Click);
         }
 
+        /// <summary>
+        /// The members born in the range: those in no group, and those of the church's groups (with
+        /// the households in none), as FindByBirthDate finds them for no groups and for given groups;
+        /// each member once, in order of birthday.
+        /// </summary>
         public void Search()
         {
-            gridMembers.DataSource = memberDoc.FindByBirthDate(startDateEdit.DateTime.Date, endDateEdit.DateTime.Date, "").Tables[0];
+            string groups = "";
+            foreach (DataRow dr in groupDoc.FindByAll().Tables[0].Rows)
+                groups = groups + (groups.Length > 0 ? "," : "") + dr["ID"];
+            DataTable found = memberDoc.FindByBirthDate(startDateEdit.DateTime.Date, endDateEdit.DateTime.Date, "").Tables[0];
+            if (groups.Length > 0)
+                found.Merge(memberDoc.FindByBirthDate(startDateEdit.DateTime.Date, endDateEdit.DateTime.Date, groups).Tables[0]);
+            found.DefaultView.Sort = "YmdBirthDate";
+            string[] columns = new string[found.Columns.Count];
+            for (int i = 0; i < columns.Length; i++) columns[i] = found.Columns[i].ColumnName;
+            gridMembers.DataSource = found.DefaultView.ToTable(true, columns);
         }
 
         private void searchButton_Click(object sender, EventArgs e)

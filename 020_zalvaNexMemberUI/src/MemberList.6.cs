@@ -103,8 +103,8 @@ namespace zalvaNex.Member.UI {
                             // FamilyID is compared as text so that each family is listed once, in
                             // the order it was first selected. For example, members from families
                             // 12, 12 and 7 give the rows 12 and 7.
-                            if (familyIds.Contains(item["FamilyID"].ToString())) continue;
-                            familyIds.Add(item["FamilyID"].ToString());
+                            if (familyIds.Contains(item["FamilyInfoID"].ToString())) continue;
+                            familyIds.Add(item["FamilyInfoID"].ToString());
                         }
                         DataTable dataSource = new DataTable();
                         DataColumn dcLineID = dataSource.Columns.Add("FamilyID", typeof( int ));

@@ -25,7 +25,7 @@ namespace zalvaNex.Member.UI {
         /// <summary>
         /// Values run from zero in declared order, so reordering or inserting renumbers them.
         /// </summary>
-        public enum WindowMode { Search, Group, Edu, Deleted, BirthDate, Default, Quick, MemberEditOnly, MemberEditMobile, MemberList, QuickSearch, Enterpreneur, Delete = Deleted, Education = Edu, ReadWrite = Default }
+        public enum WindowMode { Search, Group, Edu, Deleted, BirthDate, Default, Quick, MemberEditOnly, MemberEditMobile, QuickSearch, Enterpreneur, Delete = Deleted, Education = Edu, ReadWrite = Default, MemberList = Default }
         /// <summary>
         /// Inside this class, GridView means this enum; DevExpress's grid view type needs its full
         /// namespace.

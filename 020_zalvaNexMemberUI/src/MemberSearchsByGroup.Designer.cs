@@ -357,7 +357,7 @@ namespace zalvaNex.Member.UI
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                string where = "1 = 1"
+                string where = "M.Deleted = 0"
                     + Like("M.MemberName", this.txtCName.Text)
                     + Like("M.MemberNo", this.txtMemberNo.Text)
                     + Like("M.MobilePhone", this.txtCell.Text)
@@ -373,7 +373,10 @@ namespace zalvaNex.Member.UI
                 if (this.txtEntryDateEnd.EditValue != null && this.txtEntryDateEnd.Text.Length > 0)
                     where += " AND M.EntryDate < '" + this.txtEntryDateEnd.DateTime.AddDays(1).ToString("yyyy-MM-dd") + "'";
                 string childNodes = (this.DeptChecked.Checked && this.deptNode != null) ? this.treeManager.getDescendant(this.deptNode) : "";
-                DataSet ds = this.memberDoc.FindBySearchEdu(where + " ", childNodes, "", this.NoGrpChecked.Checked, false, false, false);
+                // the group filter on with no group chosen (the main window's 무소속 sets NoGroup) lists the
+                // members who are in no group
+                bool noGroup = this.NoGrpChecked.Checked || (this.DeptChecked.Checked && this.deptNode == null);
+                DataSet ds = this.memberDoc.FindBySearchEdu(where + " ", childNodes, "", noGroup, false, false, false);
                 this.memberList1.DataSource = ds.Tables[0];
             }
             catch (Exception ex)

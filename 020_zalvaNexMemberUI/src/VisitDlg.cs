@@ -28,11 +28,15 @@ namespace zalvaNex.Member.UI
             ClientSize = new System.Drawing.Size(420, 330);
             StartPosition = FormStartPosition.CenterParent;
             memberLabel.SetBounds(12, 12, 396, 20);
-            visitorEdit.SetBounds(12, 40, 190, 22);
-            categoryCombo.SetBounds(218, 40, 190, 22);
-            visitDateEdit.SetBounds(12, 70, 190, 22);
-            subjectEdit.SetBounds(12, 100, 396, 22);
-            commentMemo.SetBounds(12, 130, 396, 140);
+            visitorEdit.SetBounds(80, 40, 130, 22);
+            categoryCombo.SetBounds(278, 40, 130, 22);
+            visitDateEdit.SetBounds(80, 70, 130, 22);
+            subjectEdit.SetBounds(80, 100, 328, 22);
+            commentMemo.SetBounds(80, 130, 328, 140);
+            string[] captions = { "심방자", "분류", "날짜", "제목", "내용" };
+            int[,] places = { { 12, 43 }, { 222, 43 }, { 12, 73 }, { 12, 103 }, { 12, 133 } };
+            for (int i = 0; i < captions.Length; i++)
+                Controls.Add(new LabelControl { Text = captions[i], Location = new System.Drawing.Point(places[i, 0], places[i, 1]), AutoSizeMode = LabelAutoSizeMode.Horizontal });
             okButton.SetBounds(202, 286, 100, 28);
             okButton.Text = "저장";
             cancelButton.SetBounds(308, 286, 100, 28);

@@ -445,7 +445,8 @@ namespace DevExpress.XtraBars
             var panel = new Panel { Size = new Size(w, 20), MinimumSize = new Size(w, 20) };
             hosts.Add(panel);
             MakeEditor(panel);
-            var host = new ToolStripControlHost(panel) { AutoSize = false, Width = panel.Width };
+            // an editor can't show in the overflow menu: the buttons overflow first
+            var host = new ToolStripControlHost(panel) { AutoSize = false, Width = panel.Width, Overflow = ToolStripItemOverflow.Never };
             Apply(host);
             return host;
         }

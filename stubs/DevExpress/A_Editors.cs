@@ -518,6 +518,8 @@ namespace DevExpress.XtraEditors
             if (i < 0 && editValue != null)
                 for (int k = 0; k < Properties.Items.Count; k++)
                     if (Equals(Properties.Items[k]?.ToString(), editValue.ToString())) { i = k; break; }
+            // an editor made from a repository item gets the items it shares without their change event
+            if (i >= 0 && Combo.Items.Count != Properties.Items.Count) { Combo.Items.Clear(); foreach (var x in Properties.Items) Combo.Items.Add(x); }
             if (i >= 0) Combo.SelectedIndex = i;
             else { Combo.SelectedIndex = -1; Combo.Text = Properties.GetDisplayText(editValue); }
         }
