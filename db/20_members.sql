@@ -514,6 +514,17 @@ create table if not exists tbscheduledoc (
     alerttime integer not null default 0,
     alertmsg text not null default ''
 );
+-- ScheduleDoc.Create writes no ClientUserID, while the calendar reads a user's items by it: a new item
+-- belongs to the client of its user
+create or replace function tbscheduledoc_client() returns trigger language plpgsql as $$
+begin
+  if new.clientuserid = '' then
+    new.clientuserid := coalesce((select compcd from sy_clientuser where userid = new.userid and deleted = 0 limit 1), '');
+  end if;
+  return new;
+end $$;
+drop trigger if exists tbscheduledoc_client on tbscheduledoc;
+create trigger tbscheduledoc_client before insert on tbscheduledoc for each row execute function tbscheduledoc_client();
 create table if not exists tbuser (
     clientname text not null default '',
     loginid text not null default '',

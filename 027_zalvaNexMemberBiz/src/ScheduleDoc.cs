@@ -68,7 +68,7 @@ namespace zalvaNex.Member.Biz
                 // OLE DB binds parameters by position, not by name, so the AddWithValue calls
                 // below must stay in the same order as the columns and ? marks here. The names
                 // p1..p18 are only labels.
-                Command.CommandText = "INSERT INTO tbScheduleDoc (UserID,Status,Subject,Description,Label,StartTime,EndTime,Location,AllDay,EventType,RecurrenceInfo,ReminderInfo,Price,ContactInfo,Users,IsOpen,AlertTime,AlertMsg,ClientUserID) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
+                Command.CommandText = "INSERT INTO tbScheduleDoc (UserID,Status,Subject,Description,Label,StartTime,EndTime,Location,AllDay,EventType,RecurrenceInfo,ReminderInfo,Price,ContactInfo,Users,IsOpen,AlertTime,AlertMsg) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
                 OleDbParameter p1 = Command.Parameters.AddWithValue("p1", UserID);
                 OleDbParameter p2 = Command.Parameters.AddWithValue("p2", Status);
                 OleDbParameter p3 = Command.Parameters.AddWithValue("p3", Subject);
@@ -87,7 +87,6 @@ namespace zalvaNex.Member.Biz
                 OleDbParameter p16 = Command.Parameters.AddWithValue("p16", IsOpen);
                 OleDbParameter p17 = Command.Parameters.AddWithValue("p17", AlertTime);
                 OleDbParameter p18 = Command.Parameters.AddWithValue("p18", AlertMsg);
-                OleDbParameter p19 = Command.Parameters.AddWithValue("p19", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
                 // The row count is not checked, and any failure surfaces as an exception from the
                 // catch below.
                 int rowCount = ExecuteNonQuery();

@@ -140,6 +140,7 @@ namespace zalvaNex.Tests.Members
         [Fact]
         public void M6_AppointmentEnteredInTheScheduleFormIsSavedAndShownInTheCalendar()
         {
+            db.Execute("insert into sy_clientuser (compcd, userid, userpassword, username) values ('membertest', 'tester', 'pw', '시험') on conflict do nothing");
             List<string> boxes = OnUi(() =>
             {
                 RibbonForm1 main = new RibbonForm1();

@@ -50,6 +50,8 @@ namespace zalvaNex.Tests.Members
         [Fact]
         public void M6_ScheduleAddedInTheCalendarIsSavedAndShownAgain()
         {
+            // the signed-in user, whose client the item belongs to
+            db.Execute("insert into sy_clientuser (compcd, userid, userpassword, username) values ('members2', 'tester2', 'pw', '시험') on conflict do nothing");
             OnUi(() =>
             {
                 Scheduling calendar = new Scheduling();

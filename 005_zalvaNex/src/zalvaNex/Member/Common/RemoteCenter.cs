@@ -130,6 +130,7 @@ namespace zalvaNex.Member.Common
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "5.1. Trung tâm hướng dẫn";
 			this.Load += new System.EventHandler(this.RemoteCenter_Load);
+			this.Activated += new System.EventHandler(this.SupportCenter_Activated);
 			((System.ComponentModel.ISupportInitialize)(this.imageCollection)).EndInit();
 			this.ResumeLayout(false);
 
