@@ -43,7 +43,15 @@ namespace zalvaNex.Member.UI
         private DevExpress.XtraEditors.ComboBoxEdit cbe_cbeShin;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditViews;
         private System.ComponentModel.IContainer components;
-        private System.Data.DataSet dataSet;
+        // the rows in the list, whoever bound them (LoadX, or a host's DataSource)
+        private System.Data.DataSet dataSet
+        {
+            get
+            {
+                System.Data.DataTable shown = gridControl.DataSource as System.Data.DataTable;
+                return shown != null && shown.DataSet != null ? shown.DataSet : new System.Data.DataSet();
+            }
+        }
         private DenyUsersDoc denyUsersDoc;
         private EduDoc eduDoc;
         private DevExpress.XtraEditors.TextEdit eduSearchEdit;
@@ -169,7 +177,6 @@ namespace zalvaNex.Member.UI
             this.windowMemberEdit2 = new DevExpress.XtraEditors.PanelControl();
             this.windowMemberList = new DevExpress.XtraEditors.PanelControl();
             this.SettingService = new SettingDoc();
-            this.dataSet = new System.Data.DataSet();
             this.topPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.topPanel.Height = 60;

@@ -11,7 +11,6 @@ namespace zalvaNex.Member.UI
     {
         private void Show(DataSet ds)
         {
-            dataSet = ds;
             gridControl.DataSource = ds.Tables.Count > 0 ? ds.Tables[0] : null;
         }
 

@@ -22,6 +22,8 @@ namespace zalvaNex.Member.Report
             header.Controls.AddRange(new XRControl[] { captionLabel, subTitleLabel });
             detail.Controls.AddRange(new XRControl[] { nameLabel, phoneLabel, dutyLabel });
             Bands.AddRange(new Band[] { header, detail });
+            // bound as it is made, as MulMemberPhotoReport is: the member list sets only DataSource
+            CreateDataBindings();
         }
 
         public string Caption
