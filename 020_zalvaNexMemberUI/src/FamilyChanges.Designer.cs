@@ -723,6 +723,7 @@ namespace zalvaNex.Member.UI
             // 
             this.printingSystem.Links.AddRange(new object[] {
             this.printableComponentLink2});
+            this.printingSystem.AfterChange += new DevExpress.XtraPrinting.ChangeEventHandler(this.printingSystem_ChangeEvent);
             // 
             // printableComponentLink2
             // 

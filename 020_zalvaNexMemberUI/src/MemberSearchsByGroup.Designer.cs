@@ -298,6 +298,8 @@ namespace zalvaNex.Member.UI
             this.Controls.Add(this.panelControl1);
             this.Controls.Add(this.filterPanel);
             this.treeList1.Click += new System.EventHandler(this.treeList1_Click);
+            this.popupContainerControl1.Validating += new System.ComponentModel.CancelEventHandler(this.popupContainerControl1_Leave);
+            this.popupContainerControl2.Validating += new System.ComponentModel.CancelEventHandler(this.deptNodePopupContainerControl_Leave);
             this.treeList1.DoubleClick += new System.EventHandler(this.treeList1_DoubleClick);
             this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             this.btnDutyDone.Click += new System.EventHandler(this.btnDutyDone_Click);

@@ -803,6 +803,7 @@ namespace zalvaNex.Member.UI
             this.printableComponentLink2});
             this.printingSystem1.ShowMarginsWarning = IntConstants.ReadValue(52068) != 0;
             this.printingSystem1.ShowPrintStatusDialog = IntConstants.ReadValue(52072) != 0;
+            this.printingSystem1.AfterChange += new DevExpress.XtraPrinting.ChangeEventHandler(this.printingSystem1_ChangeProgress);
             // 
             // printableComponentLink2
             // 

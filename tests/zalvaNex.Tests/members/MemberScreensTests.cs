@@ -47,7 +47,7 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M1_NewMemberOfTheRibbonIsOneMemberHoldingItsNewHousehold()
+        public void M1_NewMemberOfTheRibbonHoldsANewHouseholdThatTheFamilyItemAddsTo()
         {
             long before = Convert.ToInt64(db.Scalar("select count(*) from b003_member"));
             MemberDoc m = null;
@@ -55,11 +55,41 @@ namespace zalvaNex.Tests.Members
             {
                 RibbonForm1 main = new RibbonForm1();
                 main.GetType().GetMethod("OpenMemberForm", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(DevExpress.XtraBars.ItemClickEventArgs) }, null).Invoke(main, new object[] { null, null });
-                m = main.MdiChildren.OfType<MemberForm>().Single().memberDoc;
+                MemberForm form = main.MdiChildren.OfType<MemberForm>().Single();
+                m = form.memberDoc;
+                Field<DevExpress.XtraBars.BarButtonItem>(form, "addBarItem").PerformClick();
                 main.Dispose();
             });
-            Assert.Equal(before + 1, Convert.ToInt64(db.Scalar("select count(*) from b003_member")));
+            Assert.Equal(before + 2, Convert.ToInt64(db.Scalar("select count(*) from b003_member")));
             Assert.Equal(m.MemberID, Convert.ToInt32(db.Scalar("select familyholderid from familyinfo where familyinfoid = @p0", m.FamilyInfoID)));
+            Assert.Equal(2L, db.Scalar("select count(*) from b003_member where familyinfoid = @p0", m.FamilyInfoID));
+        }
+
+        [Fact]
+        public void M1_EditItemSavesTheMemberAndHouseholdAsTypedAndNoHouseholdTakesNoMember()
+        {
+            int id = 0;
+            List<string> boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                main.GetType().GetMethod("OpenMemberForm", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(DevExpress.XtraBars.ItemClickEventArgs) }, null).Invoke(main, new object[] { null, null });
+                MemberForm form = main.MdiChildren.OfType<MemberForm>().Single();
+                Field<DevExpress.XtraEditors.ButtonEdit>(form, "browseButtonEdit").Text = "강수정";
+                Field<DevExpress.XtraEditors.TextEdit>(form, "mobileTextEdit").Text = "010-2222-3333";
+                Field<DevExpress.XtraEditors.DateEdit>(form, "dateEntry").DateTime = new DateTime(2001, 2, 3);
+                Field<DevExpress.XtraEditors.TextEdit>(form, "cityEdit").Text = "대전";
+                Field<DevExpress.XtraBars.BarButtonItem>(form, "editBarItem").PerformClick();
+                id = form.memberDoc.MemberID;
+                Assert.Equal("강수정", Field<DevExpress.XtraEditors.ButtonEdit>(form, "browseButtonEdit").Text);
+                // a record with no household loaded (교인 정보 of a church with no member) takes no family member
+                Call(new MemberForm(), "AddMember", null, null);
+                main.Dispose();
+            });
+            Assert.Equal(new[] { "수정" }, boxes);
+            Assert.Equal("강수정", db.Scalar("select membername from b003_member where memberid = @p0", id));
+            Assert.Equal("010-2222-3333", db.Scalar("select mobilephone from b003_member where memberid = @p0", id));
+            Assert.Equal(new DateTime(2001, 2, 3), db.Scalar("select entrydate from b003_member where memberid = @p0", id));
+            Assert.Equal("대전", db.Scalar("select f.addrcity from familyinfo f join b003_member m on m.familyinfoid = f.familyinfoid where m.memberid = @p0", id));
         }
 
         [Fact]
@@ -83,22 +113,64 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M1_PhoneEditedInTheMemberListIsStored()
+        public void M3_EntryDateAndNoGroupListsOfTheRibbonListTheMemberWhosePhoneEditedThereIsStored()
         {
             MemberDoc m = NewMember("남목록", "1972-02-12");
+            MemberDoc grouped = NewMember("남그룹", "1972-03-12");
+            GroupDoc g = new GroupDoc();
+            g.Name = "남선교회";
+            g.Type = GroupTypes.Folder;
+            g.Create();
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { grouped.MemberID });
+            List<string> boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                Call(main, "SearchMenuItemClick", null, new DevExpress.XtraBars.ListItemClickEventArgs(null, 1));
+                MemberSearchsByGroup entered = main.MdiChildren.OfType<MemberSearchsByGroup>().Single();
+                MemberList list = Field<MemberList>(entered, "memberList1");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView");
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gridControl").DataSource;
+                int row = rows.Rows.IndexOf(rows.Select("MemberID = " + m.MemberID).Single());
+                Assert.True(view.Columns["MemberName"].Visible);
+                // the list's 보기 set to QueryString makes the grid editable; Enter in a filter box then searches nothing
+                Field<DevExpress.XtraBars.BarEditItem>(list, "filterEditItem").EditValue = "QueryString";
+                Call(entered, "key_down", null, new KeyEventArgs(Keys.Enter));
+                view.FocusedRowHandle = row;
+                view.SetRowCellValue(row, "MobilePhone", "010-5555-0000");
+                // a name the list does not hold
+                Field<DevExpress.XtraEditors.TextEdit>(list, "nameSearchEdit").Text = "없는교인";
+                Call(list, "HandleNameSearchKey", null, new KeyEventArgs(Keys.Enter));
+
+                Call(main, "SearchMenuItemClick", null, new DevExpress.XtraBars.ListItemClickEventArgs(null, 2));
+                MemberSearchsByGroup noGroup = main.MdiChildren.OfType<MemberSearchsByGroup>().Single(w => w != entered);
+                DataTable members = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(noGroup, "memberList1"), "gridControl").DataSource;
+                Assert.Contains(members.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+                Assert.DoesNotContain(members.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == grouped.MemberID);
+                main.Dispose();
+            });
+            Assert.Equal(new[] { "没有此姓名的记录！" }, boxes);
+            Assert.Equal("010-5555-0000", db.Scalar("select mobilephone from b003_member where memberid = @p0", m.MemberID));
+        }
+
+        [Fact]
+        public void M10_MemberCardsOfTheMemberListShowTheSelectedMembers()
+        {
+            NewMember("인쇄교인", "1966-06-06");
             OnUi(() =>
             {
                 MemberList list = new MemberList();
-                list.setGridView = MemberList.GridView.BandedGrid;
-                list.LoadSearch("남목록", "", "", true, false, false, false);
-                DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView view = Field<DevExpress.XtraGrid.Views.BandedGrid.AdvBandedGridView>(list, "bandedGridView");
-                view.FocusedRowHandle = 0;
-                view.SetRowCellValue(0, "MobilePhone", "010-5555-0000");
+                DevExpress.XtraBars.BarListItem print = Field<DevExpress.XtraBars.BarListItem>(list, "reportListItem");
+                list.LoadSearch("없는교인", "", "", true, false, false, false);
+                print.PerformListItemClick(0);   // no member listed: nothing printed
+                Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Controls.OfType<TextBox>().Any()));
+                list.LoadSearch("인쇄교인", "", "", true, false, false, false);
+                print.PerformListItemClick(0);
+                Form preview = Application.OpenForms.Cast<Form>().Single(f => f.Controls.OfType<TextBox>().Any());
+                Assert.Contains("인쇄교인", preview.Controls.OfType<TextBox>().Single().Text);
+                preview.Close();
             });
-            MemberDoc stored = new MemberDoc();
-            stored.MemberID = m.MemberID;
-            stored.FindByID(false);
-            Assert.Equal("010-5555-0000", stored.MobilePhone);
         }
 
         [Fact]
@@ -120,9 +192,16 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M3_BirthDateSearchOfTheRibbonOpensAWindowListingTheMember()
+        public void M3_BirthDateSearchOfTheRibbonListsAMemberOfAGroup()
         {
             MemberDoc m = NewMember("유생일", "1999-12-24");
+            GroupDoc g = new GroupDoc();
+            g.Name = "성가대";
+            g.Type = GroupTypes.Folder;
+            g.Create();
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { m.MemberID });
             OnUi(() =>
             {
                 RibbonForm1 main = new RibbonForm1();
@@ -170,23 +249,29 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M4_VisitSavedInTheVisitDialogIsTodaysWork()
+        public void M4_VisitEnteredInTheMemberRecordsVisitTabIsTodaysWork()
         {
             MemberDoc m = NewMember("문심방", "1960-01-01");
             OnUi(() =>
             {
-                VisitDlg dlg = new VisitDlg();
-                VisitDoc visit = new VisitDoc();
-                visit.MemberID = m.MemberID;
-                visit.Visitdt = DateTime.Now;
-                dlg.VisitDoc = visit;
-                Field<DevExpress.XtraEditors.TextEdit>(dlg, "subjectEdit").Text = "병문안";
-                Call(dlg, "okButton_Click");
-                Assert.Equal(DialogResult.OK, dlg.DialogResult);
+                MemberForm form = new MemberForm();
+                form.LoadData(m.MemberID);
+                form.Show();
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "mainTabControl").SelectedTab = Field<DevExpress.XtraTab.XtraTabPage>(form, "visitTabPage");
+                Visit tab = Field<Visit>(form, "visit");
+                Call(tab, "addButton_Click");
+                DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(tab, "gridVisit").DataSource;
+                Assert.Equal("병문안", listed.Rows.Cast<DataRow>().Single()["Subject"]);
 
                 TodayWork work = new TodayWork();
                 DataTable visits = (DataTable)Field<DevExpress.XtraGrid.GridControl>(work, "gridVisit").DataSource;
                 Assert.Contains(visits.Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "병문안");
+            }, f =>
+            {
+                if (!(f is VisitDlg) || f.DialogResult != DialogResult.None) return f is VisitDlg;
+                Field<DevExpress.XtraEditors.TextEdit>(f, "subjectEdit").Text = "병문안";
+                Call(f, "okButton_Click");
+                return true;
             });
         }
 
@@ -215,18 +300,38 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M4_DeletedMembersWindowListsTheDeletedMember()
+        public void M4_MemberDeletedInTheRecordIsListedAndItsRecordRestoresIt()
         {
             MemberDoc m = NewMember("주이명", "1950-10-10");
-            m.Deleted = true;
-            m.DeletedComment = "이명";
-            m.Delete();
-            OnUi(() =>
+            int asked = 0;
+            List<string> boxes = OnUi(() =>
             {
+                MemberForm form = new MemberForm();
+                form.LoadData(m.MemberID);
+                DevExpress.XtraBars.BarListItem delete = Field<DevExpress.XtraBars.BarListItem>(form, "deleteBarItem");
+                delete.PerformListItemClick(1);   // cancelled: nothing deleted
+                Assert.Equal(0, Convert.ToInt32(db.Scalar("select deleted from b003_member where memberid = @p0", m.MemberID)));
+                delete.PerformListItemClick(1);
+                Assert.Equal("이명", db.Scalar("select deletedcomment from b003_member where memberid = @p0 and deleted = 1", m.MemberID));
+
                 DeletedMembers window = new DeletedMembers();
                 DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(window, "_memberList"), "gridControl").DataSource;
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
+                MemberForm record = new MemberForm();
+                record.LoadData(m.MemberID);   // a deleted member's record offers 복구
+                Button restore = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Cast<Control>()).SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().Last(b => b.Text == "복구");
+                restore.PerformClick();
+            }, f =>
+            {
+                if (!(f is MemberDelete)) return false;
+                if (f.DialogResult != DialogResult.None) return true;
+                if (asked++ == 0) { f.Close(); return true; }
+                Field<DevExpress.XtraEditors.MemoEdit>(f, "commentMemo").Text = "이명";
+                Call(f, "okButton_Click");
+                return true;
             });
+            Assert.Equal(new[] { "DeadList에서 복구되었습니다." }, boxes);
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("select deleted from b003_member where memberid = @p0", m.MemberID)));
         }
 
         [Fact]
