@@ -335,7 +335,7 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M5_EvrirelListShowsTheCareGroupsWithTheirManager()
+        public void M5_EvrirelListAndStatisticsShowTheCareGroupsWithTheirManager()
         {
             MemberDoc manager = NewMember("권목자", "1966-06-16");
             GroupDoc g = new GroupDoc();
@@ -344,12 +344,24 @@ namespace zalvaNex.Tests.Members
             g.Create();
             g.ManagerID1 = manager.MemberID;
             g.Update();
+            MemberDoc sheep = NewMember("권양", "1990-06-16");
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { sheep.MemberID });
+            VisitDoc visit = new VisitDoc();
+            visit.MemberID = sheep.MemberID;
+            visit.Create();
             OnUi(() =>
             {
                 EvrirelList list = new EvrirelList();
                 list.LoadData();
                 DataTable groups = (DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gridGroups").DataSource;
                 Assert.Contains(groups.Rows.Cast<DataRow>(), r => r["GroupName"].ToString() == "1목장" && r["ManagerName"].ToString() == "권목자");
+                // the statistics count the visits of the care group's members under its manager
+                EvrirelStat stat = new EvrirelStat();
+                stat.LoadData();
+                DataTable counts = (DataTable)Field<DevExpress.XtraGrid.GridControl>(stat, "grid").DataSource;
+                Assert.Contains(counts.Rows.Cast<DataRow>(), r => r["Item"].ToString() == "권목자 " + ((DateTime.Today.Day - 1) / 7 + 1) + "주" && Convert.ToInt32(r["Count"]) == 1);
             });
         }
 
