@@ -212,15 +212,7 @@ namespace Resources
 
     internal static class BlobLoader
     {
-        /// <summary>The string blob of EmbeddedStringTable: its resource is not in the checkout, so it is empty.</summary>
-        internal static byte[] Load(long key, System.IO.Stream stream)
-        {
-            if (stream == null) return new byte[0];
-            using (System.IO.MemoryStream m = new System.IO.MemoryStream())
-            {
-                stream.CopyTo(m);
-                return m.ToArray();
-            }
-        }
+        /// <summary>The string blob of EmbeddedStringTable: hidden strings are not read, so it is empty.</summary>
+        internal static byte[] Load(long key, System.IO.Stream stream) => new byte[0];
     }
 }
