@@ -57,7 +57,7 @@ namespace zalvaNex.Member.UI
                 {
                     zalvaNex.Member.Common.MemberSearch memberSearch =
                         new zalvaNex.Member.Common.MemberSearch();
-                    memberSearch.SearchField = "MemberName";
+                    memberSearch.SearchField = "M.MemberName";
                     memberSearch.SearchValue = addFamilySearch.Text;
 
                     int rowCount = memberSearch.Search();

@@ -318,7 +318,6 @@ namespace zalvaNex.Member.UI
             this.basicPanel = new System.Windows.Forms.TableLayoutPanel();
             this.churchTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.familyTools = new System.Windows.Forms.FlowLayoutPanel();
-            this.addFamilySearch = new DevExpress.XtraEditors.TextEdit();
             this.moveUpButton = new DevExpress.XtraEditors.SimpleButton();
             this.moveDownButton = new DevExpress.XtraEditors.SimpleButton();
             this.groupsGridControl = new DevExpress.XtraGrid.GridControl();
@@ -525,11 +524,9 @@ namespace zalvaNex.Member.UI
             }
             this.familyTools.Dock = System.Windows.Forms.DockStyle.Top;
             this.familyTools.Height = 30;
-            this.addFamilySearch.Width = 200;
-            this.addFamilySearch.Properties.NullValuePrompt = "가족으로 데려올 교인 이름";
             this.moveUpButton.Text = "위로";
             this.moveDownButton.Text = "아래로";
-            this.familyTools.Controls.AddRange(new System.Windows.Forms.Control[] { this.addFamilySearch, this.moveUpButton, this.moveDownButton });
+            this.familyTools.Controls.AddRange(new System.Windows.Forms.Control[] { this.moveUpButton, this.moveDownButton });
             this.layoutGridControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutGridControl.MainView = this.layoutView;
             this.layoutView.GridControl = this.layoutGridControl;
@@ -614,7 +611,6 @@ namespace zalvaNex.Member.UI
             this.addressButton.Click += new System.EventHandler(this.OnZipSearchClick);
             this.browseButtonEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnSearchButtonPressed);
             this.browseButtonEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnSearchKeyDown);
-            this.addFamilySearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFamilySearchKeyDown);
             this.moveUpButton.Click += new System.EventHandler(this.OnMoveRowUp);
             this.moveDownButton.Click += new System.EventHandler(this.OnMoveRowDown);
             this.areaLookUpEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.ClearPositionLookUp);
@@ -682,7 +678,9 @@ namespace zalvaNex.Member.UI
         private DevExpress.XtraBars.BarListItem layoutListItem;
         private DevExpress.XtraTab.XtraTabPage churchTabPage;
         private System.Windows.Forms.FlowLayoutPanel familyTools;
-        private DevExpress.XtraEditors.TextEdit addFamilySearch;
+        // the name box of 001 MemberForm.3.cs OnFamilySearchKeyDown, which is not joined: MemberDoc.AddMemberFamily,
+        // which it calls, inserts copies of the found members into the household instead of moving them
+        private DevExpress.XtraEditors.TextEdit addFamilySearch = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.SimpleButton moveUpButton;
         private DevExpress.XtraEditors.SimpleButton moveDownButton;
         private DevExpress.XtraGrid.GridControl groupsGridControl;
