@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace zalvaNex.Member.UI
 {
     // Designer part of the member record window, rebuilt in plain form: the controls and values the
-    // kept pieces of MemberForm use (MemberForm.cs, .4, .6, .7 of 001; .2, .4, .5 of 020), laid out
-    // as labelled rows on the tabs, with the handlers of those pieces wired to them.
+    // kept pieces of MemberForm use (MemberForm.cs, .3, .4, .6, .7 of 001; .2, .3, .4, .5 of 020), laid
+    // out as labelled rows on the tabs, with the handlers of those pieces wired to them.
     public partial class MemberForm
     {
         private DevExpress.XtraLayout.TabbedControlGroup CommonTabPage;

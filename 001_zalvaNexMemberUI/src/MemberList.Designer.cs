@@ -7,8 +7,8 @@ using zalvaNex.Common.Biz;
 namespace zalvaNex.Member.UI
 {
     // Designer part of the member list, rebuilt in plain form: the views, editors and values the kept
-    // pieces of MemberList use (MemberList.cs, .2, .5, .6 of 001; .3, .4, .6, .7 of 020): the grid with
-    // its three views, the search boxes and setting lists in a panel above, the edit panels below.
+    // pieces of MemberList use (MemberList.cs, .2, .5, .6 of 001; MemberList.cs, .3, .4, .6, .7 of 020): the
+    // toolbar, the grid with its three views, the search boxes above, the edit panels below.
     public partial class MemberList
     {
         private DevExpress.XtraGrid.Columns.GridColumn FieldEntryDate;

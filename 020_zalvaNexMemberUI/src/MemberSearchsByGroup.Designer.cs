@@ -378,6 +378,9 @@ namespace zalvaNex.Member.UI
                 // the group filter on with no group chosen (the main window's 무소속 sets NoGroup) lists the
                 // members who are in no group
                 bool noGroup = this.NoGrpChecked.Checked || (this.DeptChecked.Checked && this.deptNode == null);
+                // the members of the chosen group and its subgroups (FindBySearchEdu joins the groups as MG1)
+                if (!noGroup && childNodes.Length > 0)
+                    where += " AND MG1.GroupCode IN (" + childNodes.TrimEnd(',') + ")";
                 DataSet ds = this.memberDoc.FindBySearchEdu(where + " ", childNodes, "", noGroup, false, false, false);
                 this.memberList1.DataSource = ds.Tables[0];
             }

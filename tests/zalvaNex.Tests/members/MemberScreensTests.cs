@@ -113,7 +113,7 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M3_EntryDateAndNoGroupListsOfTheRibbonListTheMemberWhosePhoneEditedThereIsStored()
+        public void M3_GroupEntryDateAndNoGroupListsOfTheRibbonListTheirMembersAndAPhoneEditedThereIsStored()
         {
             MemberDoc m = NewMember("남목록", "1972-02-12");
             MemberDoc grouped = NewMember("남그룹", "1972-03-12");
@@ -148,6 +148,17 @@ namespace zalvaNex.Tests.Members
                 DataTable members = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(noGroup, "memberList1"), "gridControl").DataSource;
                 Assert.Contains(members.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == m.MemberID);
                 Assert.DoesNotContain(members.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == grouped.MemberID);
+
+                // 그룹별: the group picked in the window's group box
+                Call(main, "SearchMenuItemClick", null, new DevExpress.XtraBars.ListItemClickEventArgs(null, 0));
+                MemberSearchsByGroup byGroup = main.MdiChildren.OfType<MemberSearchsByGroup>().Single(w => w != entered && w != noGroup);
+                DevExpress.XtraTreeList.TreeList groups = Field<DevExpress.XtraTreeList.TreeList>(byGroup, "treeList2");
+                groups.FocusedNode = groups.FindNodeByKeyID(g.ID);
+                Call(byGroup, "treeList2_Click");
+                Field<DevExpress.XtraEditors.CheckEdit>(byGroup, "DeptChecked").Checked = true;
+                byGroup.Search();
+                DataTable inGroup = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(byGroup, "memberList1"), "gridControl").DataSource;
+                Assert.Equal(grouped.MemberID, Convert.ToInt32(inGroup.Rows.Cast<DataRow>().Single()["MemberID"]));
                 main.Dispose();
             });
             Assert.Equal(new[] { "没有此姓名的记录！" }, boxes);
