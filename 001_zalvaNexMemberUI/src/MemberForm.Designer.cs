@@ -572,6 +572,9 @@ namespace zalvaNex.Member.UI
             this.CommonTabPage.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.baseInfoLayoutGroup, this.familyInfoGroup, this.layoutGroupChurchInfo, this.memoLayoutGroup, this.attendGroup, this.cardLayoutGroup, this.footerLayoutGroup, this.checkLayoutGroup, this.familyGroupTab });
             for (int i = 0; i < this.CommonTabPage.TabPages.Count; i++) this.mainTabControl.TabPages[i].Tag = this.CommonTabPage.TabPages[i];
             this.mainTabControl.SelectedPageChanging += (s, e) => { this.CommonTabPage.SelectedTabPage = (DevExpress.XtraLayout.LayoutGroup)e.Page.Tag; e.Cancel = this.CommonTabPage.SelectedTabPage != e.Page.Tag; };
+            // the dates the member record keeps as text are written yyyy-MM-dd (birth, wedding, duty, shin, first entry)
+            foreach (DevExpress.XtraEditors.DateEdit date in new DevExpress.XtraEditors.DateEdit[] { this.birthDateEdit2, this.startDateEdit, this.dutyDateEdit, this.birthDateEdit, this.reportDateEdit })
+                date.Properties.DisplayFormat.FormatString = "yyyy-MM-dd";
             this.barcodePanel.Height = 30;
             this.barcodePanel.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Hidden;
             this.barcodeEdit.Dock = System.Windows.Forms.DockStyle.Left;

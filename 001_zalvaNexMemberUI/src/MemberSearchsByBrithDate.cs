@@ -40,6 +40,8 @@ namespace zalvaNex.Member.UI
             gridMembers.MainView = viewMembers;
             viewMembers.GridControl = gridMembers;
             viewMembers.OptionsBehavior.Editable = false;
+            foreach (string field in new string[] { "MemberName", "BirthDate", "Gender", "MobilePhone", "Duty" })
+                viewMembers.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = field, Visible = true });
             Controls.Add(gridMembers);
             Controls.Add(topPanel);
             searchButton.Click += new EventHandler(searchButton_Click);

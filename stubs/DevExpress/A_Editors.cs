@@ -662,6 +662,9 @@ namespace DevExpress.XtraEditors
                 SetEditValue(Picker.Value.Date, true);
             };
             Picker.CloseUp += (s, e) => RaiseClosed();
+            // an empty editor shows the picker's parts while it has the focus, so a date can be typed in
+            Picker.Enter += (s, e) => { if (editValue == null) Picker.Format = DateTimePickerFormat.Short; };
+            Picker.Leave += (s, e) => { if (editValue == null) ShowValueCore(); };
         }
 
         protected override void OnEditorTextChanged() { }
