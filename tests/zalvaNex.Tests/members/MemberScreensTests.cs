@@ -77,6 +77,7 @@ namespace zalvaNex.Tests.Members
                 Field<DevExpress.XtraEditors.ButtonEdit>(form, "browseButtonEdit").Text = "강수정";
                 Field<DevExpress.XtraEditors.TextEdit>(form, "mobileTextEdit").Text = "010-2222-3333";
                 Field<DevExpress.XtraEditors.DateEdit>(form, "dateEntry").DateTime = new DateTime(2001, 2, 3);
+                Field<DevExpress.XtraEditors.DateEdit>(form, "birthDateEdit2").DateTime = new DateTime(1965, 3, 10);
                 Field<DevExpress.XtraEditors.TextEdit>(form, "cityEdit").Text = "대전";
                 Field<DevExpress.XtraBars.BarButtonItem>(form, "editBarItem").PerformClick();
                 id = form.memberDoc.MemberID;
@@ -89,6 +90,7 @@ namespace zalvaNex.Tests.Members
             Assert.Equal("강수정", db.Scalar("select membername from b003_member where memberid = @p0", id));
             Assert.Equal("010-2222-3333", db.Scalar("select mobilephone from b003_member where memberid = @p0", id));
             Assert.Equal(new DateTime(2001, 2, 3), db.Scalar("select entrydate from b003_member where memberid = @p0", id));
+            Assert.Equal("1965-03-10", db.Scalar("select birthdate from b003_member where memberid = @p0", id));
             Assert.Equal("대전", db.Scalar("select f.addrcity from familyinfo f join b003_member m on m.familyinfoid = f.familyinfoid where m.memberid = @p0", id));
         }
 
