@@ -337,7 +337,7 @@ namespace zalvaNex.Message
             // 
             this.phoneTextEdit.Location = new System.Drawing.Point(210, 232);
             this.phoneTextEdit.Name = "phoneTextEdit";
-            this.phoneTextEdit.Properties.MaxLength = 7;
+            this.phoneTextEdit.Properties.MaxLength = 9;
             this.phoneTextEdit.Size = new System.Drawing.Size(154, 20);
             this.phoneTextEdit.TabIndex = 13;
             // 

@@ -1,7 +1,9 @@
 namespace zalvaNex.Message
 {
     // The designer part of MessageSend was not in the checkout: written in plainest form with the controls
-    // MessageSend.5.cs, .2.2.cs and .3.2.cs use, each wired to the handler its name gives.
+    // MessageSend.5.cs, .2.2.cs and .3.2.cs use. Its fields stand in the order of MessageMmsSend's, whose
+    // designer is given, and each button does the job of its counterpart there: resetButton sends,
+    // contactButton and cancelButton insert the call name and the recipient, nameEdit searches members.
     partial class MessageSend
     {
         private void InitializeComponent()
@@ -18,6 +20,7 @@ namespace zalvaNex.Message
             this.reserveDateEdit = new DevExpress.XtraEditors.DateEdit();
             this.reserveTimeEdit = new DevExpress.XtraEditors.TimeEdit();
             this.cashLabel = new DevExpress.XtraEditors.LabelControl();
+            this.tooltips = new DevExpress.Utils.ToolTipController();
             this.filePathEdit = new DevExpress.XtraEditors.TextEdit();
             this.contactButton = new DevExpress.XtraEditors.SimpleButton();
             this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
@@ -78,13 +81,14 @@ namespace zalvaNex.Message
             this.charCountLabel.Text = "0";
             this.maxLengthLabel.Location = new System.Drawing.Point(120, 162);
             this.maxLengthLabel.Size = new System.Drawing.Size(100, 20);
-            this.maxLengthLabel.Text = "2000";
+            this.maxLengthLabel.Text = "문자메세지";
             this.messageTypeCombo.Location = new System.Drawing.Point(8, 186);
             this.messageTypeCombo.Size = new System.Drawing.Size(120, 20);
             this.messageTypeCombo.Name = "messageTypeCombo";
             this.messageTypeCombo.Properties.Items.AddRange(new object[] { "sms", "lms" });
             this.messageTypeCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.messageTypeCombo.Text = "sms";
+            this.messageTypeCombo.SelectedIndexChanged += new System.EventHandler(this.OnMessageTypeChanged);
             this.mobilePhoneCombo.Location = new System.Drawing.Point(132, 186);
             this.mobilePhoneCombo.Size = new System.Drawing.Size(136, 20);
             this.mobilePhoneCombo.Name = "mobilePhoneCombo";
@@ -103,23 +107,23 @@ namespace zalvaNex.Message
             this.reserveTimeEdit.Enabled = false;
             this.cashLabel.Location = new System.Drawing.Point(8, 258);
             this.cashLabel.Size = new System.Drawing.Size(260, 20);
-            this.resetButton.Location = new System.Drawing.Point(8, 282);
-            this.resetButton.Size = new System.Drawing.Size(84, 23);
-            this.resetButton.Text = "수신자";
-            this.resetButton.Click += new System.EventHandler(this.InsertRecipientPlaceholder);
-            this.clearButton.Location = new System.Drawing.Point(96, 282);
-            this.clearButton.Size = new System.Drawing.Size(84, 23);
-            this.clearButton.Text = "호칭";
-            this.clearButton.Click += new System.EventHandler(this.InsertCallName);
-            this.cancelButton.Location = new System.Drawing.Point(184, 282);
+            this.cancelButton.Location = new System.Drawing.Point(8, 282);
             this.cancelButton.Size = new System.Drawing.Size(84, 23);
-            this.cancelButton.Text = "충전";
-            this.cancelButton.Click += new System.EventHandler(this.OnChargeClick);
-            this.contactButton.Location = new System.Drawing.Point(8, 310);
-            this.contactButton.Size = new System.Drawing.Size(128, 28);
-            this.contactButton.Name = "contactButton";
-            this.contactButton.Text = "전송";
-            this.contactButton.Click += new System.EventHandler(this.OnSendClick);
+            this.cancelButton.Text = "수신자";
+            this.cancelButton.Click += new System.EventHandler(this.InsertRecipientPlaceholder);
+            this.contactButton.Location = new System.Drawing.Point(96, 282);
+            this.contactButton.Size = new System.Drawing.Size(84, 23);
+            this.contactButton.Text = "호칭";
+            this.contactButton.Click += new System.EventHandler(this.InsertCallName);
+            this.clearButton.Location = new System.Drawing.Point(184, 282);
+            this.clearButton.Size = new System.Drawing.Size(84, 23);
+            this.clearButton.Text = "충전";
+            this.clearButton.Click += new System.EventHandler(this.OnChargeClick);
+            this.resetButton.Location = new System.Drawing.Point(8, 310);
+            this.resetButton.Size = new System.Drawing.Size(128, 28);
+            this.resetButton.Name = "resetButton";
+            this.resetButton.Text = "전송";
+            this.resetButton.Click += new System.EventHandler(this.OnSendClick);
             this.closeButton.Location = new System.Drawing.Point(140, 310);
             this.closeButton.Size = new System.Drawing.Size(128, 28);
             this.closeButton.Text = "닫기";
@@ -131,11 +135,12 @@ namespace zalvaNex.Message
             this.nameLabel.Text = "이름";
             this.nameEdit.Location = new System.Drawing.Point(320, 38);
             this.nameEdit.Size = new System.Drawing.Size(90, 20);
-            this.nameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnReturnKeyDown);
+            this.nameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SearchMemberOnEnter);
             this.callNameLabel.Location = new System.Drawing.Point(414, 38);
             this.callNameLabel.Text = "호칭";
             this.callNameEdit.Location = new System.Drawing.Point(450, 38);
             this.callNameEdit.Size = new System.Drawing.Size(80, 20);
+            this.callNameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnReturnKeyDown);
             this.phoneLabel.Location = new System.Drawing.Point(534, 38);
             this.phoneLabel.Text = "휴대폰";
             this.phoneEdit.Location = new System.Drawing.Point(580, 38);
@@ -164,6 +169,8 @@ namespace zalvaNex.Message
             this.mainGrid.Location = new System.Drawing.Point(280, 64);
             this.mainGrid.Size = new System.Drawing.Size(480, 300);
             this.mainGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyDown);
+            this.mainGrid.ToolTipController = this.tooltips;
+            this.tooltips.GetActiveObjectInfo += new DevExpress.Utils.ToolTipControllerGetActiveObjectInfoEventHandler(this.OnGridToolTipRequested);
             //
             // address book tab: category, name, phone, duty, save, sample, delete category, select all, grid
             //

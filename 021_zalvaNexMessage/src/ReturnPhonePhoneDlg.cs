@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using zalvaNex.Common.Biz;
@@ -79,6 +80,13 @@ namespace zalvaNex.Message
         private void buttonEdit1_EditValueChanged(object sender, EventArgs e)
         {
 
+        }
+
+        // The OK button's handler was declared nowhere: it sends the dialog's message and closes with OK.
+        private void simpleButtonOK_Click(object sender, EventArgs e)
+        {
+            SendSms();
+            DialogResult = DialogResult.OK;
         }
 
         private void SendSms()

@@ -41,7 +41,7 @@ namespace zalvaNex.Tests.Messages
             return t;
         }
 
-        // Opens MessageSend as the ribbon's group/course/basket handlers do, writes the text and presses send.
+        // Opens MessageSend as the ribbon's group/course/basket handlers do, writes the text and presses send (전송).
         List<string> Send(DataTable members, string text)
         {
             return Ui.Run(boxes =>
@@ -50,7 +50,7 @@ namespace zalvaNex.Tests.Messages
                 if (members != null) f.DataSource = members;
                 f.Show();
                 Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = text;
-                Field<DevExpress.XtraEditors.SimpleButton>(f, "contactButton").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "resetButton").PerformClick();
                 f.Close();
             });
         }
@@ -65,15 +65,32 @@ namespace zalvaNex.Tests.Messages
             Assert.Contains("발신번호 안내", Ui.Run(boxes => new MessagePhoneNotice().ShowDialog()));
         }
 
+        // Types a free recipient into the 이름, 호칭 and 휴대폰 boxes and presses 추가.
+        static void AddFree(MessageSend f, string name, string callName, string phone)
+        {
+            Field<DevExpress.XtraEditors.TextEdit>(f, "nameEdit").Text = name;
+            Field<DevExpress.XtraEditors.TextEdit>(f, "callNameEdit").Text = callName;
+            Field<DevExpress.XtraEditors.TextEdit>(f, "phoneEdit").Text = phone;
+            Field<DevExpress.XtraEditors.SimpleButton>(f, "addButton").PerformClick();
+        }
+
         [Fact]
-        public void G1_MessageToTwoMembersIsHandedToTheServiceAndListed()
+        public void G1_MessageToTwoFreeNumbersIsHandedToTheServiceAndListed()
         {
             db.SignIn("church-g1");
             db.SenderNumber("02-123-4567");
             db.PaidAccount(10);
 
-            List<string> boxes = Send(Members(new[] { "1", "Kim", "Deacon Kim", "010-1111-2222" },
-                                              new[] { "2", "Lee", "Elder Lee", "010-3333-4444" }), "Hello SMSCallName");
+            List<string> boxes = Ui.Run(b =>
+            {
+                MessageSend f = new MessageSend();
+                f.Show();
+                AddFree(f, "Kim", "Deacon Kim", "010-1111-2222");
+                AddFree(f, "Lee", "Elder Lee", "010-3333-4444");
+                Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = "Hello SMSCallName";
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "resetButton").PerformClick();
+                f.Close();
+            });
 
             Assert.Contains("메세지 발송은 성공하였습니다.", boxes);
             // The service's queue holds one row a member, with the sender number and the member's call name.
@@ -130,7 +147,7 @@ namespace zalvaNex.Tests.Messages
                 Assert.Equal(1, book.RowCount);
                 Field<DevExpress.XtraEditors.CheckEdit>(f, "selectAllCheck").Checked = true;
                 Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = "Retreat";
-                Field<DevExpress.XtraEditors.SimpleButton>(f, "contactButton").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "resetButton").PerformClick();
                 f.Close();
             });
 
@@ -150,6 +167,15 @@ namespace zalvaNex.Tests.Messages
 
             Assert.Contains("메세지 내용을 입력해 주세요.", Send(Members(new[] { "1", "Kim", "Kim", "010-1111-2222" }), ""));
             Assert.Contains("메세지 정보를 얻을 수 없습니다.", Send(null, "Hello"));
+            // A free recipient without a number is refused with the code's own box and not listed.
+            Assert.Contains(Application.StartupPath + "\\Data\\MobileNumberNull.txt", Ui.Run(b =>
+            {
+                MessageSend f = new MessageSend();
+                f.Show();
+                AddFree(f, "Kim", "Kim", "");
+                Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "addressGrid").RowCount);
+                f.Close();
+            }));
             Assert.Empty(db.Rows("select 1 from message where clientname = @c", "church-g1e"));
         }
 
@@ -168,7 +194,7 @@ namespace zalvaNex.Tests.Messages
                 Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = "Hello";
                 Field<DevExpress.XtraEditors.CheckEdit>(f, "reserveCheck").Checked = true;
                 Field<DevExpress.XtraEditors.DateEdit>(f, "reserveDateEdit").DateTime = DateTime.Today.AddDays(-1);
-                Field<DevExpress.XtraEditors.SimpleButton>(f, "contactButton").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "resetButton").PerformClick();
                 f.Close();
             });
 
@@ -222,19 +248,104 @@ namespace zalvaNex.Tests.Messages
         }
 
         [Fact]
-        public void G2_SenderNumbersAreListed()
+        public void G2_SenderNumberIsRegisteredThroughItsDialogAndOpensTheSendScreen()
         {
             db.SignIn("church-g2p");
-            db.SenderNumber("02-987-6543");
-            Ui.Run(boxes =>
+            int tries = 0;
+            List<string> boxes = zalvaNex.Tests.Members.MemberScreenHelpers.OnUi(() =>
             {
+                // 발신 번호 → add: the dialog's first OK is pressed without the consent box, the second with it.
                 MessagePhone f = new MessagePhone();
                 f.Show();
+                Field<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItemAdd").PerformClick();
                 DevExpress.XtraGrid.Views.Grid.GridView v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
                 Assert.Equal(1, v.RowCount);
-                Assert.Equal("02-987-6543", v.GetDataRow(0)["ReturnPhone"]);
+                Assert.Equal("0935 - 123 - 123456789", v.GetDataRow(0)["ReturnPhone"]);
+                f.Close();
+            }, dlg =>
+            {
+                MessagePhoneDlg d = dlg as MessagePhoneDlg;
+                if (d == null) return false;
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(d, "prefixComboBoxEdit").SelectedIndex = 0;
+                Field<DevExpress.XtraEditors.TextEdit>(d, "middleTextEdit").Text = "123";
+                Field<DevExpress.XtraEditors.TextEdit>(d, "phoneTextEdit").Text = "123456789";
+                Field<DevExpress.XtraEditors.CheckEdit>(d, "masterCheckEdit").Checked = true;
+                Field<DevExpress.XtraEditors.CheckEdit>(d, "agreeCheckEdit").Checked = tries++ > 0;
+                // Pressed after the tick, so the box it may open is answered by the next one.
+                d.BeginInvoke((Action)Field<DevExpress.XtraEditors.SimpleButton>(d, "okButton").PerformClick);
+                return true;
+            });
+            Assert.Equal(new[] { "請先勾選已同意", "저장되었습니다." }, boxes.ToArray());
+            // The send screen no longer closes: it offers the registered number as the sender.
+            Ui.Run(b =>
+            {
+                MessageSend f = new MessageSend();
+                f.Show();
+                Assert.True(f.Visible);
+                Assert.Equal("0935 - 123 - 123456789", Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "mobilePhoneCombo").Text);
                 f.Close();
             });
+        }
+
+        [Fact]
+        public void G1_MemberPickedInTheSearchIsSentTo()
+        {
+            db.SignIn("church-g1m");
+            db.SenderNumber("02-123-4567");
+            db.PaidAccount(10);
+            db.Execute("delete from b003_member where churchseq = @p0", "church-g1m");
+            zalvaNex.Member.Biz.MemberDoc m = new zalvaNex.Member.Biz.MemberDoc();
+            m.MemberName = "Choi";
+            m.MemberNameReal = "Deacon Choi";
+            m.MobilePhone = "010-2222-3333";
+            m.Create();
+
+            List<string> boxes = zalvaNex.Tests.Members.MemberScreenHelpers.OnUi(() =>
+            {
+                // Enter in the 이름 box opens the member search; the member chosen there is listed and sent to.
+                MessageSend f = new MessageSend();
+                f.Show();
+                DevExpress.XtraEditors.TextEdit name = Field<DevExpress.XtraEditors.TextEdit>(f, "nameEdit");
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(name, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "addressGrid").RowCount);
+                Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = "Hello SMSCallName";
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "resetButton").PerformClick();
+                f.Close();
+            }, dlg =>
+            {
+                if (!(dlg is zalvaNex.Member.Common.MemberSearch)) return false;
+                Field<DevExpress.XtraEditors.SimpleButton>(dlg, "btnOK").PerformClick();
+                return true;
+            });
+
+            Assert.Contains("메세지 발송은 성공하였습니다.", boxes);
+            object[] sent = Assert.Single(db.Rows("select s.call_to, s.sms_txt from message_send s join message m on m.messageid = s.messageid where m.clientname = @c", "church-g1m"));
+            Assert.Equal("01022223333", sent[0]);
+            Assert.Equal("Hello Deacon Choi", sent[1]);
+        }
+
+        [Fact]
+        public void G1_LongMessageTypeIsHandedOverAsLms()
+        {
+            db.SignIn("church-g1l");
+            db.SenderNumber("02-123-4567");
+            db.PaidAccount(10);
+
+            Ui.Run(b =>
+            {
+                MessageSend f = new MessageSend();
+                f.DataSource = Members(new[] { "1", "Kim", "Kim", "010-1111-2222" });
+                f.Show();
+                // Choosing 장문(lms) relabels the type and leaves the send button working.
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "messageTypeCombo").SelectedIndex = 1;
+                Assert.Equal("장 문자", Field<Label>(f, "maxLengthLabel").Text);
+                Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = "A long notice";
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "resetButton").PerformClick();
+                f.Close();
+            });
+
+            object[] sent = Assert.Single(db.Rows("select s.kind, s.mms_body, m.messagetype from message_send s join message m on m.messageid = s.messageid where m.clientname = @c", "church-g1l"));
+            Assert.Equal(new object[] { "LMS", "A long notice", "lms" }, sent);
         }
 
         [Fact]
