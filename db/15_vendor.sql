@@ -185,22 +185,7 @@ create table if not exists vendor_client_user (
 
 -- ---------------------------------------------------------------- SMS pages (MessageInterface; stubs/vendor Sms.cs)
 -- The sender's SMS account is the messageuser row (db/40_messages.sql) of the client and user; the pages
--- carry the MD5 of its password. One unit of cash a recipient.
-
--- The message text and sender handed to sendsms_key / sendlms_key, waiting for its recipients.
-create table if not exists vendor_sms_batch (
-    batchid serial primary key,
-    clientname text not null,
-    userid text not null,
-    kind text not null,
-    msg text not null default '',
-    returnphone text not null default '',
-    reserve boolean not null default false,
-    reservetime timestamp,
-    cost integer not null default 0,
-    messageid integer,
-    createdt timestamp not null default now()
-);
+-- carry the MD5 of its password.
 
 create or replace function vendor_sms_cash(p_clientname text, p_userid text, p_pswmd5 text) returns double precision
 language plpgsql stable as $$
@@ -208,65 +193,6 @@ begin
     return (select u.cash from messageuser u
              where not u.deleted and u.clientname = p_clientname and u.userid = p_userid and md5(u.passwd) = p_pswmd5
              order by u.messageuserid limit 1);
-end $$;
-
--- '' when the batch is taken, else the reason.
-create or replace function vendor_sms_key(p_kind text, p_clientname text, p_userid text, p_pswmd5 text, p_msg text,
-    p_count integer, p_returnphone text, p_reserve boolean, p_reservetime timestamp) returns text language plpgsql as $$
-declare c double precision;
-begin
-    c := vendor_sms_cash(p_clientname, p_userid, p_pswmd5);
-    if c is null then return 'auth'; end if;
-    if c < p_count then return 'cash'; end if;
-    if coalesce(p_msg, '') = '' then return 'msg'; end if;
-    insert into vendor_sms_batch (clientname, userid, kind, msg, returnphone, reserve, reservetime, cost)
-    values (p_clientname, p_userid, p_kind, p_msg, coalesce(p_returnphone, ''), p_reserve,
-            case when p_reserve then p_reservetime end, p_count);
-    return '';
-end $$;
-
--- Sends the user's latest waiting batch to the recipients "name,phone,callname,memberid;...":
--- a message with its recipients, queued for the SMS service, paid from the account's cash.
-create or replace function vendor_sms_send(p_clientname text, p_userid text, p_pswmd5 text, p_recipients text)
-returns text language plpgsql as $$
-declare b vendor_sms_batch; c double precision; r text; f text[]; n integer := 0; mid integer;
-begin
-    c := vendor_sms_cash(p_clientname, p_userid, p_pswmd5);
-    if c is null then return 'auth'; end if;
-    select * into b from vendor_sms_batch x
-     where x.clientname = p_clientname and x.userid = p_userid and x.messageid is null
-     order by x.batchid desc limit 1;
-    if not found then return 'batch'; end if;
-    insert into message (clientname, userid, returnphone, msg, reserve, reservetime, messagetype, cruserid, upuserid)
-    values (p_clientname, p_userid, b.returnphone, b.msg, b.reserve, b.reservetime, b.kind, p_userid, p_userid)
-    returning messageid into mid;
-    foreach r in array string_to_array(coalesce(p_recipients, ''), ';') loop
-        f := string_to_array(r, ',');
-        if coalesce(array_length(f, 1), 0) < 2 or trim(f[2]) = '' then continue; end if;
-        insert into message2user (messageid, membername, mobilephone, callname, memberid, cost)
-        values (mid, coalesce(f[1], ''), trim(f[2]), coalesce(f[3], ''),
-                case when coalesce(f[4], '') ~ '^[0-9]+$' then f[4]::integer else 0 end, 1);
-        n := n + 1;
-    end loop;
-    if n = 0 then
-        delete from message where messageid = mid;
-        return 'recipients';
-    end if;
-    if c < n then
-        delete from message2user where messageid = mid;
-        delete from message where messageid = mid;
-        return 'cash';
-    end if;
-    update message set cost = n where messageid = mid;
-    perform message_send_queue(b.kind, mid, coalesce(b.reservetime, localtimestamp), b.returnphone,
-        case when b.kind = 'SMS' then b.msg else '' end, '', case when b.kind = 'SMS' then '' else b.msg end,
-        '', '', '', b.reserve);
-    update vendor_sms_batch set messageid = mid where batchid = b.batchid;
-    update messageuser u set cash = u.cash - n, sentcnt = u.sentcnt + n, "update" = now()
-     where u.messageuserid = (select x.messageuserid from messageuser x
-                               where not x.deleted and x.clientname = p_clientname and x.userid = p_userid
-                               order by x.messageuserid limit 1);
-    return '';
 end $$;
 
 -- Cancels a reserved message not yet due: its queue rows go and its cost returns to the account.
