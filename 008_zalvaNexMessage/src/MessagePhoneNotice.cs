@@ -28,7 +28,7 @@ namespace zalvaNex.Message
             this.labelNotice.Name = "labelNotice";
             this.labelNotice.Size = new System.Drawing.Size(360, 80);
             this.labelNotice.Text = "등록된 발신번호가 없습니다." + Environment.NewLine + Environment.NewLine
-                + "문자를 보내려면 [문자 > 발신번호 관리]에서 발신번호를 먼저 등록해 주세요.";
+                + "문자를 보내려면 [문자 > 발신 번호]에서 발신번호를 먼저 등록해 주세요.";
             this.buttonOK.DialogResult = DialogResult.OK;
             this.buttonOK.Location = new System.Drawing.Point(296, 104);
             this.buttonOK.Name = "buttonOK";
