@@ -62,8 +62,8 @@ namespace zalvaNex.Message
         public static string DF_RECVER = "SMSRecver";
         public static string DF_CALLNAME = "SMSCallName";
 
-        // Unit prices of one message, in the units of the SMS account's cash (MessageUserDoc.Cash):
-        // the service charges one a message, as its pages do (stubs/vendor).
+        // Unit prices of one message, in the units of the SMS account's cash (MessageUserDoc.Cash), which
+        // the service takes from the account for each message handed over (db/40_messages.sql): one each.
         double CostSMS = 1;
         double CostLMS = 1;
         double CostMMS = 1;
