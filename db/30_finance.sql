@@ -66,6 +66,21 @@ create table if not exists budgets (
     deleted integer not null default 0
 );
 
+-- A new budget year (BudgetDoc.Create, from the chart-of-accounts screen) comes with the two top nodes
+-- of its chart of accounts, as the Docs' enums name them: income (TransType 4, ImageIndex 1) and expense
+-- (TransType 5, ImageIndex 2), TypeName 1 (Io). The screen adds the Gwan, Hang and Mok under them.
+create or replace function budget_to_accounts() returns trigger language plpgsql as $$
+begin
+    if not exists (select 1 from modu_account_tb where clientname = new.clientname and budgetyear = new.budgetyear and parentid = 0) then
+        insert into modu_account_tb (clientname, parentid, rowindex, transtype, name, budgetyear, typename, imageindex, indexclone, cruserid, upuserid)
+        values (new.clientname, 0, 0, 4, '수입', new.budgetyear, '1', 1, 0, new.cruserid, new.upuserid),
+               (new.clientname, 0, 1, 5, '지출', new.budgetyear, '1', 2, 1, new.cruserid, new.upuserid);
+    end if;
+    return new;
+end $$;
+drop trigger if exists budget_to_accounts on budgets;
+create trigger budget_to_accounts after insert on budgets for each row execute function budget_to_accounts();
+
 create table if not exists accounts (
     accid serial primary key,
     clientname text not null default '',
@@ -98,6 +113,7 @@ create table if not exists contributorslip (
     slipid serial primary key,
     no serial,
     contributorid integer,
+    memberid integer not null default 0,
     clientname text not null default '',
     slipdate timestamp not null,
     comment text not null default '',
@@ -137,15 +153,16 @@ create table if not exists contributor (
     deleted integer not null default 0
 );
 
--- The slip carries the key of its contributor row (the finders read a.ContributorID from the slip):
--- ContributorDoc.Create writes the slip first, so the key is set when the contributor row is written.
+-- The slip carries the key and the member of its contributor row (the finders read a.ContributorID from
+-- the slip, the household total C.MemberID): ContributorDoc.Create writes the slip first, so they are set
+-- when the contributor row is written or changed.
 create or replace function contributor_to_slip() returns trigger language plpgsql as $$
 begin
-    update contributorslip set contributorid = new.contributorid where slipid = new.slipid;
+    update contributorslip set contributorid = new.contributorid, memberid = new.memberid where slipid = new.slipid;
     return new;
 end $$;
 drop trigger if exists contributor_to_slip on contributor;
-create trigger contributor_to_slip after insert on contributor for each row execute function contributor_to_slip();
+create trigger contributor_to_slip after insert or update of memberid on contributor for each row execute function contributor_to_slip();
 
 -- Expense slips (ExpenseDoc): the slip row and its expense row.
 create table if not exists budget_expense_slip (
@@ -318,10 +335,12 @@ create table if not exists jakjungaccount (
     startdt timestamp,
     enddt timestamp,
     comment text not null default '',
-    the_clientname text not null default '',
     createdt timestamp not null default now(),
     updatedt timestamp not null default now(),
+    -- JakjungAccountDoc.Create binds its values by position: the client name (its parameter
+    -- @The_ClientName) lands in CreateUser, which is the account's client.
     createuser text not null default '',
+    the_clientname text generated always as (createuser) stored,
     updateuser text not null default '',
     deleted integer not null default 0
 );

@@ -10,7 +10,7 @@ using zalvaNex.Finance.Biz;
 namespace zalvaNex.Tests.Finance
 {
     // The test database, a signed-in client of its own, its budget year and a chart of accounts for it
-    // (income: 헌금 > 주일헌금 > 주일; expense: 운영비 > 사무비 > 비품), made as the chart-of-accounts screen makes it.
+    // (수입 > 헌금 > 주일헌금 > 주일; 지출 > 운영비 > 사무비 > 비품), made as the chart-of-accounts screen makes it.
     public class FinanceFixture : TestDatabase
     {
         public const int Year = 2026;
@@ -25,13 +25,16 @@ namespace zalvaNex.Tests.Finance
             budget.StartDate = new DateTime(Year, 1, 1);
             budget.EndDate = new DateTime(Year, 12, 31);
             budget.Create();
-            IncomeMok = Chart(4, "수입", "헌금", "주일헌금", "주일");
-            ExpenseMok = Chart(5, "지출", "운영비", "사무비", "비품");
+            IncomeMok = Chart(4, "헌금", "주일헌금", "주일");
+            ExpenseMok = Chart(5, "운영비", "사무비", "비품");
         }
 
+        // Under the year's income or expense node, which the new budget year brings.
         int Chart(int transType, params string[] names)
         {
-            int parent = 0;
+            AccountDoc year = new AccountDoc();
+            year.BudgetYear = Year;
+            int parent = Convert.ToInt32(year.FindByTransType(transType).Tables[0].Select("ParentID = 0")[0]["ID"]);
             for (int i = 0; i < names.Length; i++)
             {
                 AccountDoc doc = new AccountDoc();
@@ -39,8 +42,8 @@ namespace zalvaNex.Tests.Finance
                 doc.TransType = transType;
                 doc.ParentID = parent;
                 doc.Name = names[i];
-                doc.ImageIndex = i == 0 ? transType - 3 : i + 2;
-                doc.TypeName = (i == 0 ? 1 : i + 2).ToString();
+                doc.ImageIndex = i + 3;
+                doc.TypeName = (i + 3).ToString();
                 parent = doc.Create();
             }
             return parent;
