@@ -58,7 +58,7 @@ namespace zalvaNex.Finance.Biz
 							Comment, 
 							Createdt, 
 							Updatedt, 
-							The_ClientName, 
+							CreateUser, 
 							UpdateUser
 						)
 						VALUES (
@@ -69,7 +69,7 @@ namespace zalvaNex.Finance.Biz
 							@Comment, 
 							GETDATE(), 
 							GETDATE(),  
-							@The_ClientName, 
+							@CreateUser, 
 							@UpdateUser
 						)";
 				this.Command.Parameters.AddWithValue("@JakjungName", this.JakjungName);
