@@ -268,8 +268,8 @@ namespace zalvaNex.Finance.UI
             radioGroupInOut.Location = new System.Drawing.Point(69, 46);
             radioGroupInOut.Name = "radioGroupInOut";
             radioGroupInOut.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "입금"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "출금")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "입금"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "출금")});
             radioGroupInOut.Size = new System.Drawing.Size(168, 31);
             radioGroupInOut.TabIndex = 23;
             // 

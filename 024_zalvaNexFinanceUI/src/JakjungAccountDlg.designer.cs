@@ -124,6 +124,7 @@ namespace zalvaNex.Finance.UI
 			this.btnOK.Size = new System.Drawing.Size(51, 22);
 			this.btnOK.TabIndex = 5;
 			this.btnOK.Text = "확  인";
+			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			// 
 			// btnCancel
 			// 
@@ -132,7 +133,7 @@ namespace zalvaNex.Finance.UI
 			this.btnCancel.Size = new System.Drawing.Size(51, 22);
 			this.btnCancel.TabIndex = 6;
 			this.btnCancel.Text = "취  소";
-			this.btnCancel.Click += new System.EventHandler(this.btnOK_Click);
+			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			// 
 			// JakjungAccountDlg
 			// 
