@@ -76,9 +76,17 @@ namespace zalvaNex.Finance.UI
 			this.labelControl8.Text = sum.ToString("n0");
 		}
 
-		/// <summary>The slips of the contributed-date period.</summary>
+		/// <summary>
+		/// The slips of the contributed-date period. On load none is chosen yet: the period and the
+		/// day's lists follow the slip date, as they do when it changes.
+		/// </summary>
 		private void LoadContributor()
 		{
+			if (this.txtContributedDate.EditValue == null)
+			{
+				Eaditcash();
+				return;
+			}
 			mDataSet2 = new SlipSearchDoc().InSearch(this.txtContributedDate.DateTime, this.txtContributedDate1.DateTime, "");
 			this.grdSlipExam.DataSource = mDataSet2.Tables[0];
 		}

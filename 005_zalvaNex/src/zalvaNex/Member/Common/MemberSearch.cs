@@ -62,12 +62,16 @@ namespace zalvaNex.Member.Common
             if (gridMembers.DataSource == null) Search();
         }
 
-        /// <summary>Runs the search and lists the members found; returns their number.</summary>
+        /// <summary>
+        /// Runs the search and lists the members found; returns their number. With exactly one,
+        /// GetMemberDoc already holds it: the callers take it without showing the dialog.
+        /// </summary>
         public int Search()
         {
             DataSet ds = searchDoc.Search(SearchField, SearchValue);
             DataTable dt = ds.Tables[0];
             gridMembers.DataSource = dt;
+            if (dt.Rows.Count == 1) memberDoc.Row2Doc(dt.Rows[0]);
             foreach (DevExpress.XtraGrid.Columns.GridColumn col in viewMembers.Columns)
                 col.Visible = col.FieldName.Equals("MemberName", StringComparison.OrdinalIgnoreCase)
                     || col.FieldName.Equals("MemberNo", StringComparison.OrdinalIgnoreCase)
