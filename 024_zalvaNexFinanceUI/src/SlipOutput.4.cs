@@ -379,7 +379,7 @@ namespace zalvaNex.Finance.UI
 			superToolTip3.Items.Add(toolTipTitleItem3);
 			superToolTip3.Items.Add(toolTipItem3);
 			this.viewListItem.SuperTip = superToolTip3;
-			this.viewListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnViewListItemClick);
+			this.viewListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnListItemClickNoop);
 			// 
 			// refreshButton
 			// 
@@ -394,7 +394,7 @@ namespace zalvaNex.Finance.UI
 			superToolTip4.Items.Add(toolTipTitleItem4);
 			superToolTip4.Items.Add(toolTipItem4);
 			this.refreshButton.SuperTip = superToolTip4;
-			this.refreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnRefreshItemClick);
+			this.refreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnFilterItemClick);
 			// 
 			// reportListItem
 			// 
@@ -484,7 +484,7 @@ namespace zalvaNex.Finance.UI
 			superToolTip9.Items.Add(toolTipItem9);
 			this.previewButton.SuperTip = superToolTip9;
 			this.previewButton.Visibility = (DevExpress.XtraBars.BarItemVisibility)IntLookup.Get(44476);
-			this.previewButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPreviewClick);
+			this.previewButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnInoutReportClick);
 			// 
 			// moreListItem
 			// 
@@ -496,7 +496,7 @@ namespace zalvaNex.Finance.UI
 				StringLookup.Get(28480),
 				StringLookup.Get(28248),
 				StringLookup.Get(36906)});
-			this.moreListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnMoreListItemClick);
+			this.moreListItem.ListItemClick += new DevExpress.XtraBars.ListItemClickEventHandler(this.OnLayoutListItemClick);
 			// 
 			// designButton
 			// 
@@ -511,7 +511,7 @@ namespace zalvaNex.Finance.UI
 			superToolTip10.Items.Add(toolTipTitleItem10);
 			superToolTip10.Items.Add(toolTipItem10);
 			this.designButton.SuperTip = superToolTip10;
-			this.designButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDesignClick);
+			this.designButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnColumnsCustomizationClick);
 			// 
 			// exportButton
 			// 
@@ -632,8 +632,8 @@ namespace zalvaNex.Finance.UI
 			this.listGridView.OptionsFind.AlwaysVisible = IntLookup.Get(44804) != 0;
 			this.listGridView.OptionsFind.FindNullPrompt = StringLookup.Get(29951);
 			this.listGridView.OptionsView.ShowGroupPanel = IntLookup.Get(44808) != 0;
-			this.listGridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.OnListFocusedRowChanged);
-			this.listGridView.Click += new System.EventHandler(this.OnListGridClick);
+			this.listGridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.OnFocusedAccountChanged);
+			this.listGridView.Click += new System.EventHandler(this.OnAccountGridLoaded);
 			// 
 			// sequenceColumn
 			// 
@@ -987,9 +987,9 @@ namespace zalvaNex.Finance.UI
 			this.valueEdit.SuperTip = superToolTip13;
 			this.valueEdit.TabIndex = IntLookup.Get(45492);
 			this.valueEdit.EditValueChanged += new System.EventHandler(this.OnValueChanged);
-			this.valueEdit.Click += new System.EventHandler(this.OnValueClick);
-			this.valueEdit.Enter += new System.EventHandler(this.OnValueEnter);
-			this.valueEdit.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.OnValuePreviewKeyDown);
+			this.valueEdit.Click += new System.EventHandler(this.OnNameEditClick);
+			this.valueEdit.Enter += new System.EventHandler(this.OnNameEditEnter);
+			this.valueEdit.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.OnAccountKeyDown);
 			// 
 			// valueLabel
 			// 
@@ -1073,7 +1073,7 @@ namespace zalvaNex.Finance.UI
 			superToolTip15.Items.Add(toolTipItem15);
 			this.remarkEdit.SuperTip = superToolTip15;
 			this.remarkEdit.TabIndex = IntLookup.Get(45660);
-			this.remarkEdit.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.OnRemarkPreviewKeyDown);
+			this.remarkEdit.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.OnOfficeKeyDown);
 			// 
 			// titleLabel
 			// 

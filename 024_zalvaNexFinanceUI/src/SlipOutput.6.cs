@@ -18,7 +18,20 @@ namespace zalvaNex.Finance.UI
 		private void InitinalizeBudgetGrid()
 		{
 			listGridView.OptionsBehavior.Editable = false;
-			listGridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.OnFocusedAccountChanged);
+			// The screen's own items that the kept designer (another version of it) holds no item for.
+			AddBarItem("이전 날짜", OnNextDayClick);
+			AddBarItem("다음 날짜", OnPreviousDayClick);
+			AddBarItem("지출 양식", OnExpenseTemplateClick);
+			AddBarItem("도장", OnStampClick);
+		}
+
+		private void AddBarItem(string caption, DevExpress.XtraBars.ItemClickEventHandler handler)
+		{
+			DevExpress.XtraBars.BarButtonItem item = new DevExpress.XtraBars.BarButtonItem();
+			item.Caption = caption;
+			item.ItemClick += handler;
+			barManager.Items.Add(item);
+			toolBar.ItemLinks.Add(item);
 		}
 
 		private void InitinalizeExpenseGrid()
@@ -62,10 +75,19 @@ namespace zalvaNex.Finance.UI
 			listFilterEdit.Text = row["Hang"].ToString();
 			amountSpin.Value = expenseDoc.Amount;
 			methodCombo.Text = expenseDoc.SlipMethod;
-			nameEdit.Text = expenseDoc.Office;
-			codeEdit.Text = expenseDoc.Bank;
-			remarkEdit.Text = expenseDoc.BankNumber;
+			ShowOffice(expenseDoc);
 			memoEdit.Text = expenseDoc.Comment;
+		}
+
+		/// <summary>The payee's fields, as OnOfficeKeyDown fills them from the office.</summary>
+		private void ShowOffice(ExpenseDoc doc)
+		{
+			remarkEdit.Text = doc.Office;
+			accountEdit.Text = doc.OfficeManager;
+			filterEdit.Text = doc.OfficePhone;
+			searchEdit.Text = doc.Bank;
+			codeEdit.Text = doc.BankMember;
+			nameEdit.Text = doc.BankNumber;
 		}
 
 		private void SaveLayout()
@@ -102,9 +124,12 @@ namespace zalvaNex.Finance.UI
 			expenseDoc.Amount = amountSpin.Value;
 			expenseDoc.SlipMethod = methodCombo.Text;
 			expenseDoc.Post = postCombo.Text;
-			expenseDoc.Office = nameEdit.Text;
-			expenseDoc.Bank = codeEdit.Text;
-			expenseDoc.BankNumber = remarkEdit.Text;
+			expenseDoc.Office = remarkEdit.Text;
+			expenseDoc.OfficeManager = accountEdit.Text;
+			expenseDoc.OfficePhone = filterEdit.Text;
+			expenseDoc.Bank = searchEdit.Text;
+			expenseDoc.BankMember = codeEdit.Text;
+			expenseDoc.BankNumber = nameEdit.Text;
 			expenseDoc.Comment = memoEdit.Text;
 			if (expenseDoc.SlipID > 0 && expenseDoc.ExpenseID > 0)
 				expenseDoc.Update();
@@ -124,9 +149,7 @@ namespace zalvaNex.Finance.UI
 			valueEdit.Text = "";
 			listFilterEdit.Text = "";
 			amountSpin.Value = 0;
-			nameEdit.Text = "";
-			codeEdit.Text = "";
-			remarkEdit.Text = "";
+			ShowOffice(expenseDoc);
 			memoEdit.Text = "";
 		}
 
@@ -165,15 +188,10 @@ namespace zalvaNex.Finance.UI
 		private void OnCancelClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Run(() => FocusedRowSlip(slipGridView.FocusedRowHandle)); }
 		private void OnCloseClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Close(); }
 		private void OnCloseSimpleClick(object sender, EventArgs e) { Close(); }
-		private void OnRefreshItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { OnRefreshClick(sender, e); }
 		private void OnPrintClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { slipGrid.Print(); }
-		private void OnPreviewClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { slipGrid.ShowPrintPreview(); }
 		private void OnReportListItemClick(object sender, DevExpress.XtraBars.ListItemClickEventArgs e) { slipGrid.ShowPrintPreview(); }
-		private void OnDesignClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { slipGridView.ShowCustomization(); }
 		private void OnExportClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Run(ExportSlips); }
 		private void OnExportListItemClick(object sender, DevExpress.XtraBars.ListItemClickEventArgs e) { Run(ExportSlips); }
-		private void OnViewListItemClick(object sender, DevExpress.XtraBars.ListItemClickEventArgs e) { OnLayoutListItemClick(sender, e); }
-		private void OnMoreListItemClick(object sender, DevExpress.XtraBars.ListItemClickEventArgs e) { OnLayoutListItemClick(sender, e); }
 		private void OnDockPanelSizeChanged(object sender, EventArgs e) { listGrid.Width = dockPanel.Width; }
 
 		private void OnDeleteClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -208,19 +226,13 @@ namespace zalvaNex.Finance.UI
 			expenseDoc.AccountID = copiedDoc.AccountID;
 			amountSpin.Value = copiedDoc.Amount;
 			methodCombo.Text = copiedDoc.SlipMethod;
-			nameEdit.Text = copiedDoc.Office;
-			codeEdit.Text = copiedDoc.Bank;
-			remarkEdit.Text = copiedDoc.BankNumber;
+			ShowOffice(copiedDoc);
 			memoEdit.Text = copiedDoc.Comment;
 		}
 
-		private void OnListFocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) { OnFocusedAccountChanged(sender, e); }
-		private void OnListGridClick(object sender, EventArgs e) { OnFocusedAccountChanged(sender, null); }
 		private void OnSlipFocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) { Run(() => FocusedRowSlip(slipGridView.FocusedRowHandle)); }
 		private void OnSlipGridClick(object sender, EventArgs e) { Run(() => FocusedRowSlip(slipGridView.FocusedRowHandle)); }
 		private void OnListFilterEnter(object sender, EventArgs e) { SelectAllText(sender); }
-		private void OnValueClick(object sender, EventArgs e) { SelectAllText(sender); }
-		private void OnValueEnter(object sender, EventArgs e) { SelectAllText(sender); }
 		private void OnAmountEnter(object sender, EventArgs e) { amountSpin.SelectAll(); }
 
 		/// <summary>A typed account name no longer names the chosen account.</summary>
@@ -228,19 +240,6 @@ namespace zalvaNex.Finance.UI
 		{
 			if (valueEdit.Text.Trim() == "")
 				expenseDoc.AccountID = 0;
-		}
-
-		/// <summary>Enter on the account name looks the account up by name (FindAccount).</summary>
-		private void OnValuePreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
-		{
-			if (e.KeyCode == Keys.Enter)
-				SearchAccount();
-		}
-
-		private void OnRemarkPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
-		{
-			if (e.KeyCode == Keys.Enter)
-				Run(SaveSlip);
 		}
 
 		private void OnAmountKeyDown(object sender, KeyEventArgs e)
