@@ -620,6 +620,7 @@ namespace zalvaNex.Finance.Report
             // 
             this.printingSystem1.Links.AddRange(new object[] {
             this.printableComponentLink1});
+            this.printingSystem1.AfterChange += new DevExpress.XtraPrinting.ChangeEventHandler(this.PrintingSystem_AfterChange);
             // 
             // printableComponentLink1
             // 

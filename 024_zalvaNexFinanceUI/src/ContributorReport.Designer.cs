@@ -169,6 +169,7 @@ namespace zalvaNex.Finance.UI
             this.btnFind.Click += new System.EventHandler(this.btnFind_Click);
             this.btnSave.Click += new System.EventHandler(this.m_fnFindMemberID);
             this.btnClear.Click += new System.EventHandler(this.m_editChurchNews_EditValueChanged);
+            this.m_udMemberID.CheckedChanged += new System.EventHandler(this.editChurchNew_Changed);
             this.m_lnkApplyToMember.MouseHover += new System.EventHandler(this.m_lnkApplyToMember_MouseHover);
 
             this.gcContributors.MainView = this.m_gvContributorReport;

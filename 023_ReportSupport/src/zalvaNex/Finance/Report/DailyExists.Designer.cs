@@ -176,6 +176,22 @@ namespace zalvaNex.Finance.Report
             this.Bands.Add(this.groupFooterOne);
             this.Bands.Add(this.groupFooterTwo);
             this.Bands.Add(this.groupFooterThree);
+            // The six ratio summaries of DailyExists.2.cs (current, then earlier support, over the
+            // support sum), on the cells no binding fills: the group, the page and the report.
+            Summary(this.groupTwoCell1, SummaryRunning.Group, ResetFirstSummary, AccumulateFirstSummary, ComputeFirstSummaryResult);
+            Summary(this.groupTwoCell2, SummaryRunning.Group, ResetSecondSummary, AccumulateSecondSummary, ComputeSecondSummaryResult);
+            Summary(this.pageFooterCell1, SummaryRunning.Page, ResetThirdSummary, AccumulateThirdSummary, ComputeThirdSummaryResult);
+            Summary(this.pageFooterCell2, SummaryRunning.Page, ResetFourthSummary, AccumulateFourthSummary, ComputeFourthSummaryResult);
+            Summary(this.detailCell1, SummaryRunning.Report, ResetFifthSummary, AccumulateFifthSummary, ComputeFifthSummaryResult);
+            Summary(this.reportFooterCell1, SummaryRunning.Report, ResetSixthSummary, AccumulateSixthSummary, ComputeSixthSummaryResult);
+        }
+
+        private static void Summary(XRTableCell cell, SummaryRunning running, System.EventHandler reset, System.EventHandler rowChanged, SummaryGetResultHandler getResult)
+        {
+            cell.Summary = new XRSummary(running, SummaryFunc.Custom, "{0:#.##}");
+            cell.SummaryReset += reset;
+            cell.SummaryRowChanged += rowChanged;
+            cell.SummaryGetResult += getResult;
         }
     }
 }
