@@ -9,6 +9,7 @@ namespace zalvaNex.Finance.UI
     /// <summary>
     /// 통장 목록: the church's bank books. New and the row's double-click open
     /// BankBookDlg, 입출금 opens BankTransDlg on the focused book; the list reloads after a save.
+    /// Below, the deposits and withdrawals of the focused book; a double-click opens one.
     /// </summary>
     public class BankBookList : FinanceListForm
     {
@@ -32,12 +33,19 @@ namespace zalvaNex.Finance.UI
             this.btnTrans.Click += new EventHandler(this.btnTrans_Click);
             this.panelSearch.Controls.Add(this.btnTrans);
             this.gridViewList.DoubleClick += new EventHandler(this.gridViewList_DoubleClick);
+            AddDetail();
+            this.gridViewDetail.DoubleClick += new EventHandler(this.gridViewDetail_DoubleClick);
             this.Load += new EventHandler(this.BankBookList_Load);
         }
 
         protected override DataSet Search()
         {
             return mBankBookDoc.FindByAll();
+        }
+
+        protected override DataSet SearchDetail(DataRow row)
+        {
+            return new BankTransDoc().FindByBankBookId(Convert.ToInt32(row["BankBookId"]));
         }
 
         private void BankBookList_Load(object sender, EventArgs e)
@@ -62,12 +70,25 @@ namespace zalvaNex.Finance.UI
         /// <summary>A deposit or withdrawal on the focused bank book (BankTransDlg).</summary>
         private void btnTrans_Click(object sender, EventArgs e)
         {
+            OpenTrans(0);
+        }
+
+        private void gridViewDetail_DoubleClick(object sender, EventArgs e)
+        {
+            DataRow row = this.gridViewDetail.GetFocusedDataRow();
+            if (row != null)
+                OpenTrans(Convert.ToInt32(row["BankTransId"]));
+        }
+
+        private void OpenTrans(int id)
+        {
             DataRow row = this.gridViewList.GetFocusedDataRow();
             if (row == null)
                 return;
             BankTransDlg dlg = new BankTransDlg();
-            dlg.LoadData(Convert.ToInt32(row["BankBookId"]), 0);
-            dlg.ShowDialog();
+            dlg.LoadData(Convert.ToInt32(row["BankBookId"]), id);
+            if (dlg.ShowDialog() == DialogResult.OK)
+                LoadDetail();
         }
 
         private void gridViewList_DoubleClick(object sender, EventArgs e)

@@ -18,6 +18,8 @@ namespace zalvaNex.Finance.UI
         protected SimpleButton btnSearch;
         protected GridControl gridList;
         public GridView gridViewList;
+        protected GridControl gridDetail;
+        public GridView gridViewDetail;
         private int nextLeft = 8;
 
         public FinanceListForm()
@@ -66,6 +68,40 @@ namespace zalvaNex.Finance.UI
                 this.panelSearch.Controls.Add(this.btnSearch);
         }
 
+        /// <summary>A second grid below the list, of what SearchDetail gives for the focused row.</summary>
+        protected void AddDetail()
+        {
+            this.gridDetail = new GridControl();
+            this.gridViewDetail = new GridView();
+            this.gridDetail.MainView = this.gridViewDetail;
+            this.gridDetail.ViewCollection.Add(this.gridViewDetail);
+            this.gridViewDetail.GridControl = this.gridDetail;
+            this.gridViewDetail.OptionsBehavior.Editable = false;
+            this.gridDetail.Dock = DockStyle.Bottom;
+            this.gridDetail.Height = 220;
+            this.Controls.Add(this.gridDetail);
+            this.gridViewList.FocusedRowChanged += (s, e) => LoadDetail();
+        }
+
+        /// <summary>What the second grid lists for a row of the list.</summary>
+        protected virtual DataSet SearchDetail(DataRow row)
+        {
+            return null;
+        }
+
+        public void LoadDetail()
+        {
+            DataRow row = this.gridViewList.GetFocusedDataRow();
+            DataSet ds = row == null ? null : SearchDetail(row);
+            this.gridDetail.DataSource = (ds != null && ds.Tables.Count > 0) ? ds.Tables[0] : null;
+        }
+
+        /// <summary>The rows of the second grid shown now.</summary>
+        public DataTable DetailTable
+        {
+            get { return this.gridDetail.DataSource as DataTable; }
+        }
+
         /// <summary>What the window lists for the current inputs.</summary>
         protected virtual DataSet Search()
         {
@@ -80,6 +116,8 @@ namespace zalvaNex.Finance.UI
                 this.Cursor = Cursors.WaitCursor;
                 DataSet ds = Search();
                 this.gridList.DataSource = (ds != null && ds.Tables.Count > 0) ? ds.Tables[0] : null;
+                if (this.gridDetail != null)
+                    LoadDetail();
             }
             catch (Exception ex)
             {
