@@ -576,7 +576,7 @@ namespace zalvaNex
             // 
             // taxMemberItem
             // 
-            this.taxMemberItem.Caption = "기부금 영수증";
+            this.taxMemberItem.Caption = "원천징수";
             this.taxMemberItem.Name = "taxMemberItem";
             this.ribbonControl.Items.Add(this.taxMemberItem);
             this.taxMemberItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenTaxMemberList);
