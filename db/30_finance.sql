@@ -7,6 +7,7 @@
 create table if not exists modu_account_tb (
     id serial primary key,
     accountid integer generated always as (id) stored,
+    acc_seq integer generated always as (id) stored, -- the key the expense slip screen finds a listed account by
     parentaccountid integer not null default 0,
     clientname text not null default '',
     parentid integer not null default 0,

@@ -1,18 +1,28 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using Xunit;
 using zalvaNex.Common.Biz;
 using zalvaNex.Finance.Biz;
 using zalvaNex.Finance.Report;
 using zalvaNex.Finance.UI;
+using zalvaNex.Member.Biz;
 using zalvaNex.Tax.Biz;
 using zalvaNex.Tax.UI;
+using static zalvaNex.Tests.Members.MemberScreenHelpers;
 
 namespace zalvaNex.Tests.Finance
 {
-    // The finance jobs F1-F5 through the program's own Doc classes and the screens the ribbon opens,
-    // behind the payment check. Each test uses its own dates, so the sums are its own.
+    // The finance jobs F1-F5, each opened as its ribbon item opens it (the main window's handler and the
+    // MDI child it shows), worked through the screen's own controls, with a mistake the code refuses.
+    // Each test uses its own dates, so the sums are its own.
     public class FinanceTests : IClassFixture<FinanceFixture>
     {
         readonly FinanceFixture db;
@@ -22,122 +32,307 @@ namespace zalvaNex.Tests.Finance
             this.db = db;
             ClientDBDoc.ClientName = "financetest";
             ClientUserDoc.UserID = "tester";
+            ClientUserDoc.IsManager = true;
         }
 
-        // F1 and F4: two slips on one date are listed for that date, in the daily report (DailyExistsForm),
-        // in the general ledger of their account and in the period summary (event1), each with their sum.
-        [Fact]
-        public void TwoSlipsOnOneDate_AppearInDailyListLedgerAndSummaryWithTheirSum()
+        // The screen a ribbon handler opens. The main window stays hidden (no sign-in), and the MDI child
+        // of a hidden window gets no Load of its own: it is raised as showing the window would raise it.
+        static T Open<T>(RibbonForm1 main, string handler, object args = null) where T : Form
         {
-            DateTime day = new DateTime(FinanceFixture.Year, 3, 1);
-            db.Income(day, 100m, 7, "홍길동");
-            db.Income(day, 250m, 8, "김철수");
-
-            DataTable daily = new ContributorDoc().FindBySlipDate(day, 0).Tables[0];
-            Assert.Equal(2, daily.Rows.Count);
-            Assert.Equal(350m, FinanceFixture.Sum(daily, "Amount"));
-
-            DataTable ledger = new SlipDoc().TotalLedger_FindByAccount(FinanceFixture.Year, day, day, 0, db.IncomeMok).Tables[0];
-            Assert.Equal(350m, FinanceFixture.Sum(ledger, "Amt"));
-
-            DataTable summary = null, dailyReport = null;
-            Ui.Run(() =>
-            {
-                DailyExistsForm daily = new DailyExistsForm();
-                daily.Show();
-                Field<DevExpress.XtraEditors.DateEdit>(daily, "cDate_toDate").DateTime = day;
-                Field<DevExpress.XtraEditors.DateEdit>(daily, "cDate_fromDate").DateTime = day;
-                Click(daily, "btnView");
-                dailyReport = daily.DailyTable;
-                daily.Close();
-                event1 report = new event1();
-                report.dateStart.DateTime = day;
-                report.dateEnd.DateTime = day;
-                report.LoadData();
-                summary = report.ListTable;
-            });
-            Assert.Equal(350m, FinanceFixture.Sum(dailyReport, "Receipt"));
-            Assert.Equal(350m, FinanceFixture.Sum(summary, "Amount"));
-            Assert.Equal(2, Convert.ToInt32(summary.Rows[0]["SlipCount"]));
+            typeof(RibbonForm1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, args });
+            T form = main.MdiChildren.OfType<T>().Last();
+            typeof(Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+            return form;
         }
 
-        // F2: a budget typed on an account shows in the settlement with the slips against it.
+        static DevExpress.XtraBars.ListItemClickEventArgs Item(int index)
+        {
+            return new DevExpress.XtraBars.ListItemClickEventArgs(null, index);
+        }
+
+        // The screens are MDI children of a main window that is not shown, so a button is clicked as its
+        // own click does it (PerformClick needs a visible window).
+        static void Click(object form, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(form, button), new object[] { EventArgs.Empty });
+        }
+
+        static void Focus(GridView view, Func<DataRow, bool> row)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (row(view.GetDataRow(i)))
+                    view.FocusedRowHandle = i;
+        }
+
+        static TreeListNode Node(TreeListNodes nodes, string name)
+        {
+            foreach (TreeListNode n in nodes)
+            {
+                if (n.GetValue("Name").ToString() == name) return n;
+                TreeListNode c = Node(n.Nodes, name);
+                if (c != null) return c;
+            }
+            return null;
+        }
+
+        // F1 계정과목: a new budget year brings its income and expense nodes, under which the screen adds
+        // a Gwan, a Hang and a Mok; a second Mok of the same name is refused.
+        [Fact]
+        public void ChartOfAccounts_NewYearTakesAccountsUnderItsIncomeNode()
+        {
+            const int year = 2031;
+            List<string> roots = null;
+            var boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                Account form = Open<Account>(main, "OpenAccountForm");
+                Call(form, "barBudgetYear_ItemClick", null, null);
+                TreeList tree = Field<TreeList>(form, "tlAccount");
+                roots = tree.Nodes.Cast<TreeListNode>().Select(n => n.GetValue("Name").ToString()).ToList();
+                tree.FocusedNode = Node(tree.Nodes, "수입");
+                Field<TextEdit>(form, "txtName").Text = "감사헌금";
+                Click(form, "btnAddName");
+                tree.FocusedNode = Node(tree.Nodes, "감사헌금");
+                Field<TextEdit>(form, "txtGwan").Text = "절기";
+                Click(form, "btnAddGwan");
+                tree.FocusedNode = Node(tree.Nodes, "절기");
+                foreach (int i in new[] { 1, 2 })
+                {
+                    Field<TextEdit>(form, "txtHang").Text = "추수감사";
+                    Click(form, "btnAddHang");
+                }
+                main.Dispose();
+            }, f =>
+            {
+                if (!(f is BudgetYear)) return false;
+                Field<SpinEdit>(f, "spinYear").Value = year;
+                Click(f, "btnOK");
+                return true;
+            });
+            Assert.Equal(new[] { "수입", "지출" }, roots);
+            Assert.Equal(new[] { "저장하지 못했습니다. 같은 이름이 있습니다." }, boxes.Distinct());
+            Assert.Equal("수입>감사헌금>절기>추수감사:5:4", db.Scalar(
+                "select g.name || '>' || p.name || '>' || h.name || '>' || m.name || ':' || m.typename || ':' || m.transtype from modu_account_tb m"
+                + " join modu_account_tb h on h.id = m.parentid join modu_account_tb p on p.id = h.parentid join modu_account_tb g on g.id = p.parentid"
+                + " where m.clientname = 'financetest' and m.budgetyear = @p0", year));
+        }
+
+        // F1 수입 전표: a member registered as 교인 등록 registers them is found by name (one match fills the
+        // name), the slip is saved on the chosen account for them and listed for the date and its period;
+        // no amount is refused.
+        [Fact]
+        public void IncomeSlip_IsSavedForTheMemberFoundByName()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 8, 15);
+            NewMember("정입력", "1970-01-01");
+            string name = null;
+            DataTable period = null;
+            var boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                SlipInput form = Open<SlipInput>(main, "ConfirmFinanceIn");
+                form.LoadData(day.ToString("yyyy-MM-dd"));
+                Focus(Field<GridView>(form, "gridView1"), r => Convert.ToInt32(r["AccountID"]) == db.IncomeMok);
+                Click(form, "simpleButton1");
+                Field<TextEdit>(form, "txtSearchVal").Text = "정입력";
+                Click(form, "simpleButton2");
+                name = Field<TextEdit>(form, "textEdit1").Text;
+                Field<SpinEdit>(form, "edtCashAmt").Value = 30m;
+                Click(form, "simpleButton1");
+                period = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "grdSlipExam").DataSource;
+                main.Dispose();
+            });
+            Assert.Equal(new[] { "금액을 입력하세요." }, boxes.Distinct());
+            Assert.Equal("정입력", name);
+            Assert.Equal(30m, FinanceFixture.Sum(period, "Amount"));
+            Assert.Equal(db.Scalar("select memberid from member where membername = '정입력'"),
+                db.Scalar("select memberid from contributorslip where slipdate = @p0 and accountid = @p1", day, db.IncomeMok));
+        }
+
+        // F1 지출 전표: the account is found by name (F2 in the account box), the office's payee is saved
+        // with the slip, and the day before is a click away; no amount is refused.
+        [Fact]
+        public void ExpenseSlip_IsSavedOnTheAccountFoundByName()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 9, 1);
+            object before = null;
+            var boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                SlipOutput form = Open<SlipOutput>(main, "ConfirmFinanceOut");
+                form.LoadData(day.ToString("yyyy-MM-dd"));
+                Call(form, "OnSaveClick", null, null);
+                TextEdit account = Field<TextEdit>(form, "valueEdit");
+                account.Text = "비품";
+                Call(form, "OnAccountKeyDown", account, new PreviewKeyDownEventArgs(Keys.F2));
+                Field<TextEdit>(form, "remarkEdit").Text = "문구점";
+                Field<SpinEdit>(form, "amountSpin").Value = 55m;
+                Call(form, "OnSaveClick", null, null);
+                Field<DevExpress.XtraBars.BarManager>(form, "barManager").Items.Cast<DevExpress.XtraBars.BarItem>().Single(i => i.Caption == "이전 날짜").PerformClick();
+                before = Field<DevExpress.XtraBars.BarEditItem>(form, "slipDateItem").EditValue;
+                main.Dispose();
+            });
+            Assert.Equal(new[] { "금액을 입력하세요." }, boxes.Distinct());
+            Assert.Equal(day.AddDays(-1), Convert.ToDateTime(before));
+            Assert.Equal("55.00:문구점", db.Scalar("select s.amount || ':' || e.office from budget_expense_slip s join budget_expense e on e.slip_id = s.slip_id"
+                + " where s.slipdate = @p0 and s.account_id = @p1", day, db.ExpenseMok));
+        }
+
+        // F1 지출 양식: a template saved on an expense account is listed again for its budget year; one
+        // saved with no account chosen is refused.
+        [Fact]
+        public void ExpenseTemplate_IsSavedAndReadBack()
+        {
+            DataTable templates = null;
+            var boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                ExpenseTemplate form = Open<ExpenseTemplate>(main, "OpenExpenseTemplate");
+                Click(form, "simpleButton1");
+                Field<SpinEdit>(form, "txtSlipYear").Value = FinanceFixture.Year;
+                Focus(Field<GridView>(form, "gridView2"), r => Convert.ToInt32(r["AccountID"]) == db.ExpenseMok);
+                Field<ComboBoxEdit>(form, "cboPost").Text = "관리부";
+                Field<TextEdit>(form, "txtOffice").Text = "양식문구";
+                Field<SpinEdit>(form, "txtAmount").Value = 80m;
+                Click(form, "simpleButton1");
+                templates = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource;
+                main.Dispose();
+            });
+            Assert.Equal(new[] { "계정과목을 선택하세요." }, boxes.Distinct());
+            DataRow row = templates.Rows.Cast<DataRow>().Single(r => r["Office"].ToString() == "양식문구");
+            Assert.Equal(80m, Convert.ToDecimal(row["Amount"]));
+            Assert.Equal("비품", row["Mok"].ToString());
+        }
+
+        // F2 예산/결산: a budget typed on an account shows in the settlement with the slips against it.
         [Fact]
         public void Budget_ShowsInSettlementWithWhatIsLeft()
         {
             DateTime day = new DateTime(FinanceFixture.Year, 4, 5);
             DataTable result = null;
-            Ui.Run(() =>
+            OnUi(() =>
             {
-                Budget budget = new Budget();
+                RibbonForm1 main = new RibbonForm1();
+                Budget budget = Open<Budget>(main, "OnFinanceMenuClick", Item(0));
                 budget.spinYear.Value = FinanceFixture.Year;
                 budget.LoadData();
-                DataRow mok = budget.ListTable.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["AccountID"]) == db.ExpenseMok);
-                budget.gridViewList.FocusedRowHandle = budget.ListTable.Rows.IndexOf(mok);
+                Focus(budget.gridViewList, r => Convert.ToInt32(r["AccountID"]) == db.ExpenseMok);
                 budget.spinAmount.Value = 1000m;
-                budget.SaveBudget();
-            });
-            ExpenseDoc doc = new ExpenseDoc();
-            doc.SlipDate = day;
-            doc.BudgetYear = FinanceFixture.Year;
-            doc.TransType = 5;
-            doc.AccountID = db.ExpenseMok;
-            doc.Amount = 300m;
-            doc.Create();
-            Ui.Run(() =>
-            {
-                ResultForm form = new ResultForm();
+                Click(budget, "btnSave");
+                ExpenseDoc doc = new ExpenseDoc();
+                doc.SlipDate = day;
+                doc.BudgetYear = FinanceFixture.Year;
+                doc.TransType = 5;
+                doc.AccountID = db.ExpenseMok;
+                doc.Amount = 300m;
+                doc.Create();
+                ResultForm form = Open<ResultForm>(main, "OnFinanceMenuClick", Item(1));
                 form.spinYear.Value = FinanceFixture.Year;
                 form.LoadData();
                 result = form.ListTable;
+                main.Dispose();
             });
             DataRow row = result.Rows.Cast<DataRow>().Single(r => r["Mok"].ToString() == "비품");
             Assert.Equal(1000m, Convert.ToDecimal(row["BudgetAmount"]));
             Assert.Equal(1000m - Convert.ToDecimal(row["Amount"]), Convert.ToDecimal(row["Balance"]));
         }
 
-        // F2: a pledge account and a bank book are listed by their list screens, a deposit by its book.
+        // F2 작정 계정: 취소 keeps nothing, 확인 saves the account; a member's pledge in it is refused
+        // until a member is chosen, then listed under the account.
         [Fact]
-        public void PledgeAccountAndBankBook_AreListed()
+        public void PledgeAccount_AndAMembersPledgeInIt()
         {
-            JakjungAccountDoc pledge = new JakjungAccountDoc();
-            pledge.JakjungName = "건축헌금";
-            pledge.Account = "건축";
-            pledge.Startdt = new DateTime(FinanceFixture.Year, 1, 1);
-            pledge.Enddt = new DateTime(FinanceFixture.Year, 12, 31);
-            pledge.Comment = "";
-            pledge.Create();
-            BankBookDoc book = new BankBookDoc();
-            book.BankBookName = "주거래 통장";
-            book.BankName = "국민";
-            book.BankNumber = "123-45";
-            book.BankOwner = "교회";
-            book.Comment = "";
-            book.Create();
-            BankTransDoc deposit = new BankTransDoc();
-            deposit.BankBookId = book.BankBookId;
-            deposit.InAmount = 500m;
-            deposit.Transdt = FinanceFixture.Year + "-02-02";
-            deposit.Comment = "입금";
-            deposit.Create();
-            DataRow trans = new BankTransDoc().FindByBankBookId(book.BankBookId).Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal(500m, Convert.ToDecimal(trans["InAmount"]));
-
-            DataTable pledges = null, books = null;
-            Ui.Run(() =>
+            NewMember("작정인", "1965-05-05");
+            int dialogs = 0;
+            DataTable pledges = null;
+            var boxes = OnUi(() =>
             {
-                JakjungAccountList list = new JakjungAccountList();
-                list.LoadData();
-                pledges = list.ListTable;
-                BankBookList bankBooks = new BankBookList();
-                bankBooks.LoadData();
-                books = bankBooks.ListTable;
+                RibbonForm1 main = new RibbonForm1();
+                JakjungAccountList list = Open<JakjungAccountList>(main, "OpenJakjungAccountList");
+                Click(list, "btnNew");
+                Click(list, "btnNew");
+                Focus(list.gridViewList, r => r["JakjungName"].ToString() == "건축헌금");
+                Click(list, "btnJakjung");
+                pledges = list.DetailTable;
+                main.Dispose();
+            }, f =>
+            {
+                if (f is JakjungAccountDlg)
+                {
+                    Field<TextEdit>(f, "teName").Text = dialogs++ == 0 ? "취소한 작정" : "건축헌금";
+                    Click(f, dialogs == 1 ? "btnCancel" : "btnOK");
+                    return true;
+                }
+                if (f is JakjungDlg)
+                {
+                    JakjungDlg dlg = (JakjungDlg)f;
+                    if (dlg.jakjungDoc.MemberId == 0 && dialogs++ == 2)
+                    {
+                        // after this answer, as the user clicks: the refusal's box and the search dialog are modal
+                        f.BeginInvoke((Action)(() => Click(f, "btnCheck")));
+                        Field<TextEdit>(f, "txtMemberName").Text = "작정인";
+                        f.BeginInvoke((Action)(() => Click(f, "btnSearch")));
+                    }
+                    else if (dlg.jakjungDoc.MemberId > 0)
+                    {
+                        Field<SpinEdit>(f, "spnAmount").Value = 700m;
+                        Click(f, "btnCheck");
+                    }
+                    return true;
+                }
+                if (f is zalvaNex.Member.Common.MemberSearch)
+                {
+                    Click(f, "btnOK");
+                    return true;
+                }
+                return false;
             });
-            Assert.Contains(pledges.Rows.Cast<DataRow>(), r => r["JakjungName"].ToString() == "건축헌금");
-            Assert.Contains(books.Rows.Cast<DataRow>(), r => r["BankBookName"].ToString() == "주거래 통장");
+            Assert.Single(boxes.Distinct());
+            Assert.Equal(0L, db.Scalar("select count(*) from jakjungaccount where jakjungname = '취소한 작정'"));
+            Assert.Equal("financetest", db.Scalar("select the_clientname from jakjungaccount where jakjungname = '건축헌금'"));
+            Assert.Equal(700m, Convert.ToDecimal(pledges.Rows.Cast<DataRow>().Single()["Amount"]));
         }
 
-        // F3: the searches find a contributor's slips and sum them by month, account and contributor.
+        // F2 통장: a bank book, and a deposit and a withdrawal on it, each stored as chosen and listed
+        // under the book.
+        [Fact]
+        public void BankBook_KeepsItsDepositsAndWithdrawals()
+        {
+            int transfers = 0;
+            DataTable listed = null;
+            OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                BankBookList list = Open<BankBookList>(main, "OpenBankBookList");
+                Click(list, "btnNew");
+                Focus(list.gridViewList, r => r["BankBookName"].ToString() == "주거래 통장");
+                Click(list, "btnTrans");
+                Click(list, "btnTrans");
+                listed = list.DetailTable;
+                main.Dispose();
+            }, f =>
+            {
+                if (f is BankBookDlg)
+                {
+                    Field<TextEdit>(f, "bankBookNameTxt").Text = "주거래 통장";
+                    Click(f, "okBtn");
+                    return true;
+                }
+                if (f is BankTransDlg)
+                {
+                    Field<RadioGroup>(f, "radioGroupInOut").SelectedIndex = transfers;
+                    Field<SpinEdit>(f, "spinEditAmount").Value = transfers++ == 0 ? 500m : 200m;
+                    Click(f, "simpleButtonOK");
+                    return true;
+                }
+                return false;
+            });
+            Assert.Equal(new[] { "500.00:0.00", "0.00:200.00" },
+                listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["InAmount"]).ToString("0.00") + ":" + Convert.ToDecimal(r["OutAmount"]).ToString("0.00")));
+        }
+
+        // F3 재정 검색: each search of the list finds a contributor's slips and sums them by month,
+        // account and contributor.
         [Fact]
         public void Searches_FindAndSumAContributorsSlips()
         {
@@ -145,32 +340,34 @@ namespace zalvaNex.Tests.Finance
             db.Income(day, 40m, 21, "박검색");
             db.Income(day.AddDays(7), 60m, 21, "박검색");
             DataTable found = null, contributors = null, year = null, account = null, sums = null;
-            Ui.Run(() =>
+            OnUi(() =>
             {
-                InSearch inSearch = new InSearch();
+                RibbonForm1 main = new RibbonForm1();
+                InSearch inSearch = Open<InSearch>(main, "OnSearchMenuClick", Item(0));
                 inSearch.dateStart.DateTime = day;
                 inSearch.dateEnd.DateTime = day.AddDays(7);
                 inSearch.textSearch.Text = "박검색";
                 inSearch.LoadData();
                 found = inSearch.ListTable;
-                ContributorSearch search = new ContributorSearch();
+                ContributorSearch search = Open<ContributorSearch>(main, "OnSearchMenuClick", Item(2));
                 search.textSearch.Text = "박검";
                 search.LoadData();
                 contributors = search.ListTable;
-                ContributorSlipYear slipYear = new ContributorSlipYear();
+                ContributorSlipYear slipYear = Open<ContributorSlipYear>(main, "OnSearchMenuClick", Item(3));
                 slipYear.spinYear.Value = FinanceFixture.Year;
                 slipYear.LoadData();
                 year = slipYear.ListTable;
-                MemberAccount memberAccount = new MemberAccount();
+                MemberAccount memberAccount = Open<MemberAccount>(main, "OnSearchMenuClick", Item(4));
                 memberAccount.spinYear.Value = FinanceFixture.Year;
                 memberAccount.textMemberName.Text = "박검색";
                 memberAccount.LoadData();
                 account = memberAccount.ListTable;
-                ContributorAccountSum accountSum = new ContributorAccountSum();
+                ContributorAccountSum accountSum = Open<ContributorAccountSum>(main, "OnSearchMenuClick", Item(5));
                 accountSum.dateStart.DateTime = day;
                 accountSum.dateEnd.DateTime = day.AddDays(7);
                 accountSum.LoadData();
                 sums = accountSum.ListTable;
+                main.Dispose();
             });
             Assert.Equal(2, found.Rows.Count);
             Assert.Equal(100m, Convert.ToDecimal(contributors.Rows.Cast<DataRow>().Single()["Amount"]));
@@ -181,47 +378,121 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(100m, Convert.ToDecimal(sums.Rows.Cast<DataRow>().Single(r => r["MemberName"].ToString() == "박검색")["Amount"]));
         }
 
-        // F4 and F5: a contributor's slips appear, summed by account, on the donation receipt made for them.
+        // F3 지출 검색 and F4 재정 보고서: an income and an expense slip of one date are found by the expense
+        // search and are in the daily report (일계표), cash in/out, the general ledger of the expense
+        // account, the monthly report and the period summary (행사 보고서), with their sums.
         [Fact]
-        public void ContributorsSlips_AppearOnTheirDonationReceipt()
+        public void IncomeAndExpenseOfADate_AreInTheFinanceReports()
         {
-            DateTime day = new DateTime(FinanceFixture.Year, 6, 7);
-            db.Income(day, 120m, 31, "이영수");
-            db.Income(day.AddDays(1), 80m, 31, "이영수");
-
-            ContributorReportDoc receipt = new ContributorReportDoc();
-            receipt.PublishYear = FinanceFixture.Year;
-            receipt.MemberID = 31;
-            receipt.MemberName = "이영수";
-            receipt.Amount = 200m;
-            int id = receipt.Create();
-            Assert.Equal(1, receipt.CountByMemberID());
-
-            DataTable byAccount = receipt.ContributeByAccount(id, new DateTime(FinanceFixture.Year, 1, 1), new DateTime(FinanceFixture.Year, 12, 31), 31).Tables[0];
-            Assert.Equal(200m, Convert.ToDecimal(byAccount.Rows.Cast<DataRow>().Single()["Amount"]));
-            DataRow printed = receipt.Prints(id.ToString()).Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal("이영수", printed["MemberName"].ToString());
-            Assert.Equal(1, Convert.ToInt32(printed["PublishNo"]));
-        }
-
-        // F4: the monthly report sums the year's slips of an account by month.
-        [Fact]
-        public void MonthlyReport_SumsTheMonthOfTheSlips()
-        {
-            db.Income(new DateTime(FinanceFixture.Year, 7, 1), 500m, 41, "최월별");
-            DataTable monthly = null;
-            Ui.Run(() =>
+            DateTime day = new DateTime(FinanceFixture.Year, 10, 5);
+            db.Income(day, 100m, 61, "한일계");
+            ExpenseDoc expense = new ExpenseDoc();
+            expense.SlipDate = day;
+            expense.BudgetYear = FinanceFixture.Year;
+            expense.TransType = 5;
+            expense.AccountID = db.ExpenseMok;
+            expense.Amount = 30m;
+            expense.Office = "한일상회";
+            expense.Create();
+            DataTable outFound = null, daily = null, ledger = null, cash = null, monthly = null, summary = null;
+            var boxes = OnUi(() =>
             {
-                MonthlyForm form = new MonthlyForm();
-                form.spinYear.Value = FinanceFixture.Year;
-                form.LoadData();
-                monthly = form.ListTable;
+                RibbonForm1 main = new RibbonForm1();
+                OutSearch outSearch = Open<OutSearch>(main, "OnSearchMenuClick", Item(1));
+                outSearch.dateStart.DateTime = day;
+                outSearch.dateEnd.DateTime = day;
+                outSearch.LoadData();
+                outFound = outSearch.ListTable;
+                CashInoutForm cashForm = Open<CashInoutForm>(main, "OpenReportForms", Item(0));
+                Field<DateEdit>(cashForm, "deDateS").DateTime = day;
+                Field<DateEdit>(cashForm, "deDateE").DateTime = day;
+                Click(cashForm, "simpleButton1");
+                cash = cashForm.CashInoutData.Tables[0];
+                TotalLedgerForm ledgerForm = Open<TotalLedgerForm>(main, "OpenReportForms", Item(1));
+                Field<DateEdit>(ledgerForm, "txtDate").DateTime = day;
+                Field<DateEdit>(ledgerForm, "txtDate02").DateTime = day;
+                Focus(Field<GridView>(ledgerForm, "gridView01"), r => r["futKey"].ToString() == db.ExpenseMok.ToString());
+                Click(ledgerForm, "btnSearch");
+                ledger = ledgerForm.LedgerData.Tables[0];
+                MonthlyForm monthlyForm = Open<MonthlyForm>(main, "OpenReportForms", Item(2));
+                monthlyForm.spinYear.Value = FinanceFixture.Year;
+                monthlyForm.LoadData();
+                monthly = monthlyForm.ListTable;
+                DailyExistsForm dailyForm = Open<DailyExistsForm>(main, "OpenReportForms", Item(3));
+                Field<DateEdit>(dailyForm, "cDate_toDate").DateTime = day;
+                Field<DateEdit>(dailyForm, "cDate_fromDate").DateTime = day;
+                Click(dailyForm, "btnView");
+                daily = dailyForm.DailyTable;
+                Call(main, "OnFinanceReportClick", null, null);
+                main.Dispose();
+            }, f =>
+            {
+                if (!(f is event1)) return false;
+                event1 report = (event1)f;
+                report.dateStart.DateTime = day;
+                report.dateEnd.DateTime = day;
+                report.LoadData();
+                summary = report.ListTable;
+                f.Close();
+                return true;
             });
-            DataRow row = monthly.Rows.Cast<DataRow>().Single(r => r["Mok"].ToString() == "주일");
-            Assert.Equal(500m, Convert.ToDecimal(row["M07"]));
+            Assert.Empty(boxes);
+            Assert.Equal("한일상회", outFound.Rows.Cast<DataRow>().Single()["Office"].ToString());
+            Assert.Equal(100m, FinanceFixture.Sum(daily, "Receipt"));
+            Assert.Equal(30m, FinanceFixture.Sum(daily, "Expense"));
+            Assert.Equal(70m, FinanceFixture.Sum(daily, "Diff"));
+            Assert.Equal(100m, FinanceFixture.Sum(cash, "CA_income"));
+            Assert.Equal(30m, FinanceFixture.Sum(cash, "CI_outgo"));
+            Assert.Equal(30m, FinanceFixture.Sum(ledger, "Amt"));
+            Assert.Equal(100m, Convert.ToDecimal(monthly.Rows.Cast<DataRow>().Single(r => r["Mok"].ToString() == "주일")["M10"]));
+            Assert.Equal(100m, FinanceFixture.Sum(summary, "Amount"));
         }
 
-        // F5: a tax member's pay months are listed on the withholding receipt of the tax member list.
+        // F4 and F5 헌금자 보고서: a member's and their household's donations of the period are on the
+        // donation receipt made for them, which is listed for the year; a search with no name is refused.
+        [Fact]
+        public void ContributorReport_MakesTheHouseholdsDonationReceipt()
+        {
+            FamilyInfoDoc family = new FamilyInfoDoc();
+            family.AddrCity = "Seoul";
+            family.Create();
+            MemberDoc parent = new MemberDoc(), child = new MemberDoc();
+            parent.FamilyInfoID = child.FamilyInfoID = family.FamilyInfoID;
+            parent.MemberName = "이영수";
+            child.MemberName = "이작은";
+            parent.Create();
+            child.Create();
+            DateTime day = new DateTime(FinanceFixture.Year, 6, 7);
+            db.Income(day, 120m, parent.MemberID, "이영수");
+            db.Income(day.AddDays(1), 80m, child.MemberID, "이작은");
+            decimal own = 0, household = 0;
+            DataTable receipts = null;
+            var boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                ContributorReport form = Open<ContributorReport>(main, "OpenContributorReport");
+                Click(form, "btnFind");
+                Field<SpinEdit>(form, "m_udPublishYear").Value = FinanceFixture.Year;
+                Field<DateEdit>(form, "m_edPublishStarrDt").DateTime = new DateTime(FinanceFixture.Year, 1, 1);
+                Field<DateEdit>(form, "m_edPublishEndDt").DateTime = new DateTime(FinanceFixture.Year, 12, 31);
+                form.m_txtMemberName.Text = "이영수";
+                Click(form, "btnFind");
+                own = Field<SpinEdit>(form, "m_edAmount").Value;
+                household = Field<SpinEdit>(form, "m_edAmount2").Value;
+                Click(form, "btnSave");
+                receipts = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gcContributors").DataSource;
+                main.Dispose();
+            });
+            Assert.Equal(new[] { "이름을 입력하세요." }, boxes.Distinct());
+            Assert.Equal(120m, own);
+            Assert.Equal(200m, household);
+            DataRow receipt = receipts.Rows.Cast<DataRow>().Single(r => r["MemberName"].ToString() == "이영수");
+            Assert.Equal(200m, Convert.ToDecimal(receipt["Amount2"]));
+            Assert.Equal(1, Convert.ToInt32(receipt["PublishNo"]));
+        }
+
+        // F5 원천징수: a tax member's pay months are on their withholding receipt; a tax member saved with no
+        // member chosen is refused.
         [Fact]
         public void TaxMembersPay_IsOnTheirWithholdingReceipt()
         {
@@ -239,184 +510,22 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(FinanceFixture.Year + "/01", new TaxDoc().FindByMaxYearMon(taxMemberId));
 
             DataTable receipt = null;
-            Ui.Run(() =>
+            var boxes = OnUi(() =>
             {
-                TaxMemberList list = new TaxMemberList();
+                RibbonForm1 main = new RibbonForm1();
+                TaxMemberList list = Open<TaxMemberList>(main, "OpenTaxMemberList");
                 list.spinYear.Value = FinanceFixture.Year;
                 list.LoadData();
-                list.gridViewList.FocusedRowHandle = list.ListTable.Rows.IndexOf(list.ListTable.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["TaxMemberId"]) == taxMemberId));
+                Focus(list.gridViewList, r => Convert.ToInt32(r["TaxMemberId"]) == taxMemberId);
                 receipt = (DataTable)list.CreateReport().DataSource;
-            });
-            Assert.Equal(2100m, Convert.ToDecimal(receipt.Rows.Cast<DataRow>().Single()["money06"]));
-        }
-    
-        static void Click(object form, string button)
-        {
-            ((System.Windows.Forms.Button)form.GetType().GetField(button, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).PerformClick();
-        }
-
-        // F1: an expense template saved with no account chosen is refused with the screen's own message.
-        [Fact]
-        public void ExpenseTemplateWithoutAccount_IsRefused()
-        {
-            object before = db.Scalar("select count(*) from slipsub where churchcode = @p0", "financetest");
-            var boxes = Ui.Run(() =>
-            {
-                ExpenseTemplate form = new ExpenseTemplate();
-                form.Show();
-                Click(form, "simpleButton1");
-                form.Close();
-            });
-            Assert.Contains("계정과목을 선택하세요.", boxes);
-            Assert.Equal(before, db.Scalar("select count(*) from slipsub where churchcode = @p0", "financetest"));
-        }
-
-        // F5: a tax member saved with no member chosen is refused with the dialog's own message.
-        [Fact]
-        public void TaxMemberWithoutMember_IsRefused()
-        {
-            var boxes = Ui.Run(() =>
-            {
                 TaxMemberDlg dlg = new TaxMemberDlg();
                 dlg.Show();
                 Click(dlg, "btnOK");
                 dlg.Close();
+                main.Dispose();
             });
-            Assert.Contains("성도명을 선택해주세요.", boxes);
-        }
-    
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
-        }
-
-        // F1: the slip input screen saves two slips of one date on the chosen account and shows the day's sum.
-        [Fact]
-        public void SlipInputScreen_SavesTwoSlipsOfADateWithTheirSum()
-        {
-            DateTime day = new DateTime(FinanceFixture.Year, 8, 15);
-            string sum = null;
-            Ui.Run(() =>
-            {
-                SlipInput form = new SlipInput();
-                Field<DevExpress.XtraBars.BarEditItem>(form, "txtSlipDate").EditValue = day;
-                DevExpress.XtraGrid.Views.Grid.GridView accounts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
-                for (int i = 0; i < accounts.RowCount; i++)
-                    if (Convert.ToInt32(accounts.GetDataRow(i)["AccountID"]) == db.IncomeMok)
-                        accounts.FocusedRowHandle = i;
-                foreach (decimal amount in new[] { 30m, 45m })
-                {
-                    Field<DevExpress.XtraEditors.TextEdit>(form, "textEdit1").Text = "정입력";
-                    Field<DevExpress.XtraEditors.SpinEdit>(form, "edtCashAmt").Value = amount;
-                    form.SaveSlip();
-                }
-                sum = Field<DevExpress.XtraEditors.LabelControl>(form, "labelControl8").Text;
-            });
-            Assert.Equal(75m.ToString("n0"), sum);
-            Assert.Equal(75m, FinanceFixture.Sum(new ContributorDoc().FindBySlipDate(day, db.IncomeMok).Tables[0], "Amount"));
-        }
-    
-
-        // F1: the expense slip screen saves a slip on the chosen expense account and lists it for its date.
-        [Fact]
-        public void SlipOutputScreen_SavesAnExpenseSlip()
-        {
-            DateTime day = new DateTime(FinanceFixture.Year, 9, 1);
-            string sum = null;
-            var boxes = Ui.Run(() =>
-            {
-                SlipOutput form = new SlipOutput();
-                form.LoadData(day.ToString("yyyy-MM-dd"));
-                DevExpress.XtraGrid.Views.Grid.GridView accounts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "listGridView");
-                for (int i = 0; i < accounts.RowCount; i++)
-                    if (Convert.ToInt32(accounts.GetDataRow(i)["AccountID"]) == db.ExpenseMok)
-                        accounts.FocusedRowHandle = i;
-                Field<DevExpress.XtraEditors.SpinEdit>(form, "amountSpin").Value = 55m;
-                form.SaveSlip();
-                sum = Field<DevExpress.XtraEditors.LabelControl>(form, "statusLabel").Text;
-            });
-            Assert.Empty(boxes);
-            Assert.Equal(55m.ToString("n0"), sum);
-            Assert.Equal(55m, FinanceFixture.Sum(new ExpenseDoc().FindBySlipDate(day, 0).Tables[0], "Amount"));
-        }
-
-        // F1: an expense template saved on an expense account is listed again for its budget year.
-        [Fact]
-        public void ExpenseTemplate_IsSavedAndReadBack()
-        {
-            DataTable templates = null;
-            var boxes = Ui.Run(() =>
-            {
-                ExpenseTemplate form = new ExpenseTemplate();
-                form.Show();
-                Field<DevExpress.XtraEditors.SpinEdit>(form, "txtSlipYear").Value = FinanceFixture.Year;
-                DevExpress.XtraGrid.Views.Grid.GridView accounts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView2");
-                for (int i = 0; i < accounts.RowCount; i++)
-                    if (Convert.ToInt32(accounts.GetDataRow(i)["AccountID"]) == db.ExpenseMok)
-                        accounts.FocusedRowHandle = i;
-                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "cboPost").Text = "관리부";
-                Field<DevExpress.XtraEditors.TextEdit>(form, "txtOffice").Text = "양식문구";
-                Field<DevExpress.XtraEditors.SpinEdit>(form, "txtAmount").Value = 80m;
-                Click(form, "simpleButton1");
-                templates = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource;
-                form.Close();
-            });
-            Assert.Empty(boxes);
-            DataRow row = templates.Rows.Cast<DataRow>().Single(r => r["Office"].ToString() == "양식문구");
-            Assert.Equal(80m, Convert.ToDecimal(row["Amount"]));
-            Assert.Equal("비품", row["Mok"].ToString());
-        }
-
-        // F4: an income and an expense slip of one date are in the daily report (일계표) and in cash in/out
-        // with their sums, and the expense in the general ledger of its account.
-        [Fact]
-        public void IncomeAndExpenseOfADate_AreInTheDailyReportAndTheLedger()
-        {
-            DateTime day = new DateTime(FinanceFixture.Year, 10, 5);
-            db.Income(day, 100m, 61, "한일계");
-            ExpenseDoc expense = new ExpenseDoc();
-            expense.SlipDate = day;
-            expense.BudgetYear = FinanceFixture.Year;
-            expense.TransType = 5;
-            expense.AccountID = db.ExpenseMok;
-            expense.Amount = 30m;
-            expense.Create();
-            DataTable daily = null, ledger = null, cash = null;
-            var boxes = Ui.Run(() =>
-            {
-                DailyExistsForm form = new DailyExistsForm();
-                form.Show();
-                Field<DevExpress.XtraEditors.DateEdit>(form, "cDate_toDate").DateTime = day;
-                Field<DevExpress.XtraEditors.DateEdit>(form, "cDate_fromDate").DateTime = day;
-                Click(form, "btnView");
-                daily = form.DailyTable;
-                form.Close();
-                TotalLedgerForm ledgerForm = new TotalLedgerForm();
-                ledgerForm.Show();
-                Field<DevExpress.XtraEditors.DateEdit>(ledgerForm, "txtDate").DateTime = day;
-                Field<DevExpress.XtraEditors.DateEdit>(ledgerForm, "txtDate02").DateTime = day;
-                DevExpress.XtraGrid.Views.Grid.GridView accounts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(ledgerForm, "gridView01");
-                for (int i = 0; i < accounts.RowCount; i++)
-                    if (accounts.GetDataRow(i)["futKey"].ToString() == db.ExpenseMok.ToString())
-                        accounts.FocusedRowHandle = i;
-                Click(ledgerForm, "btnSearch");
-                ledger = ledgerForm.LedgerData.Tables[0];
-                ledgerForm.Close();
-                CashInoutForm cashForm = new CashInoutForm();
-                cashForm.Show();
-                Field<DevExpress.XtraEditors.DateEdit>(cashForm, "deDateS").DateTime = day;
-                Field<DevExpress.XtraEditors.DateEdit>(cashForm, "deDateE").DateTime = day;
-                Click(cashForm, "simpleButton1");
-                cash = cashForm.CashInoutData.Tables[0];
-                cashForm.Close();
-            });
-            Assert.Empty(boxes);
-            Assert.Equal(100m, FinanceFixture.Sum(daily, "Receipt"));
-            Assert.Equal(30m, FinanceFixture.Sum(daily, "Expense"));
-            Assert.Equal(70m, FinanceFixture.Sum(daily, "Diff"));
-            Assert.Equal(30m, FinanceFixture.Sum(ledger, "Amt"));
-            Assert.Equal(100m, FinanceFixture.Sum(cash, "CA_income"));
-            Assert.Equal(30m, FinanceFixture.Sum(cash, "CI_outgo"));
+            Assert.Equal(new[] { "성도명을 선택해주세요." }, boxes.Distinct());
+            Assert.Equal(2100m, Convert.ToDecimal(receipt.Rows.Cast<DataRow>().Single()["money06"]));
         }
     }
 }
