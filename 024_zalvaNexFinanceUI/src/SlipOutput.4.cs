@@ -1308,6 +1308,7 @@ namespace zalvaNex.Finance.UI
 			// 
 			this.printingSystem.Links.AddRange(new object[] {
 				this.printableLink});
+			this.printingSystem.AfterChange += new DevExpress.XtraPrinting.ChangeEventHandler(this.OnReportValueChanged);
 			// 
 			// printableLink
 			// 

@@ -23,6 +23,7 @@ namespace zalvaNex.Finance.UI
 			AddBarItem("다음 날짜", OnPreviousDayClick);
 			AddBarItem("지출 양식", OnExpenseTemplateClick);
 			AddBarItem("도장", OnStampClick);
+			AddBarItem("문자", OnSendSelectedRowsClick);
 		}
 
 		private void AddBarItem(string caption, DevExpress.XtraBars.ItemClickEventHandler handler)
