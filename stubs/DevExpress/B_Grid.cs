@@ -1002,7 +1002,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     Type t = c.ColumnType;
                     DataGridViewColumn col;
-                    if (c.ColumnEdit is RepositoryItemCheckEdit ce) col = new DataGridViewCheckBoxColumn { TrueValue = ce.ValueChecked, FalseValue = ce.ValueUnchecked };
+                    if (c.ColumnEdit is RepositoryItemCheckEdit ce) col = new DataGridViewCheckBoxColumn { CellTemplate = new CheckEditCell(), TrueValue = ce.ValueChecked, FalseValue = ce.ValueUnchecked };
                     else if (t == typeof(bool)) col = new DataGridViewCheckBoxColumn();
                     else if (c.ColumnEdit is RepositoryItemPictureEdit || t == typeof(Image)) col = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
                     else col = new DataGridViewTextBoxColumn();
@@ -1070,9 +1070,7 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 if (syncing || !dgv.IsCurrentCellDirty || GridControl?.MainView != this) return;
-                GridColumn c = dgv.Columns[dgv.CurrentCell.ColumnIndex].Tag as GridColumn;
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(dgv.CurrentCell.RowIndex, c, dgv.CurrentCell.EditedFormattedValue));
-                if (dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                OnCurrentCellChanging(dgv);
             };
             dgv.RowValidated += (s, e) =>
             {
@@ -1138,6 +1136,21 @@ namespace DevExpress.XtraGrid.Views.Base
         internal DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler RowCellStyleHandlers;
         internal DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler RowStyleHandlers;
         internal virtual void OnCellClick(int rowHandle, GridColumn column, MouseButtons button, int clicks) { }
+
+        /// <summary>The current cell was edited: CellValueChanging; a tick is first asked of the column's check editor (EditValueChanging, which may refuse it), then posted at once.</summary>
+        internal void OnCurrentCellChanging(DataGridView dgv)
+        {
+            if (syncing || GridControl?.MainView != this) return;
+            GridColumn c = dgv.Columns[dgv.CurrentCell.ColumnIndex].Tag as GridColumn;
+            if (c?.ColumnEdit is RepositoryItemCheckEdit check && dgv.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                var a = new DevExpress.XtraEditors.Controls.ChangingEventArgs(dgv.CurrentCell.Value, true.Equals(dgv.CurrentCell.EditedFormattedValue) ? check.ValueChecked : check.ValueUnchecked);
+                check.RaiseEditValueChanging(check, a);
+                if (a.Cancel) { dgv.CancelEdit(); return; }
+            }
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(dgv.CurrentCell.RowIndex, c, dgv.CurrentCell.EditedFormattedValue));
+            if (dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.EndEdit();
+        }
 
         void UpdateFooter()
         {
@@ -1475,6 +1488,27 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    /// <summary>
+    /// The cell of a check editor's column: Mono paints a check from a bool only, so the editor's own
+    /// checked value (1 for a number column) is shown as a tick.
+    /// </summary>
+    internal class CheckEditCell : DataGridViewCheckBoxCell
+    {
+        protected override object GetValue(int rowIndex)
+        {
+            object v = base.GetValue(rowIndex);
+            object on = (OwningColumn as DataGridViewCheckBoxColumn)?.TrueValue;
+            if (v == null || v == DBNull.Value || v is bool || on == null) return v;
+            return Convert.ToString(v) == Convert.ToString(on);
+        }
+        // Mono toggles without raising CurrentCellDirtyStateChanged: the view is told here instead.
+        protected override void OnContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnContentClick(e);
+            if (!ReadOnly && IsInEditMode) ((OwningColumn?.Tag as GridColumn)?.View)?.OnCurrentCellChanging(DataGridView);
+        }
+    }
+
     public enum GridMultiSelectMode { RowSelect = 0, CellSelect = 1, CheckBoxRowSelect = 2 }
     public enum NewItemRowPosition { None = 0, Top = 1, Bottom = 2 }
     public enum GroupDrawMode { Default = 0, Standard = 1, Office2003 = 2, Office = 3 }

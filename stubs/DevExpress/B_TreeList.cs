@@ -509,6 +509,13 @@ namespace DevExpress.XtraTreeList
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
         {
             TreeListNode n = new TreeListNode(NewId(), this) { Tag = tag };
+            // Bound to a table, the values are a new record of it, in the order of its fields.
+            if (nodeData is object[] record && DataList is DataView bound && record.Length == bound.Table.Columns.Count)
+            {
+                updateCount++;
+                try { nodeData = bound.Table.Rows.Add(record); }
+                finally { updateCount--; }
+            }
             if (nodeData is object[] values) n.Values = (object[])values.Clone();
             else if (nodeData is DataRow || nodeData is DataRowView) n.Row = nodeData;
             else if (nodeData != null) n.Values = new[] { nodeData };
