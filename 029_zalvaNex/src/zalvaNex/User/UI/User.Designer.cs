@@ -387,12 +387,12 @@ namespace zalvaNex.User.UI
             // 
             // buttonOk
             // 
-            this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOk.Location = new System.Drawing.Point(174, 238);
             this.buttonOk.Name = "buttonOk";
-            this.buttonOk.Size = new System.Drawing.Size(70, 22);
+            this.buttonOk.Size = new System.Drawing.Size(70, 24);
             this.buttonOk.TabIndex = 20;
             this.buttonOk.Text = "确　定";
+            this.buttonOk.Click += new System.EventHandler(this.buttonOk_Click);
             // 
             // buttonDelete
             // 
@@ -401,16 +401,15 @@ namespace zalvaNex.User.UI
             this.buttonDelete.Size = new System.Drawing.Size(70, 22);
             this.buttonDelete.TabIndex = 21;
             this.buttonDelete.Text = "删　除";
-            this.buttonDelete.Click += new System.EventHandler(this.buttonOk_Click);
             // 
             // User
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(344, 248);
+            this.ClientSize = new System.Drawing.Size(344, 264);
+            this.Controls.Add(this.buttonOk);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.buttonDelete);
-            this.Controls.Add(this.buttonOk);
             this.ImeMode = System.Windows.Forms.ImeMode.On;
             this.Name = "User";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;

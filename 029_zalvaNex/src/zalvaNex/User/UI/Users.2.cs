@@ -22,16 +22,19 @@ namespace zalvaNex.User.UI
         private static readonly string[] financeCommands = { "Finance_In", "Finance_Out", "Finance_Result", "Finance_Budget" };
         private static readonly string[] chapelCommands = { "Chaple" };
 
-        /// <summary>The church's users in the left list (Acct = the user ID).</summary>
+        /// <summary>The church's users in the left list (Acct and ID = the user ID).</summary>
         private void LoadData()
         {
             DataTable dt = new ClientUserManagerDoc().FindByClientName(ClientDBDoc.ClientName).Tables[0];
             dt.Columns.Add("Acct", typeof(string), "UserID");
+            dt.Columns.Add("ID", typeof(string), "UserID");
             dt.Columns.Add("GroupName", typeof(string), "UserName");
             dt.Columns.Add("Description", typeof(string), "Email");
             dt.Columns.Add("Created", typeof(DateTime), "CreateDate");
             dt.Columns.Add("Updated", typeof(DateTime), "UpdateDate");
             groupRoleGrid.DataSource = dt;
+            // The rights shown follow the user now focused in the new list.
+            RefreshSelectedPage();
         }
 
         private string FocusedUserID()
@@ -94,11 +97,15 @@ namespace zalvaNex.User.UI
 
         private void roles_DoubleClick(object sender, EventArgs e)
         {
-            string userId = FocusedUserID();
-            if (userId == null) return;
-            var user = new User();
-            user.LoadData(userId);
-            if (user.ShowDialog() == DialogResult.OK) LoadData();
+            GridControl1_DoubleClick(sender, e);
+        }
+
+        /// <summary>The tool bar's delete item (cbDelete), which the built designer does not make.</summary>
+        private void AddDeleteItem()
+        {
+            cbDelete = new DevExpress.XtraBars.BarButtonItem(barManager, "Delete");
+            cbDelete.ItemClick += BarButtonItem3_ItemClick;
+            bar1.AddItem(cbDelete);
         }
 
         private void groupRoleView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -135,14 +142,14 @@ namespace zalvaNex.User.UI
         private void permissionView_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) { }
         private void permissionView_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e) { }
         private void permissionView_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e) { }
-        private void readRepoCheck_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
-        private void editRepoCheck_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
-        private void deleteRepoCheck_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
-        private void reportRepoCheck_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
-        private void readRepoCheckForm_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
-        private void editRepoCheckForm_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
-        private void deleteRepoCheckForm_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
-        private void approveRepoCheckForm_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { }
+        private void readRepoCheck_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { GridView5_ChangingControl(sender, e); }
+        private void editRepoCheck_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { GridView5_ChangingControl_1(sender, e); }
+        private void deleteRepoCheck_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { GridView5_ChangingControl_2(sender, e); }
+        private void reportRepoCheck_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { GridView5_ChangingControl_3(sender, e); }
+        private void readRepoCheckForm_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { GridView7_ChangingControl(sender, e); }
+        private void editRepoCheckForm_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { GridView7_ChangingControl_1(sender, e); }
+        private void deleteRepoCheckForm_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { GridView7_ChangingControl_2(sender, e); }
+        private void approveRepoCheckForm_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) { GridView7_ChangingControl_3(sender, e); }
     }
 
     internal static class DataTool

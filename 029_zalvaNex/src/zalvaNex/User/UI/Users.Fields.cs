@@ -79,7 +79,5 @@ namespace zalvaNex.User.UI
         private DevExpress.Utils.Frames.NotePanel notePanel;
         private DevExpress.XtraEditors.PanelControl mainPanel;
         private DevExpress.XtraEditors.LabelControl mainMessageLabel;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
     }
 }

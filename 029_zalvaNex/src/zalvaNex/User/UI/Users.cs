@@ -131,6 +131,11 @@ namespace zalvaNex.User.UI
             this.lastValue = "";
             this.components = null;
             this.InitializeComponent();
+            // The views of the built designer under the names this piece's handlers read.
+            this.GridView1 = this.focusedGrid;
+            this.GridView5 = this.firstGrid;
+            this.GridView6 = this.secondGrid;
+            this.AddDeleteItem();
             // This is a static setting: it switches off the cross-thread check for every control
             // in the process, not just this form.
             Control.CheckForIllegalCrossThreadCalls = false;
@@ -251,40 +256,40 @@ namespace zalvaNex.User.UI
         /// </summary>
         private void GridView5_ChangingControl(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["gBeneficiaire"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Re"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
         }
 
         /// <summary>
-        /// Same rule as above for the gFinance column.
+        /// Same rule as above for the Use_Up (Add/Edit) column.
         /// </summary>
         private void GridView5_ChangingControl_1(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["gFinance"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Up"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
         }
 
         /// <summary>
-        /// Same rule for the gSecretaireExec column.
+        /// Same rule for the Use_De (Delete) column.
         /// </summary>
         private void GridView5_ChangingControl_2(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["gSecretaireExec"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_De"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
         }
 
         /// <summary>
-        /// Same rule for the gMembership column.
+        /// Same rule for the Use_Cr (Report) column.
         /// </summary>
         private void GridView5_ChangingControl_3(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["gMembership"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Cr"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -292,11 +297,11 @@ namespace zalvaNex.User.UI
 
         /// <summary>
         /// These four handlers use the same Ignore check, but they read the focused row of
-        /// GridView6, one per column: gBeneficiaire, gFinance, gSecretaireExec and gMembership.
+        /// GridView6, one per column: Use_Re, Use_Up, Use_De and Use_Cr.
         /// </summary>
         private void GridView7_ChangingControl(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["gBeneficiaire"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Re"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -304,7 +309,7 @@ namespace zalvaNex.User.UI
 
         private void GridView7_ChangingControl_1(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["gFinance"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Up"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -312,7 +317,7 @@ namespace zalvaNex.User.UI
 
         private void GridView7_ChangingControl_2(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["gSecretaireExec"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_De"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -320,7 +325,7 @@ namespace zalvaNex.User.UI
 
         private void GridView7_ChangingControl_3(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["gMembership"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Cr"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
