@@ -397,7 +397,7 @@ namespace zalvaNex.Files.UI
             this.myFolderGroup.Expanded = true;
             this.myFolderGroup.GroupClientHeight = 506;
             this.myFolderGroup.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.SmallIconsList;
-            this.myFolderGroup.Name = "navBarGroup1";
+            this.myFolderGroup.Name = "groupMy";
             // 
             // myFolderGroupContainer
             // 
@@ -1058,7 +1058,7 @@ namespace zalvaNex.Files.UI
             this.splitContainer.Panel2.Controls.Add(this.buttonPanel);
             this.splitContainer.Panel2.Text = "Panel2";
             this.splitContainer.Size = new System.Drawing.Size(581, 508);
-            this.splitContainer.SplitterPosition = 757;
+            this.splitContainer.SplitterPosition = 325;
             this.splitContainer.TabIndex = 15;
             this.splitContainer.Text = "splitContainerControl1";
             // 

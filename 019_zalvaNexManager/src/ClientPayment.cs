@@ -546,6 +546,7 @@ namespace zalvaNex.Manager
             gridViewPayment.OptionsCustomization.AllowQuickHideColumns = false;
             gridViewPayment.OptionsView.ShowFooter = true;
             gridViewPayment.OptionsView.ShowGroupPanel = false;
+            gridViewPayment.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridViewPayment_CellValueChanged);
             // 
             // gridColumn1
             // 

@@ -442,6 +442,7 @@ namespace zalvaNex.Manager {
             this.AddressEdit.TabIndex = 64;
             this.AddressEdit.EditValueChanged += new System.EventHandler(this.OnZipCodeChanged);
             this.AddressEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnAddressKeyDown);
+            this.AddressEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnZipKeyDown);
             // 
             // CityEdit
             // 

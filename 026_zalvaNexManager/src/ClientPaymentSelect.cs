@@ -17,17 +17,25 @@ namespace zalvaNex.Manager
         }
 
         /// <summary>
-        /// Handles btnMobilePayment; the dialog closes at once, not waiting on the browser.
+        /// Handles btnEnterPayment (the web payment); the dialog closes at once, not waiting on the
+        /// browser. When no browser can be started, the error is shown and the dialog stays.
         /// </summary>
         private void SimpleButton1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://account-payments.example/");
-            Close();
+            try
+            {
+                System.Diagnostics.Process.Start("http://account-payments.example/");
+                Close();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
-        /// Handles btnEnterPayment. ShowDialog blocks, so this dialog closes only after
-        /// ClientPayment is dismissed.
+        /// Handles btnMobilePayment (a new payment). ShowDialog blocks, so this dialog closes only
+        /// after ClientPayment is dismissed.
         /// </summary>
         private void BtnMobilePayment_Click(object sender, EventArgs e)
         {
@@ -56,7 +64,7 @@ namespace zalvaNex.Manager
             this.btnMobilePayment.Size = new System.Drawing.Size(493, 79);
             this.btnMobilePayment.TabIndex = 5;
             this.btnMobilePayment.Text = "Make A New Payment";
-            this.btnMobilePayment.Click += new System.EventHandler(this.SimpleButton1_Click);
+            this.btnMobilePayment.Click += new System.EventHandler(this.BtnMobilePayment_Click);
             // 
             // btnEnterPayment
             // 
@@ -67,7 +75,7 @@ namespace zalvaNex.Manager
             this.btnEnterPayment.Size = new System.Drawing.Size(493, 79);
             this.btnEnterPayment.TabIndex = 6;
             this.btnEnterPayment.Text = "Make A Web Payment";
-            this.btnEnterPayment.Click += new System.EventHandler(this.BtnMobilePayment_Click);
+            this.btnEnterPayment.Click += new System.EventHandler(this.SimpleButton1_Click);
             // 
             // ClientPaymentSelect
             // 

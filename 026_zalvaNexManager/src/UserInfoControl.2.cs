@@ -7,6 +7,9 @@ namespace zalvaNex.Manager
     // The check CreateData/UpdateData call (not in the sources).
     public partial class UserInfoControl
     {
+        /// <summary>The password LoadData found, which UpdateData keeps when the box is left blank.</summary>
+        private String storedPassword = "";
+
         /// <summary>
         /// The entries in order: a login name, in plain letters, not taken (a new user), and a
         /// password typed twice the same (a new user, or an existing one changing it). The first

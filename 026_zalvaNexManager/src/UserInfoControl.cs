@@ -74,6 +74,7 @@ namespace zalvaNex.Manager
                 this.itemCheck.Visibility = ((App.AccessLevelID == App.AccessLevel.MANAGER ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never));
 
                 this.theClientUserManagerDoc.FindByUserID(userID);
+                this.storedPassword = this.theClientUserManagerDoc._UserPassword;
 
                 // Assigning these boxes raises their EditValueChanged handlers, which write the
                 // same values back into the document.
@@ -235,10 +236,15 @@ namespace zalvaNex.Manager
                 if (ChkValidate())
                 {
                     // Only a non-blank entry is copied here. The EditValueChanged handler also
-                    // mirrors every edit of the box into the document.
+                    // mirrors every edit of the box into the document, so a box typed in and
+                    // cleared again puts the stored password back.
                     if (!this.textPassword.Text.Trim().Equals(""))
                     {
                         theClientUserManagerDoc._UserPassword = this.textPassword.Text;
+                    }
+                    else
+                    {
+                        theClientUserManagerDoc._UserPassword = this.storedPassword;
                     }
 
                     theClientUserManagerDoc._IsManager = this.checkIsManager.Checked;

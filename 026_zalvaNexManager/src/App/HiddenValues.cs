@@ -53,6 +53,7 @@ namespace zalvaNex.Manager
     internal static class TextFormatter
     {
         internal static string Concat(params string[] values) => string.Concat(values);
+        internal static string Format(params string[] values) => string.Concat(values);
     }
 
     internal static class PathHelper
@@ -119,6 +120,13 @@ namespace zalvaNex.Manager
         internal static string _033_USER_INFO3 => "";
         internal static string _034_INPUT_VALID_ZIPCODE => "";
         internal static string _035_INPUT_VALID_ZIPCODE => "";
+    }
+
+    // The second payment form's texts (the same).
+    internal static class AppResources
+    {
+        internal static string NeedInternet => "";
+        internal static string CopyClipboardBankNumber => "";
     }
 
     internal static class ConstClass

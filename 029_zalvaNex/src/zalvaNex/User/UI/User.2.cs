@@ -6,6 +6,9 @@ namespace zalvaNex.User.UI
     // The two members CreateData/UpdateData and User_Load call (not in the sources).
     public partial class User
     {
+        /// <summary>The password LoadData found, which UpdateData keeps when the box is left blank.</summary>
+        private string storedPassword = "";
+
         /// <summary>
         /// The checks of the dialog in order (blank ID, non-ASCII ID, ID taken, password); the first
         /// failure is shown and the save stops. An existing user keeps his ID and may leave the

@@ -63,6 +63,7 @@ namespace zalvaNex.User.UI
                 // This must run before the fields below are filled, because they read from the doc
                 // it loads.
                 this.clientUserManagerDoc.FindByUserID(userID);
+                this.storedPassword = this.clientUserManagerDoc._UserPassword;
                 //
                 //
                 this.textEditUserID.Text = this.clientUserManagerDoc._UserID;
@@ -154,8 +155,12 @@ namespace zalvaNex.User.UI
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 if (DataOk())
                 {
+                    // A box typed in and cleared again (its handler copies every edit) keeps
+                    // the stored password.
                     if (!this.textEditUserPassword.Text.Trim().Equals(""))
                         this.clientUserManagerDoc._UserPassword = this.textEditUserPassword.Text;
+                    else
+                        this.clientUserManagerDoc._UserPassword = this.storedPassword;
 
                     // The check box has no handler that copies its state, so it must be copied
                     // here before Update or the stored flag keeps its old value.
