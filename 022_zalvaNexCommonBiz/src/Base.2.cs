@@ -78,6 +78,10 @@ namespace zalvaNex.Common.Biz
 			}
 		}
 
+		/// <summary>Table and row of a single-row lookup in a DataSet (JakjungAccountDoc).</summary>
+		public int DOC_TABLE_NO { get { return 0; } }
+		public int DOC_ROW_INDEX { get { return 0; } }
+
 		/// <summary></summary>
 		/// <version>1.0</version>
 		/// <since>2004.03.15</since>
@@ -86,10 +90,6 @@ namespace zalvaNex.Common.Biz
 		/// <param></param>
 		/// <returns></returns>
 		/// <remarks></remarks>
-		/// <summary>Table and row of a single-row lookup in a DataSet (JakjungAccountDoc).</summary>
-		public int DOC_TABLE_NO { get { return 0; } }
-		public int DOC_ROW_INDEX { get { return 0; } }
-
 		public OleDbCommand Command
 		{
 			get

@@ -283,10 +283,6 @@ namespace zalvaNex.Common.Biz
         }
 
 
-        /// <summary>
-        /// Reads the first row of CLIENTDBMANAGER without any filter on the name. The stamp lookups
-        /// below then use the _ClientName that row supplied.
-        /// </summary>
         /// <summary>Adds the client's record and its stamps.</summary>
         public void Create()
         {
@@ -350,6 +346,10 @@ namespace zalvaNex.Common.Biz
             }
         }
 
+        /// <summary>
+        /// Reads the first row of CLIENTDBMANAGER without any filter on the name. The stamp lookups
+        /// below then use the _ClientName that row supplied.
+        /// </summary>
         public void FindByClientName()
         {
             try
