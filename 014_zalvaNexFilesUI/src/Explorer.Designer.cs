@@ -973,6 +973,8 @@ namespace zalvaNex.Files.UI
             this.nameGridColumn.Caption = "Date";
             this.nameGridColumn.FieldName = "FileName";
             this.nameGridColumn.Name = "gridColumn5";
+            this.nameGridColumn.Visible = true;
+            this.nameGridColumn.VisibleIndex = 1;
             this.nameGridColumn.Width = 187;
             // 
             // sizeGridColumn

@@ -243,7 +243,8 @@ namespace DevExpress.XtraTreeList
             View.BeforeExpand += (s, e) => { if (!syncing && e.Node.Tag is TreeListNode n) { BeforeExpandEventArgs a = new BeforeExpandEventArgs(n); BeforeExpand?.Invoke(this, a); e.Cancel = !a.CanExpand; } };
             View.Click += (s, e) => OnClick(e);
             View.DoubleClick += (s, e) => OnDoubleClick(e);
-            View.MouseDown += (s, e) => { TreeNode tn = View.GetNodeAt(e.Location); if (tn != null && e.Button == MouseButtons.Right) View.SelectedNode = tn; OnMouseDown(e); };
+            // A node is focused as the button goes down (the TreeView selects it only after Click); its expand button only expands.
+            View.MouseDown += (s, e) => { TreeNode tn = View.GetNodeAt(e.Location); if (tn != null && View.HitTest(e.Location).Location != TreeViewHitTestLocations.PlusMinus) View.SelectedNode = tn; OnMouseDown(e); };
             View.MouseUp += (s, e) => OnMouseUp(e);
             View.MouseMove += (s, e) => OnMouseMove(e);
             View.KeyDown += (s, e) => OnKeyDown(e);

@@ -177,7 +177,8 @@ namespace zalvaNex.Files.Biz
             {
                 OpenDB();
                 InitSqlCommand();
-                Command.CommandText = "SELECT UserID, UserName FROM SY_ClientUser WHERE Deleted = 0 ORDER BY UserName";
+                Command.CommandText = "SELECT UserID, UserName FROM SY_ClientUser WHERE CompCD = ? AND Deleted = 0 ORDER BY UserName";
+                Command.Parameters.AddWithValue("@CompCD", ClientDBDoc.ClientName);
                 return ExecuteDataSet("Users");
             }
             finally

@@ -48,8 +48,7 @@ namespace zalvaNex.Tests.Files
                 Assert.Contains(listed.Rows.Cast<DataRow>(), r => (string)r["FileName"] == Path.GetFileName(local));
 
                 var view = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(explorer, "gridView");
-                int row = listed.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["FileName"] == Path.GetFileName(local));
-                view.FocusedRowHandle = view.GetRowHandle(row);
+                view.FocusedRowHandle = view.LocateByValue("FileName", Path.GetFileName(local));
                 view.SelectRow(view.FocusedRowHandle);
                 Ui.Call(explorer, "MoveSelectedRowsToTrash", explorer, EventArgs.Empty);
                 listed = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(explorer, "gridControl").DataSource;
@@ -65,6 +64,41 @@ namespace zalvaNex.Tests.Files
                 trash.Close();
             });
             Assert.Single(boxes);
+        }
+
+        // D1: the explorer's new folder button makes a folder under the focused one (its name shows
+        // in the tree) that holds an uploaded file; the root refuses renaming and a folder with a file
+        // refuses deleting, each with the explorer's own message.
+        [Fact]
+        public void FolderMadeInExplorer_HoldsAFile_AndTheRootRefusesRenaming()
+        {
+            string local = Path.Combine(Path.GetTempPath(), "minutes" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
+            File.WriteAllText(local, "회의록");
+            List<string> boxes = Ui.Run(() =>
+            {
+                Explorer explorer = new Explorer();
+                explorer.Show();
+                var tree = Ui.Field<DevExpress.XtraTreeList.TreeList>(explorer, "myFolderTreeList");
+                var root = tree.FocusedNode;
+                Ui.Field<DevExpress.XtraEditors.SimpleButton>(explorer, "myFolderDeleteButton").PerformClick();
+                var made = tree.FocusedNode;
+                Assert.Equal("新文件夹", made.GetValue("FileName"));
+                Assert.Same(root, made.ParentNode);
+
+                FilesDoc folder = new FilesDoc { ID = Convert.ToInt32(made.GetValue("ID")) };
+                folder.FindByID();
+                new zalvaNex.Files.Transfer.Upload { Files = new[] { local }, ParentFilesDoc = folder, ServerPath = folder.DiskPath }.Run();
+                Ui.Call(explorer, "MyFolderTreeList_Click", tree, EventArgs.Empty);
+                DataTable listed = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(explorer, "gridControl").DataSource;
+                Assert.Equal(Path.GetFileName(local), (string)listed.Rows.Cast<DataRow>().Single()["FileName"]);
+
+                tree.FocusedNode = root;
+                Ui.Field<DevExpress.XtraEditors.SimpleButton>(explorer, "nextButton").PerformClick();
+                tree.FocusedNode = made;
+                Ui.Field<DevExpress.XtraEditors.SimpleButton>(explorer, "previousButton").PerformClick();
+                explorer.Close();
+            });
+            Assert.Equal(new[] { "文件夹", "根文件夹不允许修改名称", "当前文件夹不为空，请先将文件夹清空再删除" }, boxes);
         }
 
         // D1: a file sent to another user is in his received files and in the sender's sent files.
@@ -117,51 +151,127 @@ namespace zalvaNex.Tests.Files
             Assert.False(new ClientUserManagerDoc().CheckLogin(id, "wrong"));
         }
 
-        // D3: a right ticked for a user on the users screen and saved is the one the program checks.
+        // D3: a right ticked for a user on the users screen and saved is the one the program checks;
+        // unticked and saved, it is taken away.
         [Fact]
-        public void RightSavedOnUsersScreen_IsTheOneTheProgramChecks()
+        public void RightGivenAndTakenOnUsersScreen_IsTheOneTheProgramChecks()
         {
             ClientUserManagerDoc clerk = new ClientUserManagerDoc { _UserID = "clerk" + Guid.NewGuid().ToString("N").Substring(0, 6), _UserPassword = "pw", _UserName = "서기" };
             clerk.Create(ClientDBDoc.ClientName);
+            SaveRight(clerk._UserID, "Member_Search", 1);
+            Assert.True(AuthorityAs(clerk._UserID, AuthorityCommandDoc.CommandKey.Member_Search, AuthorityCommandDoc.Commands.Read));
+            Assert.False(AuthorityAs(clerk._UserID, AuthorityCommandDoc.CommandKey.Member_Search, AuthorityCommandDoc.Commands.Delete));
+            Assert.False(AuthorityAs(clerk._UserID, AuthorityCommandDoc.CommandKey.Member_MemberInfo, AuthorityCommandDoc.Commands.Read));
+            SaveRight(clerk._UserID, "Member_Search", 0);
+            Assert.False(AuthorityAs(clerk._UserID, AuthorityCommandDoc.CommandKey.Member_Search, AuthorityCommandDoc.Commands.Read));
+        }
+
+        // The users screen as the manager opens it: the user focused, the read tick of the command
+        // set, saved with the screen's own save.
+        void SaveRight(string userId, string commandKey, int read)
+        {
             List<string> boxes = Ui.Run(() =>
             {
                 zalvaNex.User.UI.Users users = new zalvaNex.User.UI.Users();
                 users.Show();
                 var list = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(users, "focusedGrid");
-                DataTable rows = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(users, "groupRoleGrid").DataSource;
-                list.FocusedRowHandle = list.GetRowHandle(rows.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Acct"] == clerk._UserID));
+                list.FocusedRowHandle = list.LocateByValue("Acct", userId);
                 DataTable rights = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(users, "permissionGrid").DataSource;
-                rights.Rows.Cast<DataRow>().Single(r => (string)r["CommandKey"] == "Member_Search")["Use_Re"] = 1;
+                rights.Rows.Cast<DataRow>().Single(r => (string)r["CommandKey"] == commandKey)["Use_Re"] = read;
                 Ui.Call(users, "processCommand2GroupUser");
                 users.Close();
             });
             Assert.Single(boxes);
-            ClientUserDoc.UserID = clerk._UserID;
-            ClientUserDoc.IsManager = false;
-            Assert.True(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Member_Search, AuthorityCommandDoc.Commands.Read));
-            Assert.False(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Member_Search, AuthorityCommandDoc.Commands.Delete));
-            Assert.False(AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Member_MemberInfo, AuthorityCommandDoc.Commands.Read));
         }
 
-        // S5: my user info saves what I change.
+        static bool AuthorityAs(string userId, AuthorityCommandDoc.CommandKey key, AuthorityCommandDoc.Commands command)
+        {
+            ClientUserDoc.UserID = userId;
+            ClientUserDoc.IsManager = false;
+            try { return AuthorityCommandDoc.Authority(key, command); }
+            finally { ClientUserDoc.UserID = "keeper"; ClientUserDoc.IsManager = true; }
+        }
+
+        // D3: a user added with the users screen's user dialog (确定) is listed and can sign in; an
+        // ID already taken is refused with the dialog's message and the dialog stays open; the
+        // screen's delete item removes the user after asking.
         [Fact]
-        public void MyUserInfo_SavesTheNewEmail()
+        public void UserAddedOnUsersScreen_CanSignIn_ATakenIdIsRefused_AndDeleteRemovesHim()
+        {
+            string id = "u" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            List<string> boxes = Ui.Run(() =>
+            {
+                zalvaNex.User.UI.Users users = new zalvaNex.User.UI.Users();
+                users.Show();
+                foreach (int attempt in new[] { 1, 2 })
+                {
+                    zalvaNex.User.UI.User dlg = new zalvaNex.User.UI.User();
+                    dlg.Show();
+                    Ui.Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserID").Text = id;
+                    Ui.Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserPassword").Text = "pw" + attempt;
+                    Ui.Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserPassword2").Text = "pw" + attempt;
+                    Ui.Field<DevExpress.XtraEditors.TextEdit>(dlg, "textEditUserName").Text = "집사";
+                    Ui.Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkEditIsManager").Checked = false;
+                    Ui.Field<DevExpress.XtraEditors.SimpleButton>(dlg, "buttonOk").PerformClick();
+                    Assert.Equal(attempt == 1 ? DialogResult.OK : DialogResult.None, dlg.DialogResult);
+                    dlg.Close();
+                }
+                Assert.True(new ClientUserManagerDoc().CheckLogin(id, "pw1"));
+
+                Ui.Field<DevExpress.XtraBars.BarButtonItem>(users, "refreshBarItem").PerformClick();
+                var list = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(users, "focusedGrid");
+                list.FocusedRowHandle = list.LocateByValue("Acct", id);
+                Ui.Field<DevExpress.XtraBars.BarButtonItem>(users, "cbDelete").PerformClick();
+                DataTable rows = (DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(users, "groupRoleGrid").DataSource;
+                Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => (string)r["Acct"] == id);
+                users.Close();
+            });
+            Assert.Equal(2, boxes.Count);
+            Assert.Equal("", boxes[0]);
+            Assert.Contains("집사", boxes[1]);
+            Assert.False(new ClientUserManagerDoc().CheckLogin(id, "pw1"));
+        }
+
+        // S5: my user info saves what I change; two different passwords are refused with its
+        // message, and a password box typed in and cleared again keeps the stored password.
+        [Fact]
+        public void MyUserInfo_SavesTheNewEmail_AndKeepsThePasswordOfAClearedBox()
         {
             ClientUserManagerDoc me = new ClientUserManagerDoc { _UserID = "me" + Guid.NewGuid().ToString("N").Substring(0, 6), _UserPassword = "pw", _UserName = "권사" };
             me.Create(ClientDBDoc.ClientName);
-            Ui.Run(() =>
+            List<string> boxes = Ui.Run(() =>
             {
                 UserInfo info = new UserInfo();
                 info.LoadData(me._UserID);
                 info.Show();
                 UserInfoControl control = info.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<UserInfoControl>().Single();
                 Ui.Field<DevExpress.XtraEditors.TextEdit>(control, "textEmail").Text = "kwonsa@church.example";
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(control, "textPassword").Text = "new1";
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(control, "textConfirmPassword").Text = "new2";
+                Assert.False(control.UpdateData());
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(control, "textPassword").Text = "";
+                Ui.Field<DevExpress.XtraEditors.TextEdit>(control, "textConfirmPassword").Text = "";
                 Assert.True(control.UpdateData());
                 info.Close();
             });
+            Assert.Single(boxes);
             ClientUserManagerDoc stored = new ClientUserManagerDoc();
             stored.FindByUserID(me._UserID);
             Assert.Equal("kwonsa@church.example", stored._Email);
+            Assert.True(new ClientUserManagerDoc().CheckLogin(me._UserID, "pw"));
+        }
+
+        // D4: "Make A New Payment" opens the licence payment form.
+        [Fact]
+        public void PaymentSelect_NewPayment_OpensThePaymentForm()
+        {
+            List<string> boxes = Ui.Run(() =>
+            {
+                ClientPaymentSelect select = new ClientPaymentSelect();
+                select.Show();
+                Ui.Field<DevExpress.XtraEditors.SimpleButton>(select, "btnMobilePayment").PerformClick();
+            });
+            Assert.Equal(new[] { "서비스 결제" }, boxes);
         }
 
         // D4: the wizard refuses a cert code the maker does not know, with the message of that step.
