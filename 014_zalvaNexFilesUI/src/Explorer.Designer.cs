@@ -397,7 +397,7 @@ namespace zalvaNex.Files.UI
             this.myFolderGroup.Expanded = true;
             this.myFolderGroup.GroupClientHeight = 506;
             this.myFolderGroup.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.SmallIconsList;
-            this.myFolderGroup.Name = "navBarGroup1";
+            this.myFolderGroup.Name = "groupMy";
             // 
             // myFolderGroupContainer
             // 
@@ -973,6 +973,8 @@ namespace zalvaNex.Files.UI
             this.nameGridColumn.Caption = "Date";
             this.nameGridColumn.FieldName = "FileName";
             this.nameGridColumn.Name = "gridColumn5";
+            this.nameGridColumn.Visible = true;
+            this.nameGridColumn.VisibleIndex = 1;
             this.nameGridColumn.Width = 187;
             // 
             // sizeGridColumn
@@ -1058,7 +1060,7 @@ namespace zalvaNex.Files.UI
             this.splitContainer.Panel2.Controls.Add(this.buttonPanel);
             this.splitContainer.Panel2.Text = "Panel2";
             this.splitContainer.Size = new System.Drawing.Size(581, 508);
-            this.splitContainer.SplitterPosition = 757;
+            this.splitContainer.SplitterPosition = 325;
             this.splitContainer.TabIndex = 15;
             this.splitContainer.Text = "splitContainerControl1";
             // 
