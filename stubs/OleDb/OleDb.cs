@@ -68,6 +68,9 @@ namespace System.Data.OleDb
             if (Npgsql != null) { Npgsql.Close(); Npgsql.Dispose(); Npgsql = null; }
         }
 
+        // Disposing closes, as the real provider does (a using block hands the connection back).
+        protected override void Dispose(bool disposing) { if (disposing) Close(); base.Dispose(disposing); }
+
         // Base drops its connection without closing it when a command fails; this hands it back.
         ~OleDbConnection() { try { Close(); } catch (Exception) { } }
 
