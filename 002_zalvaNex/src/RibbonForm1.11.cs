@@ -176,8 +176,8 @@ namespace zalvaNex
                 {
                     Common.Biz.Lang objForm = new Common.Biz.Lang();
                     objForm.Name = "barLang";                    
-                    objForm.Text = langItem.Caption;
-                    objForm.Tag = langItem.Caption;
+                    objForm.Text = barButtonItem97.Caption;
+                    objForm.Tag = barButtonItem97.Caption;
                     objForm.MdiParent = this;
                     objForm.Show();
                 }

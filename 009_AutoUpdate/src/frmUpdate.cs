@@ -492,6 +492,8 @@ namespace AutoUpdate
 
 
             // 업데이트가 완료되면 기존의 메인프로그램 폼을 언로드한다.
+            // (남은 파일이 없으므로 종료확인창은 띄우지 않는다.)
+            showMessage = false;
             ExecuteMainUnloadForm(PathFileToRun);
             Application.Exit();
         }

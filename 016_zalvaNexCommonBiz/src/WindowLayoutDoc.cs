@@ -36,16 +36,18 @@ namespace zalvaNex.Common.Biz
 
         /// <summary>
         /// Creates the Layout folder if needed so the caller can write to the returned path at
-        /// once. For example, "CSP001" gives C:\App\Layout\CSP001.xml. A folder that cannot be
-        /// created raises an exception to the caller.
+        /// once. For example, "CSP001" gives C:\App\Layout\CSP001.xml, and "Form\View" gives
+        /// C:\App\Layout\Form\View.xml in its own folder. A folder that cannot be created raises an
+        /// exception to the caller.
         /// </summary>
         public string GetLayouPath(string layoutname)
         {
+            string dir = (this.XmlDir + layoutname).Substring(0, (this.XmlDir + layoutname).Replace("/", "\\").LastIndexOf("\\") + 1);
             try
             {
-                if (!Directory.Exists(this.XmlDir))
+                if (!Directory.Exists(dir))
                 {
-                    DirectoryInfo info = Directory.CreateDirectory(this.XmlDir);
+                    DirectoryInfo info = Directory.CreateDirectory(dir);
                 }
             }
             catch (Exception exception)

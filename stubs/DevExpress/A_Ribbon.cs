@@ -162,6 +162,8 @@ namespace DevExpress.XtraBars.Ribbon
             Height = 110;
             Controls.Add(tabs);
             Controls.Add(Toolbar.Strip);
+            // a double click on a page header minimizes the ribbon to its headers, and another brings it back
+            tabs.MouseDoubleClick += (s, e) => { if (AllowMinimizeRibbon) Minimized = !Minimized; };
             tabs.SelectedIndexChanged += (s, e) => { foreach (var g in SelectedPage?.Groups ?? new RibbonPageGroupCollection(null)) g.Fit(); if (!showing) SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
         }
         public RibbonPageCollection Pages { get; }

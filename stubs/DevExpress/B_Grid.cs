@@ -803,6 +803,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseGotFocus(EventArgs e) { GotFocus?.Invoke(this, e); }
         internal void RaiseLostFocus(EventArgs e) { LostFocus?.Invoke(this, e); }
         protected void RaiseDataSourceChanged() { DataSourceChanged?.Invoke(this, EventArgs.Empty); }
+        protected void RaiseLayout() { Layout?.Invoke(this, EventArgs.Empty); }
 
         public virtual void BeginInit() { updateCount++; }
         public virtual void EndInit() { if (updateCount > 0) updateCount--; }
@@ -1131,7 +1132,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 OnCellClick(e.RowIndex, c, MouseButtons.Left, 2);
             };
             // (widths that fill mode computes for the grid's size are not the columns' own)
-            dgv.ColumnWidthChanged += (s, e) => { if (!syncing && dgv.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill && e.Column.Tag is GridColumn c) c.SetWidthSilently(e.Column.Width); };
+            dgv.ColumnWidthChanged += (s, e) => { if (!syncing && dgv.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill && e.Column.Tag is GridColumn c) { c.SetWidthSilently(e.Column.Width); RaiseLayout(); } };
             dgv.ColumnHeaderMouseClick += (s, e) => { if (!syncing) { selected.Clear(); } };
             dgv.DataBindingComplete += (s, e) => { bool add = OptionsBehavior.AllowAddRows == DevExpress.Utils.DefaultBoolean.True && list is IBindingList b3 && b3.AllowNew; if (dgv.AllowUserToAddRows != add) dgv.AllowUserToAddRows = add; };
         }

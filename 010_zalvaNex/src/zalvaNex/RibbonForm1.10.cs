@@ -238,6 +238,9 @@ namespace zalvaNex
 
                 if (fbd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
+                    // the window is shown and painted again where the folder dialog was before the screen is copied
+                    this.Refresh();
+                    Application.DoEvents();
                     Bitmap memoryImage;
                     memoryImage = new Bitmap(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height);
                     Graphics memoryGraphics = Graphics.FromImage(memoryImage);

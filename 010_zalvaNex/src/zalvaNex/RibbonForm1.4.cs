@@ -301,8 +301,7 @@ public partial class RibbonForm1 : RibbonForm
     {
         try
         {
-            // Stores the text form of a bool, such as "True". RestoreLayout minimizes the ribbon
-            // only when the stored value equals "Checked".
+            // Stores the text form of a bool, "True" or "False", which RestoreLayout reads back.
             this.layoutDoc.XmlValue_RibbonMinimized = this.ribbonControl.Minimized.ToString();
             this.layoutDoc.WriteXml();
         }
@@ -413,8 +412,8 @@ public partial class RibbonForm1 : RibbonForm
         {
             this.layoutDoc.ReadXml();
             // The ribbon is only ever minimized here, never expanded. A stored value other than
-            // "Checked" keeps the designer state.
-            if (this.layoutDoc.XmlValue_RibbonMinimized.Equals("Checked"))
+            // "True" keeps the designer state.
+            if (this.layoutDoc.XmlValue_RibbonMinimized.Equals("True"))
             {
                 this.ribbonControl.Minimized = true;
             }

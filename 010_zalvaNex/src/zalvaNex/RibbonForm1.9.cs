@@ -30,7 +30,7 @@ namespace zalvaNex
                                                                 + groupGridView.GetType());
                 if (System.IO.File.Exists(winLayoutPath))
                 {
-                    eduGridView.RestoreLayoutFromXml(winLayoutPath);
+                    groupGridView.RestoreLayoutFromXml(winLayoutPath);
                 }
             }
             catch (Exception ex)

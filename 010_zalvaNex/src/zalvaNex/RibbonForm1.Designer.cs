@@ -23,7 +23,7 @@ namespace zalvaNex
             this.exploreSplitter = new DevExpress.XtraEditors.SplitContainerControl();
             this.explorerTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.explorerTabPage = new DevExpress.XtraTab.XtraTabPage();
-            this.eduTreeTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.groupTreeTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.groupTree = new DevExpress.XtraTreeList.TreeList();
             this.eduTreeList = new DevExpress.XtraTreeList.TreeList();
             this.groupTabControl = new DevExpress.XtraTab.XtraTabControl();
@@ -1005,14 +1005,16 @@ namespace zalvaNex
             // 
             this.explorerTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.explorerTabControl.Name = "explorerTabControl";
+            this.explorerTabControl.TabPages.Add(this.groupTreeTabPage);
             this.explorerTabControl.TabPages.Add(this.explorerTabPage);
-            this.explorerTabControl.TabPages.Add(this.eduTreeTabPage);
+            this.explorerTabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.SaveExplorerTab);
+            this.groupTreeTabPage.Name = "groupTreeTabPage";
+            this.groupTreeTabPage.Text = "그룹";
+            this.groupTreeTabPage.Controls.Add(this.groupTree);
+            // the page RestoreLayout selects again when it was the one chosen last
             this.explorerTabPage.Name = "explorerTabPage";
-            this.explorerTabPage.Text = "그룹";
-            this.explorerTabPage.Controls.Add(this.groupTree);
-            this.eduTreeTabPage.Name = "eduTreeTabPage";
-            this.eduTreeTabPage.Text = "교육";
-            this.eduTreeTabPage.Controls.Add(this.eduTreeList);
+            this.explorerTabPage.Text = "교육";
+            this.explorerTabPage.Controls.Add(this.eduTreeList);
             // 
             // groupTree, eduTreeList
             // 
@@ -1085,6 +1087,9 @@ namespace zalvaNex
             this.groupGridView.GridControl = this.gridControl;
             this.groupGridView.Name = "groupGridView";
             this.groupGridView.OptionsSelection.MultiSelect = true;
+            foreach (string field in new string[] { "Name", "status", "sex", "Position", "duty", "Job", "FolderDuty" }) this.groupGridView.Columns.AddVisible(field);
+            this.groupGridView.OptionsView.ColumnAutoWidth = false;
+            this.groupGridView.Layout += new System.EventHandler(this.OnLayoutRequested);
             this.groupGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromGrid);
             this.groupGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.SaveGroupRowChange);
             this.basketTabPage.Name = "basketTabPage";
@@ -1164,6 +1169,9 @@ namespace zalvaNex
             this.eduGridView.GridControl = this.gridControl2;
             this.eduGridView.Name = "eduGridView";
             this.eduGridView.OptionsSelection.MultiSelect = true;
+            foreach (string field in new string[] { "membername", "gender", "duty", "mobilephone", "folderduty", "etc1", "etc2", "etc3", "isfinished" }) this.eduGridView.Columns.AddVisible(field);
+            this.eduGridView.OptionsView.ColumnAutoWidth = false;
+            this.eduGridView.Layout += new System.EventHandler(this.OnSaveMemberLayoutEvent);
             this.eduGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromEduGrid);
             this.eduGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.SaveEduRowChange);
             // 
@@ -1182,6 +1190,7 @@ namespace zalvaNex
             this.Text = "zalvaNex";
             this.Load += new System.EventHandler(this.HandleFormLoad);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SaveLayoutOnClose);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnMainFormKeyDown);
             this.ribbonControl.MinimizedChanged += new System.EventHandler(this.SaveRibbonState);
             this.ResumeLayout(false);
@@ -1197,7 +1206,7 @@ namespace zalvaNex
         private DevExpress.XtraEditors.SplitContainerControl exploreSplitter;
         private DevExpress.XtraTab.XtraTabControl explorerTabControl;
         private DevExpress.XtraTab.XtraTabPage explorerTabPage;
-        private DevExpress.XtraTab.XtraTabPage eduTreeTabPage;
+        private DevExpress.XtraTab.XtraTabPage groupTreeTabPage;
         private DevExpress.XtraTreeList.TreeList groupTree;
         private DevExpress.XtraTreeList.TreeList eduTreeList;
         private DevExpress.XtraTab.XtraTabControl groupTabControl;

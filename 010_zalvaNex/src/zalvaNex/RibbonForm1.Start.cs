@@ -108,6 +108,23 @@ namespace zalvaNex
         }
 
         /// <summary>
+        /// Saves the explorer page chosen, which RestoreLayout reads back (as 002's OnTabPageChanged
+        /// saves it).
+        /// </summary>
+        void SaveExplorerTab(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            try
+            {
+                layoutDoc.XmlValue_Explorer = e.Page.Name;
+                layoutDoc.WriteXml();
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+            }
+        }
+
+        /// <summary>
         /// Fills the explorer pane after sign-in: the group tree and the course tree.
         /// </summary>
         void paneLoad()
