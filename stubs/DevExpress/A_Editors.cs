@@ -138,7 +138,7 @@ namespace DevExpress.XtraEditors
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         int wanted = -1;
         // Kept until the container is large enough to take it.
-        public int SplitterPosition { get { return SplitterDistance; } set { wanted = value; TryApply(); } }
+        public int SplitterPosition { get { return wanted > 0 ? wanted : SplitterDistance; } set { wanted = value; TryApply(); } }
         void TryApply()
         {
             int size = Orientation == Orientation.Vertical ? Width : Height;
@@ -415,6 +415,8 @@ namespace DevExpress.XtraEditors
                     Width = b.Width > 0 ? b.Width : 20,
                     Text = !string.IsNullOrEmpty(b.Caption) ? b.Caption : ButtonText(b.Kind),
                     Image = b.Image, Enabled = b.Enabled, Tag = b, TabStop = false,
+                    // (a caption in the editor's usual 20 pixels shows only in a smaller font)
+                    Font = new Font(Font.FontFamily, 7f),
                 };
                 if (!string.IsNullOrEmpty(b.Caption)) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(b.Caption, Font).Width + 8);
                 btn.Click += (s, e) => PerformClick(b);

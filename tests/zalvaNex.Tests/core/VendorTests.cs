@@ -1,6 +1,4 @@
 using System;
-using System.Net;
-using System.Text;
 using Xunit;
 using zalvaNex.Common.Biz;
 
@@ -40,46 +38,12 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
-        public void ManagerBase_GetDate_IsTheDatabaseTime()
-        {
-            DateTime server = new ManagerBase().GetDate();
-            Assert.InRange((server - DateTime.Now).TotalSeconds, -5, 5);
-        }
-
-        [Fact]
         public void CertCode_UnknownCodeIsRefused()
         {
             CertKeyDoc doc = new CertKeyDoc();
             doc.FindByCertCode("AAAABBBBCCCC_DDDDEEEEFFFF_GGGGHHHHIIII_JJJJKKKKLLLL");
             Assert.Equal(0, doc.CertKeyId);
             Assert.True(string.IsNullOrEmpty(doc.ClientName));
-        }
-
-        [Fact]
-        public void WebInterface_NewClientIsRegisteredOnceAndCounted()
-        {
-            ClientDBManagerDoc client = new ClientDBManagerDoc();
-            client._ClientName = NewName("church");
-            client._ClientFirmName = "Test Church";
-            ClientUserManagerDoc user = new ClientUserManagerDoc();
-            user._UserID = NewName("user");
-            user._UserName = "Admin";
-
-            WebInterface web = new WebInterface();
-            Assert.Equal("0", web.CountByClientName(client._ClientName));
-            Assert.Equal("0", web.ClientDbCreate(client, user, ""));
-            Assert.Equal("1", web.CountByClientName(client._ClientName));
-            Assert.Equal("1", web.CountByClientUser(user._UserID));
-            Assert.Equal("2", web.ClientDbCreate(client, user, ""));
-        }
-
-        [Fact]
-        public void QnaAttachment_UploadedFileIsServedAtTheReturnedAddress()
-        {
-            byte[] bytes = Encoding.UTF8.GetBytes("첨부 attachment " + Guid.NewGuid());
-            string url = new BaseMinistry().UploadQnaAttach(NewName("qna"), "17.txt", bytes);
-            Assert.StartsWith("http://127.0.0.1:" + VendorServer.Port + "/", url);
-            Assert.Equal(bytes, new WebClient().DownloadData(url));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -92,6 +93,30 @@ namespace zalvaNex.Tests.Programs
             finally
             {
                 File.Delete(published);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void Updater_WithNothingNewer_EndsByItself()
+        {
+            // zalvaNexUpgrader.exe started as the main program starts it, from a folder of its own whose
+            // settings name the vendor stand-in; with nothing newer there it closes without a question
+            string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string testDir = Path.GetDirectoryName(typeof(frmUpdate).Assembly.Location);
+            foreach (string file in new[] { "zalvaNexUpgrader.exe", "DevExpress.StandIn.dll" })
+                File.Copy(Path.Combine(testDir, file), Path.Combine(dir, file));
+            File.WriteAllText(Path.Combine(dir, "zalvaNexUpgrader.exe.config"), "<configuration><appSettings><add key=\"UpdateUrl\" value=\"http://127.0.0.1:"
+                + VendorServer.Port + "/update\" /></appSettings></configuration>");
+            Process updater = Process.Start(new ProcessStartInfo("mono", "zalvaNexUpgrader.exe SHOW") { WorkingDirectory = dir, UseShellExecute = false });
+            try
+            {
+                Assert.True(updater.WaitForExit(60000), "the updater is still open");
+            }
+            finally
+            {
+                if (!updater.HasExited) updater.Kill();
                 Directory.Delete(dir, true);
             }
         }

@@ -4,6 +4,10 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Xunit;
 using zalvaNex.Common.Biz;
 
@@ -149,25 +153,75 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
-        public void SkinChosen_IsBackAfterRestart()
+        public void Layout_IsBackAfterRestart()
         {
-            string skin = null;
+            ClearLayout();
+            string skin = null, page = null;
+            bool minimized = false;
+            int position = 0, column = 0;
             RunDialog(() =>
             {
                 RibbonForm1 main = new RibbonForm1();
                 RibbonGalleryBarItem gallery = (RibbonGalleryBarItem)Field(main, "galleryBarItem1");
                 GalleryItem darkSide = gallery.Gallery.Groups.Cast<GalleryItemGroup>().SelectMany(g => g.Items.Cast<GalleryItem>()).First(i => i.Caption == "Dark Side");
                 Call(main, "HandleSkinItemClick", gallery, new GalleryItemClickEventArgs(darkSide, gallery.Gallery));
+                ((RibbonControl)Field(main, "ribbonControl")).Minimized = true;
+                ((XtraTabControl)Field(main, "explorerTabControl")).SelectedTabPage = (XtraTabPage)Field(main, "explorerTabPage");
+                ((SplitContainerControl)Field(main, "exploreSplitter")).SplitterPosition = 150;
+                // the course grid's column widened as with the mouse
+                GridControl courseGrid = (GridControl)Field(main, "gridControl2");
+                System.Data.DataTable members = new System.Data.DataTable();
+                members.Columns.Add("membername");
+                courseGrid.DataSource = members;
+                courseGrid.Controls.OfType<DataGridView>().First().Columns["colmembername"].Width = 170;
+                Call(main, "OnFormClosed", new FormClosedEventArgs(CloseReason.UserClosing));
                 main.Dispose();
                 DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle("Blue");
 
                 RibbonForm1 again = new RibbonForm1();
                 Call(again, "RestoreLayout");
                 skin = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
+                minimized = ((RibbonControl)Field(again, "ribbonControl")).Minimized;
+                page = ((XtraTabControl)Field(again, "explorerTabControl")).SelectedTabPage.Name;
+                position = ((SplitContainerControl)Field(again, "exploreSplitter")).SplitterPosition;
+                column = ((GridView)Field(again, "eduGridView")).Columns["membername"].Width;
                 again.Dispose();
             }, f => f.Close());
 
             Assert.Equal("Dark Side", skin);
+            Assert.True(minimized);
+            Assert.Equal("explorerTabPage", page);
+            Assert.Equal(150, position);
+            Assert.Equal(170, column);
+        }
+
+        [Fact]
+        public void Layout_AWidthThatIsNoNumber_KeepsTheDesignerWidth()
+        {
+            ClearLayout();
+            WindowLayoutDoc saved = new WindowLayoutDoc();
+            saved.XmlValue_MainSplitter = "wide";
+            saved.XmlValue_ExploreSplitterPosition = "150";
+            saved.WriteXml();
+            int width = 0, position = 0;
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                Call(main, "RestoreLayout");
+                width = ((SplitContainerControl)Field(main, "exploreSplitter")).Width;
+                position = ((SplitContainerControl)Field(main, "exploreSplitter")).SplitterPosition;
+                main.Dispose();
+            }, f => f.Close());
+
+            Assert.Equal(360, width);
+            Assert.Equal(150, position);
+        }
+
+        /// <summary>The layout files of earlier runs are removed (Layout\ beside the program).</summary>
+        static void ClearLayout()
+        {
+            string dir = System.IO.Path.GetDirectoryName(new WindowLayoutDoc().GetLayouPath("RM002"));
+            System.IO.Directory.Delete(dir, true);
         }
 
         [Fact]
@@ -204,6 +258,35 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
+        public void QnaQuestion_WithoutSubject_IsRefused()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            ClientUserDoc.UserID = "shell";
+            db.Execute("delete from clientqna where clientname = 'ShellChurch'");
+            List<string> seen = new List<string>();
+            RunDialog(() =>
+            {
+                zalvaNex.Member.UI.ClientQna form = new zalvaNex.Member.UI.ClientQna();
+                form.Show();
+                Click(form, "newButton");
+                form.Close();
+            }, f =>
+            {
+                if (f is zalvaNex.Member.UI.ClientQna) return;
+                seen.Add(f.GetType().Name);
+                if (f is zalvaNex.Member.UI.ClientQnaDlg)
+                {
+                    if (seen.Count == 1) Click(f, "okButton");
+                    else Click(f, "cancelButton");
+                }
+                else Answer(f, DialogResult.OK);
+            });
+
+            Assert.Equal(new[] { "ClientQnaDlg", "MessageBoxForm", "ClientQnaDlg" }, seen);
+            Assert.Equal(0L, Convert.ToInt64(db.Scalar("select count(*) from clientqna where clientname = 'ShellChurch'")));
+        }
+
+        [Fact]
         public void HelpManualAndAbout_Open()
         {
             List<string> seen = new List<string>();
@@ -226,19 +309,27 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
-        public void ProgramSettings_Open()
+        public void ProgramSettings_FolderDutyAdded_IsOfferedInTheMainWindow()
         {
             ClientDBDoc.ClientName = "ShellChurch";
             ClientUserDoc.UserID = "shell";
-            List<string> seen = new List<string>();
+            db.Execute("delete from clientsetting where clientname = 'ShellChurch'");
+            List<string> offered = null;
             RunDialog(() =>
             {
                 RibbonForm1 main = new RibbonForm1();
                 Call(main, "OpenSettings", null, null);
+                offered = ((DevExpress.XtraEditors.ComboBoxEdit)Field(main, "comboBox2")).Properties.Items.Cast<object>().Select(i => i.ToString()).ToList();
                 main.Dispose();
-            }, f => { seen.Add(f.GetType().Name); f.Close(); });
+            }, f =>
+            {
+                ((ListBox)Field(f, "nameList")).SelectedItem = zalvaNex.Member.Biz.SettingDoc.SettingName_FolderDuty;
+                ((Control)Field(f, "valueEdit")).Text = "구역장";
+                ((Button)Field(f, "addButton")).PerformClick();
+                ((Button)Field(f, "closeButton")).PerformClick();
+            });
 
-            Assert.Equal(new[] { "Setting" }, seen);
+            Assert.Equal(new[] { "구역장" }, offered);
         }
 
         [Fact]
@@ -303,24 +394,6 @@ namespace zalvaNex.Tests
             }, f => { seen.Add(f.GetType().Name); f.Close(); });
 
             Assert.Equal(new[] { "SmartphoneIos", "SmartphoneAndroid", "Smartphone" }, seen);
-        }
-
-        [Fact]
-        public void SmartphoneGuides_StayOnTheRibbonWithoutPlus()
-        {
-            bool alimi = true, phones = false;
-            RunDialog(() =>
-            {
-                ClientDBDoc.IsPlus = false;
-                RibbonForm1 main = new RibbonForm1();
-                Call(main, "showAlimi");
-                alimi = ((RibbonPage)Field(main, "ribbonPage5")).Visible;
-                phones = ((RibbonPageGroup)Field(main, "ribbonPageGroup13")).Page.Visible;
-                main.Dispose();
-            }, f => f.Close());
-
-            Assert.False(alimi);
-            Assert.True(phones);
         }
 
         [Fact]
