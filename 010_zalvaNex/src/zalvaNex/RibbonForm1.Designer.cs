@@ -115,6 +115,7 @@ namespace zalvaNex
             this.event1Item = new DevExpress.XtraBars.BarButtonItem();
             this.taxMemberItem = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
+            this.messageUserResultItem = new DevExpress.XtraBars.BarButtonItem();
             this.messageListItem = new DevExpress.XtraBars.BarListItem();
             this.paymentMessageItem = new DevExpress.XtraBars.BarButtonItem();
             this.chargeListItem = new DevExpress.XtraBars.BarButtonItem();
@@ -266,6 +267,7 @@ namespace zalvaNex
             this.ribbonPageGroup14.Name = "ribbonPageGroup14";
             this.ribbonPageGroup14.Text = "문자";
             this.ribbonPageGroup14.ItemLinks.Add(this.barButtonItem12);
+            this.ribbonPageGroup14.ItemLinks.Add(this.messageUserResultItem);
             this.ribbonPageGroup14.ItemLinks.Add(this.messageListItem);
             this.ribbonPageGroup14.ItemLinks.Add(this.paymentMessageItem);
             this.ribbonPageGroup14.ItemLinks.Add(this.chargeListItem);
@@ -587,6 +589,13 @@ namespace zalvaNex
             this.barButtonItem12.Name = "barButtonItem12";
             this.ribbonControl.Items.Add(this.barButtonItem12);
             this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenMessageResult);
+            // 
+            // messageUserResultItem (002's results per user)
+            // 
+            this.messageUserResultItem.Caption = "사용자별 결과";
+            this.messageUserResultItem.Name = "messageUserResultItem";
+            this.ribbonControl.Items.Add(this.messageUserResultItem);
+            this.messageUserResultItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunOtherForNonBlessUser);
             // 
             // messageListItem
             // 
@@ -1287,6 +1296,7 @@ namespace zalvaNex
         private DevExpress.XtraBars.BarButtonItem taxMemberItem;
         private DevExpress.XtraBars.BarListItem messageListItem;
         private DevExpress.XtraBars.BarButtonItem paymentMessageItem;
+        private DevExpress.XtraBars.BarButtonItem messageUserResultItem;
         private DevExpress.XtraBars.BarButtonItem chargeListItem;
         private DevExpress.XtraBars.BarButtonItem messagePhoneItem;
         private DevExpress.XtraBars.BarButtonItem alimiMsgButton;
