@@ -79,7 +79,7 @@ namespace zalvaNex
                 {
                     return;
                 }
-                this.ShowGroupTreeMenu(new Point(e.X, e.Y));
+                this.contextMenuGroup(new Point(e.X, e.Y));
             }
             catch (System.Exception ex)
             {
@@ -95,7 +95,7 @@ namespace zalvaNex
                 {
                     return;
                 }
-                this.ShowMemberTreeMenu(new Point(e.X, e.Y));
+                this.contextMenuMember(new Point(e.X, e.Y));
             }
             catch (System.Exception ex)
             {
@@ -111,7 +111,7 @@ namespace zalvaNex
                 {
                     return;
                 }
-                this.ShowDepartmentTreeMenu(new Point(e.X, e.Y));
+                this.contextMenuFiles(new Point(e.X, e.Y));
             }
             catch (System.Exception ex)
             {

@@ -110,6 +110,35 @@ namespace zalvaNex.Member.Biz
             return ds;
         }
 
+        /// <summary>Adds the course under ParentID (0: a top course) for the client and sets ID.</summary>
+        public void Create()
+        {
+            try
+            {
+                OpenDB();
+                InitSqlCommand();
+                Command.CommandText = "INSERT INTO Edu (ClientName, ParentID, Name, Startdt, Enddt, Comment, CrWorkerMemberID, CrUserID, UpWorkerMemberID, UpUserID) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ParentID", ParentID);
+                Command.Parameters.AddWithValue("@Name", Name);
+                Command.Parameters.AddWithValue("@Startdt", Startdt);
+                Command.Parameters.AddWithValue("@Enddt", Enddt);
+                Command.Parameters.AddWithValue("@Comment", Comment);
+                Command.Parameters.AddWithValue("@CrWorkerMemberID", CrWorkerMemberID);
+                Command.Parameters.AddWithValue("@CrUserID", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
+                ExecuteNonQuery();
+                Command.Parameters.Clear();
+                Command.CommandText = "SELECT @@IDENTITY";
+                ID = Convert.ToInt32(ExecuteScalar());
+            }
+            finally
+            {
+                CloseDB();
+            }
+        }
+
         public void Update()
         {
             try

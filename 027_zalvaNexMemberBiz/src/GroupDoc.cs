@@ -372,7 +372,7 @@ namespace zalvaNex.Member.Biz
             {
                 OpenDB();
                 InitSqlCommand();
-                string[] rows = datas.Split('§');
+                string[] rows = datas.Split(',');
                 for (int i = 0; i < rows.Length;i++ )
                 {
                     if (string.IsNullOrWhiteSpace(rows[i]))

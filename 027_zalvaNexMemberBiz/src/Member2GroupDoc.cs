@@ -117,6 +117,31 @@ namespace zalvaNex.Member.Biz
             return ds;
         }
 
+        /// <summary>
+        /// The group's member rows as the main window's group grid reads them back: the
+        /// Member2Group row (GroupID, MemberID, FolderDuty, RowIndex, Etc1-3, for Row2Doc and the
+        /// row moves) with the member's name and mobile phone (for the message screen).
+        /// </summary>
+        public DataSet FindMembersByGroupID()
+        {
+            DataSet ds;
+            try
+            {
+                base.OpenDB();
+                base.InitSqlCommand();
+                base.Command.CommandText = "SELECT b.GroupID, b.MemberID, a.MemberName, a.MobilePhone, a.Duty, b.FolderDuty, b.RowIndex, b.Etc1, b.Etc2, b.Etc3 " +
+                                           "FROM B003_Member AS a INNER JOIN Member2Group AS b ON a.MemberID = b.MemberID " +
+                                           "WHERE b.Deleted = 0 AND a.Deleted = 0 AND b.GroupID = ? ORDER BY b.RowIndex, a.MemberName";
+                base.Command.Parameters.AddWithValue("@GroupID", GroupID);
+                ds = base.ExecuteDataSet();
+            }
+            finally
+            {
+                base.CloseDB();
+            }
+            return ds;
+        }
+
         public DataSet FindByMemberID()
         {
             DataSet ds;

@@ -3,7 +3,9 @@ namespace zalvaNex.Member.Biz
     /// <summary>
     /// SQL text and column names read by MemberPhotoDoc and SearchDoc (named after the statements
     /// they hold). The search pieces are joined by SearchDoc.Search: prefix + client name + where +
-    /// field + value begin + value + value end; the two ? take Deleted and the client name.
+    /// field + value begin + value + value end; the two ? take Deleted and the client name. The
+    /// fields callers search by are columns of the inner select: the member's own, Name, All, and
+    /// the names the group screens use (教友編號 for the member number, Details as All).
     /// </summary>
     public static class Sql
     {
@@ -52,7 +54,8 @@ namespace zalvaNex.Member.Biz
 
         private const string SearchFrom =
             "SELECT * FROM (SELECT M.*, M.MemberName AS Name, " +
-            "CONCAT_WS(' ', M.MemberName, M.MemberNo, M.MobilePhone, M.Email, M.Job, M.Car) AS All " +
+            "CONCAT_WS(' ', M.MemberName, M.MemberNo, M.MobilePhone, M.Email, M.Job, M.Car) AS All, " +
+            "M.MemberNo AS 教友編號, CONCAT_WS(' ', M.MemberName, M.MemberNo, M.MobilePhone, M.Email, M.Job, M.Car) AS Details " +
             "FROM B003_Member M WHERE M.Deleted = CAST(? AS INTEGER) AND M.ChurchSeq = ?) AS M ";
         public const string Member_Search_Select_Member_By_ST_SearchStr_Where = SearchFrom + "WHERE M.";
         public const string Member_Search_Select_Member_By_ST_SearchStr = SearchFrom + "WHERE M.ChurchSeq = '";

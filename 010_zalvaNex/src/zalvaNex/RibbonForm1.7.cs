@@ -117,8 +117,10 @@ namespace zalvaNex {
                 frm.Text = frm.Text;
                 frm.Tag = frm.Text;
                 // The education list receives the descendants of the node focused in the education
-                // tree, so the list reflects whatever node was selected when the item was clicked.
-                frm.DescendantNodes = this.treeManager.getDescendant(this.eduTreeList.FocusedNode);
+                // tree, so the list reflects whatever node was selected when the item was clicked;
+                // with no course in the tree it opens empty.
+                if (this.eduTreeList.FocusedNode != null)
+                    frm.DescendantNodes = this.treeManager.getDescendant(this.eduTreeList.FocusedNode);
                 frm.setEduDoc = this.eduDoc;
                 frm.SelectTab = EduList.SelectedTab.Education;
                
@@ -148,8 +150,9 @@ namespace zalvaNex {
                 frm.Tag = frm.Text;
                 frm.SelectTab = GroupList.SelectedTab.Group;
                 // The group list is limited to the descendants of the focused group tree node at
-                // click time.
-                frm.DescendantNodes = this.treeManager.getDescendant(this.groupTree.FocusedNode);
+                // click time; with no group in the tree it opens empty.
+                if (this.groupTree.FocusedNode != null)
+                    frm.DescendantNodes = this.treeManager.getDescendant(this.groupTree.FocusedNode);
                 frm.setGroupDoc = this.groupDoc;
                 frm.MdiParent = this;
                 frm.Show();
@@ -511,13 +514,11 @@ namespace zalvaNex {
         }
 
         /// <summary>
-        /// Accepts drops that carry text-format data, then reads the payload back as an int array
-        /// of member ids; a payload that is not an int array arrives as null through the "as" cast
-        /// and is passed on to LoadMembersByIds unchanged.
+        /// Accepts drops that carry member ids (an int[]) and hands them to LoadMembersByIds.
         /// </summary>
         private void HandleFileDrop(object sender, System.Windows.Forms.DragEventArgs e)
         {
-            if (e.Data.GetDataPresent(DataFormats.Text))
+            if (e.Data.GetDataPresent("System.Int32[]"))
             {
                 try
                 {
@@ -528,9 +529,9 @@ namespace zalvaNex {
                     int[] indexs = new int[] { };
 
 
-                    if (e.Data.GetDataPresent(DataFormats.Text))
+                    if (e.Data.GetDataPresent("System.Int32[]"))
                     {
-                        indexs = e.Data.GetData(DataFormats.Text) as int[];
+                        indexs = e.Data.GetData("System.Int32[]") as int[];
                         this.LoadMembersByIds(indexs);
 
                     }

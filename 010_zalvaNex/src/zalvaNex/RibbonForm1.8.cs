@@ -38,9 +38,9 @@ namespace zalvaNex
                     for (int i = 0; i < rowidx.Length; i++)
                     {
                         DataRow[] row;
-                        // The filter is built as "M1=<id>", so M1 must be a numeric column holding
-                        // the member id; a matching row means that member is already in the set.
-                        row = dataSetFive.Tables[0].Select("M1" + "=" + rowidx[i]);
+                        // The filter is built as "MemberID=<id>"; a matching row means that member
+                        // is already in the set.
+                        row = dataSetFive.Tables[0].Select("MemberID" + "=" + rowidx[i]);
                         if (row.Length > 0) continue;
                         // Ids are joined with a trailing comma, e.g. {3, 7} becomes "3,7,", and
                         // FindByMemberIDs receives that form as is.
@@ -101,9 +101,9 @@ namespace zalvaNex
         {
             try
             {
-                // Only drags carrying a TreeList under this exact format name get the Move effect;
-                // any other data leaves the effect unchanged.
-                if (e.Data.GetDataPresent("DevExpress.XtraTreeList.v16.2.TreeList"))
+                // Only drags carrying member IDs (an int[], as the member grids drag them) get the
+                // Move effect; any other data leaves the effect unchanged.
+                if (e.Data.GetDataPresent("System.Int32[]"))
                 {
                     Cursor = Cursors.Hand;
                     e.Effect = DragDropEffects.Move;
@@ -261,16 +261,16 @@ namespace zalvaNex
                 string rowindex1 = "";
 
                 // Every root node of eduTreeList is walked, and the row-index strings of each node
-                // and its descendants are concatenated before a single RowIndexUpdate call.
+                // and its descendants are joined by commas before a single RowIndexUpdate call.
                 IEnumerator iEnum1 = eduTreeList.Nodes.GetEnumerator();
                 while (iEnum1.MoveNext())
                 {
-                    rowindex1 += treeManager.getDescendant(((TreeListNode)iEnum1.Current));
+                    rowindex1 += treeManager.getDescendant(((TreeListNode)iEnum1.Current)) + ",";
                 }
 
                 // The tree order is written to the store first so that Reload reads back the
                 // updated order.
-                groupDoc.RowIndexUpdate(rowindex1);
+                eduDoc.RowIndexUpdate(rowindex1);
 
 
                 Reload();
@@ -298,7 +298,7 @@ namespace zalvaNex
                 IEnumerator iEnum = groupTree.Nodes.GetEnumerator();
                 while (iEnum.MoveNext())
                 {
-                    rowindex += treeManager.getDescendant(((TreeListNode)iEnum.Current));
+                    rowindex += treeManager.getDescendant(((TreeListNode)iEnum.Current)) + ",";
                 }
 
                 groupDoc.RowIndexUpdate(rowindex);

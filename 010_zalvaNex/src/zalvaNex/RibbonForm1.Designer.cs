@@ -29,6 +29,7 @@ namespace zalvaNex
             this.groupTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.groupTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.basketTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.basketTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.groupGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.memberSearchEdit = new DevExpress.XtraEditors.TextEdit();
@@ -452,16 +453,16 @@ namespace zalvaNex
             this.ribbonControl.Items.Add(this.preachItem);
             this.preachItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenPreachList);
             // 
-            // groupRefreshItem
+            // groupRefreshItem: its handler walks the course tree (eduTreeList)
             // 
-            this.groupRefreshItem.Caption = "그룹 순서 저장";
+            this.groupRefreshItem.Caption = "교육 순서 저장";
             this.groupRefreshItem.Name = "groupRefreshItem";
             this.ribbonControl.Items.Add(this.groupRefreshItem);
             this.groupRefreshItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGroupTreeRefreshClick);
             // 
-            // departmentRefreshItem
+            // departmentRefreshItem: its handler walks the group tree
             // 
-            this.departmentRefreshItem.Caption = "부서 순서 저장";
+            this.departmentRefreshItem.Caption = "그룹 순서 저장";
             this.departmentRefreshItem.Name = "departmentRefreshItem";
             this.ribbonControl.Items.Add(this.departmentRefreshItem);
             this.departmentRefreshItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDepartmentTreeRefreshClick);
@@ -988,15 +989,17 @@ namespace zalvaNex
             this.contextMenu.ItemLinks.Add(this.memberInfoItem);
             this.contextMenu.ItemLinks.Add(this.groupListItem);
             // 
-            // exploreSplitter: the group and course trees above, the member grids below
-            // (groupTabControl and eduTabControl are put in Panel2 by the constructor)
+            // exploreSplitter: the group and course trees above with the member basket under them,
+            // the member grids below (groupTabControl and eduTabControl are put in Panel2 by the
+            // constructor), so members are dragged between a grid, the basket and a tree
             // 
             this.exploreSplitter.Dock = System.Windows.Forms.DockStyle.Left;
             this.exploreSplitter.Horizontal = false;
             this.exploreSplitter.Name = "exploreSplitter";
             this.exploreSplitter.Width = 360;
             this.exploreSplitter.Panel1.Controls.Add(this.explorerTabControl);
-            this.exploreSplitter.SplitterPosition = 220;
+            this.exploreSplitter.Panel1.Controls.Add(this.basketTabControl);
+            this.exploreSplitter.SplitterPosition = 460;
             this.mainSplitter.Dock = System.Windows.Forms.DockStyle.Left;
             this.mainSplitter.Name = "mainSplitter";
             this.mainSplitter.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.SaveSplitterPosition);
@@ -1026,6 +1029,9 @@ namespace zalvaNex
             this.groupTree.AllowDrop = true;
             this.groupTree.DragDrop += new System.Windows.Forms.DragEventHandler(this.GroupTreeDragDrop);
             this.groupTree.DragOver += new System.Windows.Forms.DragEventHandler(this.GroupTreeDragOver);
+            this.groupTree.OptionsBehavior.DragNodes = true;
+            this.groupTree.DragObjectStart += new DevExpress.XtraTreeList.DragObjectStartEventHandler(this.OnTreeDragStart);
+            this.groupTree.DragObjectDrop += new DevExpress.XtraTreeList.DragObjectDropEventHandler(this.ResetCursorAfterDrop);
             this.eduTreeList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.eduTreeList.Name = "eduTreeList";
             this.eduTreeList.KeyFieldName = "ID";
@@ -1037,6 +1043,10 @@ namespace zalvaNex
             this.eduTreeList.AllowDrop = true;
             this.eduTreeList.DragDrop += new System.Windows.Forms.DragEventHandler(this.EduTreeDragDrop);
             this.eduTreeList.DragOver += new System.Windows.Forms.DragEventHandler(this.EduTreeDragOver);
+            this.eduTreeList.OptionsBehavior.DragNodes = true;
+            this.eduTreeList.DragObjectStart += new DevExpress.XtraTreeList.DragObjectStartEventHandler(this.OnTreeDragStart);
+            this.eduTreeList.DragObjectDrop += new DevExpress.XtraTreeList.DragObjectDropEventHandler(this.ResetCursorAfterDrop);
+            this.eduTreeList.AfterDragNode += new DevExpress.XtraTreeList.AfterDragNodeEventHandler(this.RefreshGroupRowIndex);
             // 
             // the names the 002 handlers give these controls
             // 
@@ -1048,11 +1058,14 @@ namespace zalvaNex
             this.galleryBarItem = this.galleryBarItem1;
             this.member2GroupDoc = this.memberGroupLink;
             // 
-            // groupTabControl: the focused group's members, and the member basket
+            // groupTabControl: the focused group's members; basketTabControl: the member basket
             // 
             this.groupTabControl.Name = "groupTabControl";
             this.groupTabControl.TabPages.Add(this.groupTabPage);
-            this.groupTabControl.TabPages.Add(this.basketTabPage);
+            this.basketTabControl.Name = "basketTabControl";
+            this.basketTabControl.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.basketTabControl.Height = 220;
+            this.basketTabControl.TabPages.Add(this.basketTabPage);
             this.groupTabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.SaveExplorerGroupTab);
             this.groupTabPage.Name = "groupTabPage";
             this.groupTabPage.Text = "그룹 교인";
@@ -1086,6 +1099,8 @@ namespace zalvaNex
             this.groupGridView.Name = "groupGridView";
             this.groupGridView.OptionsSelection.MultiSelect = true;
             this.groupGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromGrid);
+            this.groupGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CaptureMemberGridHit);
+            this.groupGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
             this.groupGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.SaveGroupRowChange);
             this.basketTabPage.Name = "basketTabPage";
             this.basketTabPage.Text = "바구니";
@@ -1112,6 +1127,8 @@ namespace zalvaNex
             this.gridView3.Name = "gridView3";
             this.gridView3.OptionsSelection.MultiSelect = true;
             this.gridView3.DoubleClick += new System.EventHandler(this.OnMemberRowFocused);
+            this.gridView3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnGridMouseDownCaptureHit);
+            this.gridView3.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
             // 
             // eduTabControl: the focused course, its details and members
             // 
@@ -1165,6 +1182,8 @@ namespace zalvaNex
             this.eduGridView.Name = "eduGridView";
             this.eduGridView.OptionsSelection.MultiSelect = true;
             this.eduGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromEduGrid);
+            this.eduGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CaptureMemberGridHit);
+            this.eduGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
             this.eduGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.SaveEduRowChange);
             // 
             // RibbonForm1
@@ -1203,6 +1222,7 @@ namespace zalvaNex
         private DevExpress.XtraTab.XtraTabControl groupTabControl;
         private DevExpress.XtraTab.XtraTabPage groupTabPage;
         private DevExpress.XtraTab.XtraTabPage basketTabPage;
+        private DevExpress.XtraTab.XtraTabControl basketTabControl;
         private DevExpress.XtraGrid.GridControl gridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView groupGridView;
         private DevExpress.XtraEditors.TextEdit memberSearchEdit;

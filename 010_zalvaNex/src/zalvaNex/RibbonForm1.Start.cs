@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 
 using zalvaNex.Common.Biz;
+using zalvaNex.Member.Biz;
 
 namespace zalvaNex
 {
@@ -108,12 +109,15 @@ namespace zalvaNex
         }
 
         /// <summary>
-        /// Fills the explorer pane after sign-in: the group tree and the course tree.
+        /// Fills the explorer pane after sign-in: the group tree, the course tree and the empty
+        /// member basket (the member table's columns, which its 문자 button copies).
         /// </summary>
         void paneLoad()
         {
             InitDepTree();
             eduTreeList.DataSource = eduDoc.FindByAll().Tables[0];
+            dataSetFive = memberDoc.FindByMemberIDs("0");
+            gridControl3.DataSource = dataSetFive.Tables[0];
         }
 
         /// <summary>
@@ -124,9 +128,14 @@ namespace zalvaNex
             ribbonPage5.Visible = ClientDBDoc.IsPlus;
         }
 
+        /// <summary>
+        /// The group tree in its saved order (RowIndex, written by 그룹 순서 저장).
+        /// </summary>
         void InitDepTree()
         {
-            groupTree.DataSource = groupDoc.FindByAll().Tables[0];
+            DataTable groups = groupDoc.FindByAll().Tables[0];
+            groups.DefaultView.Sort = "RowIndex";
+            groupTree.DataSource = groups;
         }
 
         void Reload()
@@ -188,16 +197,52 @@ namespace zalvaNex
             OpenEduList(this, null);
         }
 
+        /// <summary>
+        /// The group's members in the group grid; the set is kept as the one the 문자 button
+        /// copies the chosen rows from (SendContactMessage).
+        /// </summary>
         void OpenGroupMemberData(int groupId)
         {
             memberGroupLink.GroupID = groupId;
-            gridControl.DataSource = memberGroupLink.FindByGroupID().Tables[0];
+            attendanceDataSet = memberGroupLink.FindMembersByGroupID();
+            gridControl.DataSource = attendanceDataSet.Tables[0];
         }
 
+        /// <summary>
+        /// The course's members in the course grid, kept for its 문자 button (SendPreachMessage).
+        /// </summary>
         void OpenEduMemberData(int eduId)
         {
             member2EduDoc.EduID = eduId;
-            gridControl2.DataSource = member2EduDoc.FindByEduID().Tables[0];
+            contactDataSet = member2EduDoc.FindByEduID();
+            gridControl2.DataSource = contactDataSet.Tables[0];
+        }
+
+        /// <summary>
+        /// The press on the group or course grid that may start dragging its members (the
+        /// basket's is OnGridMouseDownCaptureHit).
+        /// </summary>
+        void CaptureMemberGridHit(object sender, MouseEventArgs e)
+        {
+            gridHitInfo = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).CalcHitInfo(new Point(e.X, e.Y));
+        }
+
+        /// <summary>
+        /// Moving away from a row pressed in the group, course or basket grid drags the chosen
+        /// rows' MemberIDs, the int[] the group and course trees and the basket take.
+        /// </summary>
+        void StartMemberDrag(object sender, MouseEventArgs e)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
+            if (e.Button != MouseButtons.Left || gridHitInfo == null || gridHitInfo.View != view || !gridHitInfo.InRow) return;
+            Size still = SystemInformation.DragSize;
+            if (Math.Abs(e.X - gridHitInfo.HitPoint.X) <= still.Width && Math.Abs(e.Y - gridHitInfo.HitPoint.Y) <= still.Height) return;
+            int[] rows = view.GetSelectedRows();
+            int[] ids = new int[rows.Length];
+            for (int i = 0; i < rows.Length; i++)
+                ids[i] = Convert.ToInt32(view.GetDataRow(rows[i])["MemberID"]);
+            gridHitInfo = null;
+            view.GridControl.DoDragDrop(new DataObject("System.Int32[]", ids), DragDropEffects.Copy | DragDropEffects.Move);
         }
 
         /// <summary>
@@ -213,7 +258,11 @@ namespace zalvaNex
                     return;
                 }
                 if (MessageBox.Show("確定刪除群組？", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Cancel) return;
-                groupDoc.Delete();
+                else if (groupDoc.Delete() != (int)ServiceMessEnum.GROUP_DELETE_OK)
+                {
+                    XtraMessageBox.Show("您無法刪除此節點！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 groupTree.DeleteNode(groupTree.FocusedNode);
             }
             catch (Exception ex)
@@ -223,42 +272,128 @@ namespace zalvaNex
         }
 
         /// <summary>
-        /// Right-click menus of the explorer: the group and course property dialogs, and the member
-        /// record of the focused grid row.
+        /// Right-click menus of the explorer (002 names; 010 calls them ShowGroupTreeMenu,
+        /// ShowDepartmentTreeMenu and ShowMemberTreeMenu). The group tree: a new group at the top
+        /// or under the focused one, the focused group's properties (GroupProperty) and its
+        /// deletion (OpenFirstManual).
         /// </summary>
-        void ShowGroupTreeMenu(Point point)
+        void contextMenuGroup(Point point)
         {
             ContextMenuStrip menu = new ContextMenuStrip();
-            menu.Items.Add("그룹 속성", null, delegate
+            menu.Items.Add("새 그룹", null, delegate { NewGroupNode(0); });
+            if (groupTree.FocusedNode != null)
             {
-                GroupProperty dlg = new GroupProperty();
-                dlg.GroupDoc = groupDoc;
-                dlg.LoadData("그룹 속성");
-                if (dlg.ShowDialog() == DialogResult.OK) InitDepTree();
-            });
-            menu.Items.Add("그룹 삭제", null, delegate { DeleteGroupNode(groupTree, EventArgs.Empty); });
+                menu.Items.Add("하위 그룹", null, delegate { NewGroupNode(groupDoc.ID); });
+                menu.Items.Add("그룹 속성", null, delegate { ShowGroupProperty(groupDoc); });
+                menu.Items.Add("그룹 삭제", null, delegate { OpenFirstManual(groupTree, null); });
+            }
             menu.Show(groupTree, point);
+        }
+
+        /// <summary>
+        /// The course tree: a new course at the top or under the focused one, the focused
+        /// course's properties (EduProperty) and its deletion (OpenSecondManual).
+        /// </summary>
+        void contextMenuFiles(Point point)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("새 교육", null, delegate { NewEduNode(0); });
+            if (eduTreeList.FocusedNode != null)
+            {
+                menu.Items.Add("하위 교육", null, delegate { NewEduNode(eduDoc.ID); });
+                menu.Items.Add("교육 속성", null, delegate { ShowEduProperty(eduDoc); });
+                menu.Items.Add("교육 삭제", null, delegate { OpenSecondManual(eduTreeList, null); });
+            }
+            menu.Show(eduTreeList, point);
+        }
+
+        /// <summary>
+        /// The focused group's member grid: the member record and the removal from the group.
+        /// </summary>
+        void contextMenuMember(Point point)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("교인 정보", null, delegate { OpenMemberFromGrid(gridControl, EventArgs.Empty); });
+            menu.Items.Add("그룹에서 삭제", null, delegate { DeleteGroupMembers(gridControl, EventArgs.Empty); });
+            menu.Show(gridControl, point);
+        }
+
+        void ShowGroupTreeMenu(Point point)
+        {
+            contextMenuGroup(point);
         }
 
         void ShowDepartmentTreeMenu(Point point)
         {
-            ContextMenuStrip menu = new ContextMenuStrip();
-            menu.Items.Add("교육 속성", null, delegate
-            {
-                EduProperty dlg = new EduProperty();
-                dlg.eduDoc = eduDoc;
-                dlg.LoadData("교육 속성");
-                if (dlg.ShowDialog() == DialogResult.OK) paneLoad();
-            });
-            menu.Items.Add("교육 삭제", null, delegate { DeleteGroupClick(eduTreeList, EventArgs.Empty); });
-            menu.Show(eduTreeList, point);
+            contextMenuFiles(point);
         }
 
         void ShowMemberTreeMenu(Point point)
         {
-            ContextMenuStrip menu = new ContextMenuStrip();
-            menu.Items.Add("교인 정보", null, delegate { OpenMemberFromGrid(gridControl, EventArgs.Empty); });
-            menu.Show(gridControl, point);
+            contextMenuMember(point);
+        }
+
+        /// <summary>
+        /// Makes a group (GroupDoc.Create) under parentId, opens its properties to name it and
+        /// shows it focused in the tree.
+        /// </summary>
+        void NewGroupNode(int parentId)
+        {
+            try
+            {
+                GroupDoc doc = new GroupDoc();
+                doc.ParentID = parentId;
+                doc.Name = "새 그룹";
+                doc.Type = GroupTypes.Folder;
+                doc.Create();
+                ShowGroupProperty(doc);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>The group's properties; the tree is read again after, with the group focused.</summary>
+        void ShowGroupProperty(GroupDoc doc)
+        {
+            GroupProperty dlg = new GroupProperty();
+            dlg.GroupDoc = doc;
+            dlg.LoadData("그룹 속성");
+            dlg.ShowDialog();
+            InitDepTree();
+            groupTree.FocusedNode = groupTree.FindNodeByKeyID(doc.ID);
+        }
+
+        /// <summary>
+        /// Makes a course (EduDoc.Create) under parentId, opens its properties to name it and
+        /// shows it focused in the tree.
+        /// </summary>
+        void NewEduNode(int parentId)
+        {
+            try
+            {
+                EduDoc doc = new EduDoc();
+                doc.ParentID = parentId;
+                doc.Name = "새 교육";
+                doc.Create();
+                ShowEduProperty(doc);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>The course's properties; the course tree is read again after, with the course focused.</summary>
+        void ShowEduProperty(EduDoc doc)
+        {
+            EduProperty dlg = new EduProperty();
+            dlg.eduDoc = doc;
+            dlg.LoadData("교육 속성");
+            dlg.ShowDialog();
+            eduTreeList.DataSource = eduDoc.FindByAll().Tables[0];
+            eduTreeList.FocusedNode = eduTreeList.FindNodeByKeyID(doc.ID);
         }
 
         /// <summary>
