@@ -247,7 +247,7 @@ namespace zalvaNex.Member.UI
             this.button1.TabIndex = 0;
             this.button1.Text = "&Remove";
             this.button1.Click += new System.EventHandler(button1_Click);
-            this.btnAdd.Location = new System.Drawing.Point(272, 8);
+            this.btnAdd.Location = new System.Drawing.Point(544, 8);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(128, 32);
             this.btnAdd.TabIndex = 0;

@@ -7,14 +7,19 @@ namespace zalvaNex.Member.UI
     public partial class GroupAttend
     {
         /// <summary>
-        /// Shows the attendance rows of the group for the chosen category and date (no date chosen:
-        /// today), creating the day's rows for the group's members first.
+        /// Shows the attendance rows of the group for the chosen category and date, creating the
+        /// day's rows for the group's members first; with no date chosen (nothing is saved then,
+        /// SaveAttendance) the grid stays empty.
         /// </summary>
         private void LoadData()
         {
+            if (chkDateItem.EditValue == null || chkDateItem.EditValue == DBNull.Value)
+            {
+                attendGrid.DataSource = null;
+                return;
+            }
             attendDoc.Category = Convert.ToString(categoryItem.EditValue);
-            attendDoc.ChkDate = chkDateItem.EditValue == null || chkDateItem.EditValue == DBNull.Value
-                ? DateTime.Today : Convert.ToDateTime(chkDateItem.EditValue);
+            attendDoc.ChkDate = Convert.ToDateTime(chkDateItem.EditValue);
             attendDoc.Creates(groupDoc.ID);
             // The grid's member columns (MemberID, Name, Chk): each group member's row of the date
             // (AttendDoc.FindByBarcode) matched by its AttendChkID.
@@ -37,6 +42,30 @@ namespace zalvaNex.Member.UI
             }
             table.AcceptChanges();
             attendGrid.DataSource = table;
+        }
+
+        /// <summary>
+        /// 保存: writes each shown member's tick for the chosen category and date, then lists the
+        /// date among the saved ones.
+        /// </summary>
+        private void barButtonItem_Save_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (chkDateItem.EditValue == null || chkDateItem.EditValue == DBNull.Value)
+                return;
+            for (int i = 0; i < attendGridView.RowCount; i++)
+            {
+                attendDoc.Row2Doc(attendGridView.GetDataRow(i));
+                attendDoc.Category = categoryItem.EditValue.ToString();
+                attendDoc.ChkDate = Convert.ToDateTime(chkDateItem.EditValue);
+                attendDoc.Update();
+            }
+            LoadOldChkDates();
+        }
+
+        /// <summary>退出: closes the window that holds the attendance panel.</summary>
+        private void barButtonItem_Exit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (ParentForm != null) ParentForm.Close();
         }
     }
 }

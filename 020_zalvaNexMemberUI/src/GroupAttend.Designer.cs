@@ -286,7 +286,7 @@ namespace zalvaNex.Member.UI
             superToolTip5.Items.Add(toolTipTitleItem5);
             superToolTip5.Items.Add(toolTipItem5);
             this.printButton.SuperTip = superToolTip5;
-            this.printButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkPrint_Click);
+            this.printButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DeleteAttendance);
             // 
             // deleteItem
             // 
@@ -301,7 +301,7 @@ namespace zalvaNex.Member.UI
             superToolTip6.Items.Add(toolTipTitleItem6);
             superToolTip6.Items.Add(toolTipItem6);
             this.deleteItem.SuperTip = superToolTip6;
-            this.deleteItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DeleteAttendance);
+            this.deleteItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_Save_ItemClick);
             // 
             // addItem
             // 
@@ -316,7 +316,7 @@ namespace zalvaNex.Member.UI
             superToolTip7.Items.Add(toolTipTitleItem7);
             superToolTip7.Items.Add(toolTipItem7);
             this.addItem.SuperTip = superToolTip7;
-            this.addItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkUserAttend_Click);
+            this.addItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem_Exit_ItemClick);
             // 
             // dateListItem
             // 
@@ -405,13 +405,14 @@ namespace zalvaNex.Member.UI
             this.editButton.Caption = "打印";
             this.editButton.Id = 39;
             this.editButton.Name = "打印";
+            this.editButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkPrint_Click);
             // 
             // showOldDatesCheck
             // 
             this.showOldDatesCheck.Caption = "查找";
             this.showOldDatesCheck.Id = 43;
             this.showOldDatesCheck.Name = "barCheckItem_Search";
-            this.showOldDatesCheck.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkUserReflush_Click);
+            this.showOldDatesCheck.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.LinkUserAttend_Click);
             // 
             // attendGrid
             // 
@@ -736,7 +737,8 @@ namespace zalvaNex.Member.UI
             // contextMenu
             // 
             this.contextMenu.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.showOldDatesCheck)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.showOldDatesCheck),
+            new DevExpress.XtraBars.LinkPersistInfo(this.editButton)});
             this.contextMenu.Manager = this.barManager;
             this.contextMenu.Name = "popupMenu1";
             // 

@@ -114,6 +114,7 @@ namespace zalvaNex.Member.UI
             member2GroupDoc.GroupID = doc.ID;
             gridMembers.DataSource = member2GroupDoc.FindByGroupIDNoPhoto().Tables[0];
             groupAttend.setGroupDoc = doc;
+            groupAttend.LoadOldChkDates();
         }
 
         /// <summary>Per listed group, how many of its members hold each duty.</summary>

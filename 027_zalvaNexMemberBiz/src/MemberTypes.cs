@@ -25,15 +25,15 @@ namespace zalvaNex.Member.Biz
         public const string ColisLeaf = "isLeaf";
     }
 
-    /// <summary>The member table's name, also the permission (DenyUsers command) that guards member views.</summary>
+    /// <summary>The permission (DenyUsers area, as 교인 권한 saves it) that guards the member views.</summary>
     public static class MemberDocTableNames
     {
-        public const string TableName = "B003_Member";
+        public const string TableName = "HR";
     }
 
-    /// <summary>The course-member table's name, also the permission that guards course-member views.</summary>
+    /// <summary>The permission (DenyUsers area) that guards the finance views the start menu opens.</summary>
     public static class Member2EduDocTableNames
     {
-        public const string TableName = "전도인Table";
+        public const string TableName = "Finance";
     }
 }

@@ -1158,7 +1158,9 @@ namespace zalvaNex
             this.commentEdit.Name = "commentEdit";
             this.commentEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnEduCommentKeyDown);
             this.startDateEdit.Name = "startDateEdit";
+            this.startDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EduDateKeyDown);
             this.endDateEdit.Name = "endDateEdit";
+            this.endDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EduDateKeyDown);
             this.eduSaveButton.Text = "저장";
             this.eduSaveButton.Click += new System.EventHandler(this.SaveEduDetails);
             this.eduDeleteButton.Text = "교육 삭제";
