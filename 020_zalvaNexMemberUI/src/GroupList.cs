@@ -55,6 +55,7 @@ namespace zalvaNex.Member.UI
             gridGroup.MainView = viewGroup;
             viewGroup.GridControl = gridGroup;
             viewGroup.OptionsBehavior.Editable = false;
+            viewGroup.Columns.AddVisible("Name", "그룹");
             tabControl.Dock = DockStyle.Fill;
             tabList.Text = "교인";
             tabAttend.Text = "출석";

@@ -374,7 +374,7 @@ namespace zalvaNex.Member.Biz
                 base.Command.Parameters.AddWithValue("?", this.Etc1);
                 base.Command.Parameters.AddWithValue("?", this.Etc2);
                 base.Command.Parameters.AddWithValue("?", this.Etc3);
-                base.Command.Parameters.AddWithValue("?", ClientUserDoc.UserID);
+                base.Command.Parameters.AddWithValue("?", this.UpWorkerMemberID);
                 base.Command.Parameters.AddWithValue("?", this.GroupID);
                 base.Command.Parameters.AddWithValue("?", this.MemberID);
 

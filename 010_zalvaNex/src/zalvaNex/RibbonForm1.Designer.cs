@@ -999,7 +999,7 @@ namespace zalvaNex
             this.exploreSplitter.Width = 360;
             this.exploreSplitter.Panel1.Controls.Add(this.explorerTabControl);
             this.exploreSplitter.Panel1.Controls.Add(this.basketTabControl);
-            this.exploreSplitter.SplitterPosition = 460;
+            this.exploreSplitter.SplitterPosition = 420;
             this.mainSplitter.Dock = System.Windows.Forms.DockStyle.Left;
             this.mainSplitter.Name = "mainSplitter";
             this.mainSplitter.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.SaveSplitterPosition);
@@ -1064,7 +1064,7 @@ namespace zalvaNex
             this.groupTabControl.TabPages.Add(this.groupTabPage);
             this.basketTabControl.Name = "basketTabControl";
             this.basketTabControl.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.basketTabControl.Height = 220;
+            this.basketTabControl.Height = 180;
             this.basketTabControl.TabPages.Add(this.basketTabPage);
             this.groupTabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.SaveExplorerGroupTab);
             this.groupTabPage.Name = "groupTabPage";
@@ -1098,6 +1098,11 @@ namespace zalvaNex
             this.groupGridView.GridControl = this.gridControl;
             this.groupGridView.Name = "groupGridView";
             this.groupGridView.OptionsSelection.MultiSelect = true;
+            this.groupGridView.Columns.AddVisible("MemberName", "이름").OptionsColumn.AllowEdit = false;
+            this.groupGridView.Columns.AddVisible("MobilePhone", "휴대폰").OptionsColumn.AllowEdit = false;
+            this.groupGridView.Columns.AddVisible("Duty", "직분").OptionsColumn.AllowEdit = false;
+            this.groupGridView.Columns.AddVisible("FolderDuty", "직책");
+            this.groupGridView.Columns.AddVisible("Etc1", "비고");
             this.groupGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromGrid);
             this.groupGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CaptureMemberGridHit);
             this.groupGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
@@ -1126,6 +1131,10 @@ namespace zalvaNex
             this.gridView3.GridControl = this.gridControl3;
             this.gridView3.Name = "gridView3";
             this.gridView3.OptionsSelection.MultiSelect = true;
+            this.gridView3.OptionsBehavior.Editable = false;
+            this.gridView3.Columns.AddVisible("MemberName", "이름");
+            this.gridView3.Columns.AddVisible("MobilePhone", "휴대폰");
+            this.gridView3.Columns.AddVisible("Duty", "직분");
             this.gridView3.DoubleClick += new System.EventHandler(this.OnMemberRowFocused);
             this.gridView3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnGridMouseDownCaptureHit);
             this.gridView3.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
@@ -1183,6 +1192,11 @@ namespace zalvaNex
             this.eduGridView.GridControl = this.gridControl2;
             this.eduGridView.Name = "eduGridView";
             this.eduGridView.OptionsSelection.MultiSelect = true;
+            this.eduGridView.Columns.AddVisible("MemberName", "이름").OptionsColumn.AllowEdit = false;
+            this.eduGridView.Columns.AddVisible("MobilePhone", "휴대폰").OptionsColumn.AllowEdit = false;
+            this.eduGridView.Columns.AddVisible("Duty", "직분").OptionsColumn.AllowEdit = false;
+            this.eduGridView.Columns.AddVisible("FolderDuty", "직책");
+            this.eduGridView.Columns.AddVisible("Etc1", "비고");
             this.eduGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromEduGrid);
             this.eduGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CaptureMemberGridHit);
             this.eduGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);

@@ -109,13 +109,14 @@ namespace zalvaNex
         }
 
         /// <summary>
-        /// Fills the explorer pane after sign-in: the group tree, the course tree and the empty
-        /// member basket (the member table's columns, which its 문자 button copies).
+        /// Fills the explorer pane after sign-in: the course tree, the group tree (last, so its
+        /// first group's members show under the 그룹 tab) and the empty member basket (the member
+        /// table's columns, which its 문자 button copies).
         /// </summary>
         void paneLoad()
         {
-            InitDepTree();
             eduTreeList.DataSource = eduDoc.FindByAll().Tables[0];
+            InitDepTree();
             dataSetFive = memberDoc.FindByMemberIDs("0");
             gridControl3.DataSource = dataSetFive.Tables[0];
         }
