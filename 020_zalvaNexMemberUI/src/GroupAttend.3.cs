@@ -45,8 +45,7 @@ namespace zalvaNex.Member.UI
         }
 
         /// <summary>
-        /// 保存: writes each shown member's tick for the chosen category and date, then lists the
-        /// date among the saved ones.
+        /// 保存: writes each shown member's tick for the chosen category and date.
         /// </summary>
         private void barButtonItem_Save_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -59,7 +58,6 @@ namespace zalvaNex.Member.UI
                 attendDoc.ChkDate = Convert.ToDateTime(chkDateItem.EditValue);
                 attendDoc.Update();
             }
-            LoadOldChkDates();
         }
 
         /// <summary>退出: closes the window that holds the attendance panel.</summary>

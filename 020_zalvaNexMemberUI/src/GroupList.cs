@@ -115,7 +115,6 @@ namespace zalvaNex.Member.UI
             member2GroupDoc.GroupID = doc.ID;
             gridMembers.DataSource = member2GroupDoc.FindByGroupIDNoPhoto().Tables[0];
             groupAttend.setGroupDoc = doc;
-            groupAttend.LoadOldChkDates();
         }
 
         /// <summary>Per listed group, how many of its members hold each duty.</summary>

@@ -60,6 +60,40 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M8_GroupAttendanceWithoutADateShowsNoneAndTheSaveItemWritesTheDay()
+        {
+            GroupDoc g = new GroupDoc();
+            g.Name = "성가대";
+            g.Type = GroupTypes.Folder;
+            g.Create();
+            MemberDoc m = NewMember("성가대원", "1990-01-01");
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { m.MemberID });
+            int undated = -1;
+            long undatedRows = -1;
+            List<string> boxes = OnUi(() =>
+            {
+                GroupList list = new GroupList();
+                list.DescendantNodes = g.ID.ToString();
+                list.setGroupDoc = g;
+                GroupAttend attend = Field<GroupAttend>(list, "groupAttend");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(attend, "attendGridView");
+                // As its Load leaves it: no date chosen, no roster and nothing written.
+                Call(attend, "btnDate_Click");
+                undated = view.RowCount;
+                undatedRows = Convert.ToInt64(db.Scalar("select count(*) from memberattendchk where attendgroupid = @p0", g.ID));
+                Field<DevExpress.XtraBars.BarEditItem>(attend, "chkDateItem").EditValue = DateTime.Today;
+                view.GetDataRow(0)["Chk"] = true;
+                Call(attend, "barButtonItem_Save_ItemClick", null, null);
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(0, undated);
+            Assert.Equal(0L, undatedRows);
+            Assert.Equal(1L, db.Scalar("select count(*) from memberattendchk where memberid = @p0 and attendgroupid = @p1 and chk = 1", m.MemberID, g.ID));
+        }
+
+        [Fact]
         public void M8_CourseAbsenceEnteredInTheCourseListIsSavedAndShownAgain()
         {
             EduDoc edu = new EduDoc();
