@@ -60,7 +60,7 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M8_GroupAttendanceWithoutADateShowsNoneAndTheSaveItemWritesTheDay()
+        public void M8_GroupAttendanceWithoutADateShowsNoneAndTheSaveItemWritesTheDayTheMemberTabShows()
         {
             GroupDoc g = new GroupDoc();
             g.Name = "성가대";
@@ -72,6 +72,7 @@ namespace zalvaNex.Tests.Members
             m2g.Create(new int[] { m.MemberID });
             int undated = -1;
             long undatedRows = -1;
+            DataTable days = null;
             List<string> boxes = OnUi(() =>
             {
                 GroupList list = new GroupList();
@@ -86,11 +87,17 @@ namespace zalvaNex.Tests.Members
                 Field<DevExpress.XtraBars.BarEditItem>(attend, "chkDateItem").EditValue = DateTime.Today;
                 view.GetDataRow(0)["Chk"] = true;
                 Call(attend, "barButtonItem_Save_ItemClick", null, null);
+                // The member form's attendance tab (MemberAttend) lists the member's day.
+                MemberAttend tab = new MemberAttend();
+                tab.MemberID = m.MemberID;
+                tab.LoadData();
+                days = Field<DevExpress.XtraPivotGrid.PivotGridControl>(tab, "pivotGridControl1").DataSource as DataTable;
             });
             Assert.Empty(boxes);
             Assert.Equal(0, undated);
             Assert.Equal(0L, undatedRows);
             Assert.Equal(1L, db.Scalar("select count(*) from memberattendchk where memberid = @p0 and attendgroupid = @p1 and chk = 1", m.MemberID, g.ID));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Assert.Single(days.Rows.Cast<DataRow>())["ChkDate"]));
         }
 
         [Fact]
