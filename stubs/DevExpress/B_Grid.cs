@@ -1072,14 +1072,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (syncing || !dgv.IsCurrentCellDirty || GridControl?.MainView != this) return;
                 OnCurrentCellChanging(dgv);
             };
-            // Mono's check box cell toggles on a click without reporting the cell dirty: the click is the change.
-            dgv.CellContentClick += (s, e) =>
-            {
-                if (syncing || dgv.IsCurrentCellDirty || !(dgv.CurrentCell is DataGridViewCheckBoxCell) || !dgv.IsCurrentCellInEditMode || GridControl?.MainView != this) return;
-                GridColumn c = dgv.Columns[dgv.CurrentCell.ColumnIndex].Tag as GridColumn;
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(dgv.CurrentCell.RowIndex, c, dgv.CurrentCell.EditedFormattedValue));
-                dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            };
             dgv.RowValidated += (s, e) =>
             {
                 if (syncing || e.RowIndex < 0 || e.RowIndex >= RowCount || GridControl?.MainView != this) return;
