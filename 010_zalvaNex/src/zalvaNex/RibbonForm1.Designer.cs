@@ -23,7 +23,7 @@ namespace zalvaNex
             this.exploreSplitter = new DevExpress.XtraEditors.SplitContainerControl();
             this.explorerTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.explorerTabPage = new DevExpress.XtraTab.XtraTabPage();
-            this.eduTreeTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.groupTreeTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.groupTree = new DevExpress.XtraTreeList.TreeList();
             this.eduTreeList = new DevExpress.XtraTreeList.TreeList();
             this.groupTabControl = new DevExpress.XtraTab.XtraTabControl();
@@ -1008,14 +1008,16 @@ namespace zalvaNex
             // 
             this.explorerTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.explorerTabControl.Name = "explorerTabControl";
+            this.explorerTabControl.TabPages.Add(this.groupTreeTabPage);
             this.explorerTabControl.TabPages.Add(this.explorerTabPage);
-            this.explorerTabControl.TabPages.Add(this.eduTreeTabPage);
+            this.explorerTabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.SaveExplorerTab);
+            this.groupTreeTabPage.Name = "groupTreeTabPage";
+            this.groupTreeTabPage.Text = "그룹";
+            this.groupTreeTabPage.Controls.Add(this.groupTree);
+            // the page RestoreLayout selects again when it was the one chosen last
             this.explorerTabPage.Name = "explorerTabPage";
-            this.explorerTabPage.Text = "그룹";
-            this.explorerTabPage.Controls.Add(this.groupTree);
-            this.eduTreeTabPage.Name = "eduTreeTabPage";
-            this.eduTreeTabPage.Text = "교육";
-            this.eduTreeTabPage.Controls.Add(this.eduTreeList);
+            this.explorerTabPage.Text = "교육";
+            this.explorerTabPage.Controls.Add(this.eduTreeList);
             // 
             // groupTree, eduTreeList
             // 
@@ -1103,6 +1105,8 @@ namespace zalvaNex
             this.groupGridView.Columns.AddVisible("Duty", "직분").OptionsColumn.AllowEdit = false;
             this.groupGridView.Columns.AddVisible("FolderDuty", "직책");
             this.groupGridView.Columns.AddVisible("Etc1", "비고");
+            this.groupGridView.OptionsView.ColumnAutoWidth = false;
+            this.groupGridView.Layout += new System.EventHandler(this.OnLayoutRequested);
             this.groupGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromGrid);
             this.groupGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CaptureMemberGridHit);
             this.groupGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
@@ -1197,6 +1201,8 @@ namespace zalvaNex
             this.eduGridView.Columns.AddVisible("Duty", "직분").OptionsColumn.AllowEdit = false;
             this.eduGridView.Columns.AddVisible("FolderDuty", "직책");
             this.eduGridView.Columns.AddVisible("Etc1", "비고");
+            this.eduGridView.OptionsView.ColumnAutoWidth = false;
+            this.eduGridView.Layout += new System.EventHandler(this.OnSaveMemberLayoutEvent);
             this.eduGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromEduGrid);
             this.eduGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CaptureMemberGridHit);
             this.eduGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
@@ -1217,6 +1223,7 @@ namespace zalvaNex
             this.Text = "zalvaNex";
             this.Load += new System.EventHandler(this.HandleFormLoad);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SaveLayoutOnClose);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnMainFormKeyDown);
             this.ribbonControl.MinimizedChanged += new System.EventHandler(this.SaveRibbonState);
             this.ResumeLayout(false);
@@ -1232,7 +1239,7 @@ namespace zalvaNex
         private DevExpress.XtraEditors.SplitContainerControl exploreSplitter;
         private DevExpress.XtraTab.XtraTabControl explorerTabControl;
         private DevExpress.XtraTab.XtraTabPage explorerTabPage;
-        private DevExpress.XtraTab.XtraTabPage eduTreeTabPage;
+        private DevExpress.XtraTab.XtraTabPage groupTreeTabPage;
         private DevExpress.XtraTreeList.TreeList groupTree;
         private DevExpress.XtraTreeList.TreeList eduTreeList;
         private DevExpress.XtraTab.XtraTabControl groupTabControl;

@@ -109,6 +109,23 @@ namespace zalvaNex
         }
 
         /// <summary>
+        /// Saves the explorer page chosen, which RestoreLayout reads back (as 002's OnTabPageChanged
+        /// saves it).
+        /// </summary>
+        void SaveExplorerTab(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            try
+            {
+                layoutDoc.XmlValue_Explorer = e.Page.Name;
+                layoutDoc.WriteXml();
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine(exc.ToString());
+            }
+        }
+
+        /// <summary>
         /// Fills the explorer pane after sign-in: the course tree, the group tree (last, so its
         /// first group's members show under the 그룹 tab) and the empty member basket (the member
         /// table's columns, which its 문자 button copies).
