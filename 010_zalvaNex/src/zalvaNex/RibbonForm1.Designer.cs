@@ -1196,11 +1196,7 @@ namespace zalvaNex
             this.eduGridView.GridControl = this.gridControl2;
             this.eduGridView.Name = "eduGridView";
             this.eduGridView.OptionsSelection.MultiSelect = true;
-            this.eduGridView.Columns.AddVisible("MemberName", "이름").OptionsColumn.AllowEdit = false;
-            this.eduGridView.Columns.AddVisible("MobilePhone", "휴대폰").OptionsColumn.AllowEdit = false;
-            this.eduGridView.Columns.AddVisible("Duty", "직분").OptionsColumn.AllowEdit = false;
-            this.eduGridView.Columns.AddVisible("FolderDuty", "직책");
-            this.eduGridView.Columns.AddVisible("Etc1", "비고");
+            foreach (string field in new string[] { "membername", "gender", "duty", "mobilephone", "folderduty", "etc1", "etc2", "etc3", "isfinished" }) this.eduGridView.Columns.AddVisible(field);
             this.eduGridView.OptionsView.ColumnAutoWidth = false;
             this.eduGridView.Layout += new System.EventHandler(this.OnSaveMemberLayoutEvent);
             this.eduGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromEduGrid);
