@@ -133,11 +133,12 @@ namespace DevExpress.XtraEditors
     {
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
-        public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); }
+        // Panel1 keeps its width when the container is resized (the suite's default FixedPanel).
+        public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); FixedPanel = FixedPanel.Panel1; }
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         int wanted = -1;
         // Kept until the container is large enough to take it.
-        public int SplitterPosition { get { return SplitterDistance; } set { wanted = value; TryApply(); } }
+        public int SplitterPosition { get { return wanted > 0 ? wanted : SplitterDistance; } set { wanted = value; TryApply(); } }
         void TryApply()
         {
             int size = Orientation == Orientation.Vertical ? Width : Height;
@@ -414,6 +415,8 @@ namespace DevExpress.XtraEditors
                     Width = b.Width > 0 ? b.Width : 20,
                     Text = !string.IsNullOrEmpty(b.Caption) ? b.Caption : ButtonText(b.Kind),
                     Image = b.Image, Enabled = b.Enabled, Tag = b, TabStop = false,
+                    // (a caption in the editor's usual 20 pixels shows only in a smaller font)
+                    Font = new Font(Font.FontFamily, 7f),
                 };
                 if (!string.IsNullOrEmpty(b.Caption)) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(b.Caption, Font).Width + 8);
                 btn.Click += (s, e) => PerformClick(b);

@@ -23,12 +23,13 @@ namespace zalvaNex
             this.exploreSplitter = new DevExpress.XtraEditors.SplitContainerControl();
             this.explorerTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.explorerTabPage = new DevExpress.XtraTab.XtraTabPage();
-            this.eduTreeTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.groupTreeTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.groupTree = new DevExpress.XtraTreeList.TreeList();
             this.eduTreeList = new DevExpress.XtraTreeList.TreeList();
             this.groupTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.groupTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.basketTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.basketTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.groupGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.memberSearchEdit = new DevExpress.XtraEditors.TextEdit();
@@ -115,6 +116,7 @@ namespace zalvaNex
             this.event1Item = new DevExpress.XtraBars.BarButtonItem();
             this.taxMemberItem = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
+            this.messageUserResultItem = new DevExpress.XtraBars.BarButtonItem();
             this.messageListItem = new DevExpress.XtraBars.BarListItem();
             this.paymentMessageItem = new DevExpress.XtraBars.BarButtonItem();
             this.chargeListItem = new DevExpress.XtraBars.BarButtonItem();
@@ -266,6 +268,7 @@ namespace zalvaNex
             this.ribbonPageGroup14.Name = "ribbonPageGroup14";
             this.ribbonPageGroup14.Text = "문자";
             this.ribbonPageGroup14.ItemLinks.Add(this.barButtonItem12);
+            this.ribbonPageGroup14.ItemLinks.Add(this.messageUserResultItem);
             this.ribbonPageGroup14.ItemLinks.Add(this.messageListItem);
             this.ribbonPageGroup14.ItemLinks.Add(this.paymentMessageItem);
             this.ribbonPageGroup14.ItemLinks.Add(this.chargeListItem);
@@ -452,16 +455,16 @@ namespace zalvaNex
             this.ribbonControl.Items.Add(this.preachItem);
             this.preachItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenPreachList);
             // 
-            // groupRefreshItem
+            // groupRefreshItem: its handler walks the course tree (eduTreeList)
             // 
-            this.groupRefreshItem.Caption = "그룹 순서 저장";
+            this.groupRefreshItem.Caption = "교육 순서 저장";
             this.groupRefreshItem.Name = "groupRefreshItem";
             this.ribbonControl.Items.Add(this.groupRefreshItem);
             this.groupRefreshItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGroupTreeRefreshClick);
             // 
-            // departmentRefreshItem
+            // departmentRefreshItem: its handler walks the group tree
             // 
-            this.departmentRefreshItem.Caption = "부서 순서 저장";
+            this.departmentRefreshItem.Caption = "그룹 순서 저장";
             this.departmentRefreshItem.Name = "departmentRefreshItem";
             this.ribbonControl.Items.Add(this.departmentRefreshItem);
             this.departmentRefreshItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDepartmentTreeRefreshClick);
@@ -576,7 +579,7 @@ namespace zalvaNex
             // 
             // taxMemberItem
             // 
-            this.taxMemberItem.Caption = "기부금 영수증";
+            this.taxMemberItem.Caption = "원천징수";
             this.taxMemberItem.Name = "taxMemberItem";
             this.ribbonControl.Items.Add(this.taxMemberItem);
             this.taxMemberItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenTaxMemberList);
@@ -587,6 +590,13 @@ namespace zalvaNex
             this.barButtonItem12.Name = "barButtonItem12";
             this.ribbonControl.Items.Add(this.barButtonItem12);
             this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenMessageResult);
+            // 
+            // messageUserResultItem (002's results per user)
+            // 
+            this.messageUserResultItem.Caption = "사용자별 결과";
+            this.messageUserResultItem.Name = "messageUserResultItem";
+            this.ribbonControl.Items.Add(this.messageUserResultItem);
+            this.messageUserResultItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunOtherForNonBlessUser);
             // 
             // messageListItem
             // 
@@ -988,15 +998,17 @@ namespace zalvaNex
             this.contextMenu.ItemLinks.Add(this.memberInfoItem);
             this.contextMenu.ItemLinks.Add(this.groupListItem);
             // 
-            // exploreSplitter: the group and course trees above, the member grids below
-            // (groupTabControl and eduTabControl are put in Panel2 by the constructor)
+            // exploreSplitter: the group and course trees above with the member basket under them,
+            // the member grids below (groupTabControl and eduTabControl are put in Panel2 by the
+            // constructor), so members are dragged between a grid, the basket and a tree
             // 
             this.exploreSplitter.Dock = System.Windows.Forms.DockStyle.Left;
             this.exploreSplitter.Horizontal = false;
             this.exploreSplitter.Name = "exploreSplitter";
             this.exploreSplitter.Width = 360;
             this.exploreSplitter.Panel1.Controls.Add(this.explorerTabControl);
-            this.exploreSplitter.SplitterPosition = 220;
+            this.exploreSplitter.Panel1.Controls.Add(this.basketTabControl);
+            this.exploreSplitter.SplitterPosition = 420;
             this.mainSplitter.Dock = System.Windows.Forms.DockStyle.Left;
             this.mainSplitter.Name = "mainSplitter";
             this.mainSplitter.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.SaveSplitterPosition);
@@ -1005,14 +1017,16 @@ namespace zalvaNex
             // 
             this.explorerTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.explorerTabControl.Name = "explorerTabControl";
+            this.explorerTabControl.TabPages.Add(this.groupTreeTabPage);
             this.explorerTabControl.TabPages.Add(this.explorerTabPage);
-            this.explorerTabControl.TabPages.Add(this.eduTreeTabPage);
+            this.explorerTabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.SaveExplorerTab);
+            this.groupTreeTabPage.Name = "groupTreeTabPage";
+            this.groupTreeTabPage.Text = "그룹";
+            this.groupTreeTabPage.Controls.Add(this.groupTree);
+            // the page RestoreLayout selects again when it was the one chosen last
             this.explorerTabPage.Name = "explorerTabPage";
-            this.explorerTabPage.Text = "그룹";
-            this.explorerTabPage.Controls.Add(this.groupTree);
-            this.eduTreeTabPage.Name = "eduTreeTabPage";
-            this.eduTreeTabPage.Text = "교육";
-            this.eduTreeTabPage.Controls.Add(this.eduTreeList);
+            this.explorerTabPage.Text = "교육";
+            this.explorerTabPage.Controls.Add(this.eduTreeList);
             // 
             // groupTree, eduTreeList
             // 
@@ -1026,6 +1040,9 @@ namespace zalvaNex
             this.groupTree.AllowDrop = true;
             this.groupTree.DragDrop += new System.Windows.Forms.DragEventHandler(this.GroupTreeDragDrop);
             this.groupTree.DragOver += new System.Windows.Forms.DragEventHandler(this.GroupTreeDragOver);
+            this.groupTree.OptionsBehavior.DragNodes = true;
+            this.groupTree.DragObjectStart += new DevExpress.XtraTreeList.DragObjectStartEventHandler(this.OnTreeDragStart);
+            this.groupTree.DragObjectDrop += new DevExpress.XtraTreeList.DragObjectDropEventHandler(this.ResetCursorAfterDrop);
             this.eduTreeList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.eduTreeList.Name = "eduTreeList";
             this.eduTreeList.KeyFieldName = "ID";
@@ -1037,6 +1054,10 @@ namespace zalvaNex
             this.eduTreeList.AllowDrop = true;
             this.eduTreeList.DragDrop += new System.Windows.Forms.DragEventHandler(this.EduTreeDragDrop);
             this.eduTreeList.DragOver += new System.Windows.Forms.DragEventHandler(this.EduTreeDragOver);
+            this.eduTreeList.OptionsBehavior.DragNodes = true;
+            this.eduTreeList.DragObjectStart += new DevExpress.XtraTreeList.DragObjectStartEventHandler(this.OnTreeDragStart);
+            this.eduTreeList.DragObjectDrop += new DevExpress.XtraTreeList.DragObjectDropEventHandler(this.ResetCursorAfterDrop);
+            this.eduTreeList.AfterDragNode += new DevExpress.XtraTreeList.AfterDragNodeEventHandler(this.RefreshGroupRowIndex);
             // 
             // the names the 002 handlers give these controls
             // 
@@ -1048,11 +1069,14 @@ namespace zalvaNex
             this.galleryBarItem = this.galleryBarItem1;
             this.member2GroupDoc = this.memberGroupLink;
             // 
-            // groupTabControl: the focused group's members, and the member basket
+            // groupTabControl: the focused group's members; basketTabControl: the member basket
             // 
             this.groupTabControl.Name = "groupTabControl";
             this.groupTabControl.TabPages.Add(this.groupTabPage);
-            this.groupTabControl.TabPages.Add(this.basketTabPage);
+            this.basketTabControl.Name = "basketTabControl";
+            this.basketTabControl.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.basketTabControl.Height = 180;
+            this.basketTabControl.TabPages.Add(this.basketTabPage);
             this.groupTabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.SaveExplorerGroupTab);
             this.groupTabPage.Name = "groupTabPage";
             this.groupTabPage.Text = "그룹 교인";
@@ -1085,7 +1109,16 @@ namespace zalvaNex
             this.groupGridView.GridControl = this.gridControl;
             this.groupGridView.Name = "groupGridView";
             this.groupGridView.OptionsSelection.MultiSelect = true;
+            this.groupGridView.Columns.AddVisible("MemberName", "이름").OptionsColumn.AllowEdit = false;
+            this.groupGridView.Columns.AddVisible("MobilePhone", "휴대폰").OptionsColumn.AllowEdit = false;
+            this.groupGridView.Columns.AddVisible("Duty", "직분").OptionsColumn.AllowEdit = false;
+            this.groupGridView.Columns.AddVisible("FolderDuty", "직책");
+            this.groupGridView.Columns.AddVisible("Etc1", "비고");
+            this.groupGridView.OptionsView.ColumnAutoWidth = false;
+            this.groupGridView.Layout += new System.EventHandler(this.OnLayoutRequested);
             this.groupGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromGrid);
+            this.groupGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CaptureMemberGridHit);
+            this.groupGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
             this.groupGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.SaveGroupRowChange);
             this.basketTabPage.Name = "basketTabPage";
             this.basketTabPage.Text = "바구니";
@@ -1111,7 +1144,13 @@ namespace zalvaNex
             this.gridView3.GridControl = this.gridControl3;
             this.gridView3.Name = "gridView3";
             this.gridView3.OptionsSelection.MultiSelect = true;
+            this.gridView3.OptionsBehavior.Editable = false;
+            this.gridView3.Columns.AddVisible("MemberName", "이름");
+            this.gridView3.Columns.AddVisible("MobilePhone", "휴대폰");
+            this.gridView3.Columns.AddVisible("Duty", "직분");
             this.gridView3.DoubleClick += new System.EventHandler(this.OnMemberRowFocused);
+            this.gridView3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnGridMouseDownCaptureHit);
+            this.gridView3.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
             // 
             // eduTabControl: the focused course, its details and members
             // 
@@ -1141,7 +1180,9 @@ namespace zalvaNex
             this.commentEdit.Name = "commentEdit";
             this.commentEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnEduCommentKeyDown);
             this.startDateEdit.Name = "startDateEdit";
+            this.startDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EduDateKeyDown);
             this.endDateEdit.Name = "endDateEdit";
+            this.endDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EduDateKeyDown);
             this.eduSaveButton.Text = "저장";
             this.eduSaveButton.Click += new System.EventHandler(this.SaveEduDetails);
             this.eduDeleteButton.Text = "교육 삭제";
@@ -1164,7 +1205,12 @@ namespace zalvaNex
             this.eduGridView.GridControl = this.gridControl2;
             this.eduGridView.Name = "eduGridView";
             this.eduGridView.OptionsSelection.MultiSelect = true;
+            foreach (string field in new string[] { "membername", "gender", "duty", "mobilephone", "folderduty", "etc1", "etc2", "etc3", "isfinished" }) this.eduGridView.Columns.AddVisible(field);
+            this.eduGridView.OptionsView.ColumnAutoWidth = false;
+            this.eduGridView.Layout += new System.EventHandler(this.OnSaveMemberLayoutEvent);
             this.eduGridView.DoubleClick += new System.EventHandler(this.OpenMemberFromEduGrid);
+            this.eduGridView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CaptureMemberGridHit);
+            this.eduGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.StartMemberDrag);
             this.eduGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.SaveEduRowChange);
             // 
             // RibbonForm1
@@ -1182,6 +1228,7 @@ namespace zalvaNex
             this.Text = "zalvaNex";
             this.Load += new System.EventHandler(this.HandleFormLoad);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SaveLayoutOnClose);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnMainFormKeyDown);
             this.ribbonControl.MinimizedChanged += new System.EventHandler(this.SaveRibbonState);
             this.ResumeLayout(false);
@@ -1197,12 +1244,13 @@ namespace zalvaNex
         private DevExpress.XtraEditors.SplitContainerControl exploreSplitter;
         private DevExpress.XtraTab.XtraTabControl explorerTabControl;
         private DevExpress.XtraTab.XtraTabPage explorerTabPage;
-        private DevExpress.XtraTab.XtraTabPage eduTreeTabPage;
+        private DevExpress.XtraTab.XtraTabPage groupTreeTabPage;
         private DevExpress.XtraTreeList.TreeList groupTree;
         private DevExpress.XtraTreeList.TreeList eduTreeList;
         private DevExpress.XtraTab.XtraTabControl groupTabControl;
         private DevExpress.XtraTab.XtraTabPage groupTabPage;
         private DevExpress.XtraTab.XtraTabPage basketTabPage;
+        private DevExpress.XtraTab.XtraTabControl basketTabControl;
         private DevExpress.XtraGrid.GridControl gridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView groupGridView;
         private DevExpress.XtraEditors.TextEdit memberSearchEdit;
@@ -1278,6 +1326,7 @@ namespace zalvaNex
         private DevExpress.XtraBars.BarButtonItem taxMemberItem;
         private DevExpress.XtraBars.BarListItem messageListItem;
         private DevExpress.XtraBars.BarButtonItem paymentMessageItem;
+        private DevExpress.XtraBars.BarButtonItem messageUserResultItem;
         private DevExpress.XtraBars.BarButtonItem chargeListItem;
         private DevExpress.XtraBars.BarButtonItem messagePhoneItem;
         private DevExpress.XtraBars.BarButtonItem alimiMsgButton;
