@@ -308,7 +308,7 @@ namespace zalvaNex.Tests.Members
             if (text != null)
             {
                 Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = text;
-                Field<DevExpress.XtraEditors.SimpleButton>(f, "contactButton").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "resetButton").PerformClick();
             }
             f.Close();
             return count;
