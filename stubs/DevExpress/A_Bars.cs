@@ -224,7 +224,21 @@ namespace DevExpress.XtraBars
             t.Visible = visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
             t.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
             var img = Glyph ?? FindImage();
+            // an item whose caption is hidden and that has no image shows as a small square, so it can be clicked
             if (img != null) t.Image = img;
+            else if (Caption.Length == 0) t.Image = BlankSquare;
+            else if (t.Image == blankSquare) t.Image = null;
+        }
+        static Image blankSquare;
+        static Image BlankSquare
+        {
+            get
+            {
+                if (blankSquare != null) return blankSquare;
+                var b = new Bitmap(16, 16);
+                using (var g = Graphics.FromImage(b)) g.DrawRectangle(SystemPens.ControlDarkDark, 1, 1, 13, 13);
+                return blankSquare = b;
+            }
         }
 
         Image FindImage()

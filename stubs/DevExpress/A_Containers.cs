@@ -18,6 +18,7 @@ namespace DevExpress.XtraTab
 
     public class XtraTabPage : TabPage
     {
+        public XtraTabPage() { XtraEditors.PanelControl.Watch(this); }
         bool pageVisible = true;
         internal XtraTabControl Owner { get; set; }
         public bool PageVisible { get { return pageVisible; } set { pageVisible = value; Owner?.ShowPages(); } }
@@ -70,6 +71,7 @@ namespace DevExpress.XtraTab
         XtraTabPage current;
         public XtraTabControl()
         {
+            XtraEditors.PanelControl.WatchParent(this);
             TabPages = new XtraTabPageCollection(this);
             Selecting += (s, e) =>
             {
@@ -184,7 +186,7 @@ namespace DevExpress.XtraBars.Docking
         public bool FloatOnDblClick { get; set; } = true;
     }
 
-    public class ControlContainer : Panel { }
+    public class ControlContainer : Panel { public ControlContainer() { XtraEditors.PanelControl.Watch(this); } }
 
     public class AutoHideContainer : Panel { }
 
@@ -193,7 +195,7 @@ namespace DevExpress.XtraBars.Docking
     {
         DockingStyle dock = DockingStyle.Left;
         DockVisibility visibility;
-        public DockPanel() { Padding = new Padding(1, 20, 1, 1); base.Dock = ToDock(dock); }
+        public DockPanel() { XtraEditors.PanelControl.Watch(this); XtraEditors.PanelControl.WatchParent(this); Padding = new Padding(1, 20, 1, 1); base.Dock = ToDock(dock); }
         public new DockingStyle Dock { get { return dock; } set { dock = value; base.Dock = ToDock(value); } }
         static DockStyle ToDock(DockingStyle s)
         {

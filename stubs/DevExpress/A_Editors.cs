@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
+        public XtraForm() { PanelControl.Watch(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowFormSkin { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
@@ -25,6 +26,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        public XtraUserControl() { PanelControl.Watch(this); PanelControl.WatchParent(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
@@ -64,7 +66,7 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         // Sized to its text unless AutoSizeMode is None.
-        public LabelControl() { AutoSize = true; }
+        public LabelControl() { AutoSize = true; PanelControl.WatchParent(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
         public object StyleController { get; set; }
@@ -95,6 +97,110 @@ namespace DevExpress.XtraEditors
 
     public class PanelControl : Panel, ISupportInitialize
     {
+        public PanelControl() { Watch(this); WatchParent(this); }
+
+        // Where a screen's designer takes a control's Dock, Location and Size from hidden values, they read 0:
+        // the control sits undocked at 0,0 with no width or height. The stand-in places such controls as their
+        // container lays out (controls with a size or place of their own stay where they are): each in its
+        // default size, in docking order (the last added first), left to right in rows; a container of them takes the row's width and the
+        // height its own controls need; a dock panel takes the left side; the grids, trees and schedulers
+        // (or the containers holding one) fill the rest, one below the other.
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, object> hidden = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>(), watched = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>();
+        static bool placing;
+        const int Gap = 4;
+        internal static void WatchParent(Control c) { c.ParentChanged += (s, e) => Watch(c.Parent); }
+        internal static void Watch(Control parent)
+        {
+            if (parent == null || watched.TryGetValue(parent, out _)) return;
+            watched.Add(parent, null);
+            parent.Layout += (s, e) =>
+            {
+                // a form left at no size opens at two thirds of the screen
+                if (parent is Form f && f.WindowState == FormWindowState.Normal && (f.ClientSize.Width <= 1 || f.ClientSize.Height <= 1) && !hidden.TryGetValue(f, out _))
+                {
+                    hidden.Add(f, null);
+                    var a = Screen.PrimaryScreen.WorkingArea;
+                    f.ClientSize = new Size(a.Width * 2 / 3, a.Height * 2 / 3);
+                }
+                if (!placing) { placing = true; try { Place(parent, true, parent.Width); } finally { placing = false; } } };
+        }
+        static bool Hidden(Control c)
+        {
+            if (hidden.TryGetValue(c, out _)) return true;
+            if (c is XtraBars.BarDockControl || c is Form || c.Dock != DockStyle.None || c.Location != Point.Empty || (c.Width > 1 && c.Height > 1)) return false;
+            hidden.Add(c, null);
+            return true;
+        }
+        static bool Large(Control c)
+        {
+            if (c is XtraGrid.GridControl || c is XtraTreeList.TreeList || c is XtraScheduler.SchedulerControl) return true;
+            if (c is BaseEdit) return false;
+            foreach (Control k in c.Controls) if (Large(k)) return true;
+            return false;
+        }
+        static Size DefaultSizeOf(Control c)
+        {
+            var s = (Size)typeof(Control).GetProperty("DefaultSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(c, null);
+            if (c is BaseEdit e) s = e.DefaultEditSize;
+            return s.Width > 0 && s.Height > 0 ? s : new Size(100, 20);
+        }
+        // The height a container needs for its controls: those placed by the stand-in and those of a place of their own.
+        static int Need(Control c, int width)
+        {
+            int h = Place(c, false, width);
+            foreach (Control k in c.Controls)
+                if (c is TabControl) h = Math.Max(h, Need(k, width - 8) + 30);
+                else if (!Hidden(k) && k.Dock == DockStyle.None) h = Math.Max(h, k.Bottom + Gap);
+            return h;
+        }
+        // Places the hidden controls of parent (when apply; else only measures) and returns the height they need.
+        static int Place(Control parent, bool apply, int width)
+        {
+            var list = new System.Collections.Generic.List<Control>();
+            int docks = 0;
+            for (int i = parent.Controls.Count - 1; i >= 0; i--)
+            {
+                var c = parent.Controls[i];
+                if (Hidden(c) && (c.Visible || !parent.Visible)) list.Insert(c is XtraBars.Docking.DockPanel ? docks++ : list.Count, c);
+            }
+            if (System.IO.File.Exists("/tmp/laydbg")) { Console.Error.WriteLine("PLACE " + parent.GetType().Name + " " + parent.Name + " " + parent.Bounds + " apply=" + apply + " w=" + width); foreach (Control c in parent.Controls) Console.Error.WriteLine("   " + c.GetType().Name + " " + c.Name + " " + c.Bounds + " " + c.Dock + " hidden=" + Hidden(c) + " vis=" + c.Visible); }
+            if (list.Count == 0) return 0;
+            var pad = parent.Padding;
+            Rectangle area = new Rectangle(pad.Left, pad.Top, width - (parent.Width - parent.ClientSize.Width) - pad.Horizontal, Math.Max(0, parent.ClientSize.Height - pad.Vertical));
+            foreach (Control c in parent.Controls)
+            {
+                if (!c.Visible && parent.Visible) continue;
+                if (c.Dock == DockStyle.Top) { int b = Math.Max(area.Top, c.Bottom); area.Height -= b - area.Top; area.Y = b; }
+                else if (c.Dock == DockStyle.Bottom) area.Height = Math.Min(area.Bottom, c.Top) - area.Top;
+                else if (c.Dock == DockStyle.Left) { int r = Math.Max(area.Left, c.Right); area.Width -= r - area.Left; area.X = r; }
+                else if (c.Dock == DockStyle.Right) area.Width = Math.Min(area.Right, c.Left) - area.Left;
+            }
+            var large = new System.Collections.Generic.List<Control>();
+            int x = area.Left + Gap, y = area.Top + Gap, rowH = 0;
+            foreach (var c in list)
+            {
+                if (c is XtraBars.Docking.DockPanel)
+                {
+                    int w = Math.Max(200, c.Width);
+                    if (apply) c.Bounds = new Rectangle(area.Left, area.Top, w, area.Height);
+                    area.X += w; area.Width -= w; x = Math.Max(x, area.Left + Gap);
+                    continue;
+                }
+                if (Large(c)) { large.Add(c); continue; }
+                bool box = c is ScrollableControl || c is TabControl;
+                Size s = box ? new Size(area.Width - 2 * Gap, 0) : c is Label l && l.AutoSize ? l.PreferredSize : DefaultSizeOf(c);
+                if (box) s.Height = Math.Max(Need(c, s.Width), DefaultSizeOf(c).Height);
+                if (x > area.Left + Gap && (box || x + s.Width > area.Right)) { x = area.Left + Gap; y += rowH + Gap; rowH = 0; }
+                if (apply) c.Bounds = new Rectangle(new Point(x, y), s);
+                x += s.Width + Gap; rowH = Math.Max(rowH, s.Height);
+            }
+            int top = rowH > 0 ? y + rowH + Gap : area.Top;
+            if (!apply) return top + (large.Count > 0 ? 200 : 0) + pad.Bottom;
+            int each = large.Count == 0 ? 0 : Math.Max(100, (area.Bottom - top) / large.Count);
+            foreach (var c in large) { c.Bounds = new Rectangle(area.Left, top, area.Width, each); top += each; }
+            return top;
+        }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }
@@ -127,25 +233,25 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SplitGroupPanel : Panel { }
+    public class SplitGroupPanel : Panel { public SplitGroupPanel() { PanelControl.Watch(this); } }
 
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         // Panel1 keeps its width when the container is resized (the suite's default FixedPanel).
-        public SplitContainerControl() { base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); FixedPanel = FixedPanel.Panel1; }
+        public SplitContainerControl() { PanelControl.WatchParent(this); base.Panel1.Controls.Add(Panel1); base.Panel2.Controls.Add(Panel2); FixedPanel = FixedPanel.Panel1; }
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         int wanted = -1;
-        // Kept until the container is large enough to take it.
+        // Kept until the container is large enough to take it; a position that reads 0 (hidden) keeps the splitter in the middle.
         public int SplitterPosition { get { return wanted > 0 ? wanted : SplitterDistance; } set { wanted = value; TryApply(); } }
         void TryApply()
         {
-            int size = Orientation == Orientation.Vertical ? Width : Height;
-            if (wanted <= Panel1MinSize || wanted >= size - Panel2MinSize - SplitterWidth) return;
-            try { SplitterDistance = wanted; wanted = -1; } catch (Exception e) when (e is InvalidOperationException || e is ArgumentException) { }
+            int size = Orientation == Orientation.Vertical ? Width : Height, w = wanted == 0 ? size / 2 : wanted;
+            if (w <= Panel1MinSize || w >= size - Panel2MinSize - SplitterWidth) return;
+            try { SplitterDistance = w; if (wanted > 0) wanted = -1; } catch (Exception e) when (e is InvalidOperationException || e is ArgumentException) { }
         }
-        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (wanted > 0) TryApply(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (wanted >= 0) TryApply(); }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -160,7 +266,7 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
         public SimpleButtonImageOptions ImageOptions { get; }
-        public SimpleButton() { ImageOptions = new SimpleButtonImageOptions(this); }
+        public SimpleButton() { PanelControl.WatchParent(this); ImageOptions = new SimpleButtonImageOptions(this); }
         public new object ImageList
         {
             get { return base.ImageList; }
@@ -249,6 +355,7 @@ namespace DevExpress.XtraEditors
                 base.TabStop = false;
             }
             Size = DefaultEditSize;
+            PanelControl.WatchParent(this);
         }
 
         // null and DBNull both mean "no value": a change between them is no change.
@@ -257,7 +364,7 @@ namespace DevExpress.XtraEditors
             return Equals(a, b) || ((a == null || a is DBNull) && (b == null || b is DBNull));
         }
 
-        protected virtual Size DefaultEditSize { get { return new Size(100, 20); } }
+        protected internal virtual Size DefaultEditSize { get { return new Size(100, 20); } }
         protected virtual RepositoryItem CreateProperties() { return new RepositoryItem(); }
         protected virtual Control CreateEditor() { return null; }
         protected internal Control Editor { get; private set; }
@@ -379,7 +486,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() { return new RepositoryItemMemoEdit(); }
         protected override Control CreateEditor() { return new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
-        protected override Size DefaultEditSize { get { return new Size(100, 96); } }
+        protected internal override Size DefaultEditSize { get { return new Size(100, 96); } }
         // Mono cuts a text box to one line when its handle is made: give it the full height back.
         public MemoEdit() { Editor.SizeChanged += (s, e) => { if (Editor.Height < ClientSize.Height) Editor.Height = ClientSize.Height; }; }
         protected override void OnPropertiesChanged()
@@ -964,7 +1071,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreateEditor() { return new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }; }
         public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)base.Properties; } }
         PictureBox Box { get { return (PictureBox)Editor; } }
-        protected override Size DefaultEditSize { get { return new Size(100, 96); } }
+        protected internal override Size DefaultEditSize { get { return new Size(100, 96); } }
 
         protected override void OnCreateControl()
         {
@@ -1211,6 +1318,7 @@ namespace DevExpress.XtraEditors
         bool syncing;
         public CheckedListBoxControl()
         {
+            PanelControl.WatchParent(this);
             CheckOnClick = true;
             Items.Changed += (s, e) => Sync();
             base.ItemCheck += (s, e) =>

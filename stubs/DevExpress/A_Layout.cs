@@ -248,7 +248,7 @@ namespace DevExpress.XtraLayout
     {
         LayoutControlGroup root;
         bool initializing;
-        public LayoutControl() { Root = new LayoutControlGroup(); }
+        public LayoutControl() { XtraEditors.PanelControl.WatchParent(this); Root = new LayoutControlGroup(); }
         public LayoutControlGroup Root
         {
             get { return root; }

@@ -82,6 +82,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
+            XtraEditors.PanelControl.WatchParent(this);
             Grid.Dock = DockStyle.Fill;
             Grid.AutoGenerateColumns = false;
             Grid.AllowUserToAddRows = false;

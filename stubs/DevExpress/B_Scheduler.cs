@@ -662,6 +662,7 @@ namespace DevExpress.XtraScheduler
 
         public SchedulerControl()
         {
+            XtraEditors.PanelControl.WatchParent(this);
             grid.Columns.Add("Start", "Start");
             grid.Columns.Add("End", "End");
             grid.Columns.Add("Subject", "Subject");
@@ -828,7 +829,7 @@ namespace DevExpress.XtraScheduler
     public class DateNavigator : MonthCalendar, ISupportInitialize
     {
         SchedulerControl control;
-        public DateNavigator() { MaxSelectionCount = 1; DateSelected += (s, e) => { if (control != null) control.Start = e.Start; }; }
+        public DateNavigator() { XtraEditors.PanelControl.WatchParent(this); MaxSelectionCount = 1; DateSelected += (s, e) => { if (control != null) control.Start = e.Start; }; }
         public SchedulerControl SchedulerControl { get { return control; } set { control = value; } }
         public DateTime DateTime { get { return SelectionStart; } set { SetDate(value); } }
         public new DayOfWeek FirstDayOfWeek { get { return base.FirstDayOfWeek == Day.Default ? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek : (DayOfWeek)(((int)base.FirstDayOfWeek + 1) % 7); } set { base.FirstDayOfWeek = (Day)(((int)value + 6) % 7); } }

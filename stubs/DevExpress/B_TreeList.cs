@@ -226,6 +226,7 @@ namespace DevExpress.XtraTreeList
 
         public TreeList()
         {
+            XtraEditors.PanelControl.WatchParent(this);
             Nodes = new TreeListNodes(this, null);
             Columns = new TreeListColumnCollection(this);
             Controls.Add(View);
