@@ -225,20 +225,18 @@ namespace DevExpress.XtraBars
             t.ToolTipText = SuperTip != null ? SuperTip.ToString() : Hint;
             var img = Glyph ?? FindImage();
             // an item whose caption is hidden and that has no image shows as a small square, so it can be clicked
-            if (img != null) t.Image = img;
-            else if (Caption.Length == 0) t.Image = BlankSquare;
-            else if (t.Image == blankSquare) t.Image = null;
+            bool blank = Caption.Length == 0 && (img == null || ImageIndex < ((Manager?.Images ?? Ribbon?.Images) as ImageCollection)?.Blanks) && t is ToolStripMenuItem;
+            if (blank || t.Image == square) t.Image = blank ? square : null;
+            if (img != null && !blank) t.Image = img;
+            if (t is ToolStripMenuItem) t.AutoSize = !blank;
+            if (blank) t.Size = new Size(22, 20);
         }
-        static Image blankSquare;
-        static Image BlankSquare
+        static readonly Image square = Square();
+        static Image Square()
         {
-            get
-            {
-                if (blankSquare != null) return blankSquare;
-                var b = new Bitmap(16, 16);
-                using (var g = Graphics.FromImage(b)) g.DrawRectangle(SystemPens.ControlDarkDark, 1, 1, 13, 13);
-                return blankSquare = b;
-            }
+            var b = new Bitmap(16, 16);
+            using (var g = Graphics.FromImage(b)) g.DrawRectangle(SystemPens.ControlDarkDark, 1, 1, 13, 13);
+            return b;
         }
 
         Image FindImage()

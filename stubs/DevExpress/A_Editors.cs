@@ -104,7 +104,7 @@ namespace DevExpress.XtraEditors
         // container lays out (controls with a size or place of their own stay where they are): each in its
         // default size, in docking order (the last added first), left to right in rows; a container of them takes the row's width and the
         // height its own controls need; a dock panel takes the left side; the grids, trees and schedulers
-        // (or the containers holding one) fill the rest, one below the other.
+        // (or the containers holding one) and a dock panel's own container fill the rest, one below the other.
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, object> hidden = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>(), watched = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>();
         static bool placing;
         const int Gap = 4;
@@ -133,7 +133,7 @@ namespace DevExpress.XtraEditors
         }
         static bool Large(Control c)
         {
-            if (c is XtraGrid.GridControl || c is XtraTreeList.TreeList || c is XtraScheduler.SchedulerControl) return true;
+            if (c is XtraGrid.GridControl || c is XtraTreeList.TreeList || c is XtraScheduler.SchedulerControl || c is XtraBars.Docking.ControlContainer) return true;
             if (c is BaseEdit) return false;
             foreach (Control k in c.Controls) if (Large(k)) return true;
             return false;
@@ -161,7 +161,7 @@ namespace DevExpress.XtraEditors
             for (int i = parent.Controls.Count - 1; i >= 0; i--)
             {
                 var c = parent.Controls[i];
-                if (Hidden(c) && (c.Visible || !parent.Visible)) list.Insert(c is XtraBars.Docking.DockPanel ? docks++ : list.Count, c);
+                if (Hidden(c) && (c.Visible || !parent.Visible)) list.Insert(c is XtraBars.Docking.DockPanel || c is XtraBars.Docking.AutoHideContainer ? docks++ : list.Count, c);
             }
             if (System.IO.File.Exists("/tmp/laydbg")) { Console.Error.WriteLine("PLACE " + parent.GetType().Name + " " + parent.Name + " " + parent.Bounds + " apply=" + apply + " w=" + width); foreach (Control c in parent.Controls) Console.Error.WriteLine("   " + c.GetType().Name + " " + c.Name + " " + c.Bounds + " " + c.Dock + " hidden=" + Hidden(c) + " vis=" + c.Visible); }
             if (list.Count == 0) return 0;
@@ -179,7 +179,8 @@ namespace DevExpress.XtraEditors
             int x = area.Left + Gap, y = area.Top + Gap, rowH = 0;
             foreach (var c in list)
             {
-                if (c is XtraBars.Docking.DockPanel)
+                if (c is Label && c.Text.Length == 0) continue; // a label whose caption is hidden takes no room
+                if (c is XtraBars.Docking.DockPanel || c is XtraBars.Docking.AutoHideContainer)
                 {
                     int w = Math.Max(200, c.Width);
                     if (apply) c.Bounds = new Rectangle(area.Left, area.Top, w, area.Height);

@@ -84,7 +84,8 @@ namespace DevExpress.Utils
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageList.ImageCollection Images { get { return list.Images; } }
         public Size ImageSize { get { return list.ImageSize; } set { list.ImageSize = value; } }
-        public object ImageStream { get { return stream; } set { stream = value; while (list.Images.Count < 64) list.Images.Add(new Bitmap(1, 1)); } } object stream;
+        public object ImageStream { get { return stream; } set { stream = value; while (list.Images.Count < 64) list.Images.Add(new Bitmap(1, 1)); Blanks = list.Images.Count; } } object stream;
+        internal int Blanks; // the images of the stream stand in as blanks
         public ImageList ImageList { get { return list; } }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }

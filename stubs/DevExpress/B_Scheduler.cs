@@ -73,7 +73,8 @@ namespace DevExpress.XtraScheduler
             get
             {
                 AppointmentCustomFieldMapping m = owner.Storage?.CustomFieldMappings[name];
-                if (owner.Row != null && m != null) { object v = GridDataHelper.GetValue(owner.Row, m.Member); return v; }
+                // a field the row holds no value for reads null, as on an appointment not yet stored
+                if (owner.Row != null && m != null) { object v = GridDataHelper.GetValue(owner.Row, m.Member); return v is DBNull ? null : v; }
                 object r; return values.TryGetValue(name, out r) ? r : null;
             }
             set
