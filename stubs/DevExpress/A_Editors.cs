@@ -138,7 +138,7 @@ namespace DevExpress.XtraEditors
             foreach (Control k in c.Controls) if (Large(k)) return true;
             return false;
         }
-        static Size DefaultSizeOf(Control c)
+        internal static Size DefaultSizeOf(Control c)
         {
             var s = (Size)typeof(Control).GetProperty("DefaultSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(c, null);
             if (c is BaseEdit e) s = e.DefaultEditSize;

@@ -376,8 +376,9 @@ namespace DevExpress.XtraLayout
         }
 
         static bool ShowsLabel(LayoutControlItem li) { return li.Label != null && li.TextVisible && li.Text.Length > 0; }
-        static int ControlWidth(Control c) { return c.Width > 0 ? c.Width : c.PreferredSize.Width; }
-        static int ControlHeight(Control c) { return c.Height > 0 ? c.Height : 20; }
+        // a control the designer leaves with no width or height (a hidden value) takes its default one
+        static int ControlWidth(Control c) { return c.Width > 1 ? c.Width : c is Label ? c.PreferredSize.Width : XtraEditors.PanelControl.DefaultSizeOf(c).Width; }
+        static int ControlHeight(Control c) { return c.Height > 1 ? c.Height : XtraEditors.PanelControl.DefaultSizeOf(c).Height; }
 
         static bool Grows(BaseLayoutItem item)
         {
