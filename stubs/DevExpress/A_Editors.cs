@@ -103,8 +103,8 @@ namespace DevExpress.XtraEditors
         // the control sits undocked at 0,0 with no width or height. The stand-in places such controls as their
         // container lays out (controls with a size or place of their own stay where they are): each in its
         // default size, in docking order (the last added first), left to right in rows; a container of them takes the row's width and the
-        // height its own controls need; a dock panel takes the left side; the grids, trees and schedulers
-        // (or the containers holding one) and a dock panel's own container fill the rest, one below the other.
+        // height its own controls need; a dock panel takes the left side; the grids (pivot grids too), trees and
+        // schedulers (or the containers holding one) and a dock panel's own container fill the rest, one below the other.
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, object> hidden = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>(), watched = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>();
         static bool placing;
         const int Gap = 4;
@@ -133,7 +133,7 @@ namespace DevExpress.XtraEditors
         }
         static bool Large(Control c)
         {
-            if (c is XtraGrid.GridControl || c is XtraTreeList.TreeList || c is XtraScheduler.SchedulerControl || c is XtraBars.Docking.ControlContainer) return true;
+            if (c is XtraGrid.GridControl || c is XtraTreeList.TreeList || c is XtraScheduler.SchedulerControl || c is XtraPivotGrid.PivotGridControl || c is XtraBars.Docking.ControlContainer) return true;
             if (c is BaseEdit) return false;
             foreach (Control k in c.Controls) if (Large(k)) return true;
             return false;

@@ -1000,7 +1000,10 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 dgv.DataSource = null;
                 dgv.Columns.Clear();
-                foreach (GridColumn c in VisibleColumns)
+                // columns whose fields are all hidden (they read empty) give way to the data's own columns
+                var shown = VisibleColumns;
+                dgv.AutoGenerateColumns = shown.Count > 0 && shown.All(c => c.FieldName.Length == 0);
+                foreach (GridColumn c in dgv.AutoGenerateColumns ? new List<GridColumn>() : shown)
                 {
                     Type t = c.ColumnType;
                     DataGridViewColumn col;

@@ -312,6 +312,24 @@ namespace zalvaNex.Tests.Members
             });
         }
 
+        // M4: the visit list's grid, whose place and size its designer reads from hidden values (0), fills
+        // the rest of the visit search below the bar, so the visits found can be seen
+        [Fact]
+        public void M4_VisitSearchGridOfHiddenSizeFillsTheList()
+        {
+            OnUi(() =>
+            {
+                VisitSearch search = new VisitSearch();
+                search.Show();
+                VisitSearchCtrl list = Field<VisitSearchCtrl>(search, "visitSearchCtrl");
+                DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(list, "gridControl");
+                Assert.Equal(list.ClientSize.Width, grid.Width);
+                Assert.Equal(list.ClientSize.Height, grid.Bottom);
+                Assert.True(grid.Height > list.ClientSize.Height / 2);
+                search.Close();
+            });
+        }
+
         [Fact]
         public void M4_MemberDeletedInTheRecordIsListedAndItsRecordRestoresIt()
         {
