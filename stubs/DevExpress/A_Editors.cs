@@ -102,9 +102,10 @@ namespace DevExpress.XtraEditors
         // Where a screen's designer takes a control's Dock, Location and Size from hidden values, they read 0:
         // the control sits undocked at 0,0 with no width or height. The stand-in places such controls as their
         // container lays out (controls with a size or place of their own stay where they are): each in its
-        // default size, in docking order (the last added first), left to right in rows; a container of them takes the row's width and the
-        // height its own controls need; a dock panel takes the left side; the grids (pivot grids too), trees and
-        // schedulers (or the containers holding one) and a dock panel's own container fill the rest, one below the other.
+        // default size, in docking order (the last added first), left to right in rows; a container of them
+        // takes the row's width and the height its own controls need; a dock panel takes the left side; the
+        // grids (pivot grids too), trees and schedulers, the containers holding one and a dock panel's own
+        // container fill the rest, one below the other. A form left at no size opens at two thirds of the screen.
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, object> hidden = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>(), watched = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>();
         static bool placing;
         const int Gap = 4;
@@ -115,14 +116,16 @@ namespace DevExpress.XtraEditors
             watched.Add(parent, null);
             parent.Layout += (s, e) =>
             {
-                // a form left at no size opens at two thirds of the screen
                 if (parent is Form f && f.WindowState == FormWindowState.Normal && (f.ClientSize.Width <= 1 || f.ClientSize.Height <= 1) && !hidden.TryGetValue(f, out _))
                 {
                     hidden.Add(f, null);
                     var a = Screen.PrimaryScreen.WorkingArea;
                     f.ClientSize = new Size(a.Width * 2 / 3, a.Height * 2 / 3);
                 }
-                if (!placing) { placing = true; try { Place(parent, true, parent.Width); } finally { placing = false; } } };
+                if (placing) return;
+                placing = true;
+                try { Place(parent, true, parent.Width); } finally { placing = false; }
+            };
         }
         static bool Hidden(Control c)
         {
@@ -163,7 +166,6 @@ namespace DevExpress.XtraEditors
                 var c = parent.Controls[i];
                 if (Hidden(c) && (c.Visible || !parent.Visible)) list.Insert(c is XtraBars.Docking.DockPanel || c is XtraBars.Docking.AutoHideContainer ? docks++ : list.Count, c);
             }
-            if (System.IO.File.Exists("/tmp/laydbg")) { Console.Error.WriteLine("PLACE " + parent.GetType().Name + " " + parent.Name + " " + parent.Bounds + " apply=" + apply + " w=" + width); foreach (Control c in parent.Controls) Console.Error.WriteLine("   " + c.GetType().Name + " " + c.Name + " " + c.Bounds + " " + c.Dock + " hidden=" + Hidden(c) + " vis=" + c.Visible); }
             if (list.Count == 0) return 0;
             var pad = parent.Padding;
             Rectangle area = new Rectangle(pad.Left, pad.Top, width - (parent.Width - parent.ClientSize.Width) - pad.Horizontal, Math.Max(0, parent.ClientSize.Height - pad.Vertical));
