@@ -226,17 +226,18 @@ namespace DevExpress.XtraBars
             var img = Glyph ?? FindImage();
             // an item whose caption is hidden and that has no image shows as a small square, so it can be clicked
             bool blank = Caption.Length == 0 && (img == null || ImageIndex < ((Manager?.Images ?? Ribbon?.Images) as ImageCollection)?.Blanks) && t is ToolStripMenuItem;
-            if (blank || t.Image == square) t.Image = blank ? square : null;
+            if (blank || (t.Image != null && t.Image == square)) t.Image = blank ? Square() : null;
             if (img != null && !blank) t.Image = img;
             if (t is ToolStripMenuItem) t.AutoSize = !blank;
             if (blank) t.Size = new Size(22, 20);
         }
-        static readonly Image square = Square();
+        [ThreadStatic] static Image square; // one for each UI thread: an image is not drawn on two threads at once
         static Image Square()
         {
-            var b = new Bitmap(16, 16);
-            using (var g = Graphics.FromImage(b)) g.DrawRectangle(SystemPens.ControlDarkDark, 1, 1, 13, 13);
-            return b;
+            if (square != null) return square;
+            square = new Bitmap(16, 16);
+            using (var g = Graphics.FromImage(square)) g.DrawRectangle(SystemPens.ControlDarkDark, 1, 1, 13, 13);
+            return square;
         }
 
         Image FindImage()

@@ -107,7 +107,7 @@ namespace DevExpress.XtraEditors
         // grids (pivot grids too), trees and schedulers, the containers holding one and a dock panel's own
         // container fill the rest, one below the other. A form left at no size opens at two thirds of the screen.
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, object> hidden = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>(), watched = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>();
-        static bool placing;
+        [ThreadStatic] static bool placing;
         const int Gap = 4;
         internal static void WatchParent(Control c) { c.ParentChanged += (s, e) => Watch(c.Parent); }
         internal static void Watch(Control parent)
