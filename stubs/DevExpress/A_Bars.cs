@@ -21,8 +21,6 @@ namespace DevExpress.XtraBars
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
     [Flags] public enum BarCanDockStyle { None = 0, Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
     [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, Glyph = 2, PaintStyle = 4, KeyTip = 8, Width = 16, DropDownKeyTip = 32 }
-    public enum BarStaticItemSize { None, Content, Spring }
-    public enum BarItemBorderStyle { None, Single, Lowered, Raised }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -51,9 +49,7 @@ namespace DevExpress.XtraBars
         readonly BarItem owner;
         internal BarItemImageOptions(BarItem owner) { this.owner = owner; }
         public int ImageIndex { get { return owner.ImageIndex; } set { owner.ImageIndex = value; } }
-        public int LargeImageIndex { get; set; } = -1;
         public Image Image { get { return owner.Glyph; } set { owner.Glyph = value; } }
-        public Image LargeImage { get { return owner.LargeGlyph; } set { owner.LargeGlyph = value; } }
     }
 
     // Something that shows item links in a ToolStrip (bar, sub-item menu, popup menu, ribbon group).
@@ -85,7 +81,6 @@ namespace DevExpress.XtraBars
         readonly ILinksOwner owner;
         internal BarItemLinkCollection(ILinksOwner owner) { this.owner = owner; }
         public int Count { get { return links.Count; } }
-        public BarItemLink this[int index] { get { return links[index]; } }
         public BarItemLink Add(BarItem item) { return Insert(links.Count, item, false); }
         public BarItemLink Add(BarItem item, bool beginGroup) { return Insert(links.Count, item, beginGroup); }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
@@ -99,9 +94,6 @@ namespace DevExpress.XtraBars
             Rebuild();
             return link;
         }
-        public void Remove(BarItem item) { var l = links.Find(x => x.Item == item); if (l != null) Remove(l); }
-        public void Remove(BarItemLink link) { links.Remove(link); link.Item.RemoveLink(link); Rebuild(); }
-        public void Clear() { foreach (var l in links.ToArray()) l.Item.RemoveLink(l); links.Clear(); Rebuild(); }
         // Puts each link's ToolStripItem (and a separator before a group) into the owner's strip.
         internal void Rebuild()
         {
@@ -167,10 +159,8 @@ namespace DevExpress.XtraBars
         public bool Enabled { get { return enabled; } set { enabled = value; RefreshLinks(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; RefreshLinks(); } }
         public int ImageIndex { get { return imageIndex; } set { imageIndex = value; RefreshLinks(); } }
-        public int LargeImageIndex { get; set; } = -1;
         public int ImageIndexDisabled { get; set; } = -1;
         public Image Glyph { get { return glyph; } set { glyph = value; RefreshLinks(); } }
-        public Image LargeGlyph { get; set; }
         public BarItemImageOptions ImageOptions { get; }
         public SuperToolTip SuperTip { get; set; }
         public string Hint { get; set; }
@@ -180,19 +170,12 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
         public Ribbon.RibbonControl Ribbon { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
-        public BarItemPaintStyle PaintStyle { get; set; }
-        public Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public BarManagerCategory Category { get; set; }
-        public Guid CategoryGuid { get; set; }
         public int Width { get; set; }
-        public bool AllowRightClickInMenu { get; set; } = true;
-        public IList<BarItemLink> Links { get { return links; } }
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemPress;
-        public event ItemClickEventHandler ItemDoubleClick;
 
         internal void AddLink(BarItemLink link) { links.Add(link); }
-        internal void RemoveLink(BarItemLink link) { links.Remove(link); }
 
         internal virtual ToolStripItem CreateToolItem(BarItemLink link)
         {
@@ -252,9 +235,7 @@ namespace DevExpress.XtraBars
     public class BarManagerCategory
     {
         public BarManagerCategory() { }
-        public BarManagerCategory(string name, Guid guid) { Name = name; Guid = guid; }
         public string Name { get; set; }
-        public Guid Guid { get; set; }
     }
 
     public class BarButtonItem : BarItem
@@ -264,10 +245,8 @@ namespace DevExpress.XtraBars
         bool down;
         public BarButtonStyle ButtonStyle { get; set; }
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
         public bool ActAsDropDown { get; set; }
         public object DropDownControl { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
         public bool Down { get { return down; } set { if (down == value) return; down = value; RefreshLinks(); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public event ItemClickEventHandler DownChanged;
         internal override ToolStripItem CreateToolItem(BarItemLink link)
@@ -297,8 +276,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarLargeButtonItem : BarButtonItem { }
-
     public class BarCheckItem : BarItem
     {
         bool isChecked;
@@ -326,7 +303,6 @@ namespace DevExpress.XtraBars
     {
         public StringAlignment TextAlignment { get; set; }
         public XtraEditors.Controls.BorderStyles Border { get; set; }
-        public BarStaticItemSize AutoSize { get; set; }
         public int LeftIndent { get; set; }
         public int RightIndent { get; set; }
         internal override ToolStripItem CreateToolItem(BarItemLink link)
@@ -338,8 +314,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarHeaderItem : BarStaticItem { }
-
     // A sub-menu whose links show in the drop-down of its ToolStripMenuItem.
     public class BarSubItem : BarItem, ILinksOwner
     {
@@ -350,12 +324,9 @@ namespace DevExpress.XtraBars
         }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
-        public ShowItemsMenuStyle MenuDrawing { get; set; }
         public event EventHandler Popup;
         ToolStripItemCollection ILinksOwner.LinkItems { get { return null; } }
         bool ILinksOwner.IsMenu { get { return true; } }
-        public void AddItem(BarItem item) { ItemLinks.Add(item); }
-        public void AddItems(BarItem[] items) { ItemLinks.AddRange(items); }
         internal override ToolStripItem CreateToolItem(BarItemLink link)
         {
             var t = new ToolStripMenuItem();
@@ -374,7 +345,6 @@ namespace DevExpress.XtraBars
             return t;
         }
     }
-    public enum ShowItemsMenuStyle { Default, AllItems }
 
     // A list of strings shown as a drop-down; ListItemClick gives the index clicked.
     public class BarListItem : BarItem
@@ -383,7 +353,6 @@ namespace DevExpress.XtraBars
         public int DataIndex { get; set; } = -1;
         public int ItemIndex { get; set; } = -1;
         public bool ShowChecks { get; set; }
-        public bool ShowNumbers { get; set; }
         public event ListItemClickEventHandler ListItemClick;
         internal override ToolStripItem CreateToolItem(BarItemLink link)
         {
@@ -428,7 +397,6 @@ namespace DevExpress.XtraBars
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
         public event EventHandler EditValueChanged;
-        public event EventHandler ShownEditor;
         public object EditValue
         {
             get { return editValue; }
@@ -466,9 +434,6 @@ namespace DevExpress.XtraBars
     }
 
     public class BarToolbarsListItem : BarItem { }
-    public class BarMdiChildrenListItem : BarItem { }
-    public class BarLinkContainerItem : BarSubItem { }
-    public class SkinBarSubItem : BarSubItem { }
 
     // ---- bars and manager ----
 
@@ -478,11 +443,6 @@ namespace DevExpress.XtraBars
         public bool DrawDragBorder { get; set; } = true;
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
-        public bool DrawSizeGrip { get; set; }
-        public bool AllowDelete { get; set; }
-        public bool DisableClose { get; set; }
-        public bool DisableCustomization { get; set; }
-        public bool RotateWhenVertical { get; set; } = true;
         public bool AllowLinkLighting { get; set; } = true;
     }
 
@@ -505,8 +465,6 @@ namespace DevExpress.XtraBars
         public int DockCol { get; set; }
         public int DockRow { get; set; }
         public int Offset { get; set; }
-        public Point FloatLocation { get; set; }
-        public Size FloatSize { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
         public Control StandaloneBarDockControl { get; set; }
         public BarItemLinkCollection ItemLinks { get; }
@@ -514,7 +472,6 @@ namespace DevExpress.XtraBars
         public bool Visible { get { return visible; } set { visible = value; if (strip != null) strip.Visible = value; } }
         ToolStripItemCollection ILinksOwner.LinkItems { get { return strip?.Items; } }
         bool ILinksOwner.IsMenu { get { return false; } }
-        public ToolStrip ToolStrip { get { return strip; } }
         public void AddItem(BarItem item) { ItemLinks.Add(item); }
         public void AddItems(BarItem[] items) { ItemLinks.AddRange(items); }
 
@@ -540,7 +497,6 @@ namespace DevExpress.XtraBars
         internal Bars(BarManager manager) { this.manager = manager; }
         public new void Add(Bar bar) { bar.Manager = manager; base.Add(bar); }
         public void AddRange(Bar[] bars) { foreach (var b in bars) Add(b); }
-        public Bar this[string name] { get { return Find(b => b.BarName == name); } }
     }
 
     public class BarItems : List<BarItem>
@@ -549,7 +505,6 @@ namespace DevExpress.XtraBars
         internal BarItems(BarManager manager) { this.manager = manager; }
         public new void Add(BarItem item) { if (item.Manager == null) item.Manager = manager; base.Add(item); }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-        public BarItem this[string name] { get { return Find(i => i.Name == name); } }
     }
 
     public class BarManager : Component, ISupportInitialize
@@ -561,22 +516,12 @@ namespace DevExpress.XtraBars
         public BarItems Items { get; }
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public List<BarManagerCategory> Categories { get; } = new List<BarManagerCategory>();
         public int MaxItemId { get; set; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
         public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }
         public Docking.DockManager DockManager { get; set; }
         public BarAndDockingController Controller { get; set; }
-        public bool AllowCustomization { get; set; } = true;
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
-        public bool ShowFullMenus { get; set; }
-        public bool AutoSaveInRegistry { get; set; }
-        public string RegistryPath { get; set; }
-        public bool TransparentEditors { get; set; }
-        public object ToolTipController { get; set; }
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
 
@@ -617,9 +562,6 @@ namespace DevExpress.XtraBars
 
         public void BeginInit() { }
         public void EndInit() { if (form != null && form.IsHandleCreated) Build(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
-        public void ForceInitialize() { Build(); }
     }
 
     // The area on one side of the form that holds the bars docked there.
@@ -643,8 +585,6 @@ namespace DevExpress.XtraBars
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         void ISupportInitialize.BeginInit() { } void ISupportInitialize.EndInit() { }
-        public Utils.AppearanceObject AppearancesBar { get; } = new Utils.AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public BarOptions PropertiesBar { get; } = new BarOptions();
         public string PaintStyleName { get; set; }
     }
@@ -652,8 +592,6 @@ namespace DevExpress.XtraBars
     public class DefaultBarAndDockingController : BarAndDockingController
     {
         public DefaultBarAndDockingController() { }
-        public DefaultBarAndDockingController(IContainer container) : base(container) { }
-        public BarAndDockingController Controller { get { return this; } }
     }
 
     public class BarDockInfo
@@ -695,25 +633,18 @@ namespace DevExpress.XtraBars
         readonly ContextMenuStrip menu = new ContextMenuStrip();
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); menu.Opening += (s, e) => { var c = new CancelEventArgs(); BeforePopup?.Invoke(this, c); e.Cancel = c.Cancel; if (!c.Cancel) Popup?.Invoke(this, EventArgs.Empty); }; menu.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty); }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
-        public PopupMenu(BarManager manager) : this() { Manager = manager; }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
         public BarManager Manager { get; set; }
         public Ribbon.RibbonControl Ribbon { get; set; }
         public string Name { get; set; }
-        public ShowItemsMenuStyle MenuDrawing { get; set; }
         public event CancelEventHandler BeforePopup;
         public event EventHandler Popup;
         public event EventHandler CloseUp;
         ToolStripItemCollection ILinksOwner.LinkItems { get { return menu.Items; } }
         bool ILinksOwner.IsMenu { get { return true; } }
-        public ContextMenuStrip ContextMenuStrip { get { return menu; } }
         public bool Visible { get { return menu.Visible; } }
-        public void AddItem(BarItem item) { ItemLinks.Add(item); }
-        public void AddItems(BarItem[] items) { ItemLinks.AddRange(items); }
         public void ShowPopup(Point screenPoint) { menu.Show(screenPoint); }
-        public void ShowPopup(BarManager manager, Point screenPoint) { menu.Show(screenPoint); }
-        public void HidePopup() { menu.Close(); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -724,7 +655,6 @@ namespace DevExpress.XtraBars.Commands
     public class CommandBarGalleryDropDown : PopupMenu
     {
         public CommandBarGalleryDropDown() { }
-        public CommandBarGalleryDropDown(System.ComponentModel.IContainer container) : base(container) { }
     }
 }
 
@@ -735,14 +665,11 @@ namespace DevExpress.XtraBars.Alerter
     public class AlertButton
     {
         public AlertButton() { }
-        public AlertButton(Image image) { Image = image; }
         public Image Image { get; set; }
         public int ImageIndex { get; set; } = -1;
         public string Name { get; set; }
         public string Hint { get; set; }
-        public AlertButtonStyle Style { get; set; }
     }
-    public enum AlertButtonStyle { Button, CheckButton }
 
     public class AlertButtonCollection : List<AlertButton> { }
 
@@ -762,7 +689,6 @@ namespace DevExpress.XtraBars.Alerter
         public AlertControl(IContainer container) { container?.Add(this); }
         public AlertButtonCollection Buttons { get; } = new AlertButtonCollection();
         public AlertFormLocation FormLocation { get; set; } = AlertFormLocation.BottomRight;
-        public object Images { get; set; }
         public int AutoFormDelay { get; set; } = 7000;
         public event AlertButtonClickEventHandler ButtonClick;
         public void Show(Form owner, string caption, string text) { Show(owner, caption, text, null); }

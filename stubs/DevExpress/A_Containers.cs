@@ -13,8 +13,6 @@ using DevExpress.Utils;
 namespace DevExpress.XtraTab
 {
     public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageAndTabControlHeader, InAllTabPagesAndTabControlHeader, InActiveTabPageHeaderAndOnMouseHover, InTabControlHeader }
-    public enum TabHeaderLocation { Top, Left, Right, Bottom }
-    public enum TabOrientation { Default, Horizontal, Vertical }
 
     public class XtraTabPage : TabPage
     {
@@ -24,9 +22,6 @@ namespace DevExpress.XtraTab
         public bool PageVisible { get { return pageVisible; } set { pageVisible = value; Owner?.ShowPages(); } }
         public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
         public Image Image { get; set; }
-        public string Tooltip { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DefaultBoolean ShowCloseButton { get; set; }
     }
 
     public class XtraTabPageCollection : IEnumerable<XtraTabPage>
@@ -37,14 +32,9 @@ namespace DevExpress.XtraTab
         public int Count { get { return Pages.Count; } }
         public XtraTabPage this[int index] { get { return Pages[index]; } }
         public XtraTabPage Add(XtraTabPage page) { Insert(Pages.Count, page); return page; }
-        public XtraTabPage Add(string text) { return Add(new XtraTabPage { Text = text }); }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
         public void Insert(int index, XtraTabPage page) { page.Owner = owner; Pages.Insert(index, page); owner.ShowPages(); }
-        public void Remove(XtraTabPage page) { Pages.Remove(page); page.Owner = null; owner.ShowPages(); }
-        public void RemoveAt(int index) { Remove(Pages[index]); }
-        public void Clear() { foreach (var p in Pages) p.Owner = null; Pages.Clear(); owner.ShowPages(); }
         public int IndexOf(XtraTabPage page) { return Pages.IndexOf(page); }
-        public bool Contains(XtraTabPage page) { return Pages.Contains(page); }
         public IEnumerator<XtraTabPage> GetEnumerator() { return Pages.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return Pages.GetEnumerator(); }
     }
@@ -83,17 +73,8 @@ namespace DevExpress.XtraTab
             SelectedIndexChanged += (s, e) => { if (!showing) RaiseChanged(); };
         }
         public new XtraTabPageCollection TabPages { get; }
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public TabOrientation HeaderOrientation { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePage { get; } = new AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public object Images { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
 
         void RaiseChanged()
         {
@@ -146,13 +127,7 @@ namespace DevExpress.XtraTabbedMdi
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public object Images { get; set; }
-        public object Controller { get; set; }
-        public bool SetNextMdiChildMode { get; set; }
         public event EventHandler SelectedPageChanged;
-        public event EventHandler PageAdded;
-        public event EventHandler PageRemoved;
 
         public Form MdiParent
         {
@@ -165,9 +140,6 @@ namespace DevExpress.XtraTabbedMdi
                 parent.MdiChildActivate += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-
-        public Form SelectedPage { get { return parent?.ActiveMdiChild; } }
-        public Form[] Pages { get { return parent?.MdiChildren ?? new Form[0]; } }
     }
 }
 
@@ -179,11 +151,6 @@ namespace DevExpress.XtraBars.Docking
     public class DockPanelOptions
     {
         public bool ShowCloseButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool AllowFloating { get; set; } = true;
-        public bool AllowDockFill { get; set; } = true;
-        public bool FloatOnDblClick { get; set; } = true;
     }
 
     public class ControlContainer : Panel { public ControlContainer() { XtraEditors.PanelControl.Watch(this); } }
@@ -211,7 +178,6 @@ namespace DevExpress.XtraBars.Docking
         }
         public DockVisibility Visibility { get { return visibility; } set { visibility = value; Visible = value != DockVisibility.Hidden; VisibilityChanged?.Invoke(this, EventArgs.Empty); } }
         public event EventHandler VisibilityChanged;
-        public event EventHandler ClosingPanel;
         public Guid ID { get; set; }
         public Size OriginalSize { get; set; }
         public DockingStyle SavedDock { get; set; }
@@ -219,11 +185,7 @@ namespace DevExpress.XtraBars.Docking
         public Point FloatLocation { get; set; }
         public Size FloatSize { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
-        public ControlContainer ControlContainer { get { foreach (Control c in Controls) if (c is ControlContainer cc) return cc; return null; } }
-        public DockManager DockManager { get; internal set; }
-        public void Show() { Visibility = DockVisibility.Visible; }
         public void Close() { Visibility = DockVisibility.Hidden; }
-        public void HideImmediately() { Visibility = DockVisibility.Hidden; }
         public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -236,7 +198,6 @@ namespace DevExpress.XtraBars.Docking
     public class DockPanelCollection : List<DockPanel>
     {
         public void AddRange(DockPanel[] panels) { base.AddRange(panels); }
-        public DockPanel this[string name] { get { return Find(p => p.Name == name); } }
     }
 
     public class AutoHideContainerCollection : List<AutoHideContainer>
@@ -250,21 +211,10 @@ namespace DevExpress.XtraBars.Docking
         public DockManager(IContainer container) { container?.Add(this); }
         public ContainerControl Form { get; set; }
         public object MenuManager { get; set; }
-        public object Controller { get; set; }
-        public object Images { get; set; }
         public DockPanelCollection RootPanels { get; } = new DockPanelCollection();
         public DockPanelCollection HiddenPanels { get; } = new DockPanelCollection();
         public AutoHideContainerCollection AutoHideContainers { get; } = new AutoHideContainerCollection();
         public List<string> TopZIndexControls { get; } = new List<string>();
-        public DockPanel ActivePanel { get; set; }
-        public DockPanel AddPanel(DockingStyle dock)
-        {
-            var p = new DockPanel { Dock = dock, Width = 200, Height = 200, DockManager = this };
-            p.Controls.Add(new ControlContainer { Dock = DockStyle.Fill });
-            Form?.Controls.Add(p);
-            RootPanels.Add(p);
-            return p;
-        }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -302,8 +252,6 @@ namespace DevExpress.XtraBars.Navigation
 
     public class NavigationPaneAppearance
     {
-        public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
         public AppearanceObject Pressed { get; } = new AppearanceObject();
     }
     public enum NavigationPaneState { Default, Regular, Expanded, Collapsed }
@@ -385,11 +333,7 @@ namespace DevExpress.XtraBars.Navigation
 
     public class TabPane : NavigationFrameBase
     {
-        public NavigationPaneAppearance AppearanceButton { get; } = new NavigationPaneAppearance();
-        public Size RegularSize { get; set; }
     }
-
-    public class NavigationFrame : NavigationFrameBase { }
 }
 
 namespace DevExpress.XtraNavBar
@@ -414,21 +358,13 @@ namespace DevExpress.XtraNavBar
     {
         public string Caption { get; set; } = "";
         public string Name { get; set; }
-        public string Hint { get; set; }
-        public Image SmallImage { get; set; }
-        public Image LargeImage { get; set; }
-        public int SmallImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public bool Visible { get; set; } = true;
         public object Tag { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class NavBarItem : NavElement
     {
         public NavBarItem() { }
-        public NavBarItem(string caption) { Caption = caption; }
         public bool Enabled { get; set; } = true;
         public event NavBarLinkEventHandler LinkClicked;
         public event NavBarLinkEventHandler LinkPressed;
@@ -448,8 +384,6 @@ namespace DevExpress.XtraNavBar
         readonly NavBarGroup group;
         internal NavLinkCollection(NavBarGroup group) { this.group = group; }
         public NavBarItemLink Add(NavBarItem item) { var l = new NavBarItemLink(item) { Group = group }; base.Add(l); return l; }
-        public new void Add(NavBarItemLink link) { link.Group = group; base.Add(link); }
-        public void AddRange(NavBarItemLink[] links) { foreach (var l in links) Add(l); }
     }
 
     public class NavBarGroupControlContainer : Panel { }
@@ -457,13 +391,11 @@ namespace DevExpress.XtraNavBar
     public class NavBarGroup : NavElement
     {
         public NavBarGroup() { ItemLinks = new NavLinkCollection(this); }
-        public NavBarGroup(string caption) : this() { Caption = caption; }
         public NavLinkCollection ItemLinks { get; }
         public bool Expanded { get; set; }
         public NavBarGroupStyle GroupStyle { get; set; }
         public int GroupClientHeight { get; set; }
         public NavBarGroupControlContainer ControlContainer { get; set; }
-        public bool GroupCaptionUseImage { get; set; }
     }
 
     public class NavGroupCollection : List<NavBarGroup>
@@ -471,23 +403,17 @@ namespace DevExpress.XtraNavBar
         readonly NavBarControl owner;
         internal NavGroupCollection(NavBarControl owner) { this.owner = owner; }
         public new void Add(NavBarGroup g) { base.Add(g); owner.Layout2(); }
-        public NavBarGroup Add() { var g = new NavBarGroup(); Add(g); return g; }
         public void AddRange(NavBarGroup[] groups) { foreach (var g in groups) base.Add(g); owner.Layout2(); }
     }
 
     public class NavItemCollection : List<NavBarItem>
     {
-        public void AddRange(NavBarItem[] items) { base.AddRange(items); }
     }
 
     public class OptionsNavPane
     {
         public int ExpandedWidth { get; set; }
-        public bool ShowExpandButton { get; set; } = true;
-        public bool ShowOverflowPanel { get; set; } = true;
-        public NavPaneState NavPaneState { get; set; }
     }
-    public enum NavPaneState { Expanded, Collapsed }
 
     // Group headers as buttons; the active group's links (LinkLabels) or control container fill the rest.
     public class NavBarControl : Panel, ISupportInitialize
@@ -505,10 +431,6 @@ namespace DevExpress.XtraNavBar
         public NavItemCollection Items { get; } = new NavItemCollection();
         public OptionsNavPane OptionsNavPane { get; } = new OptionsNavPane();
         public object View { get; set; }
-        public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
-        public object PaintStyleKind { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event NavBarGroupEventHandler ActiveGroupChanged;
         public event NavBarLinkEventHandler LinkClicked;
 
@@ -598,24 +520,17 @@ namespace DevExpress.XtraWizard
     public class BaseWizardPage : Panel
     {
         public bool AllowBack { get; set; } = true;
-        public bool AllowNext { get; set; } = true;
-        public bool AllowCancel { get; set; } = true;
-        public bool AllowFinish { get; set; } = true;
         public WizardControl Owner { get; internal set; }
     }
     public class WizardPage : BaseWizardPage
     {
-        public string DescriptionText { get; set; }
     }
     public class WelcomeWizardPage : BaseWizardPage
     {
-        public string IntroductionText { get; set; }
         public string ProceedText { get; set; }
     }
     public class CompletionWizardPage : BaseWizardPage
     {
-        public string FinishText { get; set; }
-        public string ProceedText { get; set; }
     }
 
     public class WizardPageChangingEventArgs : EventArgs
@@ -683,7 +598,6 @@ namespace DevExpress.XtraWizard
         public bool UseCancelButton { get; set; }
         public object Image { get; set; }
         public event WizardCommandButtonClickEventHandler NextClick;
-        public event WizardCommandButtonClickEventHandler PrevClick;
         public event CancelEventHandler FinishClick;
         public event CancelEventHandler CancelClick;
         public event WizardPageChangingEventHandler SelectedPageChanging;
@@ -747,10 +661,6 @@ namespace DevExpress.XtraWizard
             get { return selected; }
             set { if (value != null && value != selected) SetPage(value, Pages.IndexOf(value) > Pages.IndexOf(selected) ? Direction.Forward : Direction.Backward); }
         }
-
-        public int SelectedPageIndex { get { return Pages.IndexOf(selected); } set { if (value >= 0 && value < Pages.Count) SelectedPage = Pages[value]; } }
-        public void SetNextPage() { Go(1); }
-        public void SetPreviousPage() { Go(-1); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -768,8 +678,6 @@ namespace DevExpress.XtraWaitForm
         public string Caption { get { return caption.Text; } set { caption.Text = value; } }
         public string Description { get { return description.Text; } set { description.Text = value; } }
         public bool AutoHeight { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
         public int ImageHorzOffset { get; set; }
         public int BarAnimationElementThickness { get; set; }
         public int CaptionToDescriptionDistance { get; set; }
@@ -793,9 +701,6 @@ namespace DevExpress.XtraSplashScreen
 {
     using DevExpress.XtraWaitForm;
 
-    public enum ParentFormState { Unlocked, Locked }
-    public enum SplashFormStartPosition { Default, Manual }
-
     // Shows a wait form of the given type (modeless) until CloseWaitForm.
     public class SplashScreenManager : Component
     {
@@ -805,10 +710,6 @@ namespace DevExpress.XtraSplashScreen
         static SplashScreenManager defaultManager;
 
         public SplashScreenManager() { }
-        public SplashScreenManager(IContainer container) { container?.Add(this); }
-        public SplashScreenManager(Form parentForm, Type waitFormType, bool useFadeIn, bool useFadeOut) { parent = parentForm; formType = waitFormType; }
-        public SplashScreenManager(Form parentForm, Type waitFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) : this(parentForm, waitFormType, useFadeIn, useFadeOut) { }
-        public object ActiveSplashFormTypeInfo { get; set; }
         public bool IsSplashFormVisible { get { return form != null && form.Visible; } }
         public static SplashScreenManager Default { get { return defaultManager; } }
 
@@ -830,14 +731,5 @@ namespace DevExpress.XtraSplashScreen
 
         public void SetWaitFormCaption(string caption) { (form as WaitForm)?.SetCaption(caption); form?.Refresh(); }
         public void SetWaitFormDescription(string description) { (form as WaitForm)?.SetDescription(description); form?.Refresh(); }
-        public void SendCommand(Enum cmd, object arg) { (form as WaitForm)?.ProcessCommand(cmd, arg); }
-
-        public static void ShowForm(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
-        {
-            new SplashScreenManager(parentForm, formType, useFadeIn, useFadeOut).ShowWaitForm();
-        }
-        public static void ShowForm(Type formType) { ShowForm(null, formType, false, false, false); }
-        public static void CloseForm() { defaultManager?.CloseWaitForm(); }
-        public static void CloseForm(bool throwExceptionIfAlreadyClosed) { CloseForm(); }
     }
 }

@@ -20,45 +20,27 @@ namespace DevExpress.XtraEditors
     {
         public XtraForm() { PanelControl.Watch(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool AllowFormSkin { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     public class XtraUserControl : UserControl
     {
         public XtraUserControl() { PanelControl.Watch(this); PanelControl.WatchParent(this); }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-    }
-
-    public class XtraScrollableControl : ScrollableControl
-    {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     public static class XtraMessageBox
     {
-        public static bool AllowCustomLookAndFeel { get; set; }
-        public static DialogResult Show(string text) { return MessageBox.Show(text); }
-        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton def) { return MessageBox.Show(text, caption, buttons, icon, def); }
-        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text, caption); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text, caption, buttons); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton def) { return MessageBox.Show(owner, text, caption, buttons, icon, def); }
     }
 
     public class StyleController : Component, ISupportInitialize
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -71,8 +53,6 @@ namespace DevExpress.XtraEditors
         public new LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None; } }
         public object StyleController { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public bool AllowHtmlString { get; set; }
-        public LabelControlAppearanceObject AppearanceHovered { get; } = new LabelControlAppearanceObject();
         public new BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; base.BorderStyle = ToWinForms(value); } }
         BorderStyles borderStyle;
         internal static System.Windows.Forms.BorderStyle ToWinForms(BorderStyles s)
@@ -92,7 +72,6 @@ namespace DevExpress.XtraEditors
             if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
         }
     }
-    public class LabelControlAppearanceObject : AppearanceObject { }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -221,8 +200,6 @@ namespace DevExpress.XtraEditors
     {
         public GroupControl() { Padding = new Padding(2, 20, 2, 2); }
         bool showCaption = true;
-        public bool ShowCaption { get { return showCaption; } set { showCaption = value; Padding = value ? new Padding(2, 20, 2, 2) : new Padding(2); Invalidate(); } }
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public Image CaptionImage { get; set; }
         public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
         protected override void OnPaint(PaintEventArgs e)
@@ -263,7 +240,6 @@ namespace DevExpress.XtraEditors
     public class SimpleButton : Button
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public ImageLocation ImageLocation { get; set; }
         public object StyleController { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -295,7 +271,6 @@ namespace DevExpress.XtraEditors
     {
         public object DropDownControl { get; set; }
         public object MenuManager { get; set; }
-        public event EventHandler ArrowButtonClick;
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
@@ -313,9 +288,7 @@ namespace DevExpress.XtraEditors
     public class NavigatorCustomButton
     {
         public int ImageIndex { get; set; } = -1;
-        public string Hint { get; set; }
         public string Tag { get; set; }
-        public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
     }
 
@@ -378,11 +351,8 @@ namespace DevExpress.XtraEditors
         public object MenuManager { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
-        public UserLookAndFeel LookAndFeel { get { return properties.LookAndFeel; } }
-        public string ErrorText { get; set; }
         public bool IsModified { get; set; }
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
-        public virtual bool EditorContainsFocus { get { return ContainsFocus; } }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -433,8 +403,6 @@ namespace DevExpress.XtraEditors
         public new bool Focus() { return Editor != null && Editor.CanFocus ? Editor.Focus() : base.Focus(); }
 
         public virtual void SelectAll() { }
-        public virtual void Reset() { EditValue = null; }
-        public bool DoValidate() { return true; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -477,11 +445,7 @@ namespace DevExpress.XtraEditors
         TextBoxBase Box { get { return Editor as TextBoxBase; } }
         public override void SelectAll() { Box?.SelectAll(); }
         public int SelectionStart { get { return Box?.SelectionStart ?? 0; } set { if (Box != null) Box.SelectionStart = value; } }
-        public int SelectionLength { get { return Box?.SelectionLength ?? 0; } set { if (Box != null) Box.SelectionLength = value; } }
-        public string SelectedText { get { return Box?.SelectedText ?? ""; } set { if (Box != null) Box.SelectedText = value; } }
         public void Select(int start, int length) { Box?.Select(start, length); }
-        public void DeselectAll() { Box?.DeselectAll(); }
-        public int MaskBoxSelectionStart { get; set; }
     }
 
     public class MemoEdit : TextEdit
@@ -497,7 +461,6 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             ((TextBox)Editor).ScrollBars = Properties.ScrollBars;
         }
-        public string[] Lines { get { return ((TextBox)Editor).Lines; } set { ((TextBox)Editor).Lines = value; } }
     }
 
     // A text editor with real buttons (Properties.Buttons) on its right side.
@@ -568,7 +531,6 @@ namespace DevExpress.XtraEditors
         public event CancelEventHandler QueryPopUp;
         public virtual void ShowPopup() { }
         public virtual void ClosePopup() { }
-        public bool IsPopupOpen { get; protected set; }
         protected void RaiseClosed() { CloseUp?.Invoke(this, EventArgs.Empty); Closed?.Invoke(this, EventArgs.Empty); }
         protected bool RaiseQueryPopUp() { var e = new CancelEventArgs(); QueryPopUp?.Invoke(this, e); return !e.Cancel && Properties.RaiseQueryPopUp(this); }
     }
@@ -664,23 +626,9 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public object SelectedItem
-        {
-            get { return Combo.SelectedItem; }
-            set { EditValue = value; }
-        }
-
         public override void ShowPopup() { Combo.DroppedDown = true; }
         public override void ClosePopup() { Combo.DroppedDown = false; }
     }
-
-    public class ImageComboBoxEdit : ComboBoxEdit
-    {
-        protected override RepositoryItem CreateProperties() { return new RepositoryItemImageComboBox(); }
-        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
-    }
-
-    public class FontEdit : ComboBoxEdit { }
 
     // Lookup: a drop-down list over Properties.DataSource showing DisplayMember; EditValue is the ValueMember.
     public class LookUpEditBase : PopupBaseEdit
@@ -739,9 +687,6 @@ namespace DevExpress.XtraEditors
             get { return Combo.SelectedIndex >= 0 ? Combo.Text : LookUpProperties.NullText ?? ""; }
             set { }
         }
-
-        public object GetSelectedDataRow() { return LookUpProperties.GetDataSourceRowByKeyValue(editValue); }
-        public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.Field(GetSelectedDataRow(), fieldName); }
         public override void ShowPopup() { Combo.DroppedDown = true; }
         public override void ClosePopup() { Combo.DroppedDown = false; }
     }
@@ -750,11 +695,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateProperties() { return new RepositoryItemLookUpEdit(); }
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
-        public int ItemIndex
-        {
-            get { return Combo.SelectedIndex; }
-            set { Combo.SelectedIndex = value; }
-        }
     }
 
     // A DateTimePicker; an empty value shows blank. EditValue is a DateTime or null.
@@ -947,8 +887,6 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return Editor.Text; } set { decimal d; if (decimal.TryParse(value, out d)) Value = d; } }
     }
 
-    public class CalcEdit : SpinEdit { }
-
     // A CheckBox; EditValue is Properties.ValueChecked / ValueUnchecked.
     public class CheckEdit : BaseEdit
     {
@@ -982,8 +920,6 @@ namespace DevExpress.XtraEditors
                 if (SetEditValue(value ? Properties.ValueChecked : Properties.ValueUnchecked, true)) { }
             }
         }
-
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
 
         protected override void OnEditValueChanged()
         {
@@ -1102,12 +1038,6 @@ namespace DevExpress.XtraEditors
             }
             else Box.Image = null;
         }
-
-        public void LoadImage()
-        {
-            using (var d = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.gif;*.png|All|*.*" })
-                if (d.ShowDialog() == DialogResult.OK) EditValue = System.IO.File.ReadAllBytes(d.FileName);
-        }
     }
 
     public class HyperLinkEdit : ButtonEdit
@@ -1125,27 +1055,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    // A one-line text whose button opens a multi-line editor of PopupFormSize.
-    public class MemoExEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateProperties() { return new RepositoryItemMemoExEdit(); }
-        public new RepositoryItemMemoExEdit Properties { get { return (RepositoryItemMemoExEdit)base.Properties; } }
-        public MemoExEdit() { ButtonClick += (s, e) => ShowPopup(); if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(ButtonPredefines.Ellipsis)); }
-        public override void ShowPopup()
-        {
-            if (!RaiseQueryPopUp()) return;
-            var size = Properties.PopupFormSize.IsEmpty ? new Size(Math.Max(Width, 200), 120) : Properties.PopupFormSize;
-            var box = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, Size = size, Text = Text, ReadOnly = Properties.ReadOnly };
-            var dd = new ToolStripDropDown { Padding = Padding.Empty };
-            dd.Items.Add(new ToolStripControlHost(box) { AutoSize = false, Size = size, Padding = Padding.Empty, Margin = Padding.Empty });
-            dd.Closed += (s, e) => { if (!Properties.ReadOnly) EditValue = box.Text; RaiseClosed(); };
-            dd.Show(this, new Point(0, Height));
-        }
-    }
-
     public class SplitterControl : Splitter
     {
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
     }
 
     // A read-only text showing the checked values; its button opens a drop-down with a CheckedListBox.
@@ -1271,8 +1182,6 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set { SetEditValue(value == null ? 0 : (object)Convert.ToInt32(value), true); }
         }
-
-        public void PerformStep() { Position = Position + Properties.Step; }
         public void Increment(int value) { Position = Position + value; }
     }
 

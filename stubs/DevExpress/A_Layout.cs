@@ -19,7 +19,6 @@ namespace DevExpress.XtraLayout.Utils
 
     public struct Padding
     {
-        public Padding(int all) : this(all, all, all, all) { }
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
         public int Left { get; set; }
         public int Right { get; set; }
@@ -33,30 +32,21 @@ namespace DevExpress.XtraLayout.Utils
         readonly List<BaseLayoutItem> items = new List<BaseLayoutItem>();
         internal LayoutGroupItemCollection(LayoutGroup group) { this.group = group; }
         public int Count { get { return items.Count; } }
-        public BaseLayoutItem this[int index] { get { return items[index]; } }
         public void Add(BaseLayoutItem item) { Attach(item); group.Relayout(); }
         public void AddRange(BaseLayoutItem[] list) { foreach (var i in list) Attach(i); group.Relayout(); }
         void Attach(BaseLayoutItem item) { item.Parent = group; items.Add(item); }
-        public void Remove(BaseLayoutItem item) { items.Remove(item); item.Parent = null; group.Relayout(); }
-        public bool Contains(BaseLayoutItem item) { return items.Contains(item); }
-        public BaseLayoutItem FindByName(string name) { return items.Find(i => i.Name == name); }
         public IEnumerator<BaseLayoutItem> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
     }
 }
 
-namespace DevExpress.XtraLayout.Customization { }
-
 namespace DevExpress.XtraLayout.Localization
 {
-    public enum LayoutStringId { CustomizationFormTitle, HideItemMenutext, LockItemSizeMenuText, RenameMenuText, TextPositionMenuText, ResetLayoutMenuText }
 
     public class LayoutLocalizer
     {
         static LayoutLocalizer active = new LayoutLocalizer();
         public static LayoutLocalizer Active { get { return active; } set { active = value ?? new LayoutLocalizer(); } }
-        public virtual string Language { get { return "English"; } }
-        public virtual string GetLocalizedString(LayoutStringId id) { return id.ToString(); }
     }
 
     public class LayoutResLocalizer : LayoutLocalizer { }
@@ -65,20 +55,6 @@ namespace DevExpress.XtraLayout.Localization
 namespace DevExpress.XtraLayout
 {
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
-    public enum TextAlignModeGroup { AlignLocal, AlignWithChildren, AutoSize, CustomSize }
-    public enum ItemDragDropMode { Default, Allow, DenyAll }
-
-    public class OptionsItemText
-    {
-        public int TextToControlDistance { get; set; } = 5;
-        public TextAlignModeGroup TextAlignMode { get; set; }
-    }
-
-    public class BaseLayoutItemCustomizationOptions
-    {
-        public ItemDragDropMode AllowDrag { get; set; }
-        public ItemDragDropMode AllowDrop { get; set; }
-    }
 
     public class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -89,26 +65,19 @@ namespace DevExpress.XtraLayout
         public string CustomizationFormText { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
-        public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
-        public SizeConstraintsType SizeConstraintsType { get; set; }
         public Size TextSize { get; set; }
         public bool TextVisible { get; set; } = true;
         public Locations TextLocation { get; set; }
         public bool AllowHotTrack { get; set; }
-        public bool AllowHtmlStringInCaption { get; set; }
         public object Tag { get; set; }
         public Utils.Padding Padding { get; set; }
         public Utils.Padding Spacing { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public BaseLayoutItemCustomizationOptions OptionsCustomization { get; } = new BaseLayoutItemCustomizationOptions();
         public LayoutGroup Parent { get; internal set; }
         public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }
         public bool Visible { get { return visibility != LayoutVisibility.Never; } }
-        public bool IsHidden { get { return !Visible; } }
         public int Width { get { return Size.Width; } set { Size = new Size(value, Size.Height); } }
         public int Height { get { return Size.Height; } set { Size = new Size(Size.Width, value); } }
-        public SuperToolTip OptionsToolTip { get; set; }
         public int TextToControlDistance { get; set; } = 5;
         public event EventHandler Click;
         internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
@@ -126,28 +95,21 @@ namespace DevExpress.XtraLayout
         protected void Changed() { Owner?.ApplyLayout(); }
         public void BeginInit() { }
         public void EndInit() { }
-        public void HideToCustomization() { Visibility = LayoutVisibility.Never; }
-        public void RestoreFromCustomization() { Visibility = LayoutVisibility.Always; }
     }
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
 
     public class LayoutControlItem : BaseLayoutItem
     {
         Control control;
         internal Label Label;
         public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl layout, Control control) { Control = control; layout?.Root.Items.Add(this); }
         public Control Control { get { return control; } set { control = value; Changed(); } }
         public TextAlignModeItem TextAlignMode { get; set; }
-        public ContentAlignment ControlAlignment { get; set; }
-        public bool FillControlToClientArea { get; set; } = true;
         public Image Image { get; set; }
     }
 
     public class EmptySpaceItem : LayoutControlItem { public EmptySpaceItem() { TextVisible = false; } }
     public class SimpleSeparator : EmptySpaceItem { }
     public class SplitterItem : EmptySpaceItem { }
-    public class SimpleLabelItem : EmptySpaceItem { }
 
     public class LayoutGroup : BaseLayoutItem
     {
@@ -156,10 +118,7 @@ namespace DevExpress.XtraLayout
         internal void Relayout() { Owner?.ApplyLayout(); }
         public bool GroupBordersVisible { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-        public TextAlignModeGroup TextAlignMode { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public bool Expanded { get; set; } = true;
         bool enabled = true;
         // Enables or disables the controls of the group's items.
         public bool Enabled
@@ -173,18 +132,11 @@ namespace DevExpress.XtraLayout
             if (item is LayoutGroup g) foreach (var i in g.Items) foreach (var c in Controls(i)) yield return c;
             if (item is TabbedGroupHost t) foreach (var p in t.TabPages) foreach (var c in Controls(p)) yield return c;
         }
-        public bool ExpandButtonVisible { get; set; }
-        public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
-        public LayoutControlItem AddItem() { var i = new LayoutControlItem(); Items.Add(i); return i; }
-        public LayoutControlGroup AddGroup() { var g = new LayoutControlGroup(); Items.Add(g); return g; }
-        public void BeginUpdate() { }
-        public void EndUpdate() { Changed(); }
     }
 
     public class LayoutControlGroup : LayoutGroup
     {
         internal LayoutControl OwnerControl { get; set; }
-        public bool AllowDrawBackground { get; set; } = true;
     }
 
     public class LayoutTabPageChangedEventArgs : EventArgs
@@ -254,22 +206,11 @@ namespace DevExpress.XtraLayout
             get { return root; }
             set { root = value; fillRows = null; if (root != null) root.OwnerControl = this; ApplyLayout(); }
         }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public object MenuManager { get; set; }
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-        public LayoutControlOptionsView OptionsView { get; } = new LayoutControlOptionsView();
-        public LayoutControlOptionsCustomizationForm OptionsCustomizationForm { get; } = new LayoutControlOptionsCustomizationForm();
-        public bool AllowCustomization { get; set; } = true;
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; ApplyLayout(); }
-        public void BeginUpdate() { initializing = true; }
-        public void EndUpdate() { initializing = false; ApplyLayout(); }
         public void ShowCustomizationForm() { }
-        public void HideCustomizationForm() { }
         public void SaveLayoutToXml(string file) { }
         public void RestoreLayoutFromXml(string file) { }
-        public void BestFit() { }
 
         protected override void OnCreateControl() { base.OnCreateControl(); ApplyLayout(); }
 
@@ -507,19 +448,5 @@ namespace DevExpress.XtraLayout
             if (item is LayoutGroup g) foreach (var c in g.Items) b = Union(b, ControlBounds(c));
             return b;
         }
-    }
-
-    public class LayoutControlOptionsView
-    {
-        public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool AllowHotTrack { get; set; }
-        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
-    }
-
-    public class LayoutControlOptionsCustomizationForm
-    {
-        public bool ShowPropertyGrid { get; set; }
-        public bool ShowLoadButton { get; set; } = true;
-        public bool ShowSaveButton { get; set; } = true;
     }
 }

@@ -10,24 +10,6 @@ namespace DevExpress.LookAndFeel
 {
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 
-    public class ObjectPainter
-    {
-        readonly Action<StyleObjectInfoArgs> draw;
-        public ObjectPainter(Action<StyleObjectInfoArgs> draw) { this.draw = draw; }
-        public void DrawObject(StyleObjectInfoArgs e) { draw(e); }
-    }
-
-    public class LookAndFeelPainters
-    {
-        public ObjectPainter GroupPanel { get; } = new ObjectPainter(e => e.Cache.Graphics.FillRectangle(SystemBrushes.Control, e.Bounds));
-        public ObjectPainter Border { get; } = new ObjectPainter(e =>
-        {
-            var r = e.Bounds; r.Width--; r.Height--;
-            e.Cache.Graphics.DrawRectangle(SystemPens.ControlDark, r);
-        });
-        public ObjectPainter Button { get; } = new ObjectPainter(e => ControlPaint.DrawButton(e.Cache.Graphics, e.Bounds, ButtonState.Normal));
-    }
-
     public class UserLookAndFeel
     {
         static readonly UserLookAndFeel defaultLookAndFeel = new UserLookAndFeel();
@@ -35,10 +17,7 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public UserLookAndFeel ParentLookAndFeel { get; set; }
-        public LookAndFeelPainters Painter { get; } = new LookAndFeelPainters();
-        public string ActiveSkinName { get { return UseDefaultLookAndFeel && this != Default ? Default.SkinName : SkinName; } }
         public event EventHandler StyleChanged;
         public void SetSkinStyle(string skinName)
         {
@@ -50,8 +29,6 @@ namespace DevExpress.LookAndFeel
     public class DefaultLookAndFeel : Component
     {
         public DefaultLookAndFeel() { }
-        public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
-        public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
     }
 }
 
@@ -60,13 +37,11 @@ namespace DevExpress.Skins
     public static class SkinManager
     {
         public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
     }
 }
 
 
 namespace DevExpress.UserSkins
 {
-    public static class BonusSkins { public static void Register() { } }
-    public static class OfficeSkins { public static void Register() { } }
+    public static class BonusSkins { }
 }

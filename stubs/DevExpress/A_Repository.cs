@@ -28,9 +28,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = "";
         public AutoCompleteType AutoComplete { get; set; }
         public bool BeepOnError { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool UseMaskAsDisplayFormat { get; set; }
-        public bool ShowPlaceHolders { get; set; } = true;
     }
 
     public class TextBoxMaskBox : TextBox { }
@@ -90,9 +87,6 @@ namespace DevExpress.XtraEditors.Controls
         public int IndexOf(object item) { return List.IndexOf(item); }
         public bool Contains(object item) { return List.Contains(item); }
         public void Insert(int index, object item) { List.Insert(index, item); }
-        public void Remove(object item) { List.Remove(item); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnInsertComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnRemoveComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
@@ -148,7 +142,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
     {
-        public LookUpColumnInfo this[string fieldName] { get { return Find(c => c.FieldName == fieldName); } }
     }
 
     public class ChangingEventArgs : CancelEventArgs
@@ -201,9 +194,6 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; } = "";
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get { return appearance; } }
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
@@ -218,8 +208,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseKeyUp(object sender, KeyEventArgs e) { KeyUp?.Invoke(sender, e); }
         internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
         internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) { EditValueChanging?.Invoke(sender, e); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         public void BeginInit() { }
         public void EndInit() { }
         public virtual string GetDisplayText(object value) { return DisplayFormat.GetDisplayText(value); }
@@ -237,12 +225,9 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
-        public bool UseSystemPasswordChar { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
-        public HorzAlignment HAlignment { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -257,7 +242,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public Size PopupFormSize { get; set; }
-        public bool ShowPopupCloseButton { get; set; }
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         internal bool RaiseQueryPopUp(object sender) { var e = new CancelEventArgs(); QueryPopUp?.Invoke(sender, e); if (!e.Cancel) Popup?.Invoke(sender, EventArgs.Empty); return !e.Cancel; }
@@ -268,7 +252,6 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() { return BaseEdit.Create<ComboBoxEdit>(this); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
         public bool PopupSizeable { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
@@ -277,7 +260,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
@@ -290,7 +272,6 @@ namespace DevExpress.XtraEditors.Repository
     public class CheckedListBoxItem
     {
         public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
-        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
         CheckState checkState;
@@ -306,7 +287,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public int Add(object value) { Add(new CheckedListBoxItem(value, false)); return Count - 1; }
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
-        public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
@@ -316,11 +296,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemDateEdit() { Mask.EditMask = "d"; }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
-        public DateTime MinValue { get; set; } = DateTime.MinValue;
-        public DateTime MaxValue { get; set; } = DateTime.MaxValue;
-        public DefaultBoolean ShowToday { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -343,29 +318,21 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override BaseEdit CreateEditor() { return BaseEdit.Create<MemoEdit>(this); }
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
-        public bool WordWrap { get; set; } = true;
-        public bool AcceptsReturn { get; set; } = true;
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
     {
-        public ScrollBars ScrollBars { get; set; }
-        public bool ShowIcon { get; set; }
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public override BaseEdit CreateEditor() { return BaseEdit.Create<HyperLinkEdit>(this); }
         public string Caption { get; set; }
-        public Color LinkColor { get; set; }
-        public bool SingleClick { get; set; }
-        public event EventHandler<OpenLinkEventArgs> OpenLink;
     }
 
     public class OpenLinkEventArgs : EventArgs
     {
         public object EditValue { get; set; }
-        public bool Handled { get; set; }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -376,7 +343,6 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public bool AllowGrayed { get; set; }
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); }
     }
@@ -397,8 +363,6 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public double ZoomAccelerationFactor { get; set; } = 1;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public bool ShowMenu { get; set; } = true;
-        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
@@ -408,7 +372,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; } = 100;
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public System.Drawing.Color StartColor { get; set; }
         public System.Drawing.Color EndColor { get; set; }
@@ -449,7 +412,6 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; }
 
         // The rows of the data source as a list (DataTable / DataView / IList).
         internal IList Rows()
@@ -492,6 +454,5 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override BaseEdit CreateEditor() { return BaseEdit.Create<LookUpEdit>(this); }
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public int DropDownRows { get; set; } = 7;
     }
 }

@@ -18,16 +18,11 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars.Ribbon
 {
     public enum RibbonControlColorScheme { Default, Blue, Yellow, Green, Orange, Purple, Red, DarkBlue }
-    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, Office2019 }
-    public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
 
     public class RibbonForm : XtraForm
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
-        public bool RibbonVisibility { get; set; } = true;
     }
 
     public class RibbonPageGroup : Component, ILinksOwner
@@ -36,18 +31,13 @@ namespace DevExpress.XtraBars.Ribbon
         bool visible = true;
         string text = "";
         public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(this); }
-        public RibbonPageGroup(string text) : this() { Text = text; }
         public BarItemLinkCollection ItemLinks { get; }
         public string Name { get; set; }
         public string Text { get { return text; } set { text = value ?? ""; strip.Text = text; strip.AccessibleName = text; } }
         public bool Visible { get { return visible; } set { visible = value; strip.Visible = value; } }
-        public bool ShowCaptionButton { get; set; } = true;
-        public bool AllowTextClipping { get; set; } = true;
-        public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object Tag { get; set; }
         public RibbonPage Page { get; internal set; }
-        public event EventHandler CaptionButtonClick;
         internal ToolStrip Strip { get { return strip; } }
 
         // Items stand in columns of up to three, like the small buttons of a ribbon group.
@@ -73,8 +63,6 @@ namespace DevExpress.XtraBars.Ribbon
         readonly RibbonPage page;
         internal RibbonPageGroupCollection(RibbonPage page) { this.page = page; }
         public new void Add(RibbonPageGroup g) { base.Add(g); page.Attach(g); }
-        public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
-        public RibbonPageGroup this[string name] { get { return Find(g => g.Name == name || g.Text == name); } }
     }
 
     public class RibbonPage : Component
@@ -87,7 +75,6 @@ namespace DevExpress.XtraBars.Ribbon
             Groups = new RibbonPageGroupCollection(this); Tab.Controls.Add(panel); Tab.Tag = this;
             Tab.VisibleChanged += (s, e) => { if (Tab.Visible) foreach (var g in Groups) g.Fit(); };
         }
-        public RibbonPage(string text) : this() { Text = text; }
         public RibbonPageGroupCollection Groups { get; }
         public string Name { get { return Tab.Name; } set { Tab.Name = value; } }
         public string Text { get { return Tab.Text; } set { Tab.Text = value; } }
@@ -110,20 +97,6 @@ namespace DevExpress.XtraBars.Ribbon
         readonly RibbonControl ribbon;
         internal RibbonPageCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
         public new void Add(RibbonPage p) { base.Add(p); p.Ribbon = ribbon; ribbon.ShowPages(); }
-        public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
-        public RibbonPage this[string name] { get { return Find(p => p.Name == name || p.Text == name); } }
-    }
-
-    public class RibbonPageCategoryCollection : List<RibbonPageCategory>
-    {
-        public void AddRange(RibbonPageCategory[] c) { base.AddRange(c); }
-    }
-    public class RibbonPageCategory : Component
-    {
-        public string Text { get; set; }
-        public string Name { get; set; }
-        public Color Color { get; set; }
-        public bool Visible { get; set; } = true;
     }
 
     public class RibbonQuickAccessToolbar : ILinksOwner
@@ -140,8 +113,6 @@ namespace DevExpress.XtraBars.Ribbon
         readonly RibbonControl ribbon;
         internal RibbonBarItems(RibbonControl ribbon) { this.ribbon = ribbon; }
         public new void Add(BarItem item) { if (item.Ribbon == null) item.Ribbon = ribbon; base.Add(item); }
-        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-        public BarItem this[string name] { get { return Find(i => i.Name == name); } }
     }
 
     public class RibbonPageChangingEventArgs : CancelEventArgs
@@ -167,30 +138,13 @@ namespace DevExpress.XtraBars.Ribbon
             tabs.SelectedIndexChanged += (s, e) => { foreach (var g in SelectedPage?.Groups ?? new RibbonPageGroupCollection(null)) g.Fit(); if (!showing) SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
         }
         public RibbonPageCollection Pages { get; }
-        public RibbonPageCategoryCollection PageCategories { get; } = new RibbonPageCategoryCollection();
         public RibbonBarItems Items { get; }
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public BarItem ExpandCollapseItem { get; } = new BarButtonItem();
         public RibbonStatusBar StatusBar { get; set; }
-        public object ApplicationButtonDropDownControl { get; set; }
-        public Image ApplicationIcon { get; set; }
-        public string ApplicationCaption { get; set; }
-        public string ApplicationButtonText { get; set; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public int MaxItemId { get; set; }
         public RibbonControlColorScheme ColorScheme { get; set; }
-        public RibbonControlStyle RibbonStyle { get; set; }
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public bool ShowToolbarCustomizeItem { get; set; }
-        public bool ShowExpandCollapseButton { get; set; }
-        public DefaultBoolean ShowApplicationButton { get; set; }
         public bool AllowMinimizeRibbon { get; set; } = true;
-        public bool AllowCustomization { get; set; }
-        public bool TransparentEditors { get; set; }
-        public object ToolTipController { get; set; }
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public BarManager Manager { get { return null; } }
         public RibbonViewInfo ViewInfo { get { return viewInfo; } }
         public event EventHandler SelectedPageChanged;
@@ -241,9 +195,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         public void BeginInit() { }
         public void EndInit() { ShowPages(); }
-        public void ForceInitialize() { ShowPages(); }
-        public void MergeRibbon(RibbonControl child) { }
-        public void UnMergeRibbon() { }
     }
     public delegate void RibbonPageChangingEventHandler(object sender, RibbonPageChangingEventArgs e);
 
@@ -269,10 +220,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) : base(container) { }
-        public bool ShowRightPane { get; set; }
-        public int RightPaneWidth { get; set; }
-        public Control RightPaneControlContainer { get; set; }
-        public Control BottomPaneControlContainer { get; set; }
     }
 
     public class GalleryItemClickEventArgs : EventArgs
@@ -293,7 +240,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class GalleryItem
     {
         public GalleryItem() { }
-        public GalleryItem(Image image, string caption, string description) { Image = image; Caption = caption; Description = description; }
         public string Caption { get; set; } = "";
         public string Description { get; set; }
         public string Hint { get; set; }
@@ -303,12 +249,10 @@ namespace DevExpress.XtraBars.Ribbon
         public object Tag { get; set; }
         public bool Checked { get; set; }
         public bool Visible { get; set; } = true;
-        public SuperToolTip SuperTip { get; set; }
     }
 
     public class GalleryItemCollection : List<GalleryItem>
     {
-        public void AddRange(GalleryItem[] items) { base.AddRange(items); }
     }
 
     public class GalleryItemGroup
@@ -320,7 +264,6 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class GalleryItemGroupCollection : List<GalleryItemGroup>
     {
-        public void AddRange(GalleryItemGroup[] groups) { base.AddRange(groups); }
     }
 
     public class BaseGallery
@@ -331,14 +274,8 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowItemText { get; set; }
         public bool ShowGroupCaption { get; set; } = true;
         public int ColumnCount { get; set; }
-        public int RowCount { get; set; }
         public Size ImageSize { get; set; }
-        public Size HoverImageSize { get; set; }
-        public bool FixedHoverImageSize { get; set; }
-        public object Images { get; set; }
-        public object HoverImages { get; set; }
         public event GalleryItemClickEventHandler ItemClick;
-        public event GalleryItemClickEventHandler ItemCheckedChanged;
         internal void RaiseItemClick(object sender, GalleryItem item) { ItemClick?.Invoke(sender, new GalleryItemClickEventArgs(item, this)); }
         // Copies the groups and items of another gallery.
         public void CreateFrom(BaseGallery source)
@@ -356,12 +293,9 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonGalleryBarItem : BarItem
     {
         public RibbonGalleryBarItem() { }
-        public RibbonGalleryBarItem(RibbonControl ribbon) { Ribbon = ribbon; }
         public InRibbonGallery Gallery { get; } = new InRibbonGallery();
-        public object GalleryDropDown { get; set; }
         public event GalleryItemClickEventHandler GalleryItemClick;
         public event InplaceGalleryEventHandler GalleryInitDropDownGallery;
-        public event InplaceGalleryEventHandler GalleryPopupClose;
 
         // A drop-down menu of the gallery's items (made when it opens); clicking one raises ItemClick.
         internal override ToolStripItem CreateToolItem(BarItemLink link)
@@ -400,21 +334,12 @@ namespace DevExpress.XtraBars.Ribbon
             Gallery.RaiseItemClick(this, item);
         }
     }
-
-    public class BackstageViewControl : Control { }
 }
 
 namespace DevExpress.XtraBars.Ribbon.Gallery
 {
     public class InRibbonGallery : BaseGallery { }
     public class StandaloneGallery : BaseGallery { }
-    public class GalleryDropDown : PopupMenu
-    {
-        public GalleryDropDown() { }
-        public GalleryDropDown(System.ComponentModel.IContainer container) : base(container) { }
-        public InDropDownGallery Gallery { get; } = new InDropDownGallery();
-    }
-    public class InDropDownGallery : BaseGallery { }
 }
 
 namespace DevExpress.XtraBars.Ribbon.ViewInfo
@@ -474,6 +399,5 @@ namespace DevExpress.XtraBars.Helpers
             item.Gallery.Groups.Add(group);
             item.Gallery.ItemClick += (s, e) => DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(e.Item.Caption);
         }
-        public static void InitSkinPopupMenu(object menu) { }
     }
 }

@@ -11,7 +11,6 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Left, Top, Right, Bottom }
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
@@ -29,9 +28,7 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
     }
 
     public class AppearanceObject
@@ -42,7 +39,6 @@ namespace DevExpress.Utils
         public Font Font { get { return font ?? Control.DefaultFont; } set { font = value; options.UseFont = true; } }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Image Image { get; set; }
         public AppearanceOptions Options { get { return options; } }
@@ -83,7 +79,6 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageList.ImageCollection Images { get { return list.Images; } }
-        public Size ImageSize { get { return list.ImageSize; } set { list.ImageSize = value; } }
         public object ImageStream { get { return stream; } set { stream = value; while (list.Images.Count < 64) list.Images.Add(new Bitmap(1, 1)); Blanks = list.Images.Count; } } object stream;
         internal int Blanks; // the images of the stream stand in as blanks
         public ImageList ImageList { get { return list; } }
@@ -93,7 +88,6 @@ namespace DevExpress.Utils
 
     public class ImageCollectionStreamer
     {
-        public ImageCollectionStreamer(ImageCollection owner) { }
     }
 
     // Tool tips: a SuperToolTip is shown as the plain text of its items.
@@ -107,7 +101,6 @@ namespace DevExpress.Utils
 
     public class ToolTipItemCollection : List<BaseToolTipItem>
     {
-        public void Add(string text) { Add(new ToolTipItem { Text = text }); }
     }
 
     public class SuperToolTip
@@ -155,8 +148,6 @@ namespace DevExpress.Utils
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
         public event ToolTipControllerBeforeShowEventHandler BeforeShow;
 
-        public void Attach(Control control) { Attach(control, control); }
-
         // Tips for the owner control, from the mouse over the inner control that fills it.
         internal void Attach(Control control, Control inner)
         {
@@ -188,7 +179,6 @@ namespace DevExpress.Utils
             Show(); Refresh();
         }
         public string Caption { get { return label.Text; } set { label.Text = value; Refresh(); } }
-        public void SetCaption(string caption) { Caption = caption; }
     }
 
     public class DXMouseEventArgs : MouseEventArgs
@@ -220,15 +210,6 @@ namespace DevExpress.Utils.Drawing
 {
     public class GraphicsCache : IDisposable
     {
-        public GraphicsCache(System.Drawing.Graphics g) { Graphics = g; }
-        public System.Drawing.Graphics Graphics { get; }
         public void Dispose() { }
-    }
-
-    public class StyleObjectInfoArgs
-    {
-        public StyleObjectInfoArgs(GraphicsCache cache) { Cache = cache; }
-        public GraphicsCache Cache { get; }
-        public System.Drawing.Rectangle Bounds { get; set; }
     }
 }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraExport
         protected readonly Stream Stream;
         readonly List<string[]> rows = new List<string[]>();
         protected ExportProviderBase(string fileName) { FileName = fileName; }
-        protected ExportProviderBase(Stream stream) { Stream = stream; }
         public void Write(List<string[]> r) { rows.AddRange(r); }
         protected abstract string Content(List<string[]> rows);
         public void Commit()
@@ -38,7 +37,6 @@ namespace DevExpress.XtraExport
     public class ExportXmlProvider : ExportProviderBase
     {
         public ExportXmlProvider(string fileName) : base(fileName) { }
-        public ExportXmlProvider(Stream stream) : base(stream) { }
         protected override string Content(List<string[]> rows)
         {
             StringBuilder sb = new StringBuilder();
@@ -56,27 +54,6 @@ namespace DevExpress.XtraExport
             return sb.ToString();
         }
     }
-    public class ExportHtmlProvider : ExportProviderBase
-    {
-        public ExportHtmlProvider(string fileName) : base(fileName) { }
-        public ExportHtmlProvider(Stream stream) : base(stream) { }
-        protected override string Content(List<string[]> rows) { return DevExpress.XtraPrinting.TextDocument.ToHtml(rows); }
-    }
-    public class ExportXlsProvider : ExportHtmlProvider
-    {
-        public ExportXlsProvider(string fileName) : base(fileName) { }
-        public ExportXlsProvider(Stream stream) : base(stream) { }
-    }
-    public class ExportMhtProvider : ExportHtmlProvider
-    {
-        public ExportMhtProvider(string fileName) : base(fileName) { }
-    }
-    public class ExportTxtProvider : ExportProviderBase
-    {
-        public ExportTxtProvider(string fileName) : base(fileName) { }
-        public ExportTxtProvider(Stream stream) : base(stream) { }
-        protected override string Content(List<string[]> rows) { return DevExpress.XtraPrinting.TextDocument.ToText(rows); }
-    }
 }
 
 namespace DevExpress.BarCodes
@@ -88,7 +65,6 @@ namespace DevExpress.BarCodes
         public string Text { get; set; }
         public Font Font { get; set; }
         public StringAlignment HorizontalAlignment { get; set; }
-        public Color ForeColor { get; set; } = Color.Black;
     }
 
     /// <summary>Draws a QR code (QRCoder) of CodeText, with its captions.</summary>
@@ -103,7 +79,6 @@ namespace DevExpress.BarCodes
         public float DpiX { get; set; } = 96;
         public float DpiY { get; set; } = 96;
         public double Module { get; set; } = 2;
-        public bool AutoSize { get; set; } = true;
         public BarCodeCaption TopCaption { get; } = new BarCodeCaption();
         public BarCodeCaption BottomCaption { get; } = new BarCodeCaption();
 
@@ -138,4 +113,3 @@ namespace DevExpress.BarCodes
 }
 
 namespace DevExpress.Office.Utils { public class OfficeUtilsMarker { } }
-namespace DevExpress.Export { public class ExportMarker { } }

@@ -25,7 +25,6 @@ namespace DevExpress.XtraGrid
     public class NavigatorButtonItem
     {
         public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
         public string Hint { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
@@ -43,7 +42,6 @@ namespace DevExpress.XtraGrid
         public NavigatorButtonItem EndEdit { get; } = new NavigatorButtonItem();
         public NavigatorButtonItem CancelEdit { get; } = new NavigatorButtonItem();
         public bool EnabledAutoRepeat { get; set; } = true;
-        public ImageList ImageList { get; set; }
     }
     public class GridCustomButtons : List<DevExpress.XtraEditors.NavigatorCustomButton>
     {
@@ -54,24 +52,13 @@ namespace DevExpress.XtraGrid
         public GridNavigatorButtons Buttons { get; } = new GridNavigatorButtons();
         public GridCustomButtons CustomButtons { get; } = new GridCustomButtons();
         public string TextStringFormat { get; set; }
-        public bool TextLocation { get; set; }
-        public object ButtonClick { get; set; }
     }
-
-    public class GridLevelNode
-    {
-        public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
-        public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
-    }
-    public class GridLevelTree : GridLevelNode { }
 
     /// <summary>The grid: a DataGridView showing the main view's rows and columns.</summary>
     public class GridControl : UserControl, ISupportInitialize, ITextDocumentSource
     {
         public const int InvalidRowHandle = -2147483648;
         public const int NewItemRowHandle = -2147483647;
-        public const int AutoFilterRowHandle = -2147483646;
 
         internal readonly DataGridView Grid = new DataGridView();
         internal readonly Label Footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
@@ -139,8 +126,6 @@ namespace DevExpress.XtraGrid
                 OnDataChanged();
             }
         }
-        public BaseView DefaultView { get { return mainView; } }
-        public BaseView FocusedView { get { return mainView; } set { } }
         public DevExpress.XtraGrid.Repository.ViewRepositoryCollection ViewCollection { get; } = new DevExpress.XtraGrid.Repository.ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
@@ -148,17 +133,9 @@ namespace DevExpress.XtraGrid
         public object MenuManager { get; set; }
         ToolTipController toolTipController;
         public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; value?.Attach(this, Grid); } }
-        public GridLevelTree LevelTree { get; } = new GridLevelTree();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseDisabledStatePainter { get; set; }
 
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0) initCount--; if (initCount == 0) OnDataChanged(); }
-        public void BeginUpdate() { initCount++; }
-        public void EndUpdate() { EndInit(); }
-        public void ForceInitialize() { OnDataChanged(); }
-        public void RefreshDataSource() { OnDataChanged(); }
         internal bool Initializing { get { return initCount > 0; } }
 
         void OnDataChanged()
@@ -180,17 +157,7 @@ namespace DevExpress.XtraGrid
         List<string[]> ITextDocumentSource.GetDocumentRows() { return (mainView as ColumnView)?.GetDocumentRows() ?? new List<string[]>(); }
 
         public void ShowPrintPreview() { TextDocument.ShowPreview(Name, ((ITextDocumentSource)this).GetDocumentRows()); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
         public void Print() { TextDocument.Print(((ITextDocumentSource)this).GetDocumentRows(), Name); }
-        public void PrintDialog() { using (PrintDialog d = new PrintDialog { PrinterSettings = new System.Drawing.Printing.PrinterSettings() }) if (d.ShowDialog() == DialogResult.OK) TextDocument.Print(((ITextDocumentSource)this).GetDocumentRows(), Name, d.PrinterSettings.PrinterName); }
-        public void ExportToXls(string path) { mainView?.ExportToXls(path); }
-        public void ExportToXlsx(string path) { mainView?.ExportToXlsx(path); }
-        public void ExportToPdf(string path) { mainView?.ExportToPdf(path); }
-        public void ExportToHtml(string path) { mainView?.ExportToHtml(path); }
-        public void ExportToText(string path) { mainView?.ExportToText(path); }
-        public void ExportToCsv(string path) { mainView?.ExportToCsv(path); }
-        public void ExportToRtf(string path) { mainView?.ExportToRtf(path); }
-        public void ExportToMht(string path) { mainView?.ExportToMht(path); }
     }
 
     public class GridSummaryItem
@@ -203,8 +170,6 @@ namespace DevExpress.XtraGrid
         public object Tag { get; set; }
         public GridColumn Owner { get; internal set; }
         internal ColumnView View { get; set; }
-        /// <summary>The summary over the view's rows.</summary>
-        public object SummaryValue { get { return (View ?? Owner?.View)?.ComputeSummary(SummaryType, FieldName ?? Owner?.FieldName, null); } }
         public string GetDisplayText(object value, bool forGroup)
         {
             if (SummaryType == SummaryItemType.None) return "";
@@ -212,14 +177,11 @@ namespace DevExpress.XtraGrid
             try { return f.Contains("{0") ? string.Format(f, value) : (value is IFormattable fm ? fm.ToString(f, null) : Convert.ToString(value)); }
             catch (FormatException) { return Convert.ToString(value); }
         }
-        public string SummaryText { get { return GetDisplayText(SummaryValue, false); } }
     }
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
-        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
     }
     public class GridGroupSummaryItem : GridSummaryItem
     {
@@ -253,21 +215,8 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-        public bool AllowMerge { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
-        public bool ShowInExpressionEditor { get; set; } = true;
-        public bool AllowShowHide { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; } = true;
-        public bool TabStop { get; set; } = true;
-        public bool Printable { get; set; } = true;
-    }
-    public class OptionsColumnFilter
-    {
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
-        public bool ImmediateUpdateAutoFilter { get; set; } = true;
     }
 
     /// <summary>A column of a view, bound to a field of the view's rows.</summary>
@@ -285,8 +234,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get { return caption ?? fieldName; } set { caption = value; Changed(); } }
-        public string CustomizationCaption { get; set; }
-        public string ToolTip { get; set; }
         public bool Visible
         {
             get { return visible; }
@@ -306,33 +253,20 @@ namespace DevExpress.XtraGrid.Columns
         }
         public int Width { get { return width; } set { width = value; Changed(); } }
         internal void SetWidthSilently(int w) { width = w; }
-        public int MinWidth { get; set; } = 20;
-        public int MaxWidth { get; set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
-        public int ColumnHandle { get { return AbsoluteIndex; } }
         public RepositoryItem ColumnEdit { get; set; }
-        public string ColumnEditName { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public GridColumnSummaryItem SummaryItem { get; }
         public GridColumnSummaryItemCollection Summary { get; }
         public ColumnSortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public FixedStyle Fixed { get; set; }
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public StringAlignment ImageAlignment { get; set; }
         public Image Image { get; set; }
         public object Tag { get; set; }
         public ColumnView View { get; internal set; }
-        public string GetTextCaption() { return Caption; }
-        public void BestFit() { }
-        public string GetCaption() { return Caption; }
         public Type ColumnType
         {
             get
@@ -349,7 +283,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         readonly ColumnView view;
         public GridColumnCollection(ColumnView view) { this.view = view; }
-        public GridColumn this[int index] { get { return (GridColumn)List[index]; } }
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
         public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); }
         public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
@@ -358,10 +291,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn AddVisible(string fieldName) { GridColumn c = AddField(fieldName); c.Visible = true; return c; }
         public GridColumn AddVisible(string fieldName, string caption) { GridColumn c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void AddRange(GridColumn[] columns) { view?.BeginUpdate(); foreach (GridColumn c in columns) Add(c); view?.EndUpdate(); }
-        public void Remove(GridColumn column) { List.Remove(column); }
         public void Insert(int index, GridColumn column) { List.Insert(index, column); }
-        public int IndexOf(GridColumn column) { return List.IndexOf(column); }
-        public bool Contains(GridColumn column) { return List.Contains(column); }
         protected override void OnInsertComplete(int index, object value) { ((GridColumn)value).View = view; view?.ColumnsChanged(); }
         protected override void OnRemoveComplete(int index, object value) { ((GridColumn)value).View = null; view?.ColumnsChanged(); }
         protected override void OnClearComplete() { view?.ColumnsChanged(); }
@@ -379,14 +309,10 @@ namespace DevExpress.XtraGrid.Columns
         readonly ColumnView view;
         internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
         public void AddRange(GridColumnSortInfo[] infos) { base.AddRange(infos); view.ApplySort(); }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos) { Clear(); AddRange(infos); }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos, int groupCount) { ClearAndAddRange(infos); }
     }
     public class LayoutViewColumn : GridColumn
     {
-        public DevExpress.XtraGrid.Views.Layout.LayoutViewField LayoutViewField { get; set; }
     }
-    public class CardColumn : GridColumn { }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -428,16 +354,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
         public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
     }
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
-
-    public class InitNewRowEventArgs : EventArgs
-    {
-        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-    }
-    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
@@ -445,8 +363,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; internal set; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; internal set; }
-        public int GroupRowHandle { get; internal set; }
-        public bool IsForGroupRow { get { return false; } }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -455,63 +371,19 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowHandle { get; internal set; }
         public GridColumn Column { get; internal set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public Graphics Graphics { get; internal set; }
-        public Rectangle Bounds { get; internal set; }
-        public object CellValue { get; internal set; }
-        public string DisplayText { get; set; }
-        public bool Handled { get; set; }
-        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; internal set; }
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
-
-    public class CustomRowCellEditEventArgs : EventArgs
-    {
-        public int RowHandle { get; internal set; }
-        public GridColumn Column { get; internal set; }
-        public RepositoryItem RepositoryItem { get; set; }
-    }
-    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
-
-    public class BaseContainerValidateEditorEventArgs : EventArgs
-    {
-        public object Value { get; set; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
-    }
-    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
     public class ColumnViewOptionsBehavior
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-        public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool KeepFocusedRowOnUpdate { get; set; } = true;
-        public bool AllowFixedGroups { get; set; }
-        public bool AllowPixelScrolling { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
-        public bool AllowGroupExpandAnimation { get; set; }
-        public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-        public bool SmartVertScrollBar { get; set; }
-        public bool AutoUpdateTotalSummary { get; set; } = true;
-        public bool AllowPartialRedrawOnScrolling { get; set; }
     }
     public class ColumnViewOptionsSelection
     {
         public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool InvertSelection { get; set; }
-        public bool UseIndicatorForSelection { get; set; } = true;
-        public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public bool CheckBoxSelectorColumnWidth { get; set; }
     }
     public class ColumnViewOptionsView
     {
@@ -519,191 +391,30 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowFooter { get; set; }
         public bool ShowIndicator { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
         public bool ShowHorzLines { get; set; } = true;
         public bool ShowVertLines { get; set; } = true;
         public bool RowAutoHeight { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowColumns { get; set; } = true;
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowGroupedColumns { get; set; }
-        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
-        public bool AllowCellMerge { get; set; }
         public bool ShowPreview { get; set; }
         public DevExpress.Utils.DefaultBoolean ShowPreviewRowLines { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AutoCalcPreviewLineCount { get; set; }
-        public bool ShowViewCaption { get; set; }
-        public bool ShowBands { get; set; } = true;
-        public bool ShowCardCaption { get; set; } = true;
-        public bool ShowCardExpandButton { get; set; } = true;
-        public bool ShowEmptyFields { get; set; } = true;
-        public bool ShowFieldHints { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
-        public bool ShowQuickCustomizeButton { get; set; } = true;
-        public bool ShowHeaderPanel { get; set; } = true;
-        public bool ShowCardLines { get; set; } = true;
-        public bool ShowFilterPanel { get; set; }
-        public bool ShowFilterHeaders { get; set; }
-        public bool ShowFieldCaptions { get; set; } = true;
-        public bool AutoWidth { get; set; }
-        public bool ShowFilterPanelMode2 { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool AllowHtmlDrawHeaders { get; set; }
-        public bool AllowHtmlDrawGroups { get; set; }
-        public bool ShowFieldHeaders { get; set; }
-        public ShowButtonModeEnum ShowButtonMode { get; set; }
-        public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get; set; }
-        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public DevExpress.XtraGrid.Views.Grid.GroupDrawMode GroupDrawMode { get; set; }
-        public DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
-        public DevExpress.XtraGrid.Views.Layout.LayoutViewMode ViewMode { get; set; }
-        public DevExpress.XtraGrid.Views.Layout.CardArrangeRule CardArrangeRule { get; set; }
-        public DevExpress.XtraGrid.Views.Layout.PartialCardsMode PartialCardWrapThreshold { get; set; }
-        public Size CardMinSize { get; set; }
-        public int CardsAlignment { get; set; }
-        public int HeaderFilterButtonShowMode { get; set; }
-        public int AnimationType { get; set; }
-        public int RowHeight { get; set; }
-        public int GroupFooterShowMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowButtons { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
-    public enum ShowButtonModeEnum { Default = 0, ShowAlways = 1, ShowForFocusedRow = 2, ShowForFocusedCell = 3, ShowOnlyInEditor = 4 }
-    public enum ShowFilterPanelMode { Default = 0, ShowAlways = 1, Never = 2 }
     public class ColumnViewOptionsCustomization
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowSort { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
         public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
-        public bool AllowChangeColumnParent { get; set; }
-        public bool AllowChangeBandParent { get; set; }
-        public bool AllowDrag { get; set; }
-        public bool AllowDrop { get; set; }
-        public bool AllowInplaceEditor { get; set; } = true;
-        public bool ShowBandsInCustomizationForm { get; set; } = true;
-        public bool AllowFieldHiding { get; set; } = true;
-        public bool AllowCustomizeCards { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean AllowSortCards { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-        public DevExpress.Utils.DefaultBoolean AllowFilterCards { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-        public bool ShowGroupCardCaptions { get; set; } = true;
-        public bool ShowGroupCards { get; set; } = true;
-        public bool ShowGroupFields { get; set; } = true;
-        public bool ShowGroupHiddenItems { get; set; } = true;
-        public bool ShowGroupLayout { get; set; } = true;
-        public bool ShowGroupLayoutTreeView { get; set; } = true;
-        public bool ShowGroupView { get; set; } = true;
-        public bool ShowResetShrinkButtons { get; set; } = true;
-        public bool ShowSaveLoadLayoutButtons { get; set; } = true;
-        public bool UseAdvancedRuntimeCustomization { get; set; }
     }
     public class ColumnViewOptionsNavigation
     {
         public bool AutoFocusNewRow { get; set; }
         public bool EnterMoveNextColumn { get; set; }
-        public bool AutoMoveRowFocus { get; set; } = true;
-        public bool UseTabKey { get; set; } = true;
-        public bool UseOfficePageNavigation { get; set; } = true;
     }
     public class ColumnViewOptionsFind
     {
         public bool AlwaysVisible { get; set; }
         public string FindNullPrompt { get; set; }
-        public bool ShowCloseButton { get; set; } = true;
-        public bool ShowFindButton { get; set; } = true;
-        public bool ShowClearButton { get; set; } = true;
-        public string FindFilterColumns { get; set; } = "*";
-        public int FindDelay { get; set; } = 1000;
-        public bool AllowFindPanel { get; set; } = true;
-        public bool HighlightFindResults { get; set; } = true;
-    }
-    public class ColumnViewOptionsMenu
-    {
-        public bool EnableColumnMenu { get; set; } = true;
-        public bool EnableFooterMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool ShowGroupSortSummaryItems { get; set; } = true;
-        public bool ShowDateTimeGroupIntervalItems { get; set; } = true;
-        public bool ShowGroupSummaryEditorItem { get; set; }
-        public bool ShowAddNewSummaryItem { get; set; }
-        public bool ShowSplitItem { get; set; } = true;
-    }
-    public class ColumnViewOptionsPrint
-    {
-        public bool AutoWidth { get; set; } = true;
-        public bool ExpandAllDetails { get; set; }
-        public bool ExpandAllGroups { get; set; } = true;
-        public bool PrintDetails { get; set; }
-        public bool PrintFooter { get; set; } = true;
-        public bool PrintGroupFooter { get; set; } = true;
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintHorzLines { get; set; } = true;
-        public bool PrintVertLines { get; set; } = true;
-        public bool PrintPreview { get; set; }
-        public bool PrintSelectedRowsOnly { get; set; }
-        public bool UsePrintStyles { get; set; } = true;
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool PrintFilterInfo { get; set; }
-        public bool PrintBandHeader { get; set; } = true;
-        public bool PrintCardCaption { get; set; } = true;
-    }
-    public class ColumnViewOptionsDetail
-    {
-        public bool EnableMasterViewMode { get; set; } = true;
-        public bool ShowDetailTabs { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
-        public bool SmartDetailExpand { get; set; } = true;
-        public bool AllowZoomDetail { get; set; } = true;
-        public bool AutoZoomDetail { get; set; }
-    }
-    public class ColumnViewOptionsFilter
-    {
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
-        public bool AllowColumnMRUFilterList { get; set; } = true;
-        public bool ShowAllTableValuesInFilterPopup { get; set; }
-        public bool UseNewCustomFilterDialog { get; set; }
-    }
-    public class ColumnViewOptionsHint
-    {
-        public bool ShowCellHints { get; set; } = true;
-        public bool ShowColumnHeaderHints { get; set; } = true;
-        public bool ShowFooterHints { get; set; } = true;
-        public bool ShowBandHeaderHints { get; set; } = true;
-    }
-    public class ColumnViewOptionsLayout
-    {
-        public bool StoreAllOptions { get; set; }
-        public bool StoreAppearance { get; set; }
-        public bool StoreDataSettings { get; set; } = true;
-        public bool StoreVisualOptions { get; set; } = true;
-        public ColumnViewOptionsLayoutColumns Columns { get; } = new ColumnViewOptionsLayoutColumns();
-    }
-    public class ColumnViewOptionsLayoutColumns
-    {
-        public bool AddNewColumns { get; set; } = true;
-        public bool RemoveOldColumns { get; set; } = true;
-        public bool StoreLayout { get; set; } = true;
-        public bool StoreAllOptions { get; set; }
-        public bool StoreAppearance { get; set; }
-    }
-    public class ColumnViewOptionsItemText
-    {
-        public int TextToControlDistance { get; set; }
-        public bool AlignMode { get; set; }
-    }
-    public class ColumnViewOptionsClipboard
-    {
-        public DevExpress.Utils.DefaultBoolean CopyColumnHeaders { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-        public DevExpress.Utils.DefaultBoolean AllowCopy { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
     }
 
     public class ViewAppearances
@@ -712,41 +423,7 @@ namespace DevExpress.XtraGrid.Views.Base
         AppearanceObject Get(string n) { AppearanceObject a; if (!items.TryGetValue(n, out a)) items[n] = a = new AppearanceObject(); return a; }
         public AppearanceObject FocusedRow { get { return Get("FocusedRow"); } }
         public AppearanceObject FocusedCell { get { return Get("FocusedCell"); } }
-        public AppearanceObject SelectedRow { get { return Get("SelectedRow"); } }
-        public AppearanceObject HideSelectionRow { get { return Get("HideSelectionRow"); } }
-        public AppearanceObject Row { get { return Get("Row"); } }
-        public AppearanceObject EvenRow { get { return Get("EvenRow"); } }
-        public AppearanceObject OddRow { get { return Get("OddRow"); } }
-        public AppearanceObject HeaderPanel { get { return Get("HeaderPanel"); } }
-        public AppearanceObject FooterPanel { get { return Get("FooterPanel"); } }
-        public AppearanceObject GroupRow { get { return Get("GroupRow"); } }
-        public AppearanceObject GroupPanel { get { return Get("GroupPanel"); } }
-        public AppearanceObject GroupFooter { get { return Get("GroupFooter"); } }
         public AppearanceObject Preview { get { return Get("Preview"); } }
-        public AppearanceObject Empty { get { return Get("Empty"); } }
-        public AppearanceObject ViewCaption { get { return Get("ViewCaption"); } }
-        public AppearanceObject TopNewRow { get { return Get("TopNewRow"); } }
-        public AppearanceObject FilterPanel { get { return Get("FilterPanel"); } }
-        public AppearanceObject HorzLine { get { return Get("HorzLine"); } }
-        public AppearanceObject VertLine { get { return Get("VertLine"); } }
-        public AppearanceObject BandPanel { get { return Get("BandPanel"); } }
-        public AppearanceObject Card { get { return Get("Card"); } }
-        public AppearanceObject CardCaption { get { return Get("CardCaption"); } }
-        public AppearanceObject FocusedCardCaption { get { return Get("FocusedCardCaption"); } }
-        public AppearanceObject SelectedCardCaption { get { return Get("SelectedCardCaption"); } }
-        public AppearanceObject FieldCaption { get { return Get("FieldCaption"); } }
-        public AppearanceObject FieldValue { get { return Get("FieldValue"); } }
-        public AppearanceObject FieldEditingValue { get { return Get("FieldEditingValue"); } }
-        public AppearanceObject EmptySpace { get { return Get("EmptySpace"); } }
-        public AppearanceObject ColumnFilterButton { get { return Get("ColumnFilterButton"); } }
-        public AppearanceObject ColumnFilterButtonActive { get { return Get("ColumnFilterButtonActive"); } }
-        public AppearanceObject DetailTip { get { return Get("DetailTip"); } }
-        public AppearanceObject FixedLine { get { return Get("FixedLine"); } }
-        public AppearanceObject GroupButton { get { return Get("GroupButton"); } }
-        public AppearanceObject CustomizationFormHint { get { return Get("CustomizationFormHint"); } }
-        public AppearanceObject RowSeparator { get { return Get("RowSeparator"); } }
-        public AppearanceObject SelectionFrame { get { return Get("SelectionFrame"); } }
-        public AppearanceObject SeparatorLine { get { return Get("SeparatorLine"); } }
     }
 
     /// <summary>A view shown by a GridControl.</summary>
@@ -760,23 +437,10 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual void OnGridControlChanged() { }
         public string Name { get; set; }
-        public string ViewCaption { get; set; }
         public object Tag { get; set; }
         public virtual ViewAppearances Appearance { get; } = new ViewAppearances();
-        public ViewAppearances AppearancePrint { get; } = new ViewAppearances();
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public string PaintStyleName { get; set; }
         public object Images { get; set; }
-        public int DetailHeight { get; set; }
-        public bool IsLevelDefault { get { return true; } }
-        public string LevelName { get; set; }
-        public BaseView ParentView { get { return null; } }
-        public bool IsFocusedView { get { return true; } }
-        public bool IsDetailView { get { return false; } }
-        public bool IsDefaultState { get { return true; } }
         public bool IsEditing { get; protected set; }
-        public bool IsInitialized { get { return true; } }
-        public bool Editable { get { return true; } }
         protected int updateCount;
 
         public event EventHandler Click;
@@ -810,33 +474,17 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void EndInit() { if (updateCount > 0) updateCount--; }
         public virtual void BeginUpdate() { updateCount++; }
         public virtual void EndUpdate() { if (updateCount > 0) updateCount--; }
-        public void BeginDataUpdate() { BeginUpdate(); }
-        public void EndDataUpdate() { EndUpdate(); }
-        public void BeginSort() { BeginUpdate(); }
-        public void EndSort() { EndUpdate(); }
-        public virtual void LayoutChanged() { }
-        public void Invalidate() { GridControl?.Invalidate(); }
         public virtual void RefreshData() { }
         public virtual void PopulateColumns() { }
-        public void Focus() { GridControl?.Focus(); }
-        public void ShowPrintPreview() { GridControl?.ShowPrintPreview(); }
-        public void ShowRibbonPrintPreview() { GridControl?.ShowPrintPreview(); }
         public void Print() { GridControl?.Print(); }
-        public void PrintDialog() { GridControl?.PrintDialog(); }
 
         internal virtual List<string[]> GetDocumentRows() { return new List<string[]>(); }
         public void ExportToXls(string path) { TextDocument.Export(GetDocumentRows(), path, "xls"); }
-        public void ExportToXls(string path, XlsExportOptions options) { ExportToXls(path); }
         public void ExportToXlsx(string path) { TextDocument.Export(GetDocumentRows(), path, "xlsx"); }
-        public void ExportToXlsx(string path, XlsxExportOptions options) { ExportToXlsx(path); }
-        public void ExportToPdf(string path) { TextDocument.Export(GetDocumentRows(), path, "pdf"); }
         public void ExportToHtml(string path) { TextDocument.Export(GetDocumentRows(), path, "html"); }
         public void ExportToMht(string path) { TextDocument.Export(GetDocumentRows(), path, "mht"); }
         public void ExportToRtf(string path) { TextDocument.Export(GetDocumentRows(), path, "rtf"); }
         public void ExportToText(string path) { TextDocument.Export(GetDocumentRows(), path, "txt"); }
-        public void ExportToCsv(string path) { TextDocument.Export(GetDocumentRows(), path, "csv"); }
-        public void ExportToXls(Stream stream) { TextDocument.Export(GetDocumentRows(), stream, "xls"); }
-        public void ExportToXlsx(Stream stream) { TextDocument.Export(GetDocumentRows(), stream, "xlsx"); }
 
         public DevExpress.XtraGrid.Export.BaseExportLink CreateExportLink(DevExpress.XtraExport.IExportProvider provider)
         {
@@ -848,8 +496,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void RestoreLayoutFromXml(string path) { if (File.Exists(path)) using (FileStream fs = File.OpenRead(path)) RestoreLayoutFromStream(fs); }
         public virtual void SaveLayoutToStream(Stream stream) { }
         public virtual void RestoreLayoutFromStream(Stream stream) { }
-        public void SaveLayoutToRegistry(string path) { }
-        public void RestoreLayoutFromRegistry(string path) { }
     }
 
     /// <summary>A view over rows and columns: the data work of every grid view.</summary>
@@ -866,7 +512,6 @@ namespace DevExpress.XtraGrid.Views.Base
             Columns = new GridColumnCollection(this);
             SortInfo = new GridColumnSortInfoCollection(this);
         }
-        public ColumnView(GridControl grid) : this() { GridControl = grid; }
 
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; }
@@ -876,35 +521,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsCustomization OptionsCustomization { get; } = new ColumnViewOptionsCustomization();
         public ColumnViewOptionsNavigation OptionsNavigation { get; } = new ColumnViewOptionsNavigation();
         public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
-        public ColumnViewOptionsMenu OptionsMenu { get; } = new ColumnViewOptionsMenu();
-        public ColumnViewOptionsPrint OptionsPrint { get; } = new ColumnViewOptionsPrint();
-        public ColumnViewOptionsDetail OptionsDetail { get; } = new ColumnViewOptionsDetail();
-        public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
-        public ColumnViewOptionsHint OptionsHint { get; } = new ColumnViewOptionsHint();
-        public ColumnViewOptionsLayout OptionsLayout { get; } = new ColumnViewOptionsLayout();
-        public ColumnViewOptionsItemText OptionsItemText { get; } = new ColumnViewOptionsItemText();
-        public ColumnViewOptionsClipboard OptionsClipboard { get; } = new ColumnViewOptionsClipboard();
-        public string ActiveFilterString { get; set; }
-        public bool ActiveFilterEnabled { get; set; } = true;
         public string NewItemRowText { get; set; }
         public string GroupPanelText { get; set; }
         public string GroupFormat { get; set; }
         public string PreviewFieldName { get; set; }
         public int PreviewLineCount { get; set; }
         public int RowHeight { get; set; }
-        public int ColumnPanelRowHeight { get; set; }
-        public int FooterPanelHeight { get; set; }
-        public int GroupRowHeight { get; set; }
-        public int IndicatorWidth { get; set; }
-        public int HorzScrollStep { get; set; }
-        public int LevelIndent { get; set; }
-        public int PreviewIndent { get; set; }
-        public ScrollStyleFlags ScrollStyle { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
-        public ScrollVisibility HorzScrollVisibility { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridGroupSummaryItemCollectionEx GroupSummary { get; } = new DevExpress.XtraGrid.Views.Grid.GridGroupSummaryItemCollectionEx();
         public int GroupCount { get; set; }
-        public DevExpress.XtraGrid.Views.Base.ViewAppearances PaintAppearance { get { return Appearance; } }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
@@ -913,16 +537,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public event SelectionChangedEventHandler SelectionChanged;
         public event RowObjectEventHandler RowUpdated;
         public event ValidateRowEventHandler ValidateRow;
-        public event InitNewRowEventHandler InitNewRow;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
-        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
-        public event EventHandler ColumnFilterChanged;
-        public event EventHandler ColumnPositionChanged;
         public event EventHandler RowCountChanged;
         public event CustomUnboundColumnDataEventHandler CustomUnboundColumnData;
 
@@ -975,18 +594,13 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             EndUpdate();
         }
-        public void PopulateColumns(object dataSource) { PopulateColumns(); }
         public virtual GridColumn CreateColumn() { return new GridColumn(); }
-        public GridColumn GetVisibleColumn(int visibleIndex) { return VisibleColumns.ElementAtOrDefault(visibleIndex); }
         public IList<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); } }
 
         public override void EndUpdate() { base.EndUpdate(); if (updateCount == 0) SyncGrid(); }
         public override void EndInit() { base.EndInit(); if (updateCount == 0) SyncGrid(); }
         internal void ColumnsChanged() { if (updateCount == 0) SyncGrid(); }
         public override void RefreshData() { SyncGrid(); }
-        public void RefreshRow(int rowHandle) { GridControl?.Grid.InvalidateRow(rowHandle); }
-        public void RefreshRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
-        public override void LayoutChanged() { SyncGrid(); }
 
         /// <summary>Shows the view's columns and rows in the grid's DataGridView.</summary>
         internal void SyncGrid()
@@ -1191,24 +805,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- rows ----
         public int RowCount { get { return list == null ? 0 : list.Count; } }
-        public int DataRowCount { get { return RowCount; } }
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
-        public bool IsFirstRow { get { return focused == 0; } }
         public bool IsLastRow { get { return focused == RowCount - 1; } }
         public int GetRowHandle(int listSourceRowIndex) { return IsValidRowHandle(listSourceRowIndex) ? listSourceRowIndex : GridControl.InvalidRowHandle; }
-        public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
-        public int GetVisibleIndex(int rowHandle) { return rowHandle; }
-        public int GetVisibleRowHandle(int visibleIndex) { return IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle; }
         public int LocateByValue(string fieldName, object value)
         {
             for (int i = 0; i < RowCount; i++) if (Equals(Convert.ToString(GetRowCellValue(i, fieldName)), Convert.ToString(value))) return i;
-            return GridControl.InvalidRowHandle;
-        }
-        public int LocateByValue(int startRowHandle, GridColumn column, object value)
-        {
-            for (int i = Math.Max(0, startRowHandle); i < RowCount; i++) if (Equals(Convert.ToString(GetRowCellValue(i, column)), Convert.ToString(value))) return i;
             return GridControl.InvalidRowHandle;
         }
 
@@ -1228,8 +830,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return GetRowCellValue(rowHandle, column.FieldName);
         }
         public object GetRowCellValue(int rowHandle, string fieldName) { return GridDataHelper.GetValue(GetRow(rowHandle), fieldName); }
-        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) { return GetRowCellValue(listSourceRowIndex, fieldName); }
-        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) { return GetRowCellValue(listSourceRowIndex, column); }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             object v = GetRowCellValue(rowHandle, column);
@@ -1242,13 +842,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             return t;
         }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { GridColumn c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focused, column); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focused, fieldName); }
-        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focused, column); }
-        public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focused, fieldName); }
-        public object GetFocusedValue() { return focusedColumn == null ? null : GetFocusedRowCellValue(focusedColumn); }
-        public string GetFocusedDisplayText() { return focusedColumn == null ? "" : GetFocusedRowCellDisplayText(focusedColumn); }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
@@ -1266,9 +859,6 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             UpdateFooter();
         }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focused, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focused, fieldName, value); }
-        public void SetFocusedValue(object value) { if (focusedColumn != null) SetFocusedRowCellValue(focusedColumn, value); }
 
         public void DeleteRow(int rowHandle)
         {
@@ -1282,18 +872,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             foreach (int h in GetSelectedRows().OrderByDescending(h => h)) { object row = GetRow(h); if (row is DataRowView drv) drv.Delete(); else if (row != null && !list.IsFixedSize) list.RemoveAt(h); }
             AfterRowsChanged();
-        }
-        public void AddNewRow()
-        {
-            if (list is IBindingList bl && bl.AllowNew)
-            {
-                object r = bl.AddNew();
-                if (r is DataRowView drv) drv.EndEdit();
-                int h = list.IndexOf(r);
-                InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
-                AfterRowsChanged();
-                FocusedRowHandle = h;
-            }
         }
         void AfterRowsChanged()
         {
@@ -1317,12 +895,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             return true;
         }
-        public bool PostEditor() { GridControl?.Grid.EndEdit(); return true; }
-        public void CloseEditor() { GridControl?.Grid.EndEdit(); }
-        public void HideEditor() { GridControl?.Grid.CancelEdit(); }
-        public void ShowEditor() { GridControl?.Grid.BeginEdit(true); }
-        public void CancelUpdateCurrentRow() { GridControl?.Grid.CancelEdit(); }
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
 
         // ---- focus ----
         public int FocusedRowHandle
@@ -1354,29 +926,14 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, value));
         }
-        public GridColumn FocusedColumn
-        {
-            get { return focusedColumn; }
-            set { GridColumn p = focusedColumn; focusedColumn = value; if (p != value) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(p, value)); }
-        }
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
         public void MoveNext() { if (focused >= 0 && focused < RowCount - 1) FocusedRowHandle = focused + 1; }
-        public void MovePrev() { if (focused > 0) FocusedRowHandle = focused - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = focused + delta; }
-        public void MakeRowVisible(int rowHandle) { }
-        public void MakeRowVisible(int rowHandle, bool invalidate) { }
-        public int TopRowIndex { get; set; }
-
-        // ---- selection ----
-        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
         public int[] GetSelectedRows()
         {
             if (!OptionsSelection.MultiSelect) return IsValidRowHandle(focused) ? new[] { focused } : new int[0];
             if (selected.Count == 0 && IsValidRowHandle(focused)) return new[] { focused };
             return selected.Where(IsValidRowHandle).ToArray();
         }
-        public bool IsRowSelected(int rowHandle) { return GetSelectedRows().Contains(rowHandle); }
         public void SelectRow(int rowHandle)
         {
             if (!IsValidRowHandle(rowHandle)) return;
@@ -1390,13 +947,6 @@ namespace DevExpress.XtraGrid.Views.Base
             selected.Remove(rowHandle);
             SyncSelection();
         }
-        public void SelectRows(int startRowHandle, int endRowHandle)
-        {
-            for (int i = Math.Min(startRowHandle, endRowHandle); i <= Math.Max(startRowHandle, endRowHandle); i++) if (IsValidRowHandle(i)) selected.Add(i);
-            SyncSelection();
-        }
-        public void SelectRange(int startRowHandle, int endRowHandle) { SelectRows(startRowHandle, endRowHandle); }
-        public void ClearSelection() { selected.Clear(); SyncSelection(); }
         public void SelectAll() { selected.Clear(); for (int i = 0; i < RowCount; i++) selected.Add(i); SyncSelection(); }
         void SyncSelection()
         {
@@ -1414,12 +964,6 @@ namespace DevExpress.XtraGrid.Views.Base
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
         }
 
-        // ---- sorting / filtering ----
-        public void ClearSorting() { SortInfo.Clear(); if (list is DataView dv) dv.Sort = ""; SyncGrid(); }
-        public void ClearColumnsFilter() { ActiveFilterString = ""; if (list is DataView dv) dv.RowFilter = ""; AfterRowsChanged(); SyncGrid(); }
-        public void ApplyFindFilter(string text) { }
-        public void SortColumn(GridColumn column, ColumnSortOrder order) { SortInfo.Clear(); SortInfo.AddRange(new[] { new GridColumnSortInfo(column, order) }); SyncGrid(); }
-
         // ---- printing / export ----
         internal override List<string[]> GetDocumentRows()
         {
@@ -1429,12 +973,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (OptionsView.ShowFooter && cols.Any(c => c.SummaryItem.SummaryType != SummaryItemType.None))
                 rows.Add(cols.Select(c => c.SummaryItem.SummaryType == SummaryItemType.None ? "" : c.SummaryItem.GetDisplayText(ComputeSummary(c.SummaryItem.SummaryType, string.IsNullOrEmpty(c.SummaryItem.FieldName) ? c.FieldName : c.SummaryItem.FieldName, null), false)).ToArray());
             return rows;
-        }
-
-        public void CopyToClipboard()
-        {
-            List<GridColumn> cols = VisibleColumns.ToList();
-            Clipboard.SetText(string.Join("\r\n", GetSelectedRows().Select(h => string.Join("\t", cols.Select(c => GetRowCellDisplayText(h, c))))));
         }
 
         // ---- layout ----
@@ -1475,9 +1013,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
     }
 
-    public enum ScrollVisibility { Auto = 0, Always = 1, Never = 2 }
-    [Flags] public enum ScrollStyleFlags { None = 0, LiveVertScroll = 1, LiveHorzScroll = 2 }
-
     public class CustomUnboundColumnDataEventArgs : EventArgs
     {
         public CustomUnboundColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, bool isGetData) { Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; IsGetData = isGetData; }
@@ -1485,7 +1020,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int ListSourceRowIndex { get; }
         public object Row { get; }
         public bool IsGetData { get; }
-        public bool IsSetData { get { return !IsGetData; } }
         public object Value { get; set; }
     }
     public delegate void CustomUnboundColumnDataEventHandler(object sender, CustomUnboundColumnDataEventArgs e);
@@ -1514,11 +1048,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public enum GridMultiSelectMode { RowSelect = 0, CellSelect = 1, CheckBoxRowSelect = 2 }
-    public enum NewItemRowPosition { None = 0, Top = 1, Bottom = 2 }
-    public enum GroupDrawMode { Default = 0, Standard = 1, Office2003 = 2, Office = 3 }
-    public enum DrawFocusRectStyle { None = 0, CellFocus = 1, RowFocus = 2, RowFullFocus = 3 }
-
     public class GridOptionsView : ColumnViewOptionsView { }
     public class GridOptionsBehavior : ColumnViewOptionsBehavior { }
     public class GridOptionsSelection : ColumnViewOptionsSelection { }
@@ -1530,7 +1059,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public object CellValue { get; internal set; }
-        public bool Handled { get; set; }
     }
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
@@ -1538,7 +1066,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public RowClickEventArgs(MouseButtons button, int clicks, int x, int y, int rowHandle) : base(button, clicks, x, y, 0) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public bool Handled { get; set; }
     }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
@@ -1548,7 +1075,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public object CellValue { get { return Column?.View?.GetRowCellValue(RowHandle, Column); } }
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
@@ -1557,59 +1083,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
-    public class ColumnHeaderCustomDrawEventArgs : EventArgs
-    {
-        public GridColumn Column { get; internal set; }
-        public Graphics Graphics { get; internal set; }
-        public Rectangle Bounds { get; internal set; }
-        public bool Handled { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DevExpress.Utils.Drawing.GraphicsCache Cache { get; internal set; }
-    }
-    public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
-
     public class RowIndicatorCustomDrawEventArgs : EventArgs
     {
-        public int RowHandle { get; internal set; }
-        public bool Handled { get; set; }
-        public Graphics Graphics { get; internal set; }
-        public Rectangle Bounds { get; internal set; }
-        public DevExpress.XtraGrid.Views.Grid.ViewInfo.IndicatorObjectInfoArgs Info { get; } = new DevExpress.XtraGrid.Views.Grid.ViewInfo.IndicatorObjectInfoArgs();
     }
-    public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
-
-    public class PopupMenuShowingEventArgs : EventArgs
-    {
-        public GridMenuType MenuType { get; internal set; }
-        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo HitInfo { get; internal set; }
-        public Point Point { get; internal set; }
-        public bool Allow { get; set; } = true;
-    }
-    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
-    public enum GridMenuType { User = 0, Column = 1, Group = 2, Summary = 3, Row = 4 }
 
     /// <summary>The table view.</summary>
     public class GridView : ColumnView
     {
         public GridView() { }
-        public GridView(GridControl grid) : base(grid) { }
         public event RowCellClickEventHandler RowCellClick;
         public event RowClickEventHandler RowClick;
         public event RowCellStyleEventHandler RowCellStyle { add { RowCellStyleHandlers += value; } remove { RowCellStyleHandlers -= value; } }
         public event RowStyleEventHandler RowStyle { add { RowStyleHandlers += value; } remove { RowStyleHandlers -= value; } }
-        public event RowCellCustomDrawEventHandler CustomDrawCell2;
-        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
-        public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
-        public event PopupMenuShowingEventHandler PopupMenuShowing;
-        public event EventHandler CustomDrawFooterCell;
-        public event EventHandler CustomDrawGroupRow;
-        public event EventHandler CustomSummaryCalculate;
-        public event EventHandler MasterRowExpanded;
-        public event EventHandler MasterRowGetChildList;
 
         internal override void OnCellClick(int rowHandle, GridColumn column, MouseButtons button, int clicks)
         {
@@ -1651,26 +1139,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             return hi;
         }
-        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
-
-        public bool IsGroupRow(int rowHandle) { return false; }
-        public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
-        public int GetChildRowCount(int rowHandle) { return 0; }
-        public int GetChildRowHandle(int rowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
-        public bool GetRowExpanded(int rowHandle) { return true; }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ExpandMasterRow(int rowHandle) { }
-        public void CollapseMasterRow(int rowHandle) { }
-        public void ExpandGroupRow(int rowHandle) { }
-        public void BestFitColumns() { }
-        public void BestFitColumns(bool fast) { }
         public void ShowCustomization() { ColumnsCustomization(); }
-        public void HideCustomization() { }
-        public void ShowFilterEditor(GridColumn column) { }
-        public void ShowFindPanel() { }
-        public void HideFindPanel() { }
-        public void ShowColumnsCustomization() { ColumnsCustomization(); }
 
         /// <summary>A window listing the columns with check boxes for their visibility.</summary>
         public void ColumnsCustomization()
@@ -1698,24 +1167,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; internal set; }
         public Point HitPoint { get; internal set; }
         public DevExpress.XtraGrid.Views.Base.BaseView View { get; internal set; }
-        public bool IsValid { get { return View != null; } }
         public bool InRow { get { return RowHandle >= 0 && (HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator); } }
-        public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
-        public bool InDataRow { get { return InRow; } }
-        public bool InGroupRow { get { return false; } }
-        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
-        public bool InColumnPanel { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel; } }
-        public bool InFooter { get { return HitTest == GridHitTest.Footer; } }
-        public bool InGroupPanel { get { return HitTest == GridHitTest.GroupPanel; } }
-        public bool InFilterPanel { get { return HitTest == GridHitTest.FilterPanel; } }
-        public bool InGroupColumn { get { return false; } }
     }
-    public class IndicatorObjectInfoArgs
-    {
-        public string DisplayText { get; set; }
-        public int ImageIndex { get; set; } = -1;
-    }
-    public class GridViewInfo { }
 }
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
@@ -1728,143 +1181,64 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int Width { get; set; }
         public int VisibleIndex { get; set; }
         public bool Visible { get; set; } = true;
-        public int RowCount { get; set; } = 1;
-        public int MinWidth { get; set; }
         public object Tag { get; set; }
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public GridBandOptions OptionsBand { get; } = new GridBandOptions();
         public BandedGridColumnCollection Columns { get; }
         public GridBandCollection Children { get; }
         public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
-    public class GridBandOptions
-    {
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowPress { get; set; } = true;
-        public bool AllowHotTrack { get; set; } = true;
-        public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
-    }
     public class GridBandCollection : List<GridBand>
     {
         readonly BandedGridView view;
         internal GridBandCollection(BandedGridView view) { this.view = view; }
-        public void AddRange(GridBand[] bands) { base.AddRange(bands); }
-        public GridBand this[string name] { get { return this.FirstOrDefault(b => b.Name == name); } }
-        public GridBand AddBand(string caption) { GridBand b = new GridBand { Caption = caption }; Add(b); return b; }
     }
     public class BandedGridColumnCollection : List<BandedGridColumn>
     {
         readonly GridBand band;
         internal BandedGridColumnCollection(GridBand band) { this.band = band; }
-        public new void Add(BandedGridColumn c) { c.OwnerBand = band; base.Add(c); }
-        public void AddRange(BandedGridColumn[] columns) { foreach (BandedGridColumn c in columns) Add(c); }
     }
     public class BandedGridColumn : GridColumn
     {
-        public GridBand OwnerBand { get; set; }
         public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
-        public int RowCount { get; set; } = 1;
-        public bool AutoFillDown { get; set; }
     }
-    public class BandedGridOptionsView : DevExpress.XtraGrid.Views.Grid.GridOptionsView { }
 
     public class BandedGridView : GridView
     {
         public BandedGridView() { Bands = new GridBandCollection(this); }
-        public BandedGridView(GridControl grid) : this() { GridControl = grid; }
         public GridBandCollection Bands { get; }
-        public int BandPanelRowHeight { get; set; }
         public override GridColumn CreateColumn() { return new BandedGridColumn(); }
-        public new DevExpress.XtraGrid.Views.BandedGrid.ViewInfo.BandedGridHitInfo CalcHitInfo(Point pt)
-        {
-            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo h = base.CalcHitInfo(pt);
-            return new DevExpress.XtraGrid.Views.BandedGrid.ViewInfo.BandedGridHitInfo(h);
-        }
     }
     public class AdvBandedGridView : BandedGridView
     {
         public AdvBandedGridView() { }
-        public AdvBandedGridView(GridControl grid) : base(grid) { }
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
-{
-    public class BandedGridHitInfo : DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo
-    {
-        public BandedGridHitInfo() { }
-        internal BandedGridHitInfo(DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo h) { RowHandle = h.RowHandle; Column = h.Column; HitTest = h.HitTest; HitPoint = h.HitPoint; View = h.View; }
-        public DevExpress.XtraGrid.Views.BandedGrid.GridBand Band { get; internal set; }
-        public bool InBandPanel { get { return false; } }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
-    public enum LayoutViewMode { SingleRecord = 0, Row = 1, Column = 2, MultiRow = 3, MultiColumn = 4, Carousel = 5 }
-    public enum CardArrangeRule { AllowPartialCards = 0, ShowWholeCards = 1 }
-    public enum PartialCardsMode { Default = 0 }
 
     public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
     {
-        public string EditorPreferredWidth { get; set; }
         public LayoutViewColumn Column { get; set; }
     }
     public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup
     {
-        public string CustomizationFormText { get; set; }
     }
-    public class LayoutViewOptionsView : DevExpress.XtraGrid.Views.Grid.GridOptionsView { }
 
     /// <summary>The card layout view: the same rows shown as a table by the grid.</summary>
     public class LayoutView : GridView
     {
         public LayoutView() { }
-        public LayoutView(GridControl grid) : base(grid) { }
-        public LayoutViewCard TemplateCard { get; set; } = new LayoutViewCard();
-        public Size CardMinSize { get; set; }
-        public string CardCaptionFormat { get; set; }
         public override GridColumn CreateColumn() { return new LayoutViewColumn(); }
         public void ShowCustomizationForm() { ColumnsCustomization(); }
-        public void HideCustomizationForm() { }
-        public new DevExpress.XtraGrid.Views.Layout.ViewInfo.LayoutViewHitInfo CalcHitInfo(Point pt)
-        {
-            return new DevExpress.XtraGrid.Views.Layout.ViewInfo.LayoutViewHitInfo(base.CalcHitInfo(pt));
-        }
     }
 }
-
-namespace DevExpress.XtraGrid.Views.Layout.ViewInfo
-{
-    public class LayoutViewHitInfo : DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo
-    {
-        public LayoutViewHitInfo() { }
-        internal LayoutViewHitInfo(DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo h) { RowHandle = h.RowHandle; Column = h.Column; HitTest = h.HitTest; HitPoint = h.HitPoint; View = h.View; }
-        public bool InCard { get { return InRow; } }
-        public bool InField { get { return InRowCell; } }
-        public bool InFieldValue { get { return InRowCell; } }
-        public bool InCardCaption { get { return false; } }
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.Layout.Handler { public class LayoutViewHandlerMarker { } }
 
 namespace DevExpress.XtraGrid.Views.Card
 {
     public class CardView : GridView
     {
         public CardView() { }
-        public CardView(GridControl grid) : base(grid) { }
-        public int CardWidth { get; set; }
-        public int CardInterval { get; set; }
-        public string CardCaptionFormat { get; set; }
-        public int MaximumCardColumns { get; set; } = -1;
-        public int MaximumCardRows { get; set; } = -1;
     }
 }
 
@@ -1875,11 +1249,8 @@ namespace DevExpress.XtraGrid.Localization
     public class GridLocalizer
     {
         public static GridLocalizer Active { get; set; } = new GridLocalizer();
-        public virtual string GetLocalizedString(GridStringId id) { return id.ToString(); }
-        public virtual string Language { get { return "English"; } }
     }
     public class GridResLocalizer : GridLocalizer { }
-    public enum GridStringId { None = 0 }
 }
 
 namespace DevExpress.XtraGrid.Export
@@ -1891,7 +1262,6 @@ namespace DevExpress.XtraGrid.Export
         public ProgressEventArgs(ExportPhase phase, int position) { Phase = phase; Position = position; }
         public ExportPhase Phase { get; }
         public int Position { get; }
-        public int Current { get { return Position; } }
         public int Total { get; set; } = 100;
     }
     public delegate void ProgressEventHandler(object sender, ProgressEventArgs e);
@@ -1910,7 +1280,6 @@ namespace DevExpress.XtraGrid.Export
         readonly DevExpress.XtraExport.IExportProvider provider;
         public GridViewExportLink(DevExpress.XtraGrid.Views.Base.BaseView view, DevExpress.XtraExport.IExportProvider provider) { this.view = view; this.provider = provider; }
         public bool ExpandAll { get; set; } = true;
-        public bool ExportDetails { get; set; }
         public override bool ExportTo(bool closeProvider)
         {
             OnProgress(ExportPhase.Link, 0);

@@ -18,7 +18,6 @@ using DevExpress.XtraGrid;
 
 namespace DevExpress.XtraCharts
 {
-    public enum ScaleType { Auto = 0, Qualitative = 1, Numerical = 2, DateTime = 3 }
     public enum ViewType { Line = 0, Bar = 1, Pie = 2, Point = 3, Area = 4 }
 
     public class SeriesPoint
@@ -31,18 +30,15 @@ namespace DevExpress.XtraCharts
     }
     public class SeriesPointCollection : List<SeriesPoint>
     {
-        public void AddRange(SeriesPoint[] points) { base.AddRange(points); }
     }
     public class SeriesLabelBase : ISupportInitialize
     {
         public bool Visible { get; set; } = true;
         public bool LineVisible { get; set; } = true;
-        public string TextPattern { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
     public class PointSeriesLabel : SeriesLabelBase { }
-    public class SideBySideBarSeriesLabel : SeriesLabelBase { }
     public class SeriesViewBase : ISupportInitialize
     {
         public Color Color { get; set; } = Color.Empty;
@@ -50,8 +46,6 @@ namespace DevExpress.XtraCharts
         public void EndInit() { }
     }
     public class LineSeriesView : SeriesViewBase { }
-    public class SideBySideBarSeriesView : SeriesViewBase { }
-    public class PointSeriesView : SeriesViewBase { }
 
     public class SeriesBase
     {
@@ -59,8 +53,6 @@ namespace DevExpress.XtraCharts
         public SeriesViewBase View { get; set; } = new LineSeriesView();
         public string ArgumentDataMember { get; set; }
         public List<string> ValueDataMembers { get; } = new List<string>();
-        public ScaleType ArgumentScaleType { get; set; }
-        public ScaleType ValueScaleType { get; set; }
     }
     public class Series : SeriesBase, ISupportInitialize
     {
@@ -84,14 +76,11 @@ namespace DevExpress.XtraCharts
     public class SeriesCollection : List<Series>
     {
         public void AddRange(Series[] series) { base.AddRange(series); }
-        public Series this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
     }
     public class AxisRange
     {
         public bool SideMarginsEnabled { get; set; } = true;
         public AxisRange ScrollingRange { get { return this; } }
-        public object MinValue { get; set; }
-        public object MaxValue { get; set; }
     }
     public class AxisTitle
     {
@@ -101,8 +90,6 @@ namespace DevExpress.XtraCharts
     public class Axis
     {
         public AxisRange Range { get; } = new AxisRange();
-        public AxisRange WholeRange { get { return Range; } }
-        public AxisRange VisualRange { get { return Range; } }
         public string VisibleInPanesSerializable { get; set; }
         public AxisTitle Title { get; } = new AxisTitle();
         public bool Visible { get; set; } = true;
@@ -116,20 +103,10 @@ namespace DevExpress.XtraCharts
     {
         public Axis AxisX { get; } = new Axis();
         public Axis AxisY { get; } = new Axis();
-        public bool Rotated { get; set; }
     }
     public class Legend
     {
         public bool Visible { get; set; } = true;
-    }
-    public class ChartTitle
-    {
-        public string Text { get; set; }
-        public Font Font { get; set; }
-    }
-    public class ChartTitleCollection : List<ChartTitle>
-    {
-        public void AddRange(ChartTitle[] t) { base.AddRange(t); }
     }
 
     /// <summary>Draws its visible series as lines over their points, with a legend.</summary>
@@ -141,9 +118,7 @@ namespace DevExpress.XtraCharts
         public SeriesBase SeriesTemplate { get; } = new SeriesBase();
         public Diagram Diagram { get; set; } = new XYDiagram();
         public Legend Legend { get; } = new Legend();
-        public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
         public object DataSource { get; set; }
-        public string SeriesDataMember { get; set; }
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
         public void RefreshData() { Invalidate(); }
@@ -188,12 +163,7 @@ namespace DevExpress.XtraCharts
             }
             return rows;
         }
-        public void ShowPrintPreview() { DevExpress.XtraPrinting.TextDocument.ShowPreview(Name, GetDocumentRows()); }
         public void Print() { DevExpress.XtraPrinting.TextDocument.Print(GetDocumentRows(), Name); }
-        public void ExportToImage(string path, System.Drawing.Imaging.ImageFormat format)
-        {
-            using (Bitmap b = new Bitmap(Math.Max(1, Width), Math.Max(1, Height))) { DrawToBitmap(b, new Rectangle(0, 0, b.Width, b.Height)); b.Save(path, format); }
-        }
     }
 }
 
@@ -207,15 +177,10 @@ namespace DevExpress.XtraPivotGrid
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowDrag { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool ShowGrandTotal { get; set; } = true;
     }
     public class PivotGridField : Component
     {
         public PivotGridField() { }
-        public PivotGridField(string fieldName, PivotArea area) { FieldName = fieldName; Area = area; }
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
@@ -227,9 +192,6 @@ namespace DevExpress.XtraPivotGrid
         public bool Visible { get; set; } = true;
         public int Width { get; set; } = 100;
         public PivotGridFieldOptions Options { get; } = new PivotGridFieldOptions();
-        public DevExpress.Utils.FormatInfo CellFormat { get; } = new DevExpress.Utils.FormatInfo();
-        public DevExpress.XtraEditors.Repository.RepositoryItem FieldEdit { get; set; }
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public string GetCaption() { return Caption ?? FieldName; }
     }
     public class PivotGridFieldCollection : List<PivotGridField>
@@ -237,34 +199,18 @@ namespace DevExpress.XtraPivotGrid
         readonly PivotGridControl owner;
         internal PivotGridFieldCollection(PivotGridControl owner) { this.owner = owner; }
         public void AddRange(PivotGridField[] fields) { base.AddRange(fields); owner.RefreshData(); }
-        public PivotGridField this[string fieldName] { get { return this.FirstOrDefault(f => f.FieldName == fieldName || f.Name == fieldName); } }
-        public new PivotGridField Add(PivotGridField f) { base.Add(f); owner.RefreshData(); return f; }
     }
     public class PivotGridOptionsView
     {
         public bool ShowFilterHeaders { get; set; } = true;
-        public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowDataHeaders { get; set; } = true;
-        public bool ShowRowHeaders { get; set; } = true;
         public bool ShowColumnGrandTotals { get; set; } = true;
         public bool ShowRowGrandTotals { get; set; } = true;
-        public bool ShowColumnTotals { get; set; } = true;
-        public bool ShowRowTotals { get; set; } = true;
     }
     public class PivotGridCells
     {
         readonly PivotGridControl owner;
         internal PivotGridCells(PivotGridControl owner) { this.owner = owner; }
         public int ColumnCount { get { return owner.ColumnKeys.Count; } }
-        public int RowCount { get { return owner.RowKeys.Count; } }
-        public PivotCellEventArgs GetCellInfo(int columnIndex, int rowIndex) { return new PivotCellEventArgs(owner.ValueAt(columnIndex, rowIndex), columnIndex, rowIndex); }
-    }
-    public class PivotCellEventArgs : EventArgs
-    {
-        public PivotCellEventArgs(object value, int columnIndex, int rowIndex) { Value = value; ColumnIndex = columnIndex; RowIndex = rowIndex; }
-        public object Value { get; }
-        public int ColumnIndex { get; }
-        public int RowIndex { get; }
     }
 
     /// <summary>Sums (or counts) the data-area field of the rows by the row-area and column-area fields.</summary>
@@ -284,12 +230,8 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public object DataSource { get { return dataSource; } set { dataSource = value; RefreshData(); } }
-        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; RefreshData(); } }
-        public object MenuManager { get; set; }
         public void BeginInit() { updateCount++; }
         public void EndInit() { if (updateCount > 0) updateCount--; RefreshData(); }
-        public void BeginUpdate() { updateCount++; }
-        public void EndUpdate() { EndInit(); }
 
         List<PivotGridField> InArea(PivotArea a) { return Fields.Where(f => f.Visible && f.Area == a).OrderBy(f => f.AreaIndex).ToList(); }
         static string Key(object row, List<PivotGridField> fields) { return string.Join(" | ", fields.Select(f => Convert.ToString(GridDataHelper.GetValue(row, f.FieldName)))); }
@@ -337,13 +279,6 @@ namespace DevExpress.XtraPivotGrid
             }
         }
         decimal ValueOf(string r, string c) { decimal v; return values.TryGetValue(Tuple.Create(r, c), out v) ? v : 0; }
-        internal object ValueAt(int column, int row) { return column < ColumnKeys.Count && row < RowKeys.Count ? (object)ValueOf(RowKeys[row], ColumnKeys[column]) : null; }
-        public object GetCellValue(int columnIndex, int rowIndex) { return ValueAt(columnIndex, rowIndex); }
-        public object GetFieldValue(PivotGridField field, int lastLevelIndex)
-        {
-            if (field.Area == PivotArea.ColumnArea) return lastLevelIndex < ColumnKeys.Count ? ColumnKeys[lastLevelIndex] : null;
-            return lastLevelIndex < RowKeys.Count ? RowKeys[lastLevelIndex] : null;
-        }
 
         public List<string[]> GetDocumentRows()
         {
@@ -351,10 +286,7 @@ namespace DevExpress.XtraPivotGrid
             foreach (DataGridViewRow r in grid.Rows) rows.Add(r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray());
             return rows;
         }
-        public void ShowPrintPreview() { DevExpress.XtraPrinting.TextDocument.ShowPreview(Name, GetDocumentRows()); }
         public void Print() { DevExpress.XtraPrinting.TextDocument.Print(GetDocumentRows(), Name); }
-        public void ExportToXls(string path) { DevExpress.XtraPrinting.TextDocument.Export(GetDocumentRows(), path, "xls"); }
-        public void ExportToXlsx(string path) { DevExpress.XtraPrinting.TextDocument.Export(GetDocumentRows(), path, "xlsx"); }
     }
 }
 
@@ -363,10 +295,8 @@ namespace DevExpress.XtraPivotGrid.Localization
     public class PivotGridLocalizer
     {
         public static PivotGridLocalizer Active { get; set; } = new PivotGridResLocalizer();
-        public virtual string GetLocalizedString(PivotGridStringId id) { return id.ToString(); }
     }
     public class PivotGridResLocalizer : PivotGridLocalizer { }
-    public enum PivotGridStringId { None = 0 }
 }
 
 namespace DevExpress.Spreadsheet
@@ -377,12 +307,6 @@ namespace DevExpress.Spreadsheet
         internal CellValue(object v) { Value = v; }
         internal object Value { get; }
         public bool IsEmpty { get { return Value == null || Value is DBNull || (Value is string s && s.Length == 0); } }
-        public bool IsText { get { return Value is string; } }
-        public bool IsNumeric { get { return Value is double || Value is int || Value is decimal; } }
-        public bool IsDateTime { get { return Value is DateTime; } }
-        public string TextValue { get { return Value as string; } }
-        public double NumericValue { get { return IsNumeric ? Convert.ToDouble(Value) : 0; } }
-        public DateTime DateTimeValue { get { return IsDateTime ? (DateTime)Value : DateTime.MinValue; } }
         public override string ToString() { return IsEmpty ? "" : Convert.ToString(Value, CultureInfo.CurrentCulture); }
     }
 
@@ -402,7 +326,6 @@ namespace DevExpress.Spreadsheet
                 return v == null || v is DBNull ? "" : Convert.ToString(v, CultureInfo.CurrentCulture);
             }
         }
-        public void SetValue(object value) { sheet.Set(RowIndex, ColumnIndex, value); }
     }
 
     /// <summary>A range of cells; the whole sheet's range has 16384 columns and 1048576 rows.</summary>
@@ -412,11 +335,7 @@ namespace DevExpress.Spreadsheet
         readonly int top, left, rows, cols;
         internal CellRange(Worksheet sheet, int top, int left, int rows, int cols) { this.sheet = sheet; this.top = top; this.left = left; this.rows = rows; this.cols = cols; }
         public int ColumnCount { get { return cols; } }
-        public int RowCount { get { return rows; } }
-        public int TopRowIndex { get { return top; } }
-        public int LeftColumnIndex { get { return left; } }
         public Cell this[int index] { get { return new Cell(sheet, top + index / cols, left + index % cols); } }
-        public Cell this[int row, int column] { get { return new Cell(sheet, top + row, left + column); } }
     }
 
     public class Row
@@ -425,14 +344,12 @@ namespace DevExpress.Spreadsheet
         internal Row(Worksheet sheet, int index) { this.sheet = sheet; Index = index; }
         public int Index { get; }
         public Cell this[int column] { get { return new Cell(sheet, Index, column); } }
-        public Cell this[string columnLetter] { get { int c = 0; foreach (char ch in columnLetter.ToUpperInvariant()) c = c * 26 + (ch - 'A' + 1); return new Cell(sheet, Index, c - 1); } }
     }
     public class RowCollection
     {
         readonly Worksheet sheet;
         internal RowCollection(Worksheet sheet) { this.sheet = sheet; }
         public Row this[int index] { get { return new Row(sheet, index); } }
-        public int LastUsedIndex { get { return sheet.Data.Rows.Count - 1; } }
     }
 
     /// <summary>A sheet: the values read from the file.</summary>
@@ -443,8 +360,6 @@ namespace DevExpress.Spreadsheet
         public string Name { get; set; }
         public CellRange Cells { get { return new CellRange(this, 0, 0, 1048576, 16384); } }
         public RowCollection Rows { get { return new RowCollection(this); } }
-        public CellRange GetUsedRange() { return new CellRange(this, 0, 0, Data.Rows.Count, Data.Columns.Count); }
-        public Cell this[int row, int column] { get { return new Cell(this, row, column); } }
         internal object Raw(int row, int column)
         {
             return row >= 0 && row < Data.Rows.Count && column >= 0 && column < Data.Columns.Count ? Data.Rows[row][column] : null;
@@ -458,8 +373,6 @@ namespace DevExpress.Spreadsheet
     }
     public class WorksheetCollection : List<Worksheet>
     {
-        public Worksheet this[string name] { get { return this.FirstOrDefault(w => w.Name == name); } }
-        public Worksheet ActiveWorksheet { get { return this.FirstOrDefault(); } }
     }
 
     public interface IWorkbook
@@ -467,7 +380,6 @@ namespace DevExpress.Spreadsheet
         WorksheetCollection Worksheets { get; }
         bool LoadDocument(string fileName);
     }
-    public enum DocumentFormat { Undefined = 0, Xls = 1, Xlsx = 2, Csv = 3, Text = 4 }
 
     /// <summary>A workbook read from an .xls/.xlsx file (ExcelDataReader) or a .csv file.</summary>
     public class Workbook : IWorkbook, IDisposable
@@ -506,7 +418,6 @@ namespace DevExpress.Spreadsheet
             }
             return true;
         }
-        public bool LoadDocument(string fileName, DocumentFormat format) { return LoadDocument(fileName); }
         public void Dispose() { }
     }
 }
@@ -527,9 +438,7 @@ namespace DevExpress.XtraSpreadsheet
         readonly Workbook document = new Workbook();
         public SpreadsheetControl() { Controls.Add(grid); }
         public IWorkbook Document { get { return document; } }
-        public Worksheet ActiveWorksheet { get { return document.Worksheets.FirstOrDefault(); } }
         public SpreadsheetOptions Options { get; } = new SpreadsheetOptions();
-        public object MenuManager { get; set; }
         public bool LoadDocument(string fileName)
         {
             bool ok = document.LoadDocument(fileName);
@@ -537,10 +446,7 @@ namespace DevExpress.XtraSpreadsheet
             DocumentLoaded?.Invoke(this, EventArgs.Empty);
             return ok;
         }
-        public bool LoadDocument(string fileName, DocumentFormat format) { return LoadDocument(fileName); }
         public event EventHandler DocumentLoaded;
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
     }
 }
 
@@ -550,7 +456,7 @@ namespace DevExpress.XtraSpreadsheet.UI
     public class SpreadsheetCommandBarButtonItem : BarButtonItem { public string CommandName { get; set; } }
     public class SpreadsheetCommandBarCheckItem : BarCheckItem { public string CommandName { get; set; } }
     public class SpreadsheetCommandBarSubItem : BarSubItem { public string CommandName { get; set; } }
-    public class SpreadsheetCommandBarButtonGalleryDropDownItem : SpreadsheetCommandBarButtonItem { public object DropDownControl { get; set; } }
+    public class SpreadsheetCommandBarButtonGalleryDropDownItem : SpreadsheetCommandBarButtonItem { }
     public class ChangeFontNameItem : BarEditItem { }
     public class ChangeFontSizeItem : BarEditItem { }
     public class ChangeBorderLineColorItem : SpreadsheetCommandBarButtonItem { }
@@ -579,12 +485,10 @@ namespace DevExpress.XtraSpreadsheet.UI
     public class GalleryPivotStylesItem : SpreadsheetCommandBarButtonItem { }
     public class SpreadsheetBarController : Component, ISupportInitialize
     {
-        public List<BarItem> BarItems { get; } = new List<BarItem>();
-        public SpreadsheetControl Control { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public class SpreadsheetBar : Bar { public SpreadsheetControl Control { get; set; } }
+    public class SpreadsheetBar : Bar { }
     public class CommonBar : SpreadsheetBar { }
     public class ClipboardBar : SpreadsheetBar { }
     public class FontBar : SpreadsheetBar { }
@@ -607,12 +511,9 @@ namespace DevExpress.XtraSpreadsheet.UI
     public class SpreadsheetDockManager : DevExpress.XtraBars.Docking.DockManager
     {
         public SpreadsheetDockManager() { }
-        public SpreadsheetDockManager(IContainer container) : base(container) { }
-        public SpreadsheetControl SpreadsheetControl { get; set; }
     }
     public class FieldListDockPanel : DevExpress.XtraBars.Docking.DockPanel
     {
-        public SpreadsheetControl SpreadsheetControl { get; set; }
     }
 }
 
@@ -620,12 +521,8 @@ namespace DevExpress.XtraSpreadsheet.Design
 {
     public class RepositoryItemSpreadsheetFontSizeEdit : DevExpress.XtraEditors.Repository.RepositoryItemComboBox
     {
-        public DevExpress.XtraSpreadsheet.SpreadsheetControl Control { get; set; }
     }
     public class RepositoryItemSpreadsheetCellStyleEdit : DevExpress.XtraEditors.Repository.RepositoryItemPopupGalleryEdit
     {
-        public DevExpress.XtraSpreadsheet.SpreadsheetControl Control { get; set; }
     }
 }
-
-namespace DevExpress.XtraSpreadsheet.Commands { public class CommandsMarker { } }

@@ -26,11 +26,6 @@ namespace DevExpress.XtraReports.UI
     public enum ColumnDirection { DownThenAcross = 0, AcrossThenDown = 1 }
     public enum MultiColumnMode { None = 0, UseColumnCount = 1, UseColumnWidth = 2 }
     public enum ReportUnit { HundredthsOfAnInch = 0, TenthsOfAMillimeter = 1, Pixels = 2 }
-    public enum LineDirection { Horizontal = 0, Vertical = 1, Slant = 2, BackSlant = 3 }
-    public enum BandKind { None, TopMargin, ReportHeader, PageHeader, GroupHeader, Detail, DetailReport, GroupFooter, ReportFooter, PageFooter, BottomMargin, SubBand }
-    public enum PageBreak { None = 0, BeforeBand = 1, AfterBand = 2, BeforeBandExceptFirstEntry = 3, AfterBandExceptLastEntry = 4 }
-    public enum GroupUnion { None = 0, WholePage = 1, WithFirstDetail = 2 }
-    public enum VerticalAnchorStyles { None = 0, Top = 1, Bottom = 2, Both = 3 }
 
     public class StylePriority
     {
@@ -42,7 +37,6 @@ namespace DevExpress.XtraReports.UI
         public bool UseBackColor { get; set; } = true;
         public bool UseForeColor { get; set; } = true;
         public bool UseBorderWidth { get; set; } = true;
-        public bool UseBorderDashStyle { get; set; } = true;
     }
 
     public class XRBinding
@@ -66,14 +60,6 @@ namespace DevExpress.XtraReports.UI
         readonly XRControl owner;
         internal XRBindingCollection(XRControl owner) { this.owner = owner; }
         public new void Add(XRBinding b) { b.Control = owner; base.Add(b); }
-        public XRBinding Add(string propertyName, object dataSource, string dataMember) { return Add(propertyName, dataSource, dataMember, ""); }
-        public XRBinding Add(string propertyName, object dataSource, string dataMember, string formatString)
-        {
-            XRBinding b = new XRBinding(propertyName, dataSource, dataMember, formatString);
-            Add(b);
-            return b;
-        }
-        public void AddRange(XRBinding[] bindings) { foreach (XRBinding b in bindings) Add(b); }
         public XRBinding this[string propertyName] { get { return this.FirstOrDefault(b => b.PropertyName == propertyName); } }
     }
 
@@ -84,9 +70,7 @@ namespace DevExpress.XtraReports.UI
         readonly XRControl owner;
         internal XRControlCollection(XRControl owner) { this.owner = owner; }
         public new void Add(XRControl c) { c.Parent = owner; base.Add(c); }
-        public new void AddRange(IEnumerable<XRControl> controls) { foreach (XRControl c in controls) Add(c); }
         public void AddRange(XRControl[] controls) { foreach (XRControl c in controls) Add(c); }
-        public XRControl this[string name] { get { return this.FirstOrDefault(c => c.Name == name); } }
     }
 
     public class XRSummary
@@ -97,7 +81,6 @@ namespace DevExpress.XtraReports.UI
         public SummaryFunc Func { get; set; } = SummaryFunc.Sum;
         public string FormatString { get; set; }
         public bool IgnoreNullValues { get; set; }
-        public bool TreatStringsAsNumerics { get; set; } = true;
     }
 
     public class SummaryGetResultEventArgs : EventArgs
@@ -134,8 +117,6 @@ namespace DevExpress.XtraReports.UI
         public float BorderWidth { get; set; }
         public Font Font { get; set; }
         public Color ForeColor { get; set; }
-        public PaddingInfo Padding { get; set; }
-        public TextAlignment TextAlignment { get; set; }
     }
     public class XRControlStyleSheet : XRItemList<XRControlStyle>
     {
@@ -159,26 +140,19 @@ namespace DevExpress.XtraReports.UI
         public PointFloat LocationF { get { return LocationFloat; } set { LocationFloat = value; } }
         public SizeF SizeF { get; set; }
         public Point Location { get { return new Point((int)LocationFloat.X, (int)LocationFloat.Y); } set { LocationFloat = new PointFloat(value.X, value.Y); } }
-        public Size Size { get { return Size.Round(SizeF); } set { SizeF = value; } }
         public float WidthF { get { return SizeF.Width; } set { SizeF = new SizeF(value, SizeF.Height); } }
         public float HeightF { get { return SizeF.Height; } set { SizeF = new SizeF(SizeF.Width, value); } }
         public int Width { get { return (int)WidthF; } set { WidthF = value; } }
         public int Height { get { return (int)HeightF; } set { HeightF = value; } }
         public float LeftF { get { return LocationFloat.X; } set { LocationFloat = new PointFloat(value, LocationFloat.Y); } }
         public float TopF { get { return LocationFloat.Y; } set { LocationFloat = new PointFloat(LocationFloat.X, value); } }
-        public int Left { get { return (int)LeftF; } set { LeftF = value; } }
         public int Top { get { return (int)TopF; } set { TopF = value; } }
-        public float RightF { get { return LeftF + WidthF; } }
-        public float BottomF { get { return TopF + HeightF; } }
-        public Rectangle Bounds { get { return new Rectangle(Location, Size); } set { Location = value.Location; Size = value.Size; } }
-        public RectangleF BoundsF { get { return new RectangleF(LeftF, TopF, WidthF, HeightF); } set { LocationFloat = new PointFloat(value.X, value.Y); SizeF = value.Size; } }
         public Font Font { get; set; }
         public Color ForeColor { get; set; } = Color.Black;
         public Color BackColor { get; set; } = Color.Transparent;
         public Color BorderColor { get; set; } = Color.Black;
         public BorderSide Borders { get; set; }
         public float BorderWidth { get; set; } = 1f;
-        public BorderDashStyle BorderDashStyle { get; set; }
         public PaddingInfo Padding { get; set; } = new PaddingInfo();
         public TextAlignment TextAlignment { get; set; } = TextAlignment.TopLeft;
         public StylePriority StylePriority { get; } = new StylePriority();
@@ -186,18 +160,9 @@ namespace DevExpress.XtraReports.UI
         public XRControlCollection Controls { get; }
         public bool Visible { get; set; } = true;
         public bool CanGrow { get; set; } = true;
-        public bool CanShrink { get; set; }
         public bool WordWrap { get; set; } = true;
         public bool Multiline { get; set; }
-        public bool KeepTogether { get; set; }
-        public string StyleName { get; set; }
-        public string OddStyleName { get; set; }
-        public string EvenStyleName { get; set; }
-        public string NavigateUrl { get; set; }
-        public string Bookmark { get; set; }
         public string XlsxFormatString { get; set; }
-        public string TextFormatString { get; set; }
-        public VerticalAnchorStyles AnchorVertical { get; set; }
         public XRSummary Summary { get; set; } = new XRSummary();
         public XRControl Parent { get; internal set; }
         public Band Band { get { XRControl c = this; while (c != null && !(c is Band)) c = c.Parent; return c as Band; } }
@@ -211,10 +176,6 @@ namespace DevExpress.XtraReports.UI
         public event EventHandler SummaryReset;
         public event EventHandler SummaryRowChanged;
         public event TextFormatEventHandler SummaryCalculated;
-        public event EventHandler PrintOnPage;
-        public event EventHandler HtmlItemCreated;
-        public event EventHandler PreviewClick;
-        public event EventHandler PreviewDoubleClick;
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -326,24 +287,6 @@ namespace DevExpress.XtraReports.UI
 
     public class XRLabel : XRControl
     {
-        public bool AutoWidth { get; set; }
-        public float Angle { get; set; }
-        public bool ProcessDuplicates { get; set; }
-    }
-    public class XRCheckBox : XRLabel
-    {
-        public bool Checked { get; set; }
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
-        protected override void ApplyBoundValue(XRBinding b, object v)
-        {
-            if (b.PropertyName == "Checked" || b.PropertyName == "CheckState") Checked = v != null && v != DBNull.Value && Convert.ToBoolean(v);
-            else base.ApplyBoundValue(b, v);
-        }
-        internal override string PrintText() { return (Checked ? "[x] " : "[ ] ") + Text; }
-    }
-    public class XRRichText : XRLabel
-    {
-        public string Rtf { get; set; }
     }
     public class XRPageInfo : XRLabel
     {
@@ -368,7 +311,6 @@ namespace DevExpress.XtraReports.UI
     {
         public double Weight { get; set; } = 1;
         public int RowSpan { get; set; } = 1;
-        public XRTableRow Row { get { return Parent as XRTableRow; } }
         internal override bool IsSimple { get { return true; } }
         internal override string PrintText()
         {
@@ -381,7 +323,6 @@ namespace DevExpress.XtraReports.UI
     public class XRTableCellCollection : XRControlCollection
     {
         internal XRTableCellCollection(XRControl owner) : base(owner) { }
-        public new XRTableCell this[int index] { get { return (XRTableCell)base[index]; } }
         public void AddRange(XRTableCell[] cells) { foreach (XRTableCell c in cells) Add(c); }
     }
     public class XRTableRow : XRControl
@@ -411,7 +352,6 @@ namespace DevExpress.XtraReports.UI
     public class XRTableRowCollection : XRControlCollection
     {
         internal XRTableRowCollection(XRControl owner) : base(owner) { }
-        public new XRTableRow this[int index] { get { return (XRTableRow)base[index]; } }
         public void AddRange(XRTableRow[] rows) { foreach (XRTableRow r in rows) Add(r); }
     }
     public class XRTable : XRControl
@@ -419,7 +359,6 @@ namespace DevExpress.XtraReports.UI
         public XRTable() { Rows = new XRTableRowCollection(this); }
         public XRTableRowCollection Rows { get; }
         internal override IEnumerable<XRControl> ChildItems { get { return Controls.Concat(Rows); } }
-        public void AdjustTableWidth() { }
         internal override void Render(List<string[]> output)
         {
             ApplyBindings();
@@ -439,7 +378,6 @@ namespace DevExpress.XtraReports.UI
         public Image Image { get; set; }
         public string ImageUrl { get; set; }
         public ImageSizeMode Sizing { get; set; }
-        public XtraPrinting.ImageAlignment ImageAlignment { get; set; }
         protected override void ApplyBoundValue(XRBinding b, object v)
         {
             if (b.PropertyName == "Image")
@@ -455,24 +393,18 @@ namespace DevExpress.XtraReports.UI
     public class XRLine : XRControl
     {
         public int LineWidth { get; set; } = 1;
-        public LineDirection LineDirection { get; set; }
-        public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
         internal override string PrintText() { return null; }
     }
-    public class XRShape : XRControl { internal override string PrintText() { return null; } }
     public class XRPageBreak : XRControl { internal override string PrintText() { return null; } }
     public class XRBarCode : XRControl
     {
         public DevExpress.XtraPrinting.BarCode.BarCodeGeneratorBase Symbology { get; set; }
         public float Module { get; set; } = 2f;
-        public bool AutoModule { get; set; }
-        public bool ShowText { get; set; } = true;
         public TextAlignment Alignment { get; set; }
     }
     public class XRSubreport : XRControl
     {
         public XtraReport ReportSource { get; set; }
-        public string ReportSourceUrl { get; set; }
         internal override bool IsSimple { get { return false; } }
         internal override void Render(List<string[]> output)
         {
@@ -508,9 +440,6 @@ namespace DevExpress.XtraReports.UI
 
     public class Band : XRControl
     {
-        public PageBreak PageBreak { get; set; }
-        public bool KeepTogetherWithDetailReports { get; set; }
-        public virtual BandKind BandKind { get { return BandKind.None; } }
         internal override bool IsSimple { get { return false; } }
         internal override string PrintText() { return null; }
     }
@@ -519,48 +448,34 @@ namespace DevExpress.XtraReports.UI
         public MultiColumn MultiColumn { get; } = new MultiColumn();
         public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
         public int RepeatCountOnEmptyDataSource { get; set; } = 1;
-        public override BandKind BandKind { get { return BandKind.Detail; } }
     }
     public class GroupHeaderBand : Band
     {
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
         public int Level { get; set; }
-        public GroupUnion GroupUnion { get; set; }
-        public bool RepeatEveryPage { get; set; }
-        public override BandKind BandKind { get { return BandKind.GroupHeader; } }
     }
     public class GroupFooterBand : Band
     {
         public int Level { get; set; }
-        public bool RepeatEveryPage { get; set; }
-        public override BandKind BandKind { get { return BandKind.GroupFooter; } }
     }
-    public class PageHeaderBand : Band { public override BandKind BandKind { get { return BandKind.PageHeader; } } }
-    public class PageFooterBand : Band { public override BandKind BandKind { get { return BandKind.PageFooter; } } }
-    public class ReportHeaderBand : Band { public override BandKind BandKind { get { return BandKind.ReportHeader; } } }
+    public class PageHeaderBand : Band { }
+    public class PageFooterBand : Band { }
+    public class ReportHeaderBand : Band { }
     public class ReportFooterBand : Band
     {
-        public bool PrintAtBottom { get; set; }
-        public override BandKind BandKind { get { return BandKind.ReportFooter; } }
     }
-    public class TopMarginBand : Band { public override BandKind BandKind { get { return BandKind.TopMargin; } } }
-    public class BottomMarginBand : Band { public override BandKind BandKind { get { return BandKind.BottomMargin; } } }
+    public class TopMarginBand : Band { }
+    public class BottomMarginBand : Band { }
 
     public class BandCollection : XRControlCollection
     {
         internal BandCollection(XRControl owner) : base(owner) { }
-        public new Band this[int index] { get { return (Band)base[index]; } }
-        public Band this[BandKind kind] { get { return this.OfType<Band>().FirstOrDefault(b => b.BandKind == kind); } }
-        public new Band this[string name] { get { return (Band)base[name]; } }
         public void AddRange(Band[] bands) { foreach (Band b in bands) Add(b); }
-        public Band GetBandByType(Type t) { return this.OfType<Band>().FirstOrDefault(b => t.IsInstanceOfType(b)); }
     }
 
     public class ReportPrintOptions
     {
         public int DetailCountOnEmptyDataSource { get; set; } = 1;
-        public bool PrintOnEmptyDataSource { get; set; } = true;
-        public int DetailCount { get; set; }
     }
 
     /// <summary>A report or detail report: its bands and data; renders one detail band per data row.</summary>
@@ -573,7 +488,6 @@ namespace DevExpress.XtraReports.UI
         public BandCollection Bands { get; }
         public object DataSource { get; set; }
         public string DataMember { get; set; } = "";
-        public object DataAdapter { get; set; }
         public string FilterString { get; set; }
         public ReportPrintOptions ReportPrintOptions { get; } = new ReportPrintOptions();
         public event DataSourceRowEventHandler DataSourceRowChanged;
@@ -610,15 +524,11 @@ namespace DevExpress.XtraReports.UI
         }
 
         internal object CurrentRowObject { get { IList r = rows ?? DataRows(); int i = current < 0 ? 0 : current; return r != null && i < r.Count ? r[i] : null; } }
-        public int CurrentRowIndex { get { return current; } }
-        public int RowCount { get { IList r = rows ?? DataRows(); return r == null ? 0 : r.Count; } }
-        public object GetCurrentRow() { return CurrentRowObject; }
 
         public object GetCurrentColumnValue(string columnName)
         {
             return DevExpress.XtraGrid.GridDataHelper.GetValue(CurrentRowObject, columnName);
         }
-        public T GetCurrentColumnValue<T>(string columnName) { object v = GetCurrentColumnValue(columnName); return v == null || v == DBNull.Value ? default(T) : (T)Convert.ChangeType(v, typeof(T)); }
 
         internal object ValueForBinding(XRBinding b)
         {
@@ -797,7 +707,6 @@ namespace DevExpress.XtraReports.UI
     public class DetailReportBand : XtraReportBase
     {
         public int Level { get; set; }
-        public override BandKind BandKind { get { return BandKind.DetailReport; } }
     }
 
     public class Watermark
@@ -805,7 +714,6 @@ namespace DevExpress.XtraReports.UI
         public string Text { get; set; }
         public Color ForeColor { get; set; }
         public Font Font { get; set; }
-        public int TextTransparency { get; set; }
         public Image Image { get; set; }
     }
 
@@ -816,7 +724,6 @@ namespace DevExpress.XtraReports.UI
         List<string[]> document;
         public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
         public PaperKind PaperKind { get; set; } = PaperKind.Letter;
-        public string PaperName { get; set; }
         public int PageWidth { get; set; } = 850;
         public int PageHeight { get; set; } = 1100;
         public bool Landscape { get; set; }
@@ -824,7 +731,6 @@ namespace DevExpress.XtraReports.UI
         public ReportUnit ReportUnit { get; set; }
         public float SnapGridSize { get; set; }
         public bool ShowPrintMarginsWarning { get; set; } = true;
-        public bool ShowPrintStatusDialog { get; set; } = true;
         public bool RequestParameters { get; set; } = true;
         public string DisplayName { get; set; }
         public Watermark Watermark { get; } = new Watermark();
@@ -846,49 +752,17 @@ namespace DevExpress.XtraReports.UI
         List<string[]> ITextDocumentSource.GetDocumentRows() { return GetDocumentRows(); }
 
         internal event EventHandler DocumentCreated;
-        public void CreateDocument() { document = RenderRows(); PrintingSystem.DocumentRows = document; DocumentCreated?.Invoke(this, EventArgs.Empty); }
-        public void CreateDocument(bool buildPagesInBackground) { CreateDocument(); }
         string Title { get { return DisplayName ?? Name ?? GetType().Name; } }
         public void ShowPreview() { TextDocument.ShowPreview(Title, GetDocumentRows()); }
-        public void ShowPreview(object lookAndFeel) { ShowPreview(); }
         public DialogResult ShowPreviewDialog() { return TextDocument.ShowPreviewDialog(Title, GetDocumentRows()); }
-        public DialogResult ShowPreviewDialog(object lookAndFeel) { return ShowPreviewDialog(); }
-        public void ShowRibbonPreview() { ShowPreview(); }
-        public void ShowRibbonPreview(object lookAndFeel) { ShowPreview(); }
-        public DialogResult ShowRibbonPreviewDialog() { return ShowPreviewDialog(); }
-        public DialogResult ShowRibbonPreviewDialog(object lookAndFeel) { return ShowPreviewDialog(); }
         public void Print() { TextDocument.Print(GetDocumentRows(), Title); }
         public void Print(string printerName) { TextDocument.Print(GetDocumentRows(), Title, printerName); }
-        public DialogResult PrintDialog()
-        {
-            using (PrintDialog d = new PrintDialog { PrinterSettings = new PrinterSettings() })
-            {
-                DialogResult r = d.ShowDialog();
-                if (r == DialogResult.OK) Print(d.PrinterSettings.PrinterName);
-                return r;
-            }
-        }
-        public void ExportToPdf(string path) { TextDocument.Export(GetDocumentRows(), path, "pdf"); }
-        public void ExportToPdf(Stream stream) { TextDocument.Export(GetDocumentRows(), stream, "pdf"); }
-        public void ExportToXls(string path) { TextDocument.Export(GetDocumentRows(), path, "xls"); }
-        public void ExportToXls(string path, XlsExportOptions options) { ExportToXls(path); }
-        public void ExportToXlsx(string path) { TextDocument.Export(GetDocumentRows(), path, "xlsx"); }
-        public void ExportToXlsx(string path, XlsxExportOptions options) { ExportToXlsx(path); }
-        public void ExportToHtml(string path) { TextDocument.Export(GetDocumentRows(), path, "html"); }
-        public void ExportToMht(string path) { TextDocument.Export(GetDocumentRows(), path, "mht"); }
-        public void ExportToRtf(string path) { TextDocument.Export(GetDocumentRows(), path, "rtf"); }
-        public void ExportToText(string path) { TextDocument.Export(GetDocumentRows(), path, "txt"); }
-        public void ExportToCsv(string path) { TextDocument.Export(GetDocumentRows(), path, "csv"); }
-        public void ExportToImage(string path) { TextDocument.Export(GetDocumentRows(), path, "image"); }
-        public void ExportToImage(string path, System.Drawing.Imaging.ImageFormat format) { ExportToImage(path); }
-        public void ExportToImage(Stream stream) { TextDocument.Export(GetDocumentRows(), stream, "image"); }
     }
 
     public static class XtraReportExtensions
     {
         public static void ShowPreview(XtraReport report) { report.ShowPreview(); }
         public static DialogResult ShowPreviewDialog(XtraReport report) { return report.ShowPreviewDialog(); }
-        public static void ShowRibbonPreview(XtraReport report) { report.ShowRibbonPreview(); }
         public static void Print(XtraReport report) { report.Print(); }
     }
 
@@ -897,14 +771,9 @@ namespace DevExpress.XtraReports.UI
         readonly XtraReport report;
         public ReportPrintTool(XtraReport report) { this.report = report; }
         public PageSettings PageSettings { get; } = new PageSettings();
-        public PrintingSystemBase PrintingSystem { get { return report.PrintingSystem; } }
         public void ShowPreview() { report.ShowPreview(); }
-        public DialogResult ShowPreviewDialog() { return report.ShowPreviewDialog(); }
-        public void ShowRibbonPreview() { report.ShowPreview(); }
-        public DialogResult ShowRibbonPreviewDialog() { return report.ShowPreviewDialog(); }
         public void Print() { report.Print(); }
         public void Print(string printerName) { report.Print(printerName); }
-        public DialogResult PrintDialog() { return report.PrintDialog(); }
         public void Dispose() { }
     }
 }
@@ -923,18 +792,12 @@ namespace DevExpress.XtraReports.Parameters
     }
     public class ParameterCollection : List<Parameter>
     {
-        public Parameter this[string name] { get { return this.FirstOrDefault(p => p.Name == name); } }
         public void AddRange(Parameter[] ps) { base.AddRange(ps); }
     }
 }
 
 namespace DevExpress.XtraReports.Localization
 {
-    public class ReportLocalizer
-    {
-        public static ReportLocalizer Active { get; set; } = new ReportLocalizer();
-        public virtual string GetLocalizedString(ReportStringId id) { return id.ToString(); }
-    }
     public enum ReportStringId { None = 0 }
 }
 

@@ -39,7 +39,6 @@ namespace DevExpress.XtraScheduler
     {
         public TimeInterval() { }
         public TimeInterval(DateTime start, DateTime end) { Start = start; End = end; }
-        public TimeInterval(DateTime start, TimeSpan duration) { Start = start; End = start + duration; }
         public DateTime Start { get; set; }
         public DateTime End { get; set; }
         public TimeSpan Duration { get { return End - Start; } }
@@ -58,9 +57,6 @@ namespace DevExpress.XtraScheduler
     {
         public string Caption { get; set; }
         public bool Visible { get; set; } = true;
-        public bool AlwaysShowTimeDesignator { get; set; }
-        public bool ShowMinutes { get; set; }
-        public TimeZoneInfo TimeZone { get; set; }
     }
 
     public class CustomFieldCollection
@@ -100,17 +96,12 @@ namespace DevExpress.XtraScheduler
         public RecurrenceType Type { get; set; }
         public RecurrenceRange Range { get; set; }
         public int OccurrenceCount { get; set; }
-        public WeekDays WeekDays { get; set; }
         public int DayNumber { get; set; }
         public int Month { get; set; }
-        public WeekOfMonth WeekOfMonth { get; set; }
         public bool AllDay { get; set; }
-        public string ToXml() { return "<RecurrenceInfo Start=\"" + Start.ToString("o") + "\" End=\"" + End.ToString("o") + "\" Type=\"" + (int)Type + "\" Periodicity=\"" + Periodicity + "\" Range=\"" + (int)Range + "\" OccurrenceCount=\"" + OccurrenceCount + "\" />"; }
     }
     public enum RecurrenceType { Daily = 0, Weekly = 1, Monthly = 2, Yearly = 3, Minutely = 4, Hourly = 5 }
     public enum RecurrenceRange { NoEndDate = 0, OccurrenceCount = 1, EndByDate = 2 }
-    [Flags] public enum WeekDays { Sunday = 1, Monday = 2, Tuesday = 4, Wednesday = 8, Thursday = 16, Friday = 32, Saturday = 64, WeekendDays = 65, WorkDays = 62, EveryDay = 127 }
-    public enum WeekOfMonth { None = 0, First = 1, Second = 2, Third = 3, Fourth = 4, Last = 5 }
 
     /// <summary>An appointment; when it comes from a bound row its values are that row's mapped fields.</summary>
     public class Appointment
@@ -147,22 +138,13 @@ namespace DevExpress.XtraScheduler
         public string Location { get { return Get(M?.Location, location); } set { Set(M?.Location, value, ref location); } }
         public DateTime Start { get { return Get(M?.Start, start); } set { Set(M?.Start, value, ref start); } }
         public DateTime End { get { return Get(M?.End, end); } set { Set(M?.End, value, ref end); } }
-        public TimeSpan Duration { get { return End - Start; } set { End = Start + value; } }
         public bool AllDay { get { return Get(M?.AllDay, allDay); } set { Set(M?.AllDay, value, ref allDay); } }
         public int LabelId { get { return Get(M?.Label, labelId); } set { Set(M?.Label, value, ref labelId); } }
         public int StatusId { get { return Get(M?.Status, statusId); } set { Set(M?.Status, value, ref statusId); } }
-        public object LabelKey { get { return LabelId; } set { LabelId = Convert.ToInt32(value); } }
-        public object StatusKey { get { return StatusId; } set { StatusId = Convert.ToInt32(value); } }
         public object ResourceId { get { return Get<object>(M?.ResourceId, resourceId); } set { Set<object>(M?.ResourceId, value, ref resourceId); } }
         public AppointmentType Type { get { return Row != null && !string.IsNullOrEmpty(M?.Type) ? (AppointmentType)Get(M.Type, (int)type) : type; } }
         public CustomFieldCollection CustomFields { get; }
         public RecurrenceInfo RecurrenceInfo { get; internal set; }
-        public bool IsRecurring { get { return Type != AppointmentType.Normal; } }
-        public bool HasReminder { get; set; }
-        public bool HasExceptions { get { return false; } }
-        public Appointment RecurrencePattern { get { return null; } }
-        public bool IsBase { get { return true; } }
-        public object GetRow(ISchedulerStorageBase storage) { return Row; }
         public object GetValue(ISchedulerStorageBase storage, string columnName) { return GridDataHelper.GetValue(Row, columnName); }
         public void SetValue(ISchedulerStorageBase storage, string columnName, object value) { GridDataHelper.SetValue(Row, columnName, value); }
         public Appointment Copy()
@@ -180,9 +162,6 @@ namespace DevExpress.XtraScheduler
             foreach (string n in customNames.Concat(src.CustomFields.Names).Distinct()) CustomFields[n] = src.CustomFields[n];
         }
         public void Delete() { Storage?.Remove(this); }
-        public bool BeginEdit() { return true; }
-        public void EndEdit() { Storage?.OnChanged(this); }
-        public void CancelEdit() { }
     }
 
     public interface ISchedulerStorageBase { }
@@ -190,7 +169,6 @@ namespace DevExpress.XtraScheduler
     public class AppointmentCustomFieldMapping
     {
         public AppointmentCustomFieldMapping() { }
-        public AppointmentCustomFieldMapping(string name, string member) : this(name, member, FieldValueType.Object) { }
         public AppointmentCustomFieldMapping(string name, string member, FieldValueType valueType) { Name = name; Member = member; ValueType = valueType; }
         public string Name { get; set; }
         public string Member { get; set; }
@@ -199,7 +177,6 @@ namespace DevExpress.XtraScheduler
     public class AppointmentCustomFieldMappingCollection : List<AppointmentCustomFieldMapping>
     {
         public AppointmentCustomFieldMapping this[string name] { get { return this.FirstOrDefault(m => m.Name == name); } }
-        public void AddRange(AppointmentCustomFieldMapping[] ms) { base.AddRange(ms); }
     }
     public class AppointmentMappingInfo
     {
@@ -216,15 +193,12 @@ namespace DevExpress.XtraScheduler
         public string Type { get; set; }
         public string RecurrenceInfo { get; set; }
         public string ReminderInfo { get; set; }
-        public string TimeZoneId { get; set; }
     }
     public class ResourceMappingInfo
     {
         public string Id { get; set; }
         public string Caption { get; set; }
-        public string Color { get; set; }
         public string Image { get; set; }
-        public string ParentId { get; set; }
     }
 
     public class AppointmentLabel
@@ -240,8 +214,6 @@ namespace DevExpress.XtraScheduler
     {
         public new AppointmentLabel this[int index] { get { return index >= 0 && index < Count ? base[index] : null; } }
         public void Add(Color color, string displayName, string menuCaption) { Add(new AppointmentLabel(color, displayName, menuCaption) { Id = Count }); }
-        public void Add(Color color, string displayName) { Add(color, displayName, displayName); }
-        public AppointmentLabel GetById(object id) { return this[Convert.ToInt32(id)]; }
     }
     public class AppointmentStatus
     {
@@ -257,8 +229,6 @@ namespace DevExpress.XtraScheduler
     {
         public new AppointmentStatus this[int index] { get { return index >= 0 && index < Count ? base[index] : null; } }
         public void Add(AppointmentStatusType type, string displayName, string menuCaption, Color color) { Add(new AppointmentStatus(type, displayName, menuCaption, color) { Id = Count }); }
-        public void Add(AppointmentStatusType type, string displayName, string menuCaption) { Add(type, displayName, menuCaption, Color.White); }
-        public AppointmentStatus GetById(object id) { return this[Convert.ToInt32(id)]; }
     }
 
     public class PersistentObjectCancelEventArgs : CancelEventArgs
@@ -286,14 +256,8 @@ namespace DevExpress.XtraScheduler
         public AppointmentCustomFieldMappingCollection CustomFieldMappings { get; } = new AppointmentCustomFieldMappingCollection();
         public AppointmentLabelCollection Labels { get; } = new AppointmentLabelCollection();
         public AppointmentStatusCollection Statuses { get; } = new AppointmentStatusCollection();
-        public bool ResourceSharing { get; set; }
-        public bool AutoReload { get; set; } = true;
-        public string Filter { get; set; }
-        public bool CommitIdToDataSource { get; set; } = true;
         public object DataSource { get { return dataSource; } set { dataSource = value; Reload(); } }
-        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Reload(); } }
         public int Count { get { return items.Count; } }
-        public Appointment this[int index] { get { return items[index]; } }
         public List<Appointment> Items { get { return items; } }
 
         internal void Reload()
@@ -303,9 +267,6 @@ namespace DevExpress.XtraScheduler
             if (rows != null) foreach (object r in rows) items.Add(new Appointment { Storage = this, Row = r });
             Owner?.RaiseChanged();
         }
-
-        public Appointment CreateAppointment(AppointmentType type) { return new Appointment(type); }
-        public Appointment CreateAppointment(AppointmentType type, DateTime start, DateTime end) { return new Appointment(type) { Start = start, End = end }; }
 
         /// <summary>Adds an appointment: a new row in the bound table when there is one.</summary>
         public int Add(Appointment apt)
@@ -328,7 +289,6 @@ namespace DevExpress.XtraScheduler
             Owner?.RaiseInserted(apt);
             return items.Count - 1;
         }
-        public void AddRange(Appointment[] apts) { foreach (Appointment a in apts) Add(a); }
         public void Remove(Appointment apt)
         {
             PersistentObjectCancelEventArgs ce = new PersistentObjectCancelEventArgs(apt);
@@ -346,11 +306,9 @@ namespace DevExpress.XtraScheduler
             return !ce.Cancel;
         }
         internal void OnChanged(Appointment apt) { Owner?.RaiseAppointmentsChanged(apt); }
-        public void Clear() { items.Clear(); }
         public bool Contains(Appointment apt) { return items.Contains(apt); }
         public IEnumerator<Appointment> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
-        public void SetAppointmentFactory(object factory) { }
     }
 
     /// <summary>The resource of an appointment that has none: a new appointment's ResourceId.</summary>
@@ -370,15 +328,12 @@ namespace DevExpress.XtraScheduler
         string dataMember = "";
         public ResourceMappingInfo Mappings { get; } = new ResourceMappingInfo();
         public string Filter { get; set; }
-        public object DataSource { get { return dataSource; } set { dataSource = value; } }
-        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; } }
         List<SchedulerResource> Items()
         {
             IList rows = GridDataHelper.ResolveList(dataSource, dataMember);
             return rows == null ? new List<SchedulerResource>() : rows.Cast<object>().Select(r => new SchedulerResource { Id = GridDataHelper.GetValue(r, Mappings.Id), Caption = Convert.ToString(GridDataHelper.GetValue(r, Mappings.Caption)) }).ToList();
         }
         public int Count { get { return Items().Count; } }
-        public SchedulerResource this[int i] { get { return Items()[i]; } }
         public IEnumerator<SchedulerResource> GetEnumerator() { return Items().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
@@ -389,8 +344,6 @@ namespace DevExpress.XtraScheduler
         public SchedulerStorage(IContainer container) : this() { container?.Add(this); }
         public AppointmentStorage Appointments { get; }
         public ResourceStorage Resources { get; } = new ResourceStorage();
-        public bool EnableReminders { get; set; } = true;
-        public bool EnableTimeZones { get; set; }
         public event PersistentObjectCancelEventHandler AppointmentInserting;
         public event PersistentObjectCancelEventHandler AppointmentChanging;
         public event PersistentObjectCancelEventHandler AppointmentDeleting;
@@ -417,38 +370,8 @@ namespace DevExpress.XtraScheduler
         }
         public void BeginInit() { }
         public void EndInit() { }
-        public void BeginUpdate() { }
-        public void EndUpdate() { RaiseChanged(); }
         public void RefreshData() { Appointments.Reload(); }
         public List<Appointment> GetAppointments(TimeInterval interval) { return Appointments.Where(a => IsVisible(a) && interval.IntersectsWith(new TimeInterval(a.Start, a.End))).OrderBy(a => a.Start).ToList(); }
-        public List<Appointment> GetAppointments(DateTime start, DateTime end) { return GetAppointments(new TimeInterval(start, end)); }
-        public DevExpress.XtraScheduler.Outlook.AppointmentImporter CreateOutlookImporter() { return new DevExpress.XtraScheduler.Outlook.OutlookCalendarImporter(this); }
-        public DevExpress.XtraScheduler.Exchange.AppointmentImportSynchronizer CreateOutlookImportSynchronizer() { return new DevExpress.XtraScheduler.Outlook.OutlookImportSynchronizer(this); }
-        public DevExpress.XtraScheduler.Exchange.AppointmentExportSynchronizer CreateOutlookExportSynchronizer() { return new DevExpress.XtraScheduler.Outlook.OutlookExportSynchronizer(this); }
-        public void ImportFromICalendar(string path) { }
-        public void ExportToICalendar(string path)
-        {
-            using (StreamWriter w = new StreamWriter(path))
-            {
-                w.WriteLine("BEGIN:VCALENDAR");
-                w.WriteLine("VERSION:2.0");
-                foreach (Appointment a in Appointments)
-                {
-                    w.WriteLine("BEGIN:VEVENT");
-                    w.WriteLine("DTSTART:" + a.Start.ToString("yyyyMMdd'T'HHmmss"));
-                    w.WriteLine("DTEND:" + a.End.ToString("yyyyMMdd'T'HHmmss"));
-                    w.WriteLine("SUMMARY:" + a.Subject);
-                    w.WriteLine("LOCATION:" + a.Location);
-                    w.WriteLine("END:VEVENT");
-                }
-                w.WriteLine("END:VCALENDAR");
-            }
-        }
-    }
-    public class SchedulerDataStorage : SchedulerStorage
-    {
-        public SchedulerDataStorage() { }
-        public SchedulerDataStorage(IContainer container) : base(container) { }
     }
 
     public class AppointmentFormEventArgs : EventArgs
@@ -457,15 +380,12 @@ namespace DevExpress.XtraScheduler
         public Appointment Appointment { get; }
         public bool Handled { get; set; }
         public bool OpenRecurrenceForm { get; set; }
-        public bool ReadOnly { get; set; }
         public DialogResult DialogResult { get; set; }
-        public IWin32Window Parent { get; set; }
     }
     public delegate void AppointmentFormEventHandler(object sender, AppointmentFormEventArgs e);
     public class EditRecurrentAppointmentFormEventArgs : AppointmentFormEventArgs
     {
         public EditRecurrentAppointmentFormEventArgs(Appointment apt) : base(apt) { }
-        public bool QueryResult { get; set; }
     }
     public delegate void EditRecurrentAppointmentFormEventHandler(object sender, EditRecurrentAppointmentFormEventArgs e);
     public class AppointmentOperationEventArgs : EventArgs
@@ -473,7 +393,6 @@ namespace DevExpress.XtraScheduler
         public AppointmentOperationEventArgs(Appointment apt) { Appointment = apt; }
         public Appointment Appointment { get; }
         public bool Allow { get; set; } = true;
-        public bool Recurring { get; set; }
     }
     public delegate void AppointmentOperationEventHandler(object sender, AppointmentOperationEventArgs e);
     public class SchedulerMenuItem
@@ -494,36 +413,6 @@ namespace DevExpress.XtraScheduler
         public SchedulerPopupMenu Menu { get; }
     }
     public delegate void PreparePopupMenuEventHandler(object sender, PreparePopupMenuEventArgs e);
-    public class AppointmentImportingEventArgs : CancelEventArgs
-    {
-        public AppointmentImportingEventArgs(Appointment apt) { Appointment = apt; }
-        public Appointment Appointment { get; }
-    }
-    public delegate void AppointmentImportingEventHandler(object sender, AppointmentImportingEventArgs e);
-    public class AppointmentImportedEventArgs : EventArgs
-    {
-        public AppointmentImportedEventArgs(Appointment apt) { Appointment = apt; }
-        public Appointment Appointment { get; }
-    }
-    public delegate void AppointmentImportedEventHandler(object sender, AppointmentImportedEventArgs e);
-    public class AppointmentCancelEventArgs : CancelEventArgs
-    {
-        public AppointmentCancelEventArgs(Appointment apt) { Appointment = apt; }
-        public Appointment Appointment { get; }
-    }
-    public enum SynchronizeOperation { Create = 0, Replace = 1, Delete = 2 }
-    public class AppointmentSynchronizingEventArgs : AppointmentCancelEventArgs
-    {
-        public AppointmentSynchronizingEventArgs(Appointment apt, SynchronizeOperation op) : base(apt) { Operation = op; }
-        public SynchronizeOperation Operation { get; set; }
-    }
-    public delegate void AppointmentSynchronizingEventHandler(object sender, AppointmentSynchronizingEventArgs e);
-    public class AppointmentSynchronizedEventArgs : EventArgs
-    {
-        public AppointmentSynchronizedEventArgs(Appointment apt) { Appointment = apt; }
-        public Appointment Appointment { get; }
-    }
-    public delegate void AppointmentSynchronizedEventHandler(object sender, AppointmentSynchronizedEventArgs e);
 
     // ---- views and options ----
     public class AppointmentDisplayOptions
@@ -531,32 +420,21 @@ namespace DevExpress.XtraScheduler
         public AppointmentTimeVisibility StartTimeVisibility { get; set; }
         public AppointmentTimeVisibility EndTimeVisibility { get; set; }
         public AppointmentStatusDisplayType StatusDisplayType { get; set; }
-        public bool ShowRecurrence { get; set; } = true;
-        public bool ShowReminder { get; set; } = true;
-        public int AppointmentHeight { get; set; }
     }
     public class SchedulerViewBase
     {
         internal SchedulerViewBase(SchedulerViewType type) { Type = type; }
         public SchedulerViewType Type { get; }
         public bool Enabled { get; set; } = true;
-        public string DisplayName { get; set; }
-        public string MenuCaption { get; set; }
         public int ResourcesPerPage { get; set; }
-        public SchedulerGroupType GroupType { get; set; }
         public AppointmentDisplayOptions AppointmentDisplayOptions { get; } = new AppointmentDisplayOptions();
         public List<TimeRuler> TimeRulers { get; } = new List<TimeRuler>();
         public TimeOfDayInterval VisibleTime { get; set; } = new TimeOfDayInterval(TimeSpan.Zero, TimeSpan.FromDays(1));
-        public TimeOfDayInterval WorkTime { get; set; } = new TimeOfDayInterval(TimeSpan.FromHours(9), TimeSpan.FromHours(18));
         public bool ShowFullWeek { get; set; }
         public bool ShowWorkTimeOnly { get; set; }
         public bool CompressWeekend { get; set; } = true;
         public int WeekCount { get; set; } = 5;
         public int DayCount { get; set; } = 1;
-        public bool ShowWeekend { get; set; } = true;
-        public bool ShowMoreButtons { get; set; } = true;
-        public bool CellsAutoHeightOptions { get; set; }
-        public Font AppointmentFont { get; set; }
     }
     public class SchedulerViewRepository
     {
@@ -592,10 +470,6 @@ namespace DevExpress.XtraScheduler
     {
         public bool SelectOnRightClick { get; set; }
         public bool ShowRemindersForm { get; set; } = true;
-        public int RecurrentAppointmentDeleteAction { get; set; }
-        public int RecurrentAppointmentEditAction { get; set; }
-        public int ClientTimeZoneId { get; set; }
-        public bool MouseWheelScrollAction { get; set; }
     }
     public class SchedulerOptionsCustomization
     {
@@ -604,13 +478,10 @@ namespace DevExpress.XtraScheduler
         public UsedAppointmentType AllowAppointmentDelete { get; set; } = UsedAppointmentType.All;
         public UsedAppointmentType AllowAppointmentDrag { get; set; } = UsedAppointmentType.All;
         public UsedAppointmentType AllowAppointmentDragBetweenResources { get; set; } = UsedAppointmentType.All;
-        public UsedAppointmentType AllowAppointmentEdit { get; set; } = UsedAppointmentType.All;
         public UsedAppointmentType AllowAppointmentResize { get; set; } = UsedAppointmentType.All;
         public UsedAppointmentType AllowInplaceEditor { get; set; } = UsedAppointmentType.All;
         public bool AllowAppointmentMultiSelect { get; set; } = true;
-        public UsedAppointmentType AllowAppointmentConflicts { get; set; } = UsedAppointmentType.All;
         public AllowDisplayAppointmentDependencyForm AllowDisplayAppointmentDependencyForm { get; set; }
-        public UsedAppointmentType AllowDisplayAppointmentForm { get; set; } = UsedAppointmentType.All;
     }
     public class SchedulerNavigationButtonOptions
     {
@@ -632,8 +503,6 @@ namespace DevExpress.XtraScheduler
         public ToolTipVisibility ToolTipVisibility { get; set; }
         public SchedulerNavigationButtonOptions NavigationButtons { get; } = new SchedulerNavigationButtonOptions();
         public SchedulerResourceHeaderOptions ResourceHeaders { get; } = new SchedulerResourceHeaderOptions();
-        public bool ShowOnlyResourceAppointments { get; set; }
-        public bool HideSelection { get; set; }
     }
     public class SchedulerOptionsRangeControl
     {
@@ -698,11 +567,7 @@ namespace DevExpress.XtraScheduler
         void OnStorageChanged(object s, EventArgs e) { RefreshView(); }
         public SchedulerViewRepository Views { get; } = new SchedulerViewRepository();
         public SchedulerViewBase ActiveView { get { return Views[activeViewType]; } }
-        public SchedulerViewBase DayView { get { return Views.DayView; } }
-        public SchedulerViewBase WorkWeekView { get { return Views.WorkWeekView; } }
-        public SchedulerViewBase WeekView { get { return Views.WeekView; } }
         public SchedulerViewBase MonthView { get { return Views.MonthView; } }
-        public SchedulerViewBase TimelineView { get { return Views.TimelineView; } }
         public SchedulerViewType ActiveViewType
         {
             get { return activeViewType; }
@@ -721,27 +586,17 @@ namespace DevExpress.XtraScheduler
         DevExpress.Utils.ToolTipController toolTipController;
         public DevExpress.Utils.ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; value?.Attach(this, grid); } }
         public bool SupportsRecurrence { get { return true; } }
-        public bool SupportsReminders { get { return true; } }
-        public TimeInterval SelectedInterval { get { return new TimeInterval(start, start.AddHours(1)); } }
         public List<Appointment> SelectedAppointments { get { return grid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index < shown.Count).Select(r => shown[r.Index]).ToList(); } }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         public event EventHandler ActiveViewChanged;
         public event EventHandler VisibleIntervalChanged;
         public event AppointmentOperationEventHandler AllowAppointmentCreate;
-        public event AppointmentOperationEventHandler AllowAppointmentDelete;
-        public event AppointmentOperationEventHandler AllowAppointmentEdit;
         public event AppointmentFormEventHandler EditAppointmentFormShowing;
         public event EditRecurrentAppointmentFormEventHandler EditRecurrentAppointmentFormShowing;
         public event PreparePopupMenuEventHandler PreparePopupMenu;
-        public event EventHandler InitAppointmentDisplayText;
-        public event EventHandler CustomDrawAppointment;
-        public event EventHandler SelectionChanged;
 
         public void BeginInit() { }
         public void EndInit() { RefreshView(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { RefreshView(); }
 
         /// <summary>The interval the active view shows from Start.</summary>
         public TimeInterval VisibleInterval
@@ -779,8 +634,6 @@ namespace DevExpress.XtraScheduler
         }
         public void RefreshData() { storage?.RefreshData(); RefreshView(); }
         public void GoToToday() { Start = DateTime.Today; }
-        public void GoToDate(DateTime date) { Start = date; }
-        public void GoToDate(DateTime date, SchedulerViewType view) { activeViewType = view; Start = date; }
         internal void Navigate(int direction)
         {
             switch (activeViewType)
@@ -822,7 +675,6 @@ namespace DevExpress.XtraScheduler
             return rows;
         }
         public void ShowPrintPreview() { DevExpress.XtraPrinting.TextDocument.ShowPreview(Text, GetDocumentRows()); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
         public void Print() { DevExpress.XtraPrinting.TextDocument.Print(GetDocumentRows(), Text); }
     }
 
@@ -844,7 +696,6 @@ namespace DevExpress.XtraScheduler
 
     public class AppointmentViewInfo
     {
-        public AppointmentViewInfo(Appointment apt) { Appointment = apt; }
         public Appointment Appointment { get; }
     }
 }
@@ -870,19 +721,15 @@ namespace DevExpress.XtraScheduler.UI
         public Appointment EditedAppointmentCopy { get; private set; }
         public Appointment EditedPattern { get { return EditedAppointmentCopy.Type == AppointmentType.Pattern ? EditedAppointmentCopy : null; } }
         public bool IsNewAppointment { get { return isNew; } }
-        public SchedulerControl Control { get { return control; } }
         public string Subject { get { return EditedAppointmentCopy.Subject; } set { EditedAppointmentCopy.Subject = value; } }
         public string Description { get { return EditedAppointmentCopy.Description; } set { EditedAppointmentCopy.Description = value; } }
         public string Location { get { return EditedAppointmentCopy.Location; } set { EditedAppointmentCopy.Location = value; } }
         public DateTime Start { get { return EditedAppointmentCopy.Start; } set { EditedAppointmentCopy.Start = value; } }
         public DateTime End { get { return EditedAppointmentCopy.End; } set { EditedAppointmentCopy.End = value; } }
-        public DateTime DisplayStart { get { return Start; } set { Start = value; } }
-        public DateTime DisplayEnd { get { return End; } set { End = value; } }
         public bool AllDay { get { return EditedAppointmentCopy.AllDay; } set { EditedAppointmentCopy.AllDay = value; } }
         public int LabelId { get { return EditedAppointmentCopy.LabelId; } set { EditedAppointmentCopy.LabelId = value; } }
         public int StatusId { get { return EditedAppointmentCopy.StatusId; } set { EditedAppointmentCopy.StatusId = value; } }
         public object ResourceId { get { return EditedAppointmentCopy.ResourceId; } set { EditedAppointmentCopy.ResourceId = value; } }
-        public bool HasReminder { get { return EditedAppointmentCopy.HasReminder; } set { EditedAppointmentCopy.HasReminder = value; } }
         public void SetStatus(AppointmentStatus status) { if (status?.Id != null) StatusId = Convert.ToInt32(status.Id); }
         public void SetLabel(AppointmentLabel label) { if (label?.Id != null) LabelId = Convert.ToInt32(label.Id); }
         public AppointmentStatus UpdateAppointmentStatus(AppointmentStatus currentStatus) { return control?.Storage?.Appointments.Statuses[StatusId] ?? currentStatus; }
@@ -901,8 +748,6 @@ namespace DevExpress.XtraScheduler.UI
         }
         public void ApplyRecurrence(Appointment pattern) { EditedAppointmentCopy.RecurrenceInfo = pattern.RecurrenceInfo; }
         public void RemoveRecurrence() { EditedAppointmentCopy.RecurrenceInfo = null; }
-        public bool CanDeleteAppointment { get { return !isNew; } }
-        public void DeleteAppointment() { if (!isNew) control?.Storage?.Appointments.Remove(SourceAppointment); }
 
         /// <summary>Copies the edited values to the source appointment (raising the storage's changing/changed events), or adds a new one.</summary>
         public virtual void ApplyChanges()
@@ -1054,8 +899,6 @@ namespace DevExpress.XtraScheduler.UI
             ri.OccurrenceCount = (int)occurrences.Value;
             ri.End = rangeEnd.Value.Date;
         }
-        public bool ShowExceptionsRemoveMsgBox() { return true; }
-        public void SetMenuManager(object menuManager) { }
     }
 
     public class AppointmentLabelEdit : DevExpress.XtraEditors.ComboBoxEdit
@@ -1069,11 +912,6 @@ namespace DevExpress.XtraScheduler.UI
         SchedulerStorage storage;
         public SchedulerStorage Storage { get { return storage; } set { storage = value; Properties.Items.Clear(); if (storage != null) foreach (AppointmentStatus st in storage.Appointments.Statuses) Properties.Items.Add(st); } }
         public AppointmentStatus Status { get { return EditValue as AppointmentStatus; } set { EditValue = value; } }
-    }
-    public class AppointmentResourceEdit : DevExpress.XtraEditors.ComboBoxEdit
-    {
-        public SchedulerStorage Storage { get; set; }
-        public object ResourceId { get { return EditValue; } set { EditValue = value; } }
     }
 
     /// <summary>A month picker (1-12) for grid cells and bar editors.</summary>
@@ -1140,15 +978,12 @@ namespace DevExpress.XtraScheduler.UI
         readonly SchedulerBarController owner;
         internal SchedulerBarItemCollection(SchedulerBarController owner) { this.owner = owner; }
         public new void Add(BarItem item) { base.Add(item); owner.Attach(item); }
-        public new void AddRange(IEnumerable<BarItem> items) { foreach (BarItem i in items) Add(i); }
-        public void AddRange(BarItem[] items) { foreach (BarItem i in items) Add(i); }
     }
     /// <summary>Connects the scheduler bar items to the control.</summary>
     public class SchedulerBarController : Component, ISupportInitialize
     {
         SchedulerControl control;
         public SchedulerBarController() { BarItems = new SchedulerBarItemCollection(this); }
-        public SchedulerBarController(IContainer container) : this() { container?.Add(this); }
         public SchedulerBarItemCollection BarItems { get; }
         public SchedulerControl Control { get { return control; } set { control = value; foreach (BarItem i in BarItems) Attach(i); } }
         internal void Attach(BarItem item) { if (item is ISchedulerBarItem s && control != null) s.SchedulerControl = control; }
@@ -1161,9 +996,6 @@ namespace DevExpress.XtraScheduler.UI
         public SchedulerControl Control { get { return control; } set { control = value; foreach (LinkPersistInfo l in LinksPersistInfo) if (l.Item is ISchedulerBarItem s) s.SchedulerControl = value; } }
     }
     public class NavigatorBar : ActiveViewBar { }
-    public class ArrangeBar : ActiveViewBar { }
-    public class TimeScaleBar : ActiveViewBar { }
-    public class AppointmentBar : ActiveViewBar { }
 }
 
 namespace DevExpress.XtraScheduler.Printing
@@ -1173,13 +1005,8 @@ namespace DevExpress.XtraScheduler.Printing
     public class SchedulerPrintStyle
     {
         public SchedulerPrintStyleKind Kind { get; protected set; }
-        public string DisplayName { get; set; }
         public Font AppointmentFont { get; set; }
-        public Font HeadingsFont { get; set; }
         public bool CompressWeekend { get; set; } = true;
-        public bool PrintExactlyOneMonth { get; set; }
-        public int PrintTime { get; set; }
-        public bool PrintAllAppointments { get; set; }
     }
     public class DailyPrintStyle : SchedulerPrintStyle { public DailyPrintStyle() { Kind = SchedulerPrintStyleKind.Daily; } }
     public class WeeklyPrintStyle : SchedulerPrintStyle { public WeeklyPrintStyle() { Kind = SchedulerPrintStyleKind.Weekly; } }
@@ -1206,7 +1033,6 @@ namespace DevExpress.XtraScheduler.Reporting
         public void BeginInit() { }
         public void EndInit() { }
         public SchedulerStoragePrintAdapter() { }
-        public SchedulerStoragePrintAdapter(SchedulerStorage storage) { SchedulerStorage = storage; }
         public SchedulerStorage SchedulerStorage { get; set; }
         public TimeInterval TimeInterval { get; set; } = new TimeInterval(DateTime.Today, DateTime.Today.AddDays(1));
         public List<Appointment> GetAppointments() { return SchedulerStorage == null ? new List<Appointment>() : SchedulerStorage.GetAppointments(TimeInterval); }
@@ -1216,17 +1042,10 @@ namespace DevExpress.XtraScheduler.Reporting
         public void BeginInit() { }
         public void EndInit() { }
         public int VisibleDayCount { get; set; } = 1;
-        public int VisibleWeekCount { get; set; } = 1;
-        public int VisibleResourceCount { get; set; } = 1;
-        public SchedulerGroupType GroupType { get; set; }
-        public bool CompressWeekend { get; set; }
-        public Font AppointmentFont { get; set; }
         public XtraSchedulerReport Report { get; internal set; }
     }
     public class ReportDayView : ReportViewBase { }
-    public class ReportWeekView : ReportViewBase { }
     public class ReportMonthView : ReportViewBase { }
-    public class ReportTimelineView : ReportViewBase { }
     public class ReportViewCollection : List<ReportViewBase>
     {
         public void AddRange(ReportViewBase[] views) { base.AddRange(views); }
@@ -1246,7 +1065,6 @@ namespace DevExpress.XtraScheduler.Reporting
     public class ExtraCellsOptions
     {
         public bool Visible { get; set; }
-        public int MinCount { get; set; }
     }
     public class SchedulerReportControlBase : XRControl
     {
@@ -1254,13 +1072,11 @@ namespace DevExpress.XtraScheduler.Reporting
         public ControlCornersOptions Corners { get; } = new ControlCornersOptions();
         public object TimeCells { get; set; }
         public object HorizontalHeaders { get; set; }
-        public object VerticalHeaders { get; set; }
         internal override string PrintText() { return null; }
         protected SchedulerStoragePrintAdapter Adapter { get { return (RootReport as XtraSchedulerReport)?.SchedulerAdapter; } }
     }
     public class CalendarControl : SchedulerReportControlBase { }
     public class HorizontalResourceHeaders : SchedulerReportControlBase { }
-    public class VerticalResourceHeaders : SchedulerReportControlBase { }
     public class HorizontalDateHeaders : SchedulerReportControlBase { }
     public class DayOfWeekHeaders : SchedulerReportControlBase { }
     public class DayViewTimeRuler : SchedulerReportControlBase { }
@@ -1280,7 +1096,6 @@ namespace DevExpress.XtraScheduler.Reporting
     {
         public ExtraCellsOptions ExtraCells { get; } = new ExtraCellsOptions();
         public TimeOfDayInterval VisibleTime { get; set; }
-        public bool ShowWorkTimeOnly { get; set; }
         internal override bool IsSimple { get { return false; } }
         internal override void Render(List<string[]> output)
         {
@@ -1293,79 +1108,6 @@ namespace DevExpress.XtraScheduler.Reporting
     {
         public bool CompressWeekend { get; set; }
     }
-    public class FullWeek : DayViewTimeCells { }
-}
-
-namespace DevExpress.XtraScheduler.Outlook
-{
-    using DevExpress.XtraScheduler;
-    using DevExpress.XtraScheduler.Exchange;
-
-    public interface ISupportCalendarFolders { string CalendarFolderName { get; set; } }
-
-    public abstract class AppointmentImporter : AppointmentExchanger
-    {
-        protected AppointmentImporter(SchedulerStorage storage) : base(storage) { }
-        public event AppointmentImportingEventHandler AppointmentImporting;
-        public event AppointmentImportedEventHandler AppointmentImported;
-        public abstract void Import(Stream stream);
-        public void Import(string path) { using (FileStream fs = File.OpenRead(path)) Import(fs); }
-    }
-    /// <summary>No Outlook is reachable here: the import finds no source appointments.</summary>
-    public class OutlookCalendarImporter : AppointmentImporter, ISupportCalendarFolders
-    {
-        public OutlookCalendarImporter(SchedulerStorage storage) : base(storage) { }
-        public string CalendarFolderName { get; set; }
-        public override void Import(Stream stream) { }
-    }
-    public class OutlookImportSynchronizer : AppointmentImportSynchronizer, OutlookAppointmentSynchronizer
-    {
-        public OutlookImportSynchronizer(SchedulerStorage storage) : base(storage) { }
-        public string CalendarFolderName { get; set; }
-    }
-    public class OutlookExportSynchronizer : AppointmentExportSynchronizer, OutlookAppointmentSynchronizer
-    {
-        public OutlookExportSynchronizer(SchedulerStorage storage) : base(storage) { }
-        public string CalendarFolderName { get; set; }
-    }
-    public interface OutlookAppointmentSynchronizer : ISupportCalendarFolders { }
-    public class OutlookAppointmentSynchronizingEventArgs : AppointmentSynchronizingEventArgs
-    {
-        public OutlookAppointmentSynchronizingEventArgs(Appointment apt, SynchronizeOperation op) : base(apt, op) { }
-        public object OutlookAppointment { get { return null; } }
-    }
-    public class OutlookAppointmentImportingEventArgs : AppointmentImportingEventArgs
-    {
-        public OutlookAppointmentImportingEventArgs(Appointment apt) : base(apt) { }
-        public object OutlookAppointment { get { return null; } }
-    }
-    public class OutlookExchangeHelper
-    {
-        public static string[] GetOutlookCalendarNames() { return new string[0]; }
-    }
-}
-
-namespace DevExpress.XtraScheduler.Exchange
-{
-    using DevExpress.XtraScheduler;
-    public abstract class AppointmentExchanger
-    {
-        protected AppointmentExchanger(SchedulerStorage storage) { Storage = storage; }
-        public SchedulerStorage Storage { get; }
-        public int SourceObjectCount { get { return 0; } }
-        public bool Terminated { get; private set; }
-        public void Terminate() { Terminated = true; }
-    }
-    public abstract class AppointmentSynchronizer : AppointmentExchanger
-    {
-        protected AppointmentSynchronizer(SchedulerStorage storage) : base(storage) { }
-        public string ForeignIdFieldName { get; set; }
-        public event AppointmentSynchronizingEventHandler AppointmentSynchronizing;
-        public event AppointmentSynchronizedEventHandler AppointmentSynchronized;
-        public void Synchronize() { }
-    }
-    public class AppointmentImportSynchronizer : AppointmentSynchronizer { public AppointmentImportSynchronizer(SchedulerStorage storage) : base(storage) { } }
-    public class AppointmentExportSynchronizer : AppointmentSynchronizer { public AppointmentExportSynchronizer(SchedulerStorage storage) : base(storage) { } }
 }
 
 namespace DevExpress.XtraScheduler.Localization
@@ -1383,7 +1125,6 @@ namespace DevExpress.XtraScheduler.Localization
     {
         public static SchedulerLocalizer Active { get; set; } = new SchedulerResLocalizer();
         public virtual string GetLocalizedString(SchedulerStringId id) { return id.ToString(); }
-        public virtual string Language { get { return "English"; } }
     }
     public class SchedulerResLocalizer : SchedulerLocalizer
     {

@@ -19,7 +19,6 @@ namespace DevExpress.XtraTreeList
 {
     public enum DragNodesMode { None = 0, Single = 1, Multiple = 2, Standard = 3, Advanced = 4 }
     public enum TreeListState { Regular = 0, Editing = 1, NodeDragging = 2 }
-    public enum HitInfoType { None, Cell, Column, ColumnEdge, Button, StateImage, SelectImage, RowIndicator, Row, Empty, Check }
 
     public class NodeEventArgs : EventArgs
     {
@@ -33,14 +32,6 @@ namespace DevExpress.XtraTreeList
         public bool CanExpand { get; set; } = true;
     }
     public delegate void BeforeExpandEventHandler(object sender, BeforeExpandEventArgs e);
-    public class CheckNodeEventArgs : NodeEventArgs
-    {
-        public CheckNodeEventArgs(TreeListNode node, CheckState prev, CheckState state) : base(node) { PrevState = prev; State = state; }
-        public CheckState PrevState { get; }
-        public CheckState State { get; set; }
-        public bool CanCheck { get; set; } = true;
-    }
-    public delegate void CheckNodeEventHandler(object sender, CheckNodeEventArgs e);
     public class FocusedNodeChangedEventArgs : NodeEventArgs
     {
         public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; }
@@ -68,18 +59,11 @@ namespace DevExpress.XtraTreeList
         public int NodeImageIndex { get; set; } = -1;
     }
     public delegate void GetSelectImageEventHandler(object sender, GetSelectImageEventArgs e);
-    public class GetStateImageEventArgs : NodeEventArgs
-    {
-        public GetStateImageEventArgs(TreeListNode node) : base(node) { }
-        public int NodeImageIndex { get; set; } = -1;
-    }
-    public delegate void GetStateImageEventHandler(object sender, GetStateImageEventArgs e);
     public class DragObjectDropEventArgs : EventArgs
     {
         public DragObjectDropEventArgs(object dragObject, Point dropInfo) { DragObject = dragObject; DropPoint = dropInfo; }
         public object DragObject { get; }
         public Point DropPoint { get; }
-        public object DropInfo { get; set; }
     }
     public delegate void DragObjectDropEventHandler(object sender, DragObjectDropEventArgs e);
     public class DragObjectStartEventArgs : EventArgs
@@ -94,16 +78,8 @@ namespace DevExpress.XtraTreeList
         public AfterDragNodeEventArgs(TreeListNode node, TreeListNode oldParent, int oldIndex) : base(node) { OldParent = oldParent; OldIndex = oldIndex; }
         public TreeListNode OldParent { get; }
         public int OldIndex { get; }
-        public bool IsSuccess { get { return true; } }
     }
     public delegate void AfterDragNodeEventHandler(object sender, AfterDragNodeEventArgs e);
-    public class GetCustomNodeCellEditEventArgs : EventArgs
-    {
-        public TreeListNode Node { get; internal set; }
-        public TreeListColumn Column { get; internal set; }
-        public RepositoryItem RepositoryItem { get; set; }
-    }
-    public delegate void GetCustomNodeCellEditEventHandler(object sender, GetCustomNodeCellEditEventArgs e);
 
     public class TreeListOptionsView
     {
@@ -113,74 +89,17 @@ namespace DevExpress.XtraTreeList
         public bool ShowIndicator { get; set; } = true;
         public bool ShowRoot { get; set; } = true;
         public bool ShowButtons { get; set; } = true;
-        public bool ShowPreview { get; set; }
-        public bool ShowSummaryFooter { get; set; }
         public bool ShowCheckBoxes { get; set; }
-        public bool ShowFocusedFrame { get; set; } = true;
-        public bool ShowIndentAsRowStyle { get; set; }
         public bool AutoWidth { get; set; } = true;
-        public bool AutoCalcPreviewLineCount { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool ShowFilterPanelMode { get; set; }
-        public bool ShowTreeLines { get; set; } = true;
-        public bool ShowFirstLines { get; set; } = true;
-        public bool ShowRowFooterSummary { get; set; }
-        public bool ShowBandsMode { get; set; }
-        public bool FocusRectStyle { get; set; }
     }
     public class TreeListOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
         public bool DragNodes { get; set; }
-        public bool ImmediateEditor { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; }
-        public bool AllowExpandOnDblClick { get; set; } = true;
-        public bool AutoChangeParent { get; set; } = true;
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool EnableFiltering { get; set; }
-        public bool AllowRecursiveNodeChecking { get; set; }
-        public bool ReadOnly { get; set; }
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool ExpandNodesOnIncrementalSearch { get; set; }
-        public bool CloseEditorOnLostFocus { get; set; } = true;
-        public bool KeepSelectedOnClick { get; set; } = true;
-        public bool ShowToolTips { get; set; } = true;
-        public bool PopulateServiceColumns { get; set; }
-    }
-    public class TreeListOptionsSelection
-    {
-        public bool MultiSelect { get; set; }
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool InvertSelection { get; set; }
-        public bool UseIndicatorForSelection { get; set; }
     }
     public class TreeListOptionsDragAndDrop
     {
         public DragNodesMode DragNodesMode { get; set; }
-        public bool AcceptOuterNodes { get; set; }
-        public bool CanCloneNodesOnDrop { get; set; }
-    }
-    public class TreeListOptionsMenu
-    {
-        public bool EnableColumnMenu { get; set; } = true;
-        public bool EnableFooterMenu { get; set; } = true;
-    }
-    public class TreeListOptionsCustomization
-    {
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
-    }
-    public class TreeListOptionsPrint
-    {
-        public bool PrintPreview { get; set; }
-        public bool PrintTree { get; set; } = true;
-        public bool PrintAllNodes { get; set; }
     }
     public class TreeListAppearanceCollection
     {
@@ -188,29 +107,7 @@ namespace DevExpress.XtraTreeList
         AppearanceObject Get(string n) { AppearanceObject a; if (!items.TryGetValue(n, out a)) items[n] = a = new AppearanceObject(); return a; }
         public AppearanceObject FocusedCell { get { return Get("FocusedCell"); } }
         public AppearanceObject FocusedRow { get { return Get("FocusedRow"); } }
-        public AppearanceObject SelectedRow { get { return Get("SelectedRow"); } }
-        public AppearanceObject HideSelectionRow { get { return Get("HideSelectionRow"); } }
-        public AppearanceObject Row { get { return Get("Row"); } }
-        public AppearanceObject EvenRow { get { return Get("EvenRow"); } }
-        public AppearanceObject OddRow { get { return Get("OddRow"); } }
         public AppearanceObject Preview { get { return Get("Preview"); } }
-        public AppearanceObject HeaderPanel { get { return Get("HeaderPanel"); } }
-        public AppearanceObject Empty { get { return Get("Empty"); } }
-        public AppearanceObject TreeLine { get { return Get("TreeLine"); } }
-        public AppearanceObject FooterPanel { get { return Get("FooterPanel"); } }
-        public AppearanceObject GroupButton { get { return Get("GroupButton"); } }
-        public AppearanceObject HorzLine { get { return Get("HorzLine"); } }
-        public AppearanceObject VertLine { get { return Get("VertLine"); } }
-    }
-
-    public class TreeListHitInfo
-    {
-        public TreeListNode Node { get; internal set; }
-        public TreeListColumn Column { get; internal set; }
-        public HitInfoType HitInfoType { get; internal set; }
-        public Point MousePoint { get; internal set; }
-        public bool InRow { get { return Node != null; } }
-        public bool InRowCell { get { return Node != null; } }
     }
 
     /// <summary>A tree of nodes shown in a TreeView; bound rows make the nodes by key and parent fields.</summary>
@@ -283,33 +180,19 @@ namespace DevExpress.XtraTreeList
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
-        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
-        public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
-        public TreeListOptionsCustomization OptionsCustomization { get; } = new TreeListOptionsCustomization();
-        public TreeListOptionsPrint OptionsPrint { get; } = new TreeListOptionsPrint();
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
         string keyField = "ID", parentField = "ParentID";
         public string KeyFieldName { get { return keyField; } set { keyField = value; if (dataSource != null) Rebuild(); } }
         public string ParentFieldName { get { return parentField; } set { parentField = value; if (dataSource != null) Rebuild(); } }
         public string PreviewFieldName { get; set; }
-        public string ImageIndexFieldName { get; set; }
         public object RootValue { get; set; } = 0;
         public object SelectImageList { get; set; }
-        public object StateImageList { get; set; }
-        public int TreeLevelWidth { get; set; }
-        public int RowHeight { get; set; }
         public TreeListState State { get { return TreeListState.Regular; } }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public object MenuManager { get; set; }
-        ToolTipController toolTipController;
-        public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; value?.Attach(this, View); } }
-        public bool IsLookUpMode { get; set; }
 
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event FocusedNodeChangedEventHandler BeforeFocusNode;
         public event NodeEventHandler AfterCheckNode;
-        public event CheckNodeEventHandler BeforeCheckNode;
         public event NodeEventHandler AfterExpand;
         public event NodeEventHandler AfterCollapse;
         public event BeforeExpandEventHandler BeforeExpand;
@@ -317,33 +200,17 @@ namespace DevExpress.XtraTreeList
         public event CellValueChangedEventHandler CellValueChanging;
         public event NodeChangedEventHandler NodeChanged;
         public event GetSelectImageEventHandler GetSelectImage;
-        public event GetStateImageEventHandler GetStateImage;
         public event DragObjectDropEventHandler DragObjectDrop;
         public event DragObjectStartEventHandler DragObjectStart;
         public event AfterDragNodeEventHandler AfterDragNode;
-        public event GetCustomNodeCellEditEventHandler CustomNodeCellEdit;
         public event EventHandler SelectionChanged;
-        public event EventHandler FocusedColumnChanged;
-        public event CancelEventHandler ShowingEditor;
-        public event EventHandler NodeCellStyle;
-        public event EventHandler CustomDrawNodeCell;
-        public event EventHandler CustomDrawNodeImages;
-        public event EventHandler CompareNodeValues;
-        public event EventHandler CalcNodeDragImageIndex;
-        public event EventHandler PopupMenuShowing;
 
         public void BeginInit() { updateCount++; }
         public void EndInit() { if (updateCount > 0) updateCount--; if (updateCount == 0) Rebuild(); }
         public void BeginUpdate() { updateCount++; View.BeginUpdate(); }
         public void EndUpdate() { View.EndUpdate(); if (updateCount > 0) updateCount--; if (updateCount == 0) RefreshView(); }
-        public void BeginUnboundLoad() { BeginUpdate(); }
-        public void EndUnboundLoad() { EndUpdate(); }
-        public void ForceInitialize() { Rebuild(); }
-        public void LayoutChanged() { RefreshView(); }
-        public void RefreshDataSource() { Rebuild(); }
 
         public object DataSource { get { return dataSource; } set { dataSource = value; Listen(); Rebuild(); } }
-        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Listen(); Rebuild(); } }
         IBindingList listened;
         /// <summary>Rows added to or removed from the bound list rebuild the nodes; a changed row updates its node.</summary>
         void Listen()
@@ -475,8 +342,6 @@ namespace DevExpress.XtraTreeList
             finally { syncing = false; }
         }
         public List<TreeListColumn> VisibleColumns { get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); } }
-        public int VisibleColumnCount { get { return VisibleColumns.Count; } }
-        public TreeListColumn GetColumnByVisibleIndex(int index) { return VisibleColumns.ElementAtOrDefault(index); }
 
         // ---- focus ----
         public TreeListNode FocusedNode { get { return focused; } set { SetFocused(value, true); } }
@@ -496,14 +361,7 @@ namespace DevExpress.XtraTreeList
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
             SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
-        public TreeListColumn FocusedColumn { get; set; }
         public TreeListNode MoveFirst() { TreeListNode n = Nodes.FirstNode; if (n != null) FocusedNode = n; return n; }
-        public TreeListNode MoveLast() { TreeListNode n = Nodes.LastNode; if (n != null) FocusedNode = n; return n; }
-        public TreeListNode MoveNext() { TreeListNode n = focused?.NextVisibleNode; if (n != null) FocusedNode = n; return n; }
-        public TreeListNode MovePrev() { TreeListNode n = focused?.PrevVisibleNode; if (n != null) FocusedNode = n; return n; }
-        public void MakeNodeVisible(TreeListNode node) { node?.ViewNode?.EnsureVisible(); }
-        public List<TreeListNode> Selection { get { return focused == null ? new List<TreeListNode>() : new List<TreeListNode> { focused }; } }
-        public void SelectNode(TreeListNode node) { FocusedNode = node; }
 
         // ---- nodes ----
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode) { return AppendNode(nodeData, parentNode, null); }
@@ -550,21 +408,12 @@ namespace DevExpress.XtraTreeList
             if (node.ViewNode != null) { syncing = true; try { node.ViewNode.Remove(); } finally { syncing = false; } }
             NodeChanged?.Invoke(this, new NodeChangedEventArgs(node, NodeChangeTypeEnum.Remove));
         }
-        public void ClearNodes() { Nodes.Clear(); }
         public TreeListNode FindNodeByID(int id) { return AllNodes().FirstOrDefault(n => n.Id == id); }
         public TreeListNode FindNodeByKeyID(object keyValue) { return FindNodeByFieldValue(KeyFieldName, keyValue); }
         public TreeListNode FindNodeByFieldValue(string fieldName, object value) { return AllNodes().FirstOrDefault(n => Equals(Convert.ToString(n.GetValue(fieldName)), Convert.ToString(value))); }
-        public TreeListNode FindNodeByText(string text) { return AllNodes().FirstOrDefault(n => NodeText(n) == text); }
         public IEnumerable<TreeListNode> AllNodes() { return Nodes.Cast<TreeListNode>().SelectMany(n => new[] { n }.Concat(n.Descendants())); }
-        public int AllNodesCount { get { return AllNodes().Count(); } }
-        public IEnumerable<TreeListNode> GetNodeList() { return AllNodes(); }
         public void ExpandAll() { foreach (TreeListNode n in AllNodes()) n.SetExpandedSilently(true); syncing = true; try { View.ExpandAll(); } finally { syncing = false; } }
         public void CollapseAll() { foreach (TreeListNode n in AllNodes()) n.SetExpandedSilently(false); syncing = true; try { View.CollapseAll(); } finally { syncing = false; } }
-        public void ExpandToLevel(int level) { foreach (TreeListNode n in AllNodes()) { n.SetExpandedSilently(n.Level < level); SyncExpanded(n); } }
-        public void CheckAll() { foreach (TreeListNode n in AllNodes()) n.Checked = true; }
-        public void UncheckAll() { foreach (TreeListNode n in AllNodes()) n.Checked = false; }
-        public List<TreeListNode> GetAllCheckedNodes() { return AllNodes().Where(n => n.Checked).ToList(); }
-        public void NodesIterator_DoOperation(Action<TreeListNode> op) { foreach (TreeListNode n in AllNodes().ToList()) op(n); }
 
         /// <summary>Moves a node under a new parent (null: to the roots); a bound node's parent field follows.</summary>
         public bool MoveNode(TreeListNode node, TreeListNode newParent)
@@ -578,31 +427,12 @@ namespace DevExpress.XtraTreeList
             if (f != null) SetFocused(f, true);
             return true;
         }
-        public bool MoveNode(TreeListNode node, TreeListNode newParent, bool fireEvents) { return MoveNode(node, newParent); }
-        public void SetNodeIndex(TreeListNode node, int index)
-        {
-            TreeListNodes owner = node.Owner;
-            owner.RemoveSilently(node);
-            owner.InsertSilently(Math.Max(0, Math.Min(index, owner.Count)), node);
-            RefreshView();
-        }
-        public int GetNodeIndex(TreeListNode node) { return node.Owner.IndexOf(node); }
 
         internal void RaiseCellValueChanged(TreeListNode n, TreeListColumn c, object value)
         {
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(c, n, value));
             UpdateNodeText(n);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(c, n, value));
-        }
-
-        public TreeListHitInfo CalcHitInfo(Point pt)
-        {
-            TreeListHitInfo hi = new TreeListHitInfo { MousePoint = pt };
-            TreeViewHitTestInfo h = View.HitTest(pt);
-            hi.Node = h.Node?.Tag as TreeListNode;
-            hi.Column = hi.Node != null ? VisibleColumns.FirstOrDefault() : null;
-            hi.HitInfoType = h.Location == TreeViewHitTestLocations.StateImage ? HitInfoType.Check : h.Location == TreeViewHitTestLocations.PlusMinus ? HitInfoType.Button : hi.Node != null ? HitInfoType.Cell : HitInfoType.Empty;
-            return hi;
         }
 
         public List<string[]> GetDocumentRows()
@@ -617,24 +447,9 @@ namespace DevExpress.XtraTreeList
             }
             return rows;
         }
-        public void ShowPrintPreview() { DevExpress.XtraPrinting.TextDocument.ShowPreview(Name, GetDocumentRows()); }
         public void Print() { DevExpress.XtraPrinting.TextDocument.Print(GetDocumentRows(), Name); }
-        public void ExportToXls(string path) { DevExpress.XtraPrinting.TextDocument.Export(GetDocumentRows(), path, "xls"); }
-        public void ExportToXlsx(string path) { DevExpress.XtraPrinting.TextDocument.Export(GetDocumentRows(), path, "xlsx"); }
-        public void ExportToPdf(string path) { DevExpress.XtraPrinting.TextDocument.Export(GetDocumentRows(), path, "pdf"); }
-        public void ExportToHtml(string path) { DevExpress.XtraPrinting.TextDocument.Export(GetDocumentRows(), path, "html"); }
-        public void ExportToText(string path) { DevExpress.XtraPrinting.TextDocument.Export(GetDocumentRows(), path, "txt"); }
-        public void PostEditor() { }
-        public void CloseEditor() { }
-        public void ShowEditor() { }
-        public void BestFitColumns() { }
         public object GetDataRecordByNode(TreeListNode node) { return node?.Row; }
-        public TreeListNode GetNodeByVisibleIndex(int index) { return AllNodes().Where(n => n.IsVisible).ElementAtOrDefault(index); }
-        public int GetVisibleIndexByNode(TreeListNode node) { return AllNodes().Where(n => n.IsVisible).ToList().IndexOf(node); }
     }
-
-    public class Blending { }
-    public class TreeListMultiSelection : List<TreeListNode> { }
 }
 
 namespace DevExpress.XtraTreeList.Nodes
@@ -650,16 +465,10 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count { get { return items.Count; } }
         public TreeListNode this[int index] { get { return items[index]; } }
         public TreeListNode FirstNode { get { return items.FirstOrDefault(); } }
-        public TreeListNode LastNode { get { return items.LastOrDefault(); } }
         public int IndexOf(TreeListNode n) { return items.IndexOf(n); }
-        public bool Contains(TreeListNode n) { return items.Contains(n); }
         internal void AddSilently(TreeListNode n) { n.Owner = this; n.ParentNode = ParentNode; items.Add(n); }
-        internal void InsertSilently(int i, TreeListNode n) { n.Owner = this; n.ParentNode = ParentNode; items.Insert(i, n); }
         internal void RemoveSilently(TreeListNode n) { items.Remove(n); }
         internal void ClearSilently() { items.Clear(); }
-        public TreeListNode Add(object nodeData) { return TreeList.AppendNode(nodeData, ParentNode); }
-        public void Remove(TreeListNode n) { TreeList.DeleteNode(n); }
-        public void Clear() { foreach (TreeListNode n in items.ToList()) items.Remove(n); TreeList.RefreshView(); }
         public IEnumerator<TreeListNode> GetEnumerator() { return items.ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
@@ -680,20 +489,10 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeNode ViewNode { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int SelectImageIndex { get; set; } = -1;
-        public int StateImageIndex { get; set; } = -1;
         public bool Visible { get; set; } = true;
-        public bool Selected { get { return TreeList.FocusedNode == this; } set { if (value) TreeList.FocusedNode = this; } }
-        public bool Focused { get { return TreeList.FocusedNode == this; } }
-        public bool HasChildren { get { return Nodes.Count > 0; } set { } }
         public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
-        public TreeListNode RootNode { get { TreeListNode n = this; while (n.ParentNode != null) n = n.ParentNode; return n; } }
-        public TreeListNode FirstNode { get { return Nodes.FirstNode; } }
-        public TreeListNode LastNode { get { return Nodes.LastNode; } }
         public TreeListNode NextNode { get { int i = Owner.IndexOf(this); return i + 1 < Owner.Count ? Owner[i + 1] : null; } }
         public TreeListNode PrevNode { get { int i = Owner.IndexOf(this); return i > 0 ? Owner[i - 1] : null; } }
-        public TreeListNode NextVisibleNode { get { return (Expanded ? FirstNode : null) ?? NextNode ?? Ancestors().Select(a => a.NextNode).FirstOrDefault(n => n != null); } }
-        public TreeListNode PrevVisibleNode { get { TreeListNode p = PrevNode; if (p == null) return ParentNode; while (p.Expanded && p.LastNode != null) p = p.LastNode; return p; } }
-        public bool IsVisible { get { return Ancestors().All(a => a.Expanded); } }
         public bool Expanded
         {
             get { return expanded; }
@@ -707,12 +506,9 @@ namespace DevExpress.XtraTreeList.Nodes
         }
         internal void SetCheckedSilently(bool v) { isChecked = v; }
         public CheckState CheckState { get { return isChecked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value != CheckState.Unchecked; } }
-        public void ExpandAll() { Expanded = true; foreach (TreeListNode n in Descendants()) n.Expanded = true; }
-        public void CollapseAll() { Expanded = false; foreach (TreeListNode n in Descendants()) n.Expanded = false; }
         internal IEnumerable<TreeListNode> Descendants() { return Nodes.SelectMany(n => new[] { n }.Concat(n.Descendants())); }
         IEnumerable<TreeListNode> Ancestors() { TreeListNode p = ParentNode; while (p != null) { yield return p; p = p.ParentNode; } }
         public bool IsDescendantOf(TreeListNode node) { return Ancestors().Contains(node); }
-        public bool HasAsParent(TreeListNode node) { return IsDescendantOf(node); }
 
         int IndexOfColumn(string field)
         {
@@ -727,27 +523,13 @@ namespace DevExpress.XtraTreeList.Nodes
             TreeListColumn c = columnIndex >= 0 && columnIndex < TreeList.Columns.Count ? TreeList.Columns[columnIndex] : null;
             return GetValue(c?.FieldName, columnIndex);
         }
-        public object GetValue(object column)
-        {
-            if (column is TreeListColumn c) return GetValue(c);
-            if (column is int i) return GetValue(i);
-            return GetValue(Convert.ToString(column));
-        }
         object GetValue(string field, int index)
         {
             if (Row != null) return GridDataHelper.GetValue(Row, field);
             if (Values != null && index >= 0 && index < Values.Length) return Values[index];
             return null;
         }
-        public void SetValue(TreeListColumn column, object value) { if (column != null) SetValue(column.FieldName, TreeList.Columns.IndexOf(column), value, column); }
         public void SetValue(string fieldName, object value) { int i = IndexOfColumn(fieldName); SetValue(fieldName, i, value, i >= 0 ? TreeList.Columns[i] : null); }
-        public void SetValue(int columnIndex, object value) { TreeListColumn c = columnIndex >= 0 && columnIndex < TreeList.Columns.Count ? TreeList.Columns[columnIndex] : null; SetValue(c?.FieldName, columnIndex, value, c); }
-        public void SetValue(object column, object value)
-        {
-            if (column is TreeListColumn c) SetValue(c, value);
-            else if (column is int i) SetValue(i, value);
-            else SetValue(Convert.ToString(column), value);
-        }
         void SetValue(string field, int index, object value, TreeListColumn column)
         {
             if (Row != null) GridDataHelper.SetValue(Row, field, value);
@@ -760,19 +542,13 @@ namespace DevExpress.XtraTreeList.Nodes
             }
             TreeList.RaiseCellValueChanged(this, column, value);
         }
-        public object this[TreeListColumn column] { get { return GetValue(column); } set { SetValue(column, value); } }
         public object this[string fieldName] { get { return GetValue(fieldName); } set { SetValue(fieldName, value); } }
-        public object this[int columnIndex] { get { return GetValue(columnIndex); } set { SetValue(columnIndex, value); } }
-        public object this[object column] { get { return GetValue(column); } set { SetValue(column, value); } }
         public string GetDisplayText(TreeListColumn column)
         {
             object v = GetValue(column);
             if (column?.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(v);
             return column != null ? column.Format.GetDisplayText(v) : Convert.ToString(v);
         }
-        public string GetDisplayText(string fieldName) { int i = IndexOfColumn(fieldName); return i >= 0 ? GetDisplayText(TreeList.Columns[i]) : Convert.ToString(GetValue(fieldName)); }
-        public string GetDisplayText(int columnIndex) { return columnIndex >= 0 && columnIndex < TreeList.Columns.Count ? GetDisplayText(TreeList.Columns[columnIndex]) : Convert.ToString(GetValue(columnIndex)); }
-        public void Remove() { TreeList.DeleteNode(this); }
     }
 }
 
@@ -783,13 +559,6 @@ namespace DevExpress.XtraTreeList.Columns
     public class TreeListOptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class TreeListColumn : Component
@@ -808,18 +577,12 @@ namespace DevExpress.XtraTreeList.Columns
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value; visible = value >= 0; TreeList?.RefreshView(); } }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
-        public int AbsoluteIndex { get { return TreeList == null ? -1 : TreeList.Columns.IndexOf(this); } }
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo Format { get; } = new FormatInfo();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
-        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object Tag { get; set; }
         public TreeList TreeList { get; internal set; }
-        public void BestFit() { }
     }
 
     public class TreeListColumnCollection : CollectionBase, IEnumerable<TreeListColumn>
@@ -827,16 +590,11 @@ namespace DevExpress.XtraTreeList.Columns
         readonly TreeList tree;
         internal TreeListColumnCollection(TreeList tree) { this.tree = tree; }
         public TreeListColumn this[int index] { get { return (TreeListColumn)List[index]; } }
-        public TreeListColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
-        public TreeListColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); }
-        public TreeListColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
         public TreeListColumn Add() { TreeListColumn c = new TreeListColumn(); List.Add(c); return c; }
         public int Add(TreeListColumn c) { return List.Add(c); }
         public TreeListColumn AddField(string fieldName) { TreeListColumn c = Add(); c.FieldName = fieldName; return c; }
-        public TreeListColumn AddVisible(string fieldName) { TreeListColumn c = AddField(fieldName); c.Visible = true; return c; }
         public void AddRange(TreeListColumn[] columns) { foreach (TreeListColumn c in columns) List.Add(c); }
         public int IndexOf(TreeListColumn c) { return List.IndexOf(c); }
-        public void Remove(TreeListColumn c) { List.Remove(c); }
         protected override void OnInsertComplete(int index, object value) { ((TreeListColumn)value).TreeList = tree; }
         public new IEnumerator<TreeListColumn> GetEnumerator() { foreach (TreeListColumn c in InnerList) yield return c; }
     }
