@@ -712,6 +712,8 @@ namespace DevExpress.XtraBars.Alerter
             var timer = new Timer { Interval = AutoFormDelay };
             timer.Tick += (s, e) => { timer.Dispose(); f.Close(); };
             f.Show(owner);
+            // an alert goes with the window it was shown over
+            if (owner != null) owner.FormClosed += (s, e) => f.Close();
             timer.Start();
         }
     }

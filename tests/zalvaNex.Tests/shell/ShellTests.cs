@@ -477,7 +477,7 @@ namespace zalvaNex.Tests
                 {
                     foreach (Form f in main.MdiChildren)
                         if (!seen.Contains(f.GetType().Name)) seen.Add(f.GetType().Name);
-                    if (up && !done && shown != null && !Application.OpenForms.Cast<Form>().Any(f => f.Visible && f != main && !f.IsMdiChild))
+                    if (up && !done && shown != null && !Open().Any(f => f != main))
                     {
                         done = true;
                         shown(main);
@@ -495,12 +495,22 @@ namespace zalvaNex.Tests
             return seen;
         }
 
+        // the windows open before a test's own (an earlier test's, whose thread has ended, can't be answered)
+        static HashSet<Form> before = new HashSet<Form>();
+
+        /// <summary>The test's own visible windows that are not MDI children.</summary>
+        static IEnumerable<Form> Open()
+        {
+            return Application.OpenForms.Cast<Form>().Where(f => f.Visible && !f.IsMdiChild && !before.Contains(f));
+        }
+
         /// <summary>
         /// Runs body on an STA thread; every 300 ms the newest open window that is not the main
         /// window nor one of its MDI children is handed to answer when it has just come on top.
         /// </summary>
         static void RunDialog(Action body, Action<Form> answer)
         {
+            before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Exception failure = null;
             Thread t = new Thread(() =>
             {
@@ -508,7 +518,7 @@ namespace zalvaNex.Tests
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
                 timer.Tick += delegate
                 {
-                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is RibbonForm1) && !f.IsMdiChild);
+                    Form top = Open().LastOrDefault(f => !(f is RibbonForm1));
                     if (top == last) return;
                     last = top;
                     if (top == null) return;
