@@ -9,7 +9,18 @@ namespace zalvaNex.Member.UI
         public void LoadData()
         {
             _dataSource = _document.FindByFamilyInfoID(FamilyInfoID);
-            FamilyChangesGrid.DataSource = _dataSource.Tables[0];
+            // the list's columns (date, event, remark, member name) under the names the record gives them
+            DataTable t = _dataSource.Tables[0];
+            t.Columns.Add("JoinDate", typeof(DateTime), "[变更日期]");
+            t.Columns.Add("Reason", typeof(string), "[变更种类]");
+            t.Columns.Add("Remark", typeof(string), "[变更详情]");
+            t.Columns.Add("Name", typeof(string));
+            foreach (DataRow r in t.Rows)
+            {
+                _MemberDoc.MemberID = Convert.ToInt32(r["MemberID"]);
+                r["Name"] = _MemberDoc.FindByID(false) == null ? "" : _MemberDoc.MemberName;
+            }
+            FamilyChangesGrid.DataSource = t;
         }
     }
 

@@ -5,7 +5,8 @@ using zalvaNex.Member.Biz;
 namespace zalvaNex.Member.UI
 {
     /// <summary>
-    /// Last visits: the visits of the chosen categories made in the date range (VisitDoc.FindByLast).
+    /// Last visits: the visits of the chosen categories made in the date range (VisitDoc.FindByLast);
+    /// with none chosen, those of all categories, as the visit search lists them.
     /// </summary>
     public class VisitSearchLast : VisitSearch
     {
@@ -16,7 +17,8 @@ namespace zalvaNex.Member.UI
 
         protected override DataSet Find()
         {
-            return visitDoc.FindByLast(CheckedCategories(), startDateEdit.DateTime.Date, endDateEdit.DateTime.Date.AddDays(1).AddSeconds(-1));
+            string nodes = CheckedCategories();
+            return nodes.Length == 0 ? base.Find() : visitDoc.FindByLast(nodes, startDateEdit.DateTime.Date, endDateEdit.DateTime.Date.AddDays(1).AddSeconds(-1));
         }
     }
 }

@@ -203,7 +203,7 @@ namespace zalvaNex.Member.Biz
             {
                 base.OpenDB();
                 base.InitSqlCommand();
-                base.Command.CommandText = "SELECT DenyUsers.CommandName, Users.UserName, DenyUsers.DenyUserID " +
+                base.Command.CommandText = "SELECT DenyUsers.DenyUsersID, DenyUsers.CommandName, Users.UserName, DenyUsers.DenyUserID " +
                                            "FROM   DenyUsers INNER JOIN " +
                                            "       Users ON DenyUsers.DenyUserID = Users.UserID " +
                                            "WHERE  (DenyUsers.ClientName = @ClientName) AND " +
@@ -269,8 +269,7 @@ namespace zalvaNex.Member.Biz
         /// <param name="dr">재구성에 사용한 DataRow</param>
         public void Row2Doc(DataRow dr)
         {
-            // A column that is missing or null leaves its field unchanged. For example, rows from
-            // FindByCommand have no DenyUsersID, so that field stays -1.
+            // A column that is missing or null leaves its field unchanged.
             if (dr.Table.Columns.Contains("DenyUsersID") == true && dr.IsNull("DenyUsersID") == false) DenyUsersID = Convert.ToInt32(dr["DenyUsersID"]);
             if (dr.Table.Columns.Contains("CommandName") == true && dr.IsNull("CommandName") == false) CommandName = dr["CommandName"].ToString();
             if (dr.Table.Columns.Contains("DenyUserID") == true && dr.IsNull("DenyUserID") == false) DenyUserID = dr["DenyUserID"].ToString();

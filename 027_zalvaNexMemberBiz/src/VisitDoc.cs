@@ -350,7 +350,7 @@ public class VisitDoc : Base
                     ", ISNULL(M.Name,'') + ' [' + ISNULL(Pos.Position,'') + ']' as MemberName ",
                     "FROM dbo.Visit V ",
                     "INNER JOIN dbo.Member M ON M.ClientName=V.ClientName AND M.WorkerMemberID=V.MemberID ",
-                    "INNER JOIN dbo.Position Pos ON Pos.ClientName=M.ClientName AND Pos.PosID=M.PosID ",
+                    "LEFT OUTER JOIN dbo.Position Pos ON Pos.ClientName=M.ClientName AND Pos.PosID=M.PosID ",
                     "WHERE V.ClientName=@ClientName",
                     " AND charindex('''' + V.Category + '''' , @ChildNodes) > 0", 
                     " AND V.Category != 'M' AND V.Visitdt BETWEEN @StartDate AND @EndDate",

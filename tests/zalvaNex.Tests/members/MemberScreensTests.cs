@@ -312,6 +312,34 @@ namespace zalvaNex.Tests.Members
             });
         }
 
+        [Fact]
+        public void M4_LastVisitsListTheVisitsOfTheCheckedCategoriesOrOfAllWithNoneChecked()
+        {
+            SettingDoc category = new SettingDoc();
+            category.SettingName = SettingDoc.SettingName_Visit;
+            category.SettingValue = "새신자심방";
+            category.Create();
+            MemberDoc m = NewMember("최근방문", "1964-06-06");
+            VisitDoc visit = new VisitDoc();
+            visit.MemberID = m.MemberID;
+            visit.Category = "새신자심방";
+            visit.Subject = "첫 심방";
+            visit.Visitdt = DateTime.Today;
+            visit.Create();
+            OnUi(() =>
+            {
+                VisitSearchLast search = new VisitSearchLast();
+                search.Show();
+                DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(Field<VisitSearchCtrl>(search, "visitSearchCtrl"), "gridControl");
+                Field<DevExpress.XtraEditors.SimpleButton>(search, "searchButton").PerformClick();
+                Assert.Contains(((DataTable)grid.DataSource).Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "첫 심방");
+                foreach (var item in Field<DevExpress.XtraEditors.CheckedListBoxControl>(search, "categoryList").Items) item.CheckState = CheckState.Unchecked;
+                Field<DevExpress.XtraEditors.SimpleButton>(search, "searchButton").PerformClick();
+                Assert.Contains(((DataTable)grid.DataSource).Rows.Cast<DataRow>(), r => r["Subject"].ToString() == "첫 심방");
+                search.Close();
+            });
+        }
+
         // M4: the visit list's grid, whose place and size its designer reads from hidden values (0), fills
         // the rest of the visit search below the bar, so the visits found can be seen
         [Fact]
@@ -434,7 +462,7 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M9_PermissionAddedForTheChosenUserIsListedAndNoneChosenSaysSo()
+        public void M9_PermissionAddedForTheChosenUserIsListedAndRemovedAndNoneChosenSaysSo()
         {
             VendorServer.Start(); // the users come through the maker's service (ClientUserManagerDoc)
             db.Execute("insert into sy_clientuser (compcd, userid, userpassword, username) values ('membertest', 'clerk9', 'pw', '서기')");
@@ -453,6 +481,17 @@ namespace zalvaNex.Tests.Members
             });
             Assert.Equal(new[] { "No selected " }, boxes);
             Assert.Contains(denied.Rows.Cast<DataRow>(), r => r["LoginName"].ToString() == "clerk9" && r["UserFullName"].ToString() == "서기");
+            // 삭제 in the window opened again removes the listed permission
+            OnUi(() =>
+            {
+                DenyUsers users = new DenyUsers();
+                users.Show();
+                DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(users, "gridControl1").DataSource;
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(users, "gridView1").FocusedRowHandle = listed.Rows.IndexOf(listed.Select("LoginName = 'clerk9'")[0]);
+                Call(users, "button1_Click");
+                users.Close();
+            });
+            Assert.Equal(0L, db.Scalar("select count(*) from denyusers where denyuserid = 'clerk9'"));
         }
 
         [Fact]

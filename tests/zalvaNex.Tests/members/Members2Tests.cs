@@ -118,7 +118,7 @@ namespace zalvaNex.Tests.Members
                 changes.FamilyInfoID = family.FamilyInfoID;
                 Call(changes, "AddButton_ItemClick", null, null);
                 DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(changes, "FamilyChangesGrid").DataSource;
-                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["变更详情"].ToString() == "부산으로 이사");
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["Remark"].ToString() == "부산으로 이사" && r["Name"].ToString() == "이사간");
             }, f =>
             {
                 if (!(f is FamilyChangesDlg)) return false;
@@ -137,7 +137,7 @@ namespace zalvaNex.Tests.Members
                 return true;
             });
             Assert.Equal(new[] { "鍵入成員後，再按下確定鈕." }, boxes);
-            Assert.Equal(1L, db.Scalar("select count(*) from 家庭变更记录 where familyinfoid = @p0", family.FamilyInfoID));
+            Assert.Equal(1L, db.Scalar("select count(*) from 家庭变更记录 where familyinfoid = @p0 and memberid = @p1", family.FamilyInfoID, m.MemberID));
         }
     }
 }

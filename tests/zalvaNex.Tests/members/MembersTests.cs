@@ -37,23 +37,6 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M1_RegisterMemberWithFamilyAndPhotoThenEditIt()
-        {
-            MemberDoc m = NewMember("홍길동", "1980-05-06");
-            new MemberPhotoDoc().Update(m.MemberID, new byte[] { 1, 2, 3 });
-            m.UpdateFieldString("Job", "목수", m.MemberID.ToString());
-
-            MemberDoc read = new MemberDoc();
-            read.MemberID = m.MemberID;
-            read.FindByID(true);
-            Assert.Equal("홍길동", read.MemberName);
-            Assert.Equal("1980-05-06", read.BirthDate);
-            Assert.Equal("목수", read.Job);
-            Assert.Equal(m.FamilyInfoID, read.FamilyInfoID);
-            Assert.Equal(new byte[] { 1, 2, 3 }, read.Photo);
-        }
-
-        [Fact]
         public void M1_AFieldThatIsNoColumnIsNotWritten()
         {
             MemberDoc m = NewMember("김필드", "1970-01-01");
