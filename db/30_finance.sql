@@ -22,7 +22,9 @@ create table if not exists modu_account_tb (
     indexclone integer not null default 0,
     iscontribute boolean not null default false,
     hang text not null default '',
-    mok text not null default '',
+    -- a Mok account's own name (its level as the view account below reads it), as the expense slip screen shows it
+    mok text generated always as (case when (case when typename ~ '^[0-9]+$' then typename::integer else imageindex end) = 5
+                                       then name else '' end) stored,
     createdt timestamp not null default now(),
     updatedt timestamp not null default now(),
     cruserid text not null default '',

@@ -272,10 +272,12 @@ namespace zalvaNex.Finance.UI
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                // The expense accounts (as the slips are saved); the query runs against the
-                // budget year last stored on accountDoc.
+                // The expense accounts of the Mok level (as the slips are saved, and as the income
+                // screen lists its accounts); the query runs against the budget year last stored on accountDoc.
                 DataSet mSlipDataSet = accountDoc.FindByTransType((int)AccountDoc.EnumTransType.Expense);
-                listGrid.DataSource = mSlipDataSet.Tables[0];
+                DataView accounts = mSlipDataSet.Tables[0].DefaultView;
+                accounts.RowFilter = "ImageIndex = " + (int)AccountDoc.EnumImageIndex.Mok;
+                listGrid.DataSource = accounts;
             }
             catch (Exception exp)
             {

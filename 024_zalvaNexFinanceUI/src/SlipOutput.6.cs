@@ -18,21 +18,6 @@ namespace zalvaNex.Finance.UI
 		private void InitinalizeBudgetGrid()
 		{
 			listGridView.OptionsBehavior.Editable = false;
-			// The screen's own items that the kept designer (another version of it) holds no item for.
-			AddBarItem("이전 날짜", OnNextDayClick);
-			AddBarItem("다음 날짜", OnPreviousDayClick);
-			AddBarItem("지출 양식", OnExpenseTemplateClick);
-			AddBarItem("도장", OnStampClick);
-			AddBarItem("문자", OnSendSelectedRowsClick);
-		}
-
-		private void AddBarItem(string caption, DevExpress.XtraBars.ItemClickEventHandler handler)
-		{
-			DevExpress.XtraBars.BarButtonItem item = new DevExpress.XtraBars.BarButtonItem();
-			item.Caption = caption;
-			item.ItemClick += handler;
-			barManager.Items.Add(item);
-			toolBar.ItemLinks.Add(item);
 		}
 
 		private void InitinalizeExpenseGrid()
@@ -48,22 +33,33 @@ namespace zalvaNex.Finance.UI
 			LoadSlips(0);
 		}
 
-		/// <summary>The expense slips of the slip date (mode 1 keeps the focused row).</summary>
+		/// <summary>
+		/// The expense slips of the slip date (mode 1 keeps the focused row). The row a new list
+		/// focuses is not put into the inputs, so a slip being typed stays new.
+		/// </summary>
 		private void LoadSlips(int mode)
 		{
 			int focused = slipGridView.FocusedRowHandle;
 			dataSet = expenseDoc.FindBySlipDate(Convert.ToDateTime(slipDateItem.EditValue), 0);
+			slipGridView.FocusedRowChanged -= OnSlipFocusedRowChanged;
 			slipGrid.DataSource = dataSet.Tables[0];
+			if (mode == 1 && focused >= 0 && focused < dataSet.Tables[0].Rows.Count)
+				slipGridView.FocusedRowHandle = focused;
+			slipGridView.FocusedRowChanged += OnSlipFocusedRowChanged;
 			decimal sum = 0;
 			foreach (DataRow row in dataSet.Tables[0].Rows)
 				sum += Convert.ToDecimal(row["Amount"]);
 			statusLabel.Text = sum.ToString("n0");
-			if (mode == 1 && focused >= 0 && focused < dataSet.Tables[0].Rows.Count)
-				slipGridView.FocusedRowHandle = focused;
+		}
+
+		/// <summary>The slips of the (new) slip date listed; the inputs stay as they are.</summary>
+		private void FocusedRowSlip(int rowHandle)
+		{
+			LoadSlips(0);
 		}
 
 		/// <summary>Puts the slip on the row into the inputs, so the next save updates it.</summary>
-		private void FocusedRowSlip(int rowHandle)
+		private void ShowSlip(int rowHandle)
 		{
 			if (dataSet == null || rowHandle < 0 || rowHandle >= dataSet.Tables[0].Rows.Count)
 				return;
@@ -186,7 +182,7 @@ namespace zalvaNex.Finance.UI
 		private void OnSaveClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Run(SaveSlip); }
 		private void OnOkClick(object sender, EventArgs e) { Run(SaveSlip); }
 		private void OnNewClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { ClearInputs(); }
-		private void OnCancelClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Run(() => FocusedRowSlip(slipGridView.FocusedRowHandle)); }
+		private void OnCancelClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Run(() => ShowSlip(slipGridView.FocusedRowHandle)); }
 		private void OnCloseClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Close(); }
 		private void OnCloseSimpleClick(object sender, EventArgs e) { Close(); }
 		private void OnPrintClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { slipGrid.Print(); }
@@ -231,8 +227,8 @@ namespace zalvaNex.Finance.UI
 			memoEdit.Text = copiedDoc.Comment;
 		}
 
-		private void OnSlipFocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) { Run(() => FocusedRowSlip(slipGridView.FocusedRowHandle)); }
-		private void OnSlipGridClick(object sender, EventArgs e) { Run(() => FocusedRowSlip(slipGridView.FocusedRowHandle)); }
+		private void OnSlipFocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) { Run(() => ShowSlip(slipGridView.FocusedRowHandle)); }
+		private void OnSlipGridClick(object sender, EventArgs e) { Run(() => ShowSlip(slipGridView.FocusedRowHandle)); }
 		private void OnListFilterEnter(object sender, EventArgs e) { SelectAllText(sender); }
 		private void OnAmountEnter(object sender, EventArgs e) { amountSpin.SelectAll(); }
 

@@ -149,18 +149,21 @@ namespace zalvaNex.Tests.Finance
                 db.Scalar("select memberid from contributorslip where slipdate = @p0 and accountid = @p1", day, db.IncomeMok));
         }
 
-        // F1 지출 전표: the account is found by name (F2 in the account box), the office's payee is saved
-        // with the slip, and the day before is a click away; no amount is refused.
+        // F1 지출 전표: the account list holds the Mok accounts; the account is found by name (F2 in the
+        // account box), the office's payee is saved with the slip, a second amount saved is a slip of its
+        // own, and the list follows the slip date; no amount is refused.
         [Fact]
         public void ExpenseSlip_IsSavedOnTheAccountFoundByName()
         {
             DateTime day = new DateTime(FinanceFixture.Year, 9, 1);
-            object before = null;
+            string firstAccount = null;
+            int before = -1, listed = -1;
             var boxes = OnUi(() =>
             {
                 RibbonForm1 main = new RibbonForm1();
                 SlipOutput form = Open<SlipOutput>(main, "ConfirmFinanceOut");
                 form.LoadData(day.ToString("yyyy-MM-dd"));
+                firstAccount = Field<GridView>(form, "listGridView").GetDataRow(0)["Mok"].ToString();
                 Call(form, "OnSaveClick", null, null);
                 TextEdit account = Field<TextEdit>(form, "valueEdit");
                 account.Text = "비품";
@@ -168,14 +171,20 @@ namespace zalvaNex.Tests.Finance
                 Field<TextEdit>(form, "remarkEdit").Text = "문구점";
                 Field<SpinEdit>(form, "amountSpin").Value = 55m;
                 Call(form, "OnSaveClick", null, null);
-                Field<DevExpress.XtraBars.BarManager>(form, "barManager").Items.Cast<DevExpress.XtraBars.BarItem>().Single(i => i.Caption == "이전 날짜").PerformClick();
-                before = Field<DevExpress.XtraBars.BarEditItem>(form, "slipDateItem").EditValue;
+                Field<SpinEdit>(form, "amountSpin").Value = 7m;
+                Call(form, "OnSaveClick", null, null);
+                DevExpress.XtraBars.BarEditItem date = Field<DevExpress.XtraBars.BarEditItem>(form, "slipDateItem");
+                date.EditValue = day.AddDays(-1);
+                before = Field<GridView>(form, "slipGridView").RowCount;
+                date.EditValue = day;
+                listed = Field<GridView>(form, "slipGridView").RowCount;
                 main.Dispose();
             });
             Assert.Equal(new[] { "금액을 입력하세요." }, boxes.Distinct());
-            Assert.Equal(day.AddDays(-1), Convert.ToDateTime(before));
-            Assert.Equal("55.00:문구점", db.Scalar("select s.amount || ':' || e.office from budget_expense_slip s join budget_expense e on e.slip_id = s.slip_id"
-                + " where s.slipdate = @p0 and s.account_id = @p1", day, db.ExpenseMok));
+            Assert.NotEqual("", firstAccount);
+            Assert.Equal(new[] { 0, 2 }, new[] { before, listed });
+            Assert.Equal("55.00:문구점,7.00:문구점", db.Scalar("select string_agg(s.amount || ':' || e.office, ',' order by s.slip_id) from budget_expense_slip s"
+                + " join budget_expense e on e.slip_id = s.slip_id where s.slipdate = @p0 and s.account_id = @p1", day, db.ExpenseMok));
         }
 
         // F1 지출 양식: a template saved on an expense account is listed again for its budget year; one
