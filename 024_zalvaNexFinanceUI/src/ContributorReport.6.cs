@@ -95,7 +95,7 @@ namespace zalvaNex.Finance.UI
                 System.Diagnostics.Process.Start(fileName);
         }
 
-        // The print pages show the print preview of the year's receipts.
+        // No receipt report is built (README: classes left out), so each print page previews the year's receipt list.
         private void m_fnPrint_1() { m_fnPrint(); }
         private void m_fnPrint_2() { m_fnPrint(); }
         private void m_fnPrint_3() { m_fnPrint(); }

@@ -52,9 +52,10 @@ namespace zalvaNex.Finance.UI
 			statusLabel.Text = sum.ToString("n0");
 		}
 
-		/// <summary>The slips of the (new) slip date listed; the inputs stay as they are.</summary>
+		/// <summary>The slips of the (new) slip date listed; what the inputs hold is saved as a new slip.</summary>
 		private void FocusedRowSlip(int rowHandle)
 		{
+			expenseDoc = new ExpenseDoc { AccountID = expenseDoc.AccountID };
 			LoadSlips(0);
 		}
 
