@@ -23,9 +23,11 @@ namespace zalvaNex.Member.UI
             this.chkDateInputItem = new BarEditItem();
             this.chkDatesRepository = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.refreshButton = new BarButtonItem();
+            this.addButton = new BarButtonItem();
             this.deleteButton = new BarButtonItem();
             this.checkAllAttendItem = new BarCheckItem();
             this.checkAllFinishItem = new BarCheckItem();
+            this.autoCheckItem = new BarCheckItem();
             this.printButton = new BarButtonItem();
             this.excelButton = new BarButtonItem();
             this.exportButton = new BarButtonItem();
@@ -54,14 +56,17 @@ namespace zalvaNex.Member.UI
 
             this.barManager.Form = this;
             this.barManager.Bars.Add(this.mainBar);
-            this.barManager.Items.AddRange(new BarItem[] { this.chkDateItem, this.chkDateInputItem, this.refreshButton, this.deleteButton, this.checkAllAttendItem, this.checkAllFinishItem, this.printButton, this.excelButton, this.exportButton, this.exportList, this.recentList, this.closeButton });
-            this.mainBar.AddItems(new BarItem[] { this.chkDateItem, this.chkDateInputItem, this.refreshButton, this.deleteButton, this.checkAllAttendItem, this.checkAllFinishItem, this.printButton, this.excelButton, this.exportButton, this.exportList, this.recentList, this.closeButton });
+            this.barManager.Items.AddRange(new BarItem[] { this.chkDateItem, this.chkDateInputItem, this.addButton, this.refreshButton, this.deleteButton, this.checkAllAttendItem, this.checkAllFinishItem, this.autoCheckItem, this.printButton, this.excelButton, this.exportButton, this.exportList, this.recentList, this.closeButton });
+            this.mainBar.AddItems(new BarItem[] { this.chkDateItem, this.chkDateInputItem, this.addButton, this.refreshButton, this.deleteButton, this.checkAllAttendItem, this.checkAllFinishItem, this.autoCheckItem, this.printButton, this.excelButton, this.exportButton, this.exportList, this.recentList, this.closeButton });
             this.chkDateItem.Caption = "출석일";
             this.chkDateItem.Edit = this.dateRepository;
             this.chkDateItem.EditValueChanged += new EventHandler(this.RefreshData);
             this.chkDateInputItem.Caption = "지난 출석일";
             this.chkDateInputItem.Edit = this.chkDatesRepository;
             this.chkDateInputItem.EditValueChanged += new EventHandler(this.ChkDateTextChanged);
+            // the chosen date's rows made for the course's members (LoadData), the focus on the next row
+            this.addButton.Caption = "출석일 추가";
+            this.addButton.ItemClick += new ItemClickEventHandler(this.MoveNextRecord);
             this.refreshButton.Caption = "새로고침";
             this.refreshButton.ItemClick += new ItemClickEventHandler(this.RefreshData);
             this.deleteButton.Caption = "출석일 삭제";
@@ -70,6 +75,8 @@ namespace zalvaNex.Member.UI
             this.checkAllAttendItem.ItemClick += new ItemClickEventHandler(this.SaveAllAttendance);
             this.checkAllFinishItem.Caption = "전체 수료";
             this.checkAllFinishItem.ItemClick += new ItemClickEventHandler(this.SaveAllFinish);
+            this.autoCheckItem.Caption = "전체 수료증";
+            this.autoCheckItem.ItemClick += new ItemClickEventHandler(this.SelectAllAndPrint);
             this.printButton.Caption = "수료증";
             this.printButton.ItemClick += new ItemClickEventHandler(this.PrintSelectedCertificates);
             this.excelButton.Caption = "미리보기";

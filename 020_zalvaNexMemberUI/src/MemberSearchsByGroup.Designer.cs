@@ -343,14 +343,18 @@ namespace zalvaNex.Member.UI
                 combo.Properties.Items.Add(dr["SettingValue"].ToString());
         }
 
-        private static string Like(string column, string text)
+        private static string Like(string column, string text, System.Collections.Generic.List<object> values)
         {
-            return text.Trim().Length == 0 ? "" : " AND " + column + " LIKE '%" + text.Trim().Replace("'", "''") + "%'";
+            if (text.Trim().Length == 0) return "";
+            values.Add("%" + text.Trim() + "%");
+            return " AND " + column + " LIKE ?";
         }
 
-        private static string Equal(string column, string text)
+        private static string Equal(string column, string text, System.Collections.Generic.List<object> values)
         {
-            return text.Trim().Length == 0 ? "" : " AND " + column + " = '" + text.Trim().Replace("'", "''") + "'";
+            if (text.Trim().Length == 0) return "";
+            values.Add(text.Trim());
+            return " AND " + column + " = ?";
         }
 
         /// <summary>Runs the search with the filters given and lists the members found.</summary>
@@ -359,28 +363,40 @@ namespace zalvaNex.Member.UI
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object>();
                 string where = "M.Deleted = 0"
-                    + Like("M.MemberName", this.txtCName.Text)
-                    + Like("M.MemberNo", this.txtMemberNo.Text)
-                    + Like("M.MobilePhone", this.txtCell.Text)
-                    + Like("M.Email", this.txtEMail.Text)
-                    + Like("M.Duty", this.txtDuty.Text)
-                    + Like("M.MemberComment", this.txtMemberMemo.Text)
-                    + Equal("M.Gender", this.cboGender.Text)
-                    + Equal("M.MemberKind", this.cboMemberKind.Text)
-                    + Equal("M.EntryKind", this.cboEntryKind.Text)
-                    + Equal("M.Marriage", this.cboMerrage.Text);
+                    + Like("M.MemberName", this.txtCName.Text, values)
+                    + Like("M.MemberNo", this.txtMemberNo.Text, values)
+                    + Like("M.MobilePhone", this.txtCell.Text, values)
+                    + Like("M.Email", this.txtEMail.Text, values)
+                    + Like("M.Duty", this.txtDuty.Text, values)
+                    + Like("M.MemberComment", this.txtMemberMemo.Text, values)
+                    + Equal("M.Gender", this.cboGender.Text, values)
+                    + Equal("M.MemberKind", this.cboMemberKind.Text, values)
+                    + Equal("M.EntryKind", this.cboEntryKind.Text, values)
+                    + Equal("M.Marriage", this.cboMerrage.Text, values);
                 if (this.txtEntryDateStart.EditValue != null && this.txtEntryDateStart.Text.Length > 0)
-                    where += " AND M.EntryDate >= '" + this.txtEntryDateStart.DateTime.ToString("yyyy-MM-dd") + "'";
+                {
+                    where += " AND M.EntryDate >= ?";
+                    values.Add(this.txtEntryDateStart.DateTime.Date);
+                }
                 if (this.txtEntryDateEnd.EditValue != null && this.txtEntryDateEnd.Text.Length > 0)
-                    where += " AND M.EntryDate < '" + this.txtEntryDateEnd.DateTime.AddDays(1).ToString("yyyy-MM-dd") + "'";
+                {
+                    where += " AND M.EntryDate < ?";
+                    values.Add(this.txtEntryDateEnd.DateTime.Date.AddDays(1));
+                }
                 string childNodes = (this.DeptChecked.Checked && this.deptNode != null) ? this.treeManager.getDescendant(this.deptNode) : "";
                 // the group filter on with no group chosen (the main window's 무소속 sets NoGroup) lists the
                 // members who are in no group
                 bool noGroup = this.NoGrpChecked.Checked || (this.DeptChecked.Checked && this.deptNode == null);
-                // the members of the chosen group and its subgroups (FindBySearchEdu joins the groups as MG1)
+                // the members of the chosen group and its subgroups (FindBySearchEdu joins the groups as MG1), one ? a group
                 if (!noGroup && childNodes.Length > 0)
-                    where += " AND MG1.GroupCode IN (" + childNodes.TrimEnd(',') + ")";
+                {
+                    string[] ids = childNodes.TrimEnd(',').Split(',');
+                    where += " AND MG1.GroupCode IN (" + string.Join(",", Array.ConvertAll(ids, id => "?")) + ")";
+                    foreach (string id in ids) values.Add(Convert.ToInt32(id));
+                }
+                this.memberDoc.WhereValues = values.ToArray();
                 DataSet ds = this.memberDoc.FindBySearchEdu(where + " ", childNodes, "", noGroup, false, false, false);
                 this.memberList1.DataSource = ds.Tables[0];
             }

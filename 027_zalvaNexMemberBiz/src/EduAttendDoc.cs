@@ -117,6 +117,7 @@ namespace zalvaNex.Member.Biz
 
                 DateTime TodayDate = DateTime.Today;
                 Command.CommandText = Statement.SqlStatement_S1103(this.EduID);
+                Command.Parameters.AddWithValue("@EduID", EduID);
                 DataSet ds = ExecuteDataSet();
                 foreach (DataRow d in ds.Tables[0].Rows)
                 {
@@ -629,6 +630,8 @@ INSERT INTO tEduAttendWeekChk (We,EduID,MemberID,Yr,Chk)
                 // S1109 receives the date wrapped in # marks, the date literal form of the Access
                 // SQL used here.
                 Command.CommandText = Statement.SqlStatement_S1109(eduId, "#" + chkDate.ToString("yyyy-MM-dd") + "#");
+                Command.Parameters.AddWithValue("@EduID", eduId);
+                Command.Parameters.AddWithValue("@Yr", chkDate.Year);
                 DataSet dsSum = ExecuteDataSet();
 
                 foreach (DataRow d in dsSum.Tables[0].Rows)

@@ -79,9 +79,10 @@ namespace zalvaNex.Member.Biz
             {
                 OpenDB();
                 InitSqlCommand();
-                string safeIds = string.Join(",", Array.ConvertAll(ids.Split(','), x => Convert.ToInt32(x).ToString()));
-                Command.CommandText = "SELECT E.*, E.ID AS EduDocID FROM Edu E WHERE E.ClientName = ? AND E.ID IN (" + safeIds + ") ORDER BY E.RowIndex";
+                string[] idList = ids.Split(',');
+                Command.CommandText = "SELECT E.*, E.ID AS EduDocID FROM Edu E WHERE E.ClientName = ? AND E.ID IN (" + string.Join(",", Array.ConvertAll(idList, x => "?")) + ") ORDER BY E.RowIndex";
                 Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                foreach (string id in idList) Command.Parameters.AddWithValue("@ID", Convert.ToInt32(id));
                 ds = ExecuteDataSet();
             }
             finally

@@ -21,6 +21,8 @@ namespace zalvaNex.Member.Biz
         public bool IsAlimi = false;
         /// <summary>Date of the first registration at any church (column FirstEntryDate).</summary>
         public string FirstEntryDate = "";
+        /// <summary>Values of the ? placeholders in the condition given to FindBySearchEdu, in their order (the member search by group).</summary>
+        public object[] WhereValues = new object[0];
 
         /// <summary>Age in years on today's date from BirthDate (yyyy-MM-dd); 0 when there is none.</summary>
         public int Age
@@ -111,8 +113,9 @@ namespace zalvaNex.Member.Biz
             {
                 OpenDB();
                 InitSqlCommand();
-                Command.CommandText = "UPDATE B003_Member SET IsAlimi = ?, Updatedt = getdate() WHERE MemberID IN (" + safeIds + ")";
+                Command.CommandText = "UPDATE B003_Member SET IsAlimi = ?, Updatedt = getdate() WHERE MemberID IN (" + string.Join(",", Array.ConvertAll(safeIds.Split(','), x => "?")) + ")";
                 Command.Parameters.AddWithValue("@IsAlimi", isAlimi);
+                foreach (string id in safeIds.Split(',')) Command.Parameters.AddWithValue("@MemberID", Convert.ToInt32(id));
                 ExecuteNonQuery();
             }
             finally

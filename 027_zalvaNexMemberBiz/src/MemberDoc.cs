@@ -1057,9 +1057,11 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = cmdtext;
 
                 OleDbParameter p2 = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                foreach (object v in WhereValues) Command.Parameters.AddWithValue("@Where", v);
                 if (noGroup == true && string.IsNullOrWhiteSpace(childNodes) == false)
                 {
                     OleDbParameter p3 = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                    foreach (object v in WhereValues) Command.Parameters.AddWithValue("@Where", v);
                 }
                 ds = ExecuteDataSet();
             }

@@ -8,10 +8,10 @@ namespace zalvaNex.Member.Biz
     /// </summary>
     public static class Statement
     {
-        /// <summary>Members enrolled in the course.</summary>
+        /// <summary>Members enrolled in the course (EduID).</summary>
         public static string SqlStatement_S1103(int eduID)
         {
-            return "SELECT MemberID FROM tMember WHERE EduID = " + eduID + " ORDER BY MemberID";
+            return "SELECT MemberID FROM tMember WHERE EduID = ? ORDER BY MemberID";
         }
 
         /// <summary>Rows already present for one member, date and course (MemberID, ChkDate, EduID).</summary>
@@ -39,13 +39,12 @@ namespace zalvaNex.Member.Biz
                    "AND c.ChkDate = r.ChkDate AND c.EduID = r.EduID HAVING COUNT(*) > 0";
         }
 
-        /// <summary>Per member of the course: weekly rows of the date's year, checked rows and their rate.</summary>
+        /// <summary>Per member of the course: weekly rows of the date's year, checked rows and their rate (EduID, Yr).</summary>
         public static string SqlStatement_S1109(int eduID, string chkDate)
         {
-            string year = chkDate.Trim('#').Substring(0, 4);
             return "SELECT MemberID, COUNT(*) AS MemberCnt, SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) AS ChkCnt, " +
                    "SUM(CASE WHEN Chk <> 0 THEN 1 ELSE 0 END) * 100.0 / COUNT(*) AS ChkRate " +
-                   "FROM tEduAttendWeekChk WHERE EduID = " + eduID + " AND Yr = " + year + " GROUP BY MemberID";
+                   "FROM tEduAttendWeekChk WHERE EduID = ? AND Yr = ? GROUP BY MemberID";
         }
     }
 }

@@ -309,6 +309,33 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
+        public void ScreenCapture_SavesTheScreenInTheChosenFolder()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "shell-capture");
+            if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+            System.IO.Directory.CreateDirectory(folder);
+            RunDialog(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                DevExpress.XtraBars.BarItem item = (DevExpress.XtraBars.BarItem)Field(main, "captureItem");
+                Call(main, "CaptureScreenToChosenFolder", item, new DevExpress.XtraBars.ItemClickEventArgs(item, null));
+                main.Dispose();
+            }, f =>
+            {
+                // the folder dialog's form: its dialog given the folder, then OK
+                FolderBrowserDialog dialog = f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Select(x => x.GetValue(f)).OfType<FolderBrowserDialog>().First();
+                dialog.SelectedPath = folder;
+                Descendants(f).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+
+            string[] files = System.IO.Directory.GetFiles(folder, "*.png");
+            Assert.Single(files);
+            using (System.Drawing.Image image = System.Drawing.Image.FromFile(files[0]))
+                Assert.Equal(Screen.PrimaryScreen.Bounds.Size, image.Size);
+        }
+
+        [Fact]
         public void ProgramSettings_FolderDutyAdded_IsOfferedInTheMainWindow()
         {
             ClientDBDoc.ClientName = "ShellChurch";
