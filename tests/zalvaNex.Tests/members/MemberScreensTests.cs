@@ -168,6 +168,24 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M3_TheSearchWindowsNameBoxListsTheMembersWhoseNameHoldsIt()
+        {
+            MemberDoc m = NewMember("오'필터", "1972-02-12");
+            NewMember("오필터", "1972-02-12");
+            OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                Call(main, "SearchMenuItemClick", null, new DevExpress.XtraBars.ListItemClickEventArgs(null, 0));
+                MemberSearchsByGroup search = main.MdiChildren.OfType<MemberSearchsByGroup>().Single();
+                Field<DevExpress.XtraEditors.TextEdit>(search, "txtCName").Text = "오'필";
+                search.Search();
+                DataTable found = (DataTable)Field<DevExpress.XtraGrid.GridControl>(Field<MemberList>(search, "memberList1"), "gridControl").DataSource;
+                Assert.Equal(m.MemberID, Convert.ToInt32(found.Rows.Cast<DataRow>().Single()["MemberID"]));
+                main.Dispose();
+            });
+        }
+
+        [Fact]
         public void M10_MemberCardsOfTheMemberListShowTheSelectedMembers()
         {
             NewMember("인쇄교인", "1966-06-06");
