@@ -364,25 +364,26 @@ namespace zalvaNex.Member.UI
             {
                 this.Cursor = Cursors.WaitCursor;
                 System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object>();
-                string where = "M.Deleted = 0"
-                    + Like("M.MemberName", this.txtCName.Text, values)
-                    + Like("M.MemberNo", this.txtMemberNo.Text, values)
-                    + Like("M.MobilePhone", this.txtCell.Text, values)
-                    + Like("M.Email", this.txtEMail.Text, values)
-                    + Like("M.Duty", this.txtDuty.Text, values)
-                    + Like("M.MemberComment", this.txtMemberMemo.Text, values)
-                    + Equal("M.Gender", this.cboGender.Text, values)
-                    + Equal("M.MemberKind", this.cboMemberKind.Text, values)
-                    + Equal("M.EntryKind", this.cboEntryKind.Text, values)
-                    + Equal("M.Marriage", this.cboMerrage.Text, values);
+                // the columns unqualified: with no group but a group chosen, FindBySearchEdu's outer query names the members t
+                string where = "Deleted = 0"
+                    + Like("MemberName", this.txtCName.Text, values)
+                    + Like("MemberNo", this.txtMemberNo.Text, values)
+                    + Like("MobilePhone", this.txtCell.Text, values)
+                    + Like("Email", this.txtEMail.Text, values)
+                    + Like("Duty", this.txtDuty.Text, values)
+                    + Like("MemberComment", this.txtMemberMemo.Text, values)
+                    + Equal("Gender", this.cboGender.Text, values)
+                    + Equal("MemberKind", this.cboMemberKind.Text, values)
+                    + Equal("EntryKind", this.cboEntryKind.Text, values)
+                    + Equal("Marriage", this.cboMerrage.Text, values);
                 if (this.txtEntryDateStart.EditValue != null && this.txtEntryDateStart.Text.Length > 0)
                 {
-                    where += " AND M.EntryDate >= ?";
+                    where += " AND EntryDate >= ?";
                     values.Add(this.txtEntryDateStart.DateTime.Date);
                 }
                 if (this.txtEntryDateEnd.EditValue != null && this.txtEntryDateEnd.Text.Length > 0)
                 {
-                    where += " AND M.EntryDate < ?";
+                    where += " AND EntryDate < ?";
                     values.Add(this.txtEntryDateEnd.DateTime.Date.AddDays(1));
                 }
                 string childNodes = (this.DeptChecked.Checked && this.deptNode != null) ? this.treeManager.getDescendant(this.deptNode) : "";
