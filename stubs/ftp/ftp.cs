@@ -25,7 +25,7 @@ namespace Ftp
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
-                new Thread(() => new Session(client).Run()) { IsBackground = true }.Start();
+                new Thread(() => { try { new Session(client).Run(); } catch (Exception) { } }) { IsBackground = true }.Start(); // a failed session ends only itself
             }
         }
 

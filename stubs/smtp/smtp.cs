@@ -27,7 +27,7 @@ namespace Smtp
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
-                new Thread(() => Session(client)) { IsBackground = true }.Start();
+                new Thread(() => { try { Session(client); } catch (Exception) { } }) { IsBackground = true }.Start(); // a failed session ends only itself
             }
         }
 
