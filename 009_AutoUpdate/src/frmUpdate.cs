@@ -941,7 +941,10 @@ namespace AutoUpdate
 
                 try 
                 {
-                    Process[] processes = Process.GetProcessesByName(DrFile.GetFileName(MainPathFile).Replace(".exe",""));
+                    // Under Mono the program runs as "mono zalvaNex.exe": where there is /proc, it is found by its command line.
+                    Process[] processes = Directory.Exists("/proc")
+                        ? Array.FindAll(Process.GetProcesses(), p => File.Exists("/proc/" + p.Id + "/cmdline") && Array.Exists(File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0'), a => String.Compare(DrFile.GetFileName(a), DrFile.GetFileName(MainPathFile), true) == 0))
+                        : Process.GetProcessesByName(DrFile.GetFileName(MainPathFile).Replace(".exe",""));
                     //업데이트 해야할 파일이 있는데 끄지 않는 다면 메시지창 띄우기
                     if (processes.Length > 0) 
                     {
