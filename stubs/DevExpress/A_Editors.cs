@@ -322,6 +322,7 @@ namespace DevExpress.XtraEditors
                 ed.KeyDown += (s, e) => { OnKeyDown(e); properties.RaiseKeyDown(this, e); };
                 ed.KeyUp += (s, e) => { OnKeyUp(e); properties.RaiseKeyUp(this, e); };
                 ed.KeyPress += (s, e) => { OnKeyPress(e); properties.RaiseKeyPress(this, e); };
+                ed.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
                 ed.Click += (s, e) => OnClick(e);
                 ed.DoubleClick += (s, e) => OnDoubleClick(e);
                 ed.MouseDown += (s, e) => OnMouseDown(e);
