@@ -3,7 +3,7 @@
 // control at its laid-out Location/Size (on a list screen, or when the items have no size, the items
 // instead fill the client area in rows, from the items' locations); the layout control adds each item's
 // caption as a real Label beside its control, hides the controls of hidden items and of unselected tabs,
-// and shows a real tab strip for a tabbed group.
+// and shows a real tab strip for a tabbed group, with the controls of its shown page in front.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -126,7 +126,7 @@ namespace DevExpress.XtraLayout
             get { return enabled; }
             set { enabled = value; foreach (var c in Controls(this)) c.Enabled = value; }
         }
-        static IEnumerable<Control> Controls(BaseLayoutItem item)
+        internal static IEnumerable<Control> Controls(BaseLayoutItem item)
         {
             if (item is LayoutControlItem li && li.Control != null) yield return li.Control;
             if (item is LayoutGroup g) foreach (var i in g.Items) foreach (var c in Controls(i)) yield return c;
@@ -428,6 +428,8 @@ namespace DevExpress.XtraLayout
                 foreach (var p in tg.TabPages) bounds = Union(bounds, ControlBounds(p));
                 tg.Strip.Visible = shown && !bounds.IsEmpty;
                 if (!bounds.IsEmpty) tg.Strip.Bounds = new Rectangle(bounds.Left, Math.Max(0, bounds.Top - 26), bounds.Width, 22);
+                // the shown page lies over the controls its place overlaps
+                if (shown && tg.SelectedTabPage != null) foreach (var c in LayoutGroup.Controls(tg.SelectedTabPage)) c.BringToFront();
                 tg.Strip.BringToFront();
             }
             finally { applyingTabs = false; }
