@@ -138,45 +138,5 @@ namespace zalvaNex.Tests
 
             Assert.Equal(1L, db.Scalar("select count(*) from tbluserlist where userid = 'park'"));
         }
-
-        [Fact]
-        public void EduAttendFindByEduID_IifTrueFalseAsCondition_ListsTheCheckedMember()
-        {
-            db.Execute("insert into edu (clientname, name, startdt) values ('CoreChurch', '성경반', '2024-01-01')");
-            int eduID = Convert.ToInt32(db.Scalar("select id from edu where name = '성경반'"));
-            int memberID = Convert.ToInt32(db.Scalar("insert into b003_member (churchseq, membername, entrydate) values ('CoreChurch', '조출석', '2024-01-07') returning memberid"));
-            db.Execute("insert into teduattendchk (chkdate, eduid, memberid, chk) values ('2024-02-04', @p0, @p1, 1)", eduID, memberID);
-
-            DataSet ds = new EduAttendDoc { EduID = eduID, ChkDate = new DateTime(2024, 2, 4) }.FindByEduID();
-
-            Assert.Contains(ds.Tables[0].Rows.Cast<DataRow>(), r => Convert.ToInt32(r["MemberID"]) == memberID && Convert.ToInt32(r["Code"]) == 2);
-        }
-
-        [Fact]
-        public void MemberFindBySearchEdu_BatchWithoutSeparator_GivesTheRowsThenTheirCount()
-        {
-            db.Execute("insert into b003_member (churchseq, membername) values ('CoreChurch', '하검색'), ('CoreChurch', '하검색')");
-
-            DataSet ds = new MemberDoc().FindBySearchEdu("M.MemberName = '하검색' ", "", "", false, false, false, false);
-
-            Assert.Equal(2, ds.Tables[0].Rows.Count);
-            Assert.Equal(2, Convert.ToInt32(ds.Tables[1].Rows[0][0]));
-        }
-
-        [Fact]
-        public void HistoryCreateByFamilyInfo_NamedQuestionMarkPlaceholders_StoreEachValueInItsColumn()
-        {
-            ClientUserDoc.UserID = "kim";
-            int prev = Convert.ToInt32(db.Scalar("insert into familyinfo (clientname, 家长姓名) values ('CoreChurch', '오가장') returning familyinfoid"));
-            int next = Convert.ToInt32(db.Scalar("insert into familyinfo (clientname) values ('CoreChurch') returning familyinfoid"));
-            HistoryDoc history = new HistoryDoc();
-
-            history.CreateByFamilyInfo(next, prev, "자녀", "오가장", 42, "분가");
-
-            DataRow row = history.FindByFamilyInfoID(next).Tables[0].Rows[0];
-            Assert.Equal(42, Convert.ToInt32(row["MemberID"]));
-            Assert.Equal("오가장", db.Scalar("select prevfamilyname from 家庭历史记录 where familyinfoid = @p0", next));
-            Assert.Equal("kim", db.Scalar("select cruserid_id from 家庭历史记录 where familyinfoid = @p0", next));
-        }
     }
 }

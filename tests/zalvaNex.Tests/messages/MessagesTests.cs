@@ -111,6 +111,9 @@ namespace zalvaNex.Tests.Messages
                 DevExpress.XtraGrid.Views.Grid.GridView users = Field<DevExpress.XtraGrid.Views.Grid.GridView>(r, "gridView1");
                 Assert.Equal(1, messages.RowCount);
                 Assert.Equal("Hello SMSCallName", messages.GetDataRow(0)["Message"]);
+                // ... in sight: no other control lies over the grid's first row
+                Control grid = messages.GridControl;
+                Assert.Same(grid, grid.Parent.GetChildAtPoint(new System.Drawing.Point(grid.Left + 40, grid.Top + 30)));
                 Assert.Equal(2, users.RowCount);
                 Assert.Equal("010-3333-4444".Replace("-", ""), users.GetDataRow(1)["MobilePhone"]);
                 r.Close();

@@ -1,8 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using AutoUpdate;
 using Xunit;
 
@@ -17,32 +17,25 @@ namespace zalvaNex.Tests.Programs
             VendorServer.Start();
         }
 
-        // Runs frmUpdate's update over the program folder dir, as AutoUpdateStart does after the dialog.
-        static void Update(string dir)
+        // Runs frmUpdate's update over the program folder dir, as AutoUpdateStart does after the dialog, for the
+        // main program mainPathFile (by default one that no process runs); returns the message boxes it shows.
+        static List<string> Update(string dir, string mainPathFile = null)
         {
-            Exception error = null;
-            Thread t = new Thread(() =>
+            return Ui.Run(() =>
             {
-                try
+                using (frmUpdate form = new frmUpdate())
                 {
-                    using (frmUpdate form = new frmUpdate())
-                    {
-                        form.aUpdateUrl = new[] { "http://127.0.0.1:" + VendorServer.Port + "/update" };
-                        form.MainPath = dir;
-                        BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
-                        typeof(frmUpdate).GetField("isConfirm", flags).SetValue(form, true);
-                        object[] args = { null };
-                        string toc = (string)typeof(frmUpdate).GetMethod("GetTocFromUrl", flags).Invoke(form, args);
-                        typeof(frmUpdate).GetField("UpdateUrl", flags).SetValue(form, args[0]);
-                        typeof(frmUpdate).GetMethod("UpdateFile", flags).Invoke(form, new object[] { toc, null });
-                    }
+                    form.aUpdateUrl = new[] { "http://127.0.0.1:" + VendorServer.Port + "/update" };
+                    form.MainPath = dir;
+                    form.MainPathFile = mainPathFile ?? Path.Combine(dir, "main" + Guid.NewGuid().ToString("N") + ".exe");
+                    BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                    typeof(frmUpdate).GetField("isConfirm", flags).SetValue(form, true);
+                    object[] args = { null };
+                    string toc = (string)typeof(frmUpdate).GetMethod("GetTocFromUrl", flags).Invoke(form, args);
+                    typeof(frmUpdate).GetField("UpdateUrl", flags).SetValue(form, args[0]);
+                    typeof(frmUpdate).GetMethod("UpdateFile", flags).Invoke(form, new object[] { toc, null });
                 }
-                catch (Exception e) { error = e; }
             });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
-            if (error != null) throw new Exception("updater", error);
         }
 
         // A file published on the update server, dated a day ago; removed again by the caller.
@@ -72,6 +65,32 @@ namespace zalvaNex.Tests.Programs
             }
             finally
             {
+                File.Delete(published);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void Update_WithTheMainProgramRunning_ReplacesNothingAndAsksToCloseIt()
+        {
+            // zalvaNex.exe run as README's start command runs it: mono zalvaNex.exe, from its folder
+            string testDir = Path.GetDirectoryName(typeof(frmUpdate).Assembly.Location);
+            Process main = Process.Start(new ProcessStartInfo("mono", "zalvaNex.exe") { WorkingDirectory = testDir, UseShellExecute = false });
+            string published = Publish("new version");
+            string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string local = Path.Combine(dir, Path.GetFileName(published));
+            File.WriteAllText(local, "old version");
+            File.SetLastWriteTime(local, DateTime.Now.AddDays(-3));
+            try
+            {
+                List<string> boxes = Update(dir, Path.Combine(testDir, "zalvaNex.exe"));
+                Assert.Equal("old version", File.ReadAllText(local));
+                Assert.Contains(boxes, b => b.Contains("실행중인 프로그램을 종료한 후"));
+            }
+            finally
+            {
+                main.Kill();
                 File.Delete(published);
                 Directory.Delete(dir, true);
             }
