@@ -822,11 +822,17 @@ namespace DevExpress.XtraEditors
             Editor.Leave += (s, e) => TakeText();
             Editor.KeyDown += (s, e) =>
             {
-                if (e.KeyCode == Keys.Enter) TakeText();
-                else if (e.KeyCode == Keys.Up && !Properties.ReadOnly) Value = Clamp(Value + Properties.Increment);
+                if (e.KeyCode == Keys.Up && !Properties.ReadOnly) Value = Clamp(Value + Properties.Increment);
                 else if (e.KeyCode == Keys.Down && !Properties.ReadOnly) Value = Clamp(Value - Properties.Increment);
             };
             ShowValue();
+        }
+
+        // Enter takes the typed text before the screen's own KeyDown handlers read the value.
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) TakeText();
+            base.OnKeyDown(e);
         }
 
         decimal Clamp(decimal v)
