@@ -16,7 +16,7 @@ create table clientdb (
   certcode text, expire text, suite text,
   showcontributemaster int default 0, showfinance int default 0, certprint1 int default 0, certprint2 int default 0,
   isevrirel int default 0, isevrirelmsg int default 0, hideconversion int default 0,
-  memberamount numeric(19,4) default 0, mobileamount numeric(19,4) default 0,
+  memberamount numeric(19,4) default 0, mobileamount numeric(19,4) default 0, financeamount numeric(19,4) default 0,
   isplus int default 0, iskorea int default 1, isadv int default 0, showdataimport int default 0
 );
 
@@ -156,8 +156,8 @@ create function up_get_configdoc(clientname text, configname text) returns setof
   select * from config c where c.clientname = up_get_configdoc.clientname and c.configname = up_get_configdoc.configname and c.deleted = 0 $$;
 create function up_get_configdoclistbyclientname(clientname text) returns setof config language sql as $$
   select * from config c where c.clientname = up_get_configdoclistbyclientname.clientname and c.deleted = 0 order by c.configname $$;
-create function sp_common_configmergeinto(clientname text, configname text, configvalue text) returns int language sql as $$
-  select up_set_configdoc(clientname, configname, configvalue, null) $$;
+create function sp_common_configmergeinto(clientname text, configname text, configvalue text, userid text) returns int language sql as $$
+  select up_set_configdoc(clientname, configname, configvalue, userid) $$;
 create function sp_common_configgetbyconfigname(clientname text, configname text) returns setof config language sql as $$
   select * from up_get_configdoc(clientname, configname) $$;
 create function sp_common_configgetall(clientname text) returns setof config language sql as $$

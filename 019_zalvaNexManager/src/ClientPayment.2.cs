@@ -30,12 +30,12 @@ namespace zalvaNex.Manager
     internal static class ClientPaymentDocPrice
     {
         /// <summary>
-        /// The price of a service. Prices are the maker's and its stand-in has none: the price of
-        /// any service is refused, so no order can be made.
+        /// The price of a service, by the billing's rule (the church's amounts in ClientDBDoc),
+        /// as text with thousands separators.
         /// </summary>
         public static string AmountByAppName(this ClientPaymentDoc doc, string appName)
         {
-            throw new InvalidOperationException("no price for " + appName);
+            return new ClientPaymentBillingDoc().AmountByAppName(appName).ToString("#,##0");
         }
     }
 

@@ -70,6 +70,7 @@ namespace zalvaNex.Common.Biz
         /// </summary>
         public static decimal MobileAmount = Decimal.Parse("0");
         public static decimal MemberAmount = Decimal.Parse("0");
+        public static decimal FinanceAmount = Decimal.Parse("0");
         public static string CertCode = "";
         public static string Expire = "";
         public static string Suite = "";
@@ -398,6 +399,9 @@ namespace zalvaNex.Common.Biz
 
             if (dr.Table.Columns.Contains("MobileAmount") && dr.IsNull("MobileAmount") == false)
                 MobileAmount = System.Convert.ToDecimal(dr["MobileAmount"]);
+
+            if (dr.Table.Columns.Contains("FinanceAmount") && dr.IsNull("FinanceAmount") == false)
+                FinanceAmount = System.Convert.ToDecimal(dr["FinanceAmount"]);
         }
     }
 }

@@ -56,6 +56,17 @@ namespace zalvaNex.Common.Biz
             this.MobilePhone = "";
             this.ClientFirmName = "";
         }
+
+        /// <summary>
+        /// app별 금액 반환
+        /// </summary>
+        public decimal AmountByAppName(string appname)
+        {
+            if (appname.Equals("MOACAM_MEMBER"))
+                return ClientDBDoc.MemberAmount;
+            else
+                return ClientDBDoc.FinanceAmount;
+        }
         public int Create()
         {
             try

@@ -17,8 +17,8 @@ namespace zalvaNex.Manager
         }
 
         /// <summary>
-        /// Handles btnEnterPayment (the web payment); the dialog closes at once, not waiting on the
-        /// browser. When no browser can be started, the error is shown and the dialog stays.
+        /// Handles btnMobilePayment; the dialog closes at once, not waiting on the browser. When no
+        /// browser can be started, the error is shown and the dialog stays.
         /// </summary>
         private void SimpleButton1_Click(object sender, EventArgs e)
         {
@@ -34,8 +34,8 @@ namespace zalvaNex.Manager
         }
 
         /// <summary>
-        /// Handles btnMobilePayment (a new payment). ShowDialog blocks, so this dialog closes only
-        /// after ClientPayment is dismissed.
+        /// Handles btnEnterPayment. ShowDialog blocks, so this dialog closes only after
+        /// ClientPayment is dismissed.
         /// </summary>
         private void BtnMobilePayment_Click(object sender, EventArgs e)
         {
@@ -64,7 +64,7 @@ namespace zalvaNex.Manager
             this.btnMobilePayment.Size = new System.Drawing.Size(493, 79);
             this.btnMobilePayment.TabIndex = 5;
             this.btnMobilePayment.Text = "Make A New Payment";
-            this.btnMobilePayment.Click += new System.EventHandler(this.BtnMobilePayment_Click);
+            this.btnMobilePayment.Click += new System.EventHandler(this.SimpleButton1_Click);
             // 
             // btnEnterPayment
             // 
@@ -75,7 +75,7 @@ namespace zalvaNex.Manager
             this.btnEnterPayment.Size = new System.Drawing.Size(493, 79);
             this.btnEnterPayment.TabIndex = 6;
             this.btnEnterPayment.Text = "Make A Web Payment";
-            this.btnEnterPayment.Click += new System.EventHandler(this.SimpleButton1_Click);
+            this.btnEnterPayment.Click += new System.EventHandler(this.BtnMobilePayment_Click);
             // 
             // ClientPaymentSelect
             // 

@@ -240,8 +240,9 @@ namespace zalvaNex
 
                     LoadSearchFields();
 
-                    // Only managers can use these four buttons, and they are recomputed on every
-                    // login.
+                    // Only managers can use these buttons and the user management list, and they
+                    // are recomputed on every login.
+                    usersListItem.Enabled = ClientUserDoc.IsManager ? true : false;
                     barButtonItem58.Enabled = ClientUserDoc.IsManager ? true : false;
                     barButtonItem26.Enabled = ClientUserDoc.IsManager ? true : false;
                     barButtonItem59.Enabled = ClientUserDoc.IsManager ? true : false;

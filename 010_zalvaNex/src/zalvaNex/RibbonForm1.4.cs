@@ -189,12 +189,12 @@ public partial class RibbonForm1 : RibbonForm
     }
 
     /// <summary>
-    /// Closing is cancelled unless the user answers Yes. Button2 is the default, so pressing Enter
-    /// keeps the program open.
+    /// Closing is cancelled unless the user answers Yes (a cancelled sign-in closes without asking).
+    /// Button2 is the default, so pressing Enter keeps the program open.
     /// </summary>
     private void OnFormClosing(object sender, FormClosingEventArgs e)
     {
-        if (XtraMessageBox.Show("시스템을 종료하시겠습니까?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+        if (loginCancelled || XtraMessageBox.Show("시스템을 종료하시겠습니까?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
         {
             e.Cancel = false;
             try
