@@ -260,6 +260,10 @@ create or replace function usp_clientpaymentbilling_findbyclientname(clientname 
 'select * from clientpaymentbilling b where b.clientname = $1 and not b.deleted order by b.requestdt desc';
 -- the same under the name 022 ClientPaymentBillingDoc.FindByClientName calls (the payment history)
 create or replace function select_clientpaymentbillingbyclientname(clientname text) returns setof clientpaymentbilling language sql stable as 'select * from usp_clientpaymentbilling_findbyclientname($1)';
+-- and under the names its Create and FindByID call (the payment order)
+create or replace function insert_clientpaymentbilling(clientname text, amount double precision, cruserid text, upuserid text,
+    deleted boolean, paymentmethod text, paymentusername text) returns integer language sql as 'select usp_clientpaymentbilling_create($1, $2, $3, $4, $5, $6, $7)';
+create or replace function select_clientpaymentbillingbyclientpaymentbillingid(clientpaymentbillingid integer) returns setof clientpaymentbilling language sql stable as 'select * from uws_clientpaymentbilling_findbyid($1)';
 
 -- Dates as the screens give them (yyyy-MM-dd), both days included; an empty status takes every status.
 create or replace function usp_clientpaymentbilling_findbyrequestdts(startdt text, enddt text, status text) returns setof clientpaymentbilling language sql stable as
