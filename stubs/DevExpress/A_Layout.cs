@@ -225,8 +225,9 @@ namespace DevExpress.XtraLayout
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); ApplyLayout(); }
 
         // The items fill the client area in rows, as the real control lays its items out, where the designer's
-        // control bounds are no guide: a list screen (its grid or tree a sized item of the root), or items of
-        // no size whose controls all sit at 0,0 (decided once, from the designer's values).
+        // control bounds are no guide: a list screen (its grid or tree a sized item of the root), items of
+        // no size whose controls all sit at 0,0, or shown items whose controls lie one over another (decided
+        // once, from the designer's values).
         bool? fillRows;
         bool LaysOutRows()
         {
@@ -238,7 +239,21 @@ namespace DevExpress.XtraLayout
                 if ((c is XtraGrid.GridControl || c is XtraTreeList.TreeList) && !i.Size.IsEmpty && i.Shown()) return (fillRows = true).Value;
                 if (!i.Size.IsEmpty || (c != null && c.Location != Point.Empty)) given = true;
             }
-            return (fillRows = !given).Value;
+            return (fillRows = !given || Overlap(root, new List<Rectangle>())).Value;
+        }
+
+        static bool Overlap(LayoutGroup g, List<Rectangle> seen)
+        {
+            foreach (var i in g.Items)
+            {
+                if (!i.Shown()) continue;
+                if (i is LayoutGroup sub && !(i is TabbedGroupHost)) { if (Overlap(sub, seen)) return true; continue; }
+                var c = (i as LayoutControlItem)?.Control;
+                if (c == null) continue;
+                if (seen.Exists(r => r.IntersectsWith(c.Bounds))) return true;
+                seen.Add(c.Bounds);
+            }
+            return false;
         }
 
         // The shown items in rows: the items of one Location.Y side by side, left to right (each item its own
