@@ -87,6 +87,95 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
+        public void SignIn_Cancelled_EndsTheProgram()
+        {
+            List<string> seen = Run(null, (f, main) =>
+            {
+                if (f is zalvaNex.Finance.Report.Login) Click(f, "cancelButton");
+                else Answer(f, DialogResult.No);
+            });
+
+            Assert.Equal(new[] { "Login" }, seen);
+        }
+
+        [Fact]
+        public void SignIn_NoManager_FindsTheUserManagementGreyed()
+        {
+            db.Execute("insert into clientpayment (clientname, appname, status, expiredt) values ('ShellChurch', 'Member', 'Last', localtimestamp + interval '1 year')");
+            db.Execute("delete from sy_clientuser where userid = 'deacon'");
+            db.Execute("insert into sy_clientuser (compcd, userid, userpassword, username, ismanager) values ('ShellChurch', 'deacon', 'pw', '김집사', 0)");
+            bool enabled = true;
+            Run(main => enabled = ((DevExpress.XtraBars.BarItem)Field(main, "usersListItem")).Enabled, (f, main) =>
+            {
+                if (f is zalvaNex.Finance.Report.Login) SignIn(f, "deacon", "pw");
+                else if (f.GetType().Name == "MessageBoxForm") Answer(f, DialogResult.Yes);
+                else f.Close();
+            });
+
+            Assert.Equal("deacon", ClientUserDoc.UserID);
+            Assert.False(enabled);
+        }
+
+        [Fact]
+        public void PaymentOrder_IsMadeUnpaidAndListedInTheHistory()
+        {
+            db.Execute("update clientdb set financeamount = 12000");
+            new ClientDBDoc().FindByClientName();
+            ClientUserDoc.UserID = "shell";
+            db.Execute("delete from clientpaymentbilling where clientname = 'ShellChurch'");
+            int listed = -1;
+            RunDialog(() =>
+            {
+                new zalvaNex.Manager.ClientPaymentSelect().ShowDialog();
+                zalvaNex.Manager.ClientPaymentHistory history = new zalvaNex.Manager.ClientPaymentHistory();
+                history.Show();
+                listed = ((System.Data.DataTable)((GridControl)Field(history, "gridBilling")).DataSource).Select("amount = 12000").Length;
+                history.Close();
+            }, f =>
+            {
+                if (f is zalvaNex.Manager.ClientPaymentSelect) Click(f, "btnEnterPayment");
+                else if (f is zalvaNex.Manager.ClientPayment) { Click(f, "btnAppAdd"); Click(f, "btnPayment"); }
+                else Answer(f, DialogResult.OK);
+            });
+
+            Assert.Equal(1, listed);
+            Assert.Equal("N", db.Scalar("select status from clientpaymentbilling where clientname = 'ShellChurch'"));
+        }
+
+        [Fact]
+        public void AlimiSettings_AreSaved()
+        {
+            ClientDBDoc.ClientName = "ShellChurch";
+            ClientUserDoc.UserID = "shell";
+            db.Execute("delete from config where clientname = 'ShellChurch'");
+            RunDialog(() => new zalvaNex.Alimi.UI.AlimiConfigDlg().ShowDialog(), f =>
+            {
+                ((CheckEdit)f.Controls.Find("AlimiMenu", true)[0]).Checked = true;
+                Click(f, "okButton");
+            });
+
+            Assert.Equal("1", db.Scalar("select configvalue from config where clientname = 'ShellChurch' and configname = 'AlimiMenu'"));
+        }
+
+        [Fact]
+        public void DbWizard_ItsEditableBoxesLieOpen()
+        {
+            List<string> covered = null;
+            RunDialog(() =>
+            {
+                zalvaNex.Manager.ClientDBWizard wizard = new zalvaNex.Manager.ClientDBWizard();
+                wizard.Show();
+                ((DevExpress.XtraWizard.WizardControl)Field(wizard, "wizardControl1")).SelectedPage = (DevExpress.XtraWizard.BaseWizardPage)Field(wizard, "wizardPage1");
+                Control layout = ((Control)Field(wizard, "_gclsClInfo")).Controls[0];
+                covered = layout.Controls.OfType<TextEdit>().Where(t => !t.Properties.ReadOnly
+                    && layout.GetChildAtPoint(new System.Drawing.Point(t.Left + t.Width / 2, t.Top + t.Height / 2)) != t).Select(t => t.Name).ToList();
+                wizard.Close();
+            }, f => f.Close());
+
+            Assert.Empty(covered);
+        }
+
+        [Fact]
         public void SignIn_WrongPassword_IsRefused()
         {
             DialogResult result = DialogResult.None;
