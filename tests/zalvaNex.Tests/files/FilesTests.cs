@@ -261,15 +261,15 @@ namespace zalvaNex.Tests.Files
             Assert.True(new ClientUserManagerDoc().CheckLogin(me._UserID, "pw"));
         }
 
-        // D4: "Make A New Payment" opens the licence payment form.
+        // D4: "Make A Web Payment" opens the licence payment form (as the code joins the buttons).
         [Fact]
-        public void PaymentSelect_NewPayment_OpensThePaymentForm()
+        public void PaymentSelect_WebPayment_OpensThePaymentForm()
         {
             List<string> boxes = Ui.Run(() =>
             {
                 ClientPaymentSelect select = new ClientPaymentSelect();
                 select.Show();
-                Ui.Field<DevExpress.XtraEditors.SimpleButton>(select, "btnMobilePayment").PerformClick();
+                Ui.Field<DevExpress.XtraEditors.SimpleButton>(select, "btnEnterPayment").PerformClick();
             });
             Assert.Equal(new[] { "서비스 결제" }, boxes);
         }
@@ -290,25 +290,29 @@ namespace zalvaNex.Tests.Files
             Assert.Single(boxes);
         }
 
-        // D4: the licence payment form orders nothing: no service has a price (the maker's stand-in
-        // prices none), so a payment asked for finds no item and no billing is made.
+        // D4: the licence payment form prices a service from the church's record and orders it; the
+        // billing stays unpaid and the payment history lists it.
         [Fact]
-        public void LicencePayment_OrdersNothing()
+        public void LicencePayment_Order_IsMadeUnpaidAndListed()
         {
             ClientUserManagerDoc user = new ClientUserManagerDoc { _UserID = "pay" + Guid.NewGuid().ToString("N").Substring(0, 6), _UserPassword = "pw" };
             user.Create(ClientDBDoc.ClientName);
-            List<string> boxes = Ui.Run(() =>
+            ClientDBDoc.FinanceAmount = 12000;
+            db.Execute("delete from clientpaymentbilling where clientname = @p0", ClientDBDoc.ClientName);
+            int listed = -1;
+            Ui.Run(() =>
             {
                 ClientPayment pay = new ClientPayment();
                 pay.Show();
                 Ui.Call(pay, "btnAppAdd_Click", pay, EventArgs.Empty);
-                Assert.Equal(0, Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(pay, "gridViewPayment").RowCount);
                 Ui.Call(pay, "btnPayment_Click_new", pay, EventArgs.Empty);
-                pay.Close();
+                ClientPaymentHistory history = new ClientPaymentHistory();
+                history.Show();
+                listed = ((DataTable)Ui.Field<DevExpress.XtraGrid.GridControl>(history, "gridBilling").DataSource).Select("amount = 12000").Length;
+                history.Close();
             });
-            Assert.Equal(2, boxes.Count);
-            Assert.Contains("no price", boxes[0]);
-            Assert.Equal("결제할 품목이 없습니다.", boxes[1]);
+            Assert.Equal(1, listed);
+            Assert.Equal("N", db.Scalar("select status from clientpaymentbilling where clientname = @p0", ClientDBDoc.ClientName));
         }
 
         // D3/D4: client info, the online receipt and the payment history open (their fonts come

@@ -117,32 +117,6 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
-        public void PaymentOrder_IsMadeUnpaidAndListedInTheHistory()
-        {
-            db.Execute("update clientdb set financeamount = 12000");
-            new ClientDBDoc().FindByClientName();
-            ClientUserDoc.UserID = "shell";
-            db.Execute("delete from clientpaymentbilling where clientname = 'ShellChurch'");
-            int listed = -1;
-            RunDialog(() =>
-            {
-                new zalvaNex.Manager.ClientPaymentSelect().ShowDialog();
-                zalvaNex.Manager.ClientPaymentHistory history = new zalvaNex.Manager.ClientPaymentHistory();
-                history.Show();
-                listed = ((System.Data.DataTable)((GridControl)Field(history, "gridBilling")).DataSource).Select("amount = 12000").Length;
-                history.Close();
-            }, f =>
-            {
-                if (f is zalvaNex.Manager.ClientPaymentSelect) Click(f, "btnEnterPayment");
-                else if (f is zalvaNex.Manager.ClientPayment) { Click(f, "btnAppAdd"); Click(f, "btnPayment"); }
-                else Answer(f, DialogResult.OK);
-            });
-
-            Assert.Equal(1, listed);
-            Assert.Equal("N", db.Scalar("select status from clientpaymentbilling where clientname = 'ShellChurch'"));
-        }
-
-        [Fact]
         public void AlimiSettings_AreSaved()
         {
             ClientDBDoc.ClientName = "ShellChurch";
