@@ -306,21 +306,26 @@ namespace zalvaNex.Tests.Members
             });
         }
 
+        // A visit category made in the settings (the category list read again), and today's visit of a new member in it.
+        void VisitOfNewCategory(string category, string name, string birthDate, string subject)
+        {
+            SettingDoc setting = new SettingDoc();
+            setting.SettingName = SettingDoc.SettingName_Visit;
+            setting.SettingValue = category;
+            setting.Create();
+            setting.FindByClientName();
+            VisitDoc visit = new VisitDoc();
+            visit.MemberID = NewMember(name, birthDate).MemberID;
+            visit.Category = category;
+            visit.Subject = subject;
+            visit.Visitdt = DateTime.Today;
+            visit.Create();
+        }
+
         [Fact]
         public void M4_VisitSearchListsTheVisitsOfTheCheckedCategories()
         {
-            SettingDoc category = new SettingDoc();
-            category.SettingName = SettingDoc.SettingName_Visit;
-            category.SettingValue = "구역심방";
-            category.Create();
-            category.FindByClientName();
-            MemberDoc m = NewMember("한방문", "1962-05-05");
-            VisitDoc visit = new VisitDoc();
-            visit.MemberID = m.MemberID;
-            visit.Category = "구역심방";
-            visit.Subject = "봄 구역심방";
-            visit.Visitdt = DateTime.Today;
-            visit.Create();
+            VisitOfNewCategory("구역심방", "한방문", "1962-05-05", "봄 구역심방");
             OnUi(() =>
             {
                 VisitSearch search = new VisitSearch();
@@ -333,17 +338,7 @@ namespace zalvaNex.Tests.Members
         [Fact]
         public void M4_LastVisitsListTheVisitsOfTheCheckedCategoriesOrOfAllWithNoneChecked()
         {
-            SettingDoc category = new SettingDoc();
-            category.SettingName = SettingDoc.SettingName_Visit;
-            category.SettingValue = "새신자심방";
-            category.Create();
-            MemberDoc m = NewMember("최근방문", "1964-06-06");
-            VisitDoc visit = new VisitDoc();
-            visit.MemberID = m.MemberID;
-            visit.Category = "새신자심방";
-            visit.Subject = "첫 심방";
-            visit.Visitdt = DateTime.Today;
-            visit.Create();
+            VisitOfNewCategory("새신자심방", "최근방문", "1964-06-06", "첫 심방");
             OnUi(() =>
             {
                 VisitSearchLast search = new VisitSearchLast();

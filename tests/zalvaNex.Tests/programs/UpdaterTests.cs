@@ -48,15 +48,22 @@ namespace zalvaNex.Tests.Programs
             return published;
         }
 
-        [Fact]
-        public void Update_ReplacesTheLocalFileWhenTheServerHasANewerOne()
+        // An older local copy of the published file, in a folder of its own; removed again by the caller.
+        static string OldCopy(string published, out string dir)
         {
-            string published = Publish("new version");
-            string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
+            dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string local = Path.Combine(dir, Path.GetFileName(published));
             File.WriteAllText(local, "old version");
             File.SetLastWriteTime(local, DateTime.Now.AddDays(-3));
+            return local;
+        }
+
+        [Fact]
+        public void Update_ReplacesTheLocalFileWhenTheServerHasANewerOne()
+        {
+            string published = Publish("new version");
+            string local = OldCopy(published, out string dir);
             try
             {
                 Update(dir);
@@ -77,11 +84,7 @@ namespace zalvaNex.Tests.Programs
             string testDir = Path.GetDirectoryName(typeof(frmUpdate).Assembly.Location);
             Process main = Process.Start(new ProcessStartInfo("mono", "zalvaNex.exe") { WorkingDirectory = testDir, UseShellExecute = false });
             string published = Publish("new version");
-            string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string local = Path.Combine(dir, Path.GetFileName(published));
-            File.WriteAllText(local, "old version");
-            File.SetLastWriteTime(local, DateTime.Now.AddDays(-3));
+            string local = OldCopy(published, out string dir);
             try
             {
                 List<string> boxes = Update(dir, Path.Combine(testDir, "zalvaNex.exe"));
