@@ -653,8 +653,10 @@ namespace DevExpress.XtraEditors
 
         void Bind()
         {
+            if (rows is IBindingList old) old.ListChanged -= RowsChanged;
             boundSource = LookUpProperties.DataSource;
             rows = LookUpProperties.Rows();
+            if (rows is IBindingList list) list.ListChanged += RowsChanged;
             updating = true;
             try
             {
@@ -667,6 +669,8 @@ namespace DevExpress.XtraEditors
             finally { updating = false; }
         }
 
+        // rows added to or taken from the bound table show in the list, as the suite's look-up does
+        void RowsChanged(object sender, ListChangedEventArgs e) { Bind(); }
         protected override void OnPropertiesChanged() { Bind(); }
         protected override void OnCreateControl() { Bind(); base.OnCreateControl(); }
 
@@ -954,6 +958,7 @@ namespace DevExpress.XtraEditors
 
         void MakeButtons()
         {
+            selectedIndex = Properties.Items.GetItemIndexByValue(editValue);
             Editor.Controls.Clear();
             for (int i = 0; i < Properties.Items.Count; i++)
             {

@@ -290,8 +290,8 @@ namespace zalvaNex.Tests.Files
             Assert.Single(boxes);
         }
 
-        // D4: the licence payment form prices a service from the church's record and orders it; the
-        // billing stays unpaid and the payment history lists it.
+        // D4: the licence payment form prices a service from the church's record and orders it by
+        // 계좌이체 (ticked as the form opens); the billing stays unpaid and the payment history lists it.
         [Fact]
         public void LicencePayment_Order_IsMadeUnpaidAndListed()
         {
@@ -313,6 +313,7 @@ namespace zalvaNex.Tests.Files
             });
             Assert.Equal(1, listed);
             Assert.Equal("N", db.Scalar("select status from clientpaymentbilling where clientname = @p0", ClientDBDoc.ClientName));
+            Assert.Equal("계좌이체", db.Scalar("select paymentmethod from clientpaymentbilling where clientname = @p0", ClientDBDoc.ClientName));
         }
 
         // D3/D4: client info, the online receipt and the payment history open (their fonts come

@@ -110,7 +110,6 @@ namespace zalvaNex.Tests.Members
             family.AddrCity = "Busan";
             family.Create();
             MemberDoc m = NewMember("이사간", "1975-04-04");
-            m.UpdateFieldString("FamilyInfoID", family.FamilyInfoID.ToString(), m.MemberID.ToString());
             bool emptyTried = false;
             List<string> boxes = OnUi(() =>
             {
@@ -121,6 +120,13 @@ namespace zalvaNex.Tests.Members
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["Remark"].ToString() == "부산으로 이사" && r["Name"].ToString() == "이사간");
             }, f =>
             {
+                if (f is zalvaNex.Member.Common.MemberSearch)
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewMembers");
+                    view.FocusedRowHandle = view.LocateByValue(MemberDoc.FieldName_MemberID, m.MemberID);
+                    Call(f, "btnOK_Click");
+                    return true;
+                }
                 if (!(f is FamilyChangesDlg)) return false;
                 if (!emptyTried)
                 {
@@ -130,9 +136,14 @@ namespace zalvaNex.Tests.Members
                 }
                 if (f.DialogResult == DialogResult.None && Application.OpenForms.Cast<Form>().Count(o => o.Modal) == 1)
                 {
-                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "memberLookUpEdit").EditValue = m.MemberID;
-                    Field<DevExpress.XtraEditors.TextEdit>(f, "commentTextEdit").Text = "부산으로 이사";
-                    Call(f, "okButton_Click");
+                    // the member, not of the household, is found with the dialog's search button
+                    if (Field<DevExpress.XtraEditors.LookUpEdit>(f, "memberLookUpEdit").EditValue == null)
+                        f.BeginInvoke((Action)(() => Call(f, "searchMemberButton_Click")));
+                    else
+                    {
+                        Field<DevExpress.XtraEditors.TextEdit>(f, "commentTextEdit").Text = "부산으로 이사";
+                        Call(f, "okButton_Click");
+                    }
                 }
                 return true;
             });
