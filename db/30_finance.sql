@@ -184,6 +184,7 @@ create table if not exists budget_expense_slip (
     office text not null default '',
     bank text not null default '',
     manager_name text not null default '',
+    office_manager text generated always as (manager_name) stored,
     bank_member text not null default '',
     bank_member_identity_number text not null default '',
     office_phone text not null default '',
@@ -217,6 +218,17 @@ create table if not exists budget_expense (
     up_user_id text not null default '',
     deleted integer not null default 0
 );
+
+-- ExpenseDoc writes the payee into the expense row, while FindByOffice (지출 전표's office box) reads
+-- it from the slip row: it is put on the slip as the expense row is written or changed.
+create or replace function expense_to_slip() returns trigger language plpgsql as $$
+begin
+    update budget_expense_slip set office = new.office, manager_name = new.office_manager, office_phone = new.office_phone,
+        bank = new.bank, bank_member = new.bank_member, bank_number = new.bank_number where slip_id = new.slip_id;
+    return new;
+end $$;
+drop trigger if exists expense_to_slip on budget_expense;
+create trigger expense_to_slip after insert or update on budget_expense for each row execute function expense_to_slip();
 
 -- Expense templates (ExpenseTemplateDoc): template slip rows and their expense rows.
 create table if not exists slipsub (

@@ -187,6 +187,33 @@ namespace zalvaNex.Tests.Finance
                 + " join budget_expense e on e.slip_id = s.slip_id where s.slipdate = @p0 and s.account_id = @p1", day, db.ExpenseMok));
         }
 
+        // F1 지출 전표: the office saved with a slip's payee fills that payee in a new slip.
+        [Fact]
+        public void ExpenseSlip_OfficeFillsItsPayeeInANewSlip()
+        {
+            string[] boxes = { "remarkEdit", "accountEdit", "filterEdit", "searchEdit", "codeEdit", "nameEdit" };
+            string[] typed = { "f4Water", "김담당", "02-123-4567", "국민", "김예금", "123-45-678" }, filled = null;
+            Assert.Empty(OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                SlipOutput form = Open<SlipOutput>(main, "ConfirmFinanceOut");
+                form.LoadData(new DateTime(FinanceFixture.Year, 9, 2).ToString("yyyy-MM-dd"));
+                TextEdit account = Field<TextEdit>(form, "valueEdit");
+                account.Text = "비품";
+                Call(form, "OnAccountKeyDown", account, new PreviewKeyDownEventArgs(Keys.F2));
+                for (int i = 0; i < boxes.Length; i++)
+                    Field<TextEdit>(form, boxes[i]).Text = typed[i];
+                Field<SpinEdit>(form, "amountSpin").Value = 12m;
+                Call(form, "OnSaveClick", null, null);
+                Call(form, "OnNewClick", null, null);
+                Field<TextEdit>(form, "remarkEdit").Text = "f4Water";
+                Call(form, "OnOfficeKeyDown", Field<TextEdit>(form, "remarkEdit"), new PreviewKeyDownEventArgs(Keys.Tab));
+                filled = boxes.Select(b => Field<TextEdit>(form, b).Text).ToArray();
+                main.Dispose();
+            }));
+            Assert.Equal(typed, filled);
+        }
+
         // F1 지출 양식: a template saved on an expense account is listed again for its budget year; one
         // saved with no account chosen is refused.
         [Fact]
