@@ -48,6 +48,8 @@ namespace zalvaNex
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
+            foreach (string field in new string[] { "MemberName", "Gender", "BirthDate", "MobilePhone", "EntryDate" })
+                this.gridView1.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = field, Visible = true });
             this.Controls.Add(this.gridControl1);
             this.Name = "WorkNewMember";
             this.ResumeLayout(false);

@@ -48,6 +48,21 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M3_NewMembersOfTheHomePageShowTheirNamesReadably()
+        {
+            NewMember("새가족", "1990-05-05");
+            OnUi(() =>
+            {
+                WorkNewMember panel = new WorkNewMember { Width = 800 };
+                panel.LoadData();
+                DataGridView grid = Field<DevExpress.XtraGrid.GridControl>(panel, "gridControl1").Controls.OfType<DataGridView>().Single();
+                DataGridViewColumn name = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName.Equals("MemberName", StringComparison.OrdinalIgnoreCase));
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells[name.Index].Value.ToString() == "새가족");
+                Assert.True(name.Width >= TextRenderer.MeasureText("새가족", grid.Font).Width);
+            });
+        }
+
+        [Fact]
         public void M6_ScheduleAddedInTheCalendarIsSavedAndShownAgain()
         {
             // the signed-in user, whose client the item belongs to
