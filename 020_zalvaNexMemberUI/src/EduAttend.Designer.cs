@@ -137,7 +137,7 @@ namespace zalvaNex.Member.UI
             this.Controls.Add(this.pathLabel);
             this.Controls.Add(this.topDock);
             this.topDock.Dock = DockStyle.Top;
-            this.Size = new System.Drawing.Size(800, 500);
+            this.Size = System.Drawing.Size.Empty; // no size of its own: the course list docks it by a hidden value
             this.Load += new EventHandler(this.RestoreLayoutAndLoad);
         }
 

@@ -716,9 +716,8 @@ namespace DevExpress.XtraEditors
                 SetEditValue(Picker.Value.Date, true);
             };
             Picker.CloseUp += (s, e) => RaiseClosed();
-            // an empty editor shows the picker's parts while it has the focus, so a date can be typed in
-            Picker.Enter += (s, e) => { if (editValue == null) Picker.Format = DateTimePickerFormat.Short; };
-            Picker.Leave += (s, e) => { if (editValue == null) ShowValueCore(); };
+            // a click on an empty editor gives it the picker's date, which it then shows, so a date can be typed into its parts
+            Picker.MouseDown += (s, e) => { if (editValue == null) SetEditValue(Picker.Value.Date, true); };
         }
 
         protected override void OnEditorTextChanged() { }

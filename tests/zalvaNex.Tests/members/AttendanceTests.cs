@@ -137,6 +137,42 @@ namespace zalvaNex.Tests.Members
             Assert.Equal(0L, db.Scalar("select count(*) from teduattendchk where eduid = @p0 and memberid = @p1 and chk = 1", edu.ID, absent.MemberID));
         }
 
+        // M8: the course attendance panel, which the course list docks by a hidden value, fills its tab, so the
+        // certificate panel at its foot shows; a click on its empty date box takes the date it shows and makes that day's rows
+        [Fact]
+        public void M8_CourseAttendanceFillsItsTabAndAClickOnItsDateBoxMakesThatDaysRows()
+        {
+            EduDoc edu = new EduDoc();
+            edu.ID = Convert.ToInt32(db.Scalar("insert into edu (clientname, name, startdt) values (@p0, '세례반', '2024-03-01') returning id", ClientDBDoc.ClientName));
+            edu.FindByID();
+            MemberDoc m = NewMember("세례자", "1994-04-04");
+            Member2EduDoc m2e = new Member2EduDoc();
+            m2e.EduID = edu.ID;
+            m2e.Create(new int[] { m.MemberID });
+            System.Drawing.Rectangle tab = System.Drawing.Rectangle.Empty, panel = tab;
+            object date = null;
+            List<string> boxes = OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.setEduDoc = edu;
+                list.Show();
+                EduAttend attend = Field<EduAttend>(list, "eduAttend");
+                tab = attend.Parent.ClientRectangle;
+                panel = attend.Bounds;
+                Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+                var box = all(attend).OfType<System.Windows.Forms.DateTimePicker>().First(p => p.Parent != Field<DevExpress.XtraEditors.DateEdit>(attend, "certDateEdit"));
+                typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 5, 5, 0) });
+                date = Field<DevExpress.XtraBars.BarEditItem>(attend, "chkDateItem").EditValue;
+                list.Close();
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(tab, panel);
+            Assert.Equal(DateTime.Today, date);
+            Assert.Equal(1L, db.Scalar("select count(*) from teduattendchk where eduid = @p0 and memberid = @p1 and chkdate = @p2", edu.ID, m.MemberID, DateTime.Today));
+        }
+
         [Fact]
         public void M8_AllFinishedMarkedInTheCourseListIsSavedAndShownAgain()
         {
