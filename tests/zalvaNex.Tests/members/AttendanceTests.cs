@@ -100,17 +100,24 @@ namespace zalvaNex.Tests.Members
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Assert.Single(days.Rows.Cast<DataRow>())["ChkDate"]));
         }
 
+        // a course of the church with the given members in it
+        EduDoc Course(string name, params MemberDoc[] members)
+        {
+            EduDoc edu = new EduDoc();
+            edu.ID = Convert.ToInt32(db.Scalar("insert into edu (clientname, name, startdt) values (@p0, @p1, '2024-03-01') returning id", ClientDBDoc.ClientName, name));
+            edu.FindByID();
+            Member2EduDoc m2e = new Member2EduDoc();
+            m2e.EduID = edu.ID;
+            m2e.Create(members.Select(m => m.MemberID).ToArray());
+            return edu;
+        }
+
         [Fact]
         public void M8_CourseAbsenceEnteredInTheCourseListIsSavedAndShownAgain()
         {
-            EduDoc edu = new EduDoc();
-            edu.ID = Convert.ToInt32(db.Scalar("insert into edu (clientname, name, startdt) values (@p0, '새가족반', '2024-03-01') returning id", ClientDBDoc.ClientName));
-            edu.FindByID();
             MemberDoc present = NewMember("참석자", "1991-01-01");
             MemberDoc absent = NewMember("결석자", "1992-02-02");
-            Member2EduDoc m2e = new Member2EduDoc();
-            m2e.EduID = edu.ID;
-            m2e.Create(new int[] { present.MemberID, absent.MemberID });
+            EduDoc edu = Course("새가족반", present, absent);
             List<int> listed = null;
             List<object> dates = null;
             string rate = null;
@@ -142,13 +149,8 @@ namespace zalvaNex.Tests.Members
         [Fact]
         public void M8_CourseAttendanceFillsItsTabAndAClickOnItsDateBoxMakesThatDaysRows()
         {
-            EduDoc edu = new EduDoc();
-            edu.ID = Convert.ToInt32(db.Scalar("insert into edu (clientname, name, startdt) values (@p0, '세례반', '2024-03-01') returning id", ClientDBDoc.ClientName));
-            edu.FindByID();
             MemberDoc m = NewMember("세례자", "1994-04-04");
-            Member2EduDoc m2e = new Member2EduDoc();
-            m2e.EduID = edu.ID;
-            m2e.Create(new int[] { m.MemberID });
+            EduDoc edu = Course("세례반", m);
             System.Drawing.Rectangle tab = System.Drawing.Rectangle.Empty, panel = tab;
             object date = null;
             List<string> boxes = OnUi(() =>
@@ -176,13 +178,8 @@ namespace zalvaNex.Tests.Members
         [Fact]
         public void M8_AllFinishedMarkedInTheCourseListIsSavedAndShownAgain()
         {
-            EduDoc edu = new EduDoc();
-            edu.ID = Convert.ToInt32(db.Scalar("insert into edu (clientname, name, startdt) values (@p0, '제자반', '2024-03-01') returning id", ClientDBDoc.ClientName));
-            edu.FindByID();
             MemberDoc m = NewMember("수료자", "1993-03-03");
-            Member2EduDoc m2e = new Member2EduDoc();
-            m2e.EduID = edu.ID;
-            m2e.Create(new int[] { m.MemberID });
+            EduDoc edu = Course("제자반", m);
             List<DataRow> shown = null;
             List<string> boxes = OnUi(() =>
             {
