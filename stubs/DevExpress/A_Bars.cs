@@ -103,6 +103,8 @@ namespace DevExpress.XtraBars
             foreach (var l in links)
             {
                 if (l.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
+                // a menu item's default is never to overflow: on a bar, the links that don't fit go to its chevron's menu
+                if (owner is Bar && l.ToolStripItem is ToolStripMenuItem) l.ToolStripItem.Overflow = ToolStripItemOverflow.AsNeeded;
                 target.Add(l.ToolStripItem);
             }
         }
@@ -481,6 +483,8 @@ namespace DevExpress.XtraBars
             if (Manager != null && Manager.MainMenu == this) strip = new MenuStrip();
             else if (Manager != null && Manager.StatusBar == this) strip = new StatusStrip();
             else strip = new ToolStrip();
+            // the chevron's menu lists the links that don't fit one under another (its flow would put short ones side by side)
+            ((FlowLayoutSettings)strip.OverflowButton.DropDown.LayoutSettings).FlowDirection = FlowDirection.TopDown;
             strip.Dock = System.Windows.Forms.DockStyle.Fill;
             strip.GripStyle = ToolStripGripStyle.Hidden;
             strip.Name = BarName;

@@ -582,6 +582,9 @@ namespace DevExpress.XtraEditors
             finally { updating = false; }
         }
 
+        // a text set is a value set: a text that is no item leaves no item selected, so a later pick of the item that was is a change
+        public override string Text { get { return base.Text; } set { EditValue = value; } }
+
         protected override void OnEditorTextChanged()
         {
             if (Combo.SelectedIndex >= 0 && Equals(Combo.SelectedItem?.ToString(), Combo.Text)) { OnTextChanged(EventArgs.Empty); return; }
@@ -706,10 +709,11 @@ namespace DevExpress.XtraEditors
     public class DateEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateProperties() { return new RepositoryItemDateEdit(); }
-        protected override Control CreateEditor() { return new DateTimePicker { Format = DateTimePickerFormat.Short }; }
+        // always a custom format: a change of Format makes the picker's window anew, and the click and focus in it are lost
+        protected override Control CreateEditor() { return new DatePicker { Format = DateTimePickerFormat.Custom }; }
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
         protected override bool ShowsButton(EditorButton b) { return b.Visible && b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown; }
-        DateTimePicker Picker { get { return (DateTimePicker)Editor; } }
+        DatePicker Picker { get { return (DatePicker)Editor; } }
 
         public DateEdit()
         {
@@ -720,8 +724,14 @@ namespace DevExpress.XtraEditors
                 SetEditValue(Picker.Value.Date, true);
             };
             Picker.CloseUp += (s, e) => RaiseClosed();
-            // a click on an empty editor gives it the picker's date, which it then shows, so a date can be typed into its parts
-            Picker.MouseDown += (s, e) => { if (editValue == null) SetEditValue(Picker.Value.Date, true); };
+            // a click on an empty editor gives it today's date, shown before the click picks the part under the mouse, so a date can be typed into it
+            Picker.BeforeMouseDown = () => { if (editValue == null) { SetEditValue(DateTime.Today, true); Picker.Refresh(); } };
+        }
+
+        class DatePicker : DateTimePicker
+        {
+            internal Action BeforeMouseDown;
+            protected override void OnMouseDown(MouseEventArgs e) { BeforeMouseDown?.Invoke(); base.OnMouseDown(e); }
         }
 
         protected override void OnEditorTextChanged() { }
@@ -730,15 +740,12 @@ namespace DevExpress.XtraEditors
         {
             if (editValue is DateTime d)
             {
-                Picker.Format = DateTimePickerFormat.Short;
+                Picker.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
                 if (d < Picker.MinDate) d = Picker.MinDate; else if (d > Picker.MaxDate) d = Picker.MaxDate;
                 Picker.Value = d;
             }
-            else
-            {
-                Picker.Format = DateTimePickerFormat.Custom;
-                Picker.CustomFormat = " ";
-            }
+            else Picker.CustomFormat = " ";
+            Picker.Invalidate(); // a new custom format alone is not drawn
         }
 
         public override object EditValue

@@ -176,6 +176,22 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M8_TheAttendanceBarsLinksThatDontFitTheTabAreInItsChevronsMenu()
+        {
+            List<System.Windows.Forms.ToolStripItemPlacement> places = null;
+            OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.Show();
+                var bar = Field<DevExpress.XtraBars.Bar>(Field<EduAttend>(list, "eduAttend"), "mainBar");
+                places = bar.ItemLinks.Select(l => l.ToolStripItem.Placement).ToList();
+                list.Close();
+            });
+            Assert.Contains(System.Windows.Forms.ToolStripItemPlacement.Overflow, places);
+            Assert.DoesNotContain(System.Windows.Forms.ToolStripItemPlacement.None, places);
+        }
+
+        [Fact]
         public void M8_AllFinishedMarkedInTheCourseListIsSavedAndShownAgain()
         {
             MemberDoc m = NewMember("수료자", "1993-03-03");

@@ -95,6 +95,42 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M1_ANewMemberAfterOneWithABirthDateAndAGenderTakesTodayOnAClickAndTheFirstGenderPicked()
+        {
+            SettingDoc setting = new SettingDoc();
+            setting.SettingName = SettingDoc.SettingName_Gender;
+            setting.SettingValue = "남";
+            setting.Create();
+            setting.FindByClientName();
+            MemberDoc m = NewMember("문지난", "1975-03-15");
+            m.Gender = setting.SettingValues(SettingDoc.SettingName_Gender)[0]["SettingValue"].ToString();
+            m.Update();
+            object clicked = null, typed = null;
+            string gender = null;
+            List<string> boxes = OnUi(() =>
+            {
+                MemberForm form = new MemberForm();
+                form.LoadData(m.MemberID);
+                form.NewMember();
+                form.Show();
+                DevExpress.XtraEditors.DateEdit birth = Field<DevExpress.XtraEditors.DateEdit>(form, "birthDateEdit2");
+                DateTimePicker picker = birth.Controls.OfType<DateTimePicker>().Single();
+                Call(picker, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                clicked = birth.EditValue;
+                Call(picker, "OnKeyPress", new KeyPressEventArgs('0'));
+                Call(picker, "OnKeyPress", new KeyPressEventArgs('7'));
+                typed = birth.EditValue;
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "genderBox").Controls.OfType<ComboBox>().Single().SelectedIndex = 0;
+                gender = form.memberDoc.Gender;
+                form.Close();
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(DateTime.Today, clicked);
+            Assert.Equal(new DateTime(DateTime.Today.Year, 7, DateTime.Today.Day), typed);
+            Assert.Equal(m.Gender, gender);
+        }
+
+        [Fact]
         public void M10_MemberCardsOfTheMemberFormOpenInTheReportWindow()
         {
             MemberDoc m = NewMember("윤보고", "1979-11-11");
