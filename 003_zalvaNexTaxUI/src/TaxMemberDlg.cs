@@ -78,23 +78,24 @@ namespace zalvaNex.Tax.UI
 				// that, because DateTime always holds some date.
 				System.Nullable<System.DateTime> _defaultDateTime = null;
 				
-				// Dates that Utils.IsDate rejects, an empty string among them, are shown as a
-				// blank editor and not as an error.
-				if (Utils.IsDate(taxMemberDoc.InDate) == false)
+				// Dates are stored as "yyyyMMdd" text (see the save). Any other text, an empty
+				// string among them, is shown as a blank editor and not as an error.
+				DateTime inDate, outDate;
+				if (DateTime.TryParseExact(taxMemberDoc.InDate, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out inDate) == false)
 				{
 					tbInDate.EditValue = _defaultDateTime;
 				}
 				else
 				{
-					tbInDate.DateTime = Convert.ToDateTime(taxMemberDoc.InDate);
+					tbInDate.DateTime = inDate;
 				}
-				if (Utils.IsDate(taxMemberDoc.OutDate) == false)
+				if (DateTime.TryParseExact(taxMemberDoc.OutDate, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out outDate) == false)
 				{
 					tbOutDate.EditValue = _defaultDateTime;
 				}
 				else
 				{
-					tbOutDate.DateTime = Convert.ToDateTime(taxMemberDoc.OutDate);
+					tbOutDate.DateTime = outDate;
 				}
 				ckbResign.Checked = taxMemberDoc.IsResign;
 			}

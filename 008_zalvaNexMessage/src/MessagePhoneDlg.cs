@@ -46,12 +46,10 @@ namespace zalvaNex.Message
                 try
                 {
                     String pValue = value;
-                    char[] ch = new char[1];
-                    ch[0] = (char)30;
 
-                    // The incoming value must hold exactly three parts separated by char 30. Any
-                    // other count leaves every field untouched.
-                    String[] LabelText = pValue.Split(ch);
+                    // The incoming value must hold exactly three parts separated by " - ", as the
+                    // getter joins them. Any other count leaves every field untouched.
+                    String[] LabelText = pValue.Split(new String[] { " - " }, StringSplitOptions.None);
                     if (LabelText.Length == 3)
                     {
                         prefixComboBoxEdit.Text = LabelText[0];
@@ -70,8 +68,7 @@ namespace zalvaNex.Message
 			}
 			get
 			{
-                // The result joins the parts with " - ", for example "0935 - 123 - 4567", not with
-                // char 30.
+                // The result joins the parts with " - ", for example "0935 - 123 - 4567".
                 String[] ss = new String[5];
                 ss[0] = prefixComboBoxEdit.Text;
                 ss[1] = " - ";

@@ -528,13 +528,14 @@ namespace zalvaNex.Tests.Finance
         }
 
         // F5 원천징수: a tax member's pay months are on their withholding receipt; a tax member saved with no
-        // member chosen is refused.
+        // member chosen is refused; a reopened tax member keeps its start date when saved again.
         [Fact]
         public void TaxMembersPay_IsOnTheirWithholdingReceipt()
         {
             TaxMemberDoc member = new TaxMemberDoc();
             member.MemberId = 51;
             member.Comment = "";
+            member.InDate = FinanceFixture.Year + "0305";
             int taxMemberId = member.Create();
             TaxDoc pay = new TaxDoc();
             pay.TaxMemberId = taxMemberId;
@@ -558,10 +559,19 @@ namespace zalvaNex.Tests.Finance
                 dlg.Show();
                 Click(dlg, "btnOK");
                 dlg.Close();
+                dlg = new TaxMemberDlg();
+                dlg.LoadData(taxMemberId);
+                dlg.Show();
+                Click(dlg, "btnOK");
+                dlg.Close();
                 main.Dispose();
             });
             Assert.Equal(new[] { "성도명을 선택해주세요." }, boxes.Distinct());
             Assert.Equal(2100m, Convert.ToDecimal(receipt.Rows.Cast<DataRow>().Single()["money06"]));
+            member = new TaxMemberDoc();
+            member.TaxMemberId = taxMemberId;
+            member.FindByID();
+            Assert.Equal(FinanceFixture.Year + "0305", member.InDate);
         }
     }
 }

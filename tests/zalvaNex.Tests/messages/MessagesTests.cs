@@ -251,10 +251,11 @@ namespace zalvaNex.Tests.Messages
         }
 
         [Fact]
-        public void G2_SenderNumberIsRegisteredThroughItsDialogAndOpensTheSendScreen()
+        public void G2_SenderNumberIsRegisteredAndEditedThroughItsDialogAndOpensTheSendScreen()
         {
             db.SignIn("church-g2p");
             int tries = 0;
+            bool editing = false;
             List<string> boxes = zalvaNex.Tests.Members.MemberScreenHelpers.OnUi(() =>
             {
                 // 발신 번호 → add: the dialog's first OK is pressed without the consent box, the second with it.
@@ -264,11 +265,26 @@ namespace zalvaNex.Tests.Messages
                 DevExpress.XtraGrid.Views.Grid.GridView v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
                 Assert.Equal(1, v.RowCount);
                 Assert.Equal("0935 - 123 - 123456789", v.GetDataRow(0)["ReturnPhone"]);
+                // 수정 opens the dialog with the saved number's parts; only the middle part is changed.
+                editing = true;
+                Field<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItemEdit").PerformClick();
+                Assert.Equal("0935 - 456 - 123456789", v.GetDataRow(0)["ReturnPhone"]);
                 f.Close();
             }, dlg =>
             {
                 MessagePhoneDlg d = dlg as MessagePhoneDlg;
                 if (d == null) return false;
+                if (editing)
+                {
+                    editing = false;
+                    Field<DevExpress.XtraEditors.TextEdit>(d, "middleTextEdit").Text = "456";
+                    d.BeginInvoke((Action)(() =>
+                    {
+                        Field<DevExpress.XtraEditors.SimpleButton>(d, "okButton").PerformClick();
+                        if (d.Visible) d.Close();
+                    }));
+                    return true;
+                }
                 Field<DevExpress.XtraEditors.ComboBoxEdit>(d, "prefixComboBoxEdit").SelectedIndex = 0;
                 Field<DevExpress.XtraEditors.TextEdit>(d, "middleTextEdit").Text = "123";
                 Field<DevExpress.XtraEditors.TextEdit>(d, "phoneTextEdit").Text = "123456789";
@@ -278,14 +294,14 @@ namespace zalvaNex.Tests.Messages
                 d.BeginInvoke((Action)Field<DevExpress.XtraEditors.SimpleButton>(d, "okButton").PerformClick);
                 return true;
             });
-            Assert.Equal(new[] { "請先勾選已同意", "저장되었습니다." }, boxes.ToArray());
+            Assert.Equal(new[] { "請先勾選已同意", "저장되었습니다.", "수정되었습니다." }, boxes.ToArray());
             // The send screen no longer closes: it offers the registered number as the sender.
             Ui.Run(b =>
             {
                 MessageSend f = new MessageSend();
                 f.Show();
                 Assert.True(f.Visible);
-                Assert.Equal("0935 - 123 - 123456789", Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "mobilePhoneCombo").Text);
+                Assert.Equal("0935 - 456 - 123456789", Field<DevExpress.XtraEditors.ComboBoxEdit>(f, "mobilePhoneCombo").Text);
                 f.Close();
             });
         }
