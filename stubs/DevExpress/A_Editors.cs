@@ -736,6 +736,13 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditorTextChanged() { }
 
+        // Ctrl+Delete or Ctrl+0 empties the editor, as the suite's does, before the screen's own KeyDown handlers read it
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if ((e.KeyData == (Keys.Control | Keys.Delete) || e.KeyData == (Keys.Control | Keys.D0)) && !Properties.ReadOnly) EditValue = null;
+            base.OnKeyDown(e);
+        }
+
         protected override void ShowValueCore()
         {
             if (editValue is DateTime d)

@@ -131,6 +131,27 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M1_CtrlDeleteAndCtrl0EmptyAFilledDateBoxAndTheMemberIsSavedWithNoDate()
+        {
+            MemberDoc m = NewMember("하지움", "1977-04-04");
+            m.DutyDate = "2010-05-01";
+            m.Update();
+            List<string> boxes = OnUi(() =>
+            {
+                MemberForm form = new MemberForm();
+                form.LoadData(m.MemberID);
+                form.Show();
+                Call(Field<DevExpress.XtraEditors.DateEdit>(form, "dutyDateEdit").Controls.OfType<DateTimePicker>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete));
+                Call(Field<DevExpress.XtraEditors.DateEdit>(form, "birthDateEdit2").Controls.OfType<DateTimePicker>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.D0));
+                Field<DevExpress.XtraBars.BarButtonItem>(form, "editBarItem").PerformClick();
+                form.Close();
+            });
+            Assert.Empty(boxes);
+            Assert.Equal("", db.Scalar("select dutydate from b003_member where memberid = @p0", m.MemberID));
+            Assert.Equal("", db.Scalar("select birthdate from b003_member where memberid = @p0", m.MemberID));
+        }
+
+        [Fact]
         public void M10_MemberCardsOfTheMemberFormOpenInTheReportWindow()
         {
             MemberDoc m = NewMember("윤보고", "1979-11-11");
