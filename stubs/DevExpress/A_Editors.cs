@@ -487,12 +487,13 @@ namespace DevExpress.XtraEditors
                 {
                     Dock = b.IsLeft ? DockStyle.Left : DockStyle.Right,
                     Width = b.Width > 0 ? b.Width : 20,
-                    Text = !string.IsNullOrEmpty(b.Caption) ? b.Caption : ButtonText(b.Kind),
+                    // (as in the suite, a caption shows only on a Glyph button)
+                    Text = b.Kind == ButtonPredefines.Glyph ? b.Caption : ButtonText(b.Kind),
                     Image = b.Image, Enabled = b.Enabled, Tag = b, TabStop = false,
                     // (a caption in the editor's usual 20 pixels shows only in a smaller font)
                     Font = new Font(Font.FontFamily, 7f),
                 };
-                if (!string.IsNullOrEmpty(b.Caption)) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(b.Caption, Font).Width + 8);
+                if (b.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(b.Caption)) btn.Width = Math.Max(btn.Width, TextRenderer.MeasureText(b.Caption, Font).Width + 8);
                 btn.Click += (s, e) => PerformClick(b);
                 Controls.Add(btn);
                 btn.BringToFront();

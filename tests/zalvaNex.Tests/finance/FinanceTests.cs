@@ -562,6 +562,8 @@ namespace zalvaNex.Tests.Finance
                 dlg = new TaxMemberDlg();
                 dlg.LoadData(taxMemberId);
                 dlg.Show();
+                // The member's name shows: its box is not covered by the search button's caption.
+                Assert.False(Field<ButtonEdit>(dlg, "btnMember").GetChildAtPoint(new System.Drawing.Point(10, 10)) is Button);
                 Click(dlg, "btnOK");
                 dlg.Close();
                 main.Dispose();
