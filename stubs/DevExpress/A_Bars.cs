@@ -490,6 +490,9 @@ namespace DevExpress.XtraBars
             strip.Name = BarName;
             strip.Text = Text;
             strip.Visible = visible;
+            // Mono keeps a strip whose drop-down Escape closed as the keyboard's menu, so the next click or key after
+            // its window is gone goes to a disposed strip: the strip leaves that mode with its window
+            strip.HandleDestroyed += (s, e) => typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(s, false, null);
             ItemLinks.Rebuild();
             return strip;
         }

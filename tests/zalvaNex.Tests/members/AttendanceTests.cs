@@ -214,5 +214,27 @@ namespace zalvaNex.Tests.Members
             Assert.All(shown, r => Assert.True(Convert.ToBoolean(r["IsFinished"])));
             Assert.Equal(1L, db.Scalar("select count(*) from 컨테이너.전도인table where eduid = @p0 and memberid = @p1 and isfinished = 1", edu.ID, m.MemberID));
         }
+
+        // the attendance bar's chevron menu closed by Escape, then its window closed: a click that follows is no error
+        [Fact]
+        public void M8_AClickAfterTheChevronsMenuWasLeftByEscapeAndItsWindowClosedIsNoError()
+        {
+            OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.Show();
+                var drop = Field<DevExpress.XtraBars.Bar>(Field<EduAttend>(list, "eduAttend"), "mainBar").ItemLinks.First().ToolStripItem.Owner.OverflowButton;
+                drop.ShowDropDown();
+                var esc = System.Windows.Forms.Message.Create(drop.DropDown.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+                drop.DropDown.PreProcessMessage(ref esc);
+                list.Close();
+                // a click posted to a dialog's message loop
+                var probe = new System.Windows.Forms.Form();
+                var msg = typeof(System.Windows.Forms.Control).Assembly.GetType("System.Windows.Forms.Msg");
+                var post = typeof(System.Windows.Forms.Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+                probe.Shown += (s, e) => { post.Invoke(null, new object[] { probe.Handle, Enum.ToObject(msg, 0x201), IntPtr.Zero, IntPtr.Zero }); probe.BeginInvoke(new Action(probe.Close)); };
+                probe.ShowDialog();
+            });
+        }
     }
 }
