@@ -505,6 +505,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int focused = GridControl.InvalidRowHandle;
         readonly SortedSet<int> selected = new SortedSet<int>();
         bool syncing;
+        bool unselected; // the code unselected every row: the focused row counts as selected again once the focus moves or the rows change
         GridColumn focusedColumn;
 
         public ColumnView()
@@ -559,6 +560,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns) PopulateColumns();
             ApplySort();
             selected.Clear();
+            unselected = false;
             int prev = focused;
             focused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
             SyncGrid();
@@ -876,6 +878,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void AfterRowsChanged()
         {
             selected.Clear();
+            unselected = false;
             int prev = focused;
             if (focused >= RowCount) focused = RowCount - 1;
             if (RowCount == 0) focused = GridControl.InvalidRowHandle;
@@ -909,6 +912,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (value == focused) return;
             int prev = focused;
             focused = value;
+            unselected = false;
             if (moveGrid && GridControl != null && GridControl.MainView == this)
             {
                 DataGridView dgv = GridControl.Grid;
@@ -931,7 +935,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int[] GetSelectedRows()
         {
             if (!OptionsSelection.MultiSelect) return IsValidRowHandle(focused) ? new[] { focused } : new int[0];
-            if (selected.Count == 0 && IsValidRowHandle(focused)) return new[] { focused };
+            if (selected.Count == 0 && !unselected && IsValidRowHandle(focused)) return new[] { focused };
             return selected.Where(IsValidRowHandle).ToArray();
         }
         public void SelectRow(int rowHandle)
@@ -943,8 +947,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void UnselectRow(int rowHandle)
         {
-            if (selected.Count == 0 && IsValidRowHandle(focused)) selected.Add(focused);
+            if (selected.Count == 0 && !unselected && IsValidRowHandle(focused)) selected.Add(focused);
             selected.Remove(rowHandle);
+            unselected = selected.Count == 0;
             SyncSelection();
         }
         public void SelectAll() { selected.Clear(); for (int i = 0; i < RowCount; i++) selected.Add(i); SyncSelection(); }

@@ -191,6 +191,30 @@ namespace zalvaNex.Tests.Members
             Assert.DoesNotContain(System.Windows.Forms.ToolStripItemPlacement.None, places);
         }
 
+        // M8: 수료자 수료증 selects the finished members only, not also the unfinished one the focus was on
+        [Fact]
+        public void M8_TheFinishedMembersCertificatesLeaveOutTheFocusedUnfinishedMember()
+        {
+            MemberDoc done = NewMember("Cee One", "1981-01-01"), other = NewMember("Cee Two", "1982-02-02");
+            EduDoc edu = Course("수료반", done, other);
+            List<int> selected = null;
+            OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.setEduDoc = edu;
+                EduAttend attend = Field<EduAttend>(list, "eduAttend");
+                Field<DevExpress.XtraBars.BarEditItem>(attend, "chkDateItem").EditValue = DateTime.Today;
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(attend, "gridView");
+                Func<MemberDoc, int> row = m => Enumerable.Range(0, view.RowCount).First(i => Convert.ToInt32(view.GetDataRow(i)["MemberID"]) == m.MemberID);
+                view.FocusedRowHandle = row(done);
+                view.SetRowCellValue(row(done), Field<DevExpress.XtraGrid.Columns.GridColumn>(attend, "finishedColumn"), true);
+                view.FocusedRowHandle = row(other);
+                Call(attend, "SelectFinishedRows", null, null);
+                selected = view.GetSelectedRows().Select(i => Convert.ToInt32(view.GetDataRow(i)["MemberID"])).ToList();
+            });
+            Assert.Equal(new[] { done.MemberID }, selected);
+        }
+
         [Fact]
         public void M8_AllFinishedMarkedInTheCourseListIsSavedAndShownAgain()
         {
