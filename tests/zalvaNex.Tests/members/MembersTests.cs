@@ -130,9 +130,8 @@ namespace zalvaNex.Tests.Members
         [Fact]
         public void M8_CourseMembershipAndACourseWithMembersIsNotDeleted()
         {
-            db.Execute("insert into edu (clientname, name, startdt) values (@p0, '새가족반', '2024-03-01')", ClientDBDoc.ClientName);
             EduDoc edu = new EduDoc();
-            edu.ID = Convert.ToInt32(new DataView(new EduDoc().FindByIds("1,2,3,4,5,6,7,8,9").Tables[0], "Name = '새가족반'", "", DataViewRowState.CurrentRows)[0]["ID"]);
+            edu.ID = Convert.ToInt32(db.Scalar("insert into edu (clientname, name, startdt) values (@p0, '새가족반', '2024-03-01') returning id", ClientDBDoc.ClientName));
             MemberDoc m = NewMember("한새가족", "1985-04-04");
 
             Member2EduDoc m2e = new Member2EduDoc();
