@@ -448,7 +448,7 @@ namespace DevExpress.XtraBars
         public bool AllowLinkLighting { get; set; } = true;
     }
 
-    // A toolbar: a real ToolStrip (MenuStrip for the main menu, StatusStrip for the status bar).
+    // A toolbar: a real ToolStrip (StatusStrip for the status bar).
     public class Bar : ILinksOwner
     {
         ToolStrip strip;
@@ -480,11 +480,15 @@ namespace DevExpress.XtraBars
         internal ToolStrip CreateStrip()
         {
             if (strip != null) return strip;
-            if (Manager != null && Manager.MainMenu == this) strip = new MenuStrip();
-            else if (Manager != null && Manager.StatusBar == this) strip = new StatusStrip();
+            // (the main menu too is a ToolStrip: Mono never gives a MenuStrip's links that don't fit a chevron)
+            if (Manager != null && Manager.StatusBar == this) strip = new StatusStrip();
             else strip = new ToolStrip();
             // the chevron's menu lists the links that don't fit one under another (its flow would put short ones side by side)
             ((FlowLayoutSettings)strip.OverflowButton.DropDown.LayoutSettings).FlowDirection = FlowDirection.TopDown;
+            // and draws their captions after its image margin (35 points) but leaves them the width they had on the bar:
+            // while it is open they take the width its longest caption needs, and get their own back when it closes
+            strip.OverflowButton.DropDownOpening += (s, e) => FitOverflow(true);
+            strip.OverflowButton.DropDownClosed += (s, e) => FitOverflow(false);
             strip.Dock = System.Windows.Forms.DockStyle.Fill;
             strip.GripStyle = ToolStripGripStyle.Hidden;
             strip.Name = BarName;
@@ -492,6 +496,12 @@ namespace DevExpress.XtraBars
             strip.Visible = visible;
             ItemLinks.Rebuild();
             return strip;
+        }
+        void FitOverflow(bool open)
+        {
+            int width = 0;
+            foreach (var l in ItemLinks) if (l.ToolItem is ToolStripMenuItem) { l.Item.RefreshLinks(); if (l.ToolItem.IsOnOverflow) width = Math.Max(width, l.ToolItem.GetPreferredSize(Size.Empty).Width + 35); }
+            foreach (var l in ItemLinks) if (open && l.ToolItem is ToolStripMenuItem && l.ToolItem.IsOnOverflow) { l.ToolItem.AutoSize = false; l.ToolItem.Width = width; }
         }
     }
 

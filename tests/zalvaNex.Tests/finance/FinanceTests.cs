@@ -484,6 +484,26 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(100m, FinanceFixture.Sum(summary, "Amount"));
         }
 
+        // F4 현금 출납 made narrower: the links of its main menu that don't fit are in the bar's chevron's menu.
+        [Fact]
+        public void CashInOutMadeNarrower_HasItsMenusLinksThatDontFitInTheChevronsMenu()
+        {
+            List<ToolStripItemPlacement> places = null;
+            bool chevron = false;
+            OnUi(() =>
+            {
+                CashInoutForm form = new CashInoutForm();
+                form.Show();
+                form.Width = 200;
+                DevExpress.XtraBars.Bar bar = Field<DevExpress.XtraBars.Bar>(form, "bar1");
+                places = bar.ItemLinks.Select(l => l.ToolStripItem.Placement).ToList();
+                chevron = bar.ItemLinks.First().ToolStripItem.Owner.OverflowButton.Visible;
+                form.Close();
+            });
+            Assert.Contains(ToolStripItemPlacement.Overflow, places);
+            Assert.True(chevron);
+        }
+
         // F4 and F5 헌금자 보고서: a member's and their household's donations of the period are on the
         // donation receipt made for them, which is listed for the year; a search with no name is refused.
         [Fact]

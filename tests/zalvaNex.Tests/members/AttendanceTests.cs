@@ -191,6 +191,30 @@ namespace zalvaNex.Tests.Members
             Assert.DoesNotContain(System.Windows.Forms.ToolStripItemPlacement.None, places);
         }
 
+        // The chevron's menu draws a caption after its image margin (35 points): each link there reaches past
+        // its caption's end, so a click on the caption is the link's, and the menu is on the screen.
+        [Fact]
+        public void M8_EachLinkInTheAttendanceBarsChevronsMenuTakesAClickOnItsWholeCaption()
+        {
+            List<string> missed = new List<string>();
+            bool onScreen = false;
+            OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.Show();
+                var bar = Field<DevExpress.XtraBars.Bar>(Field<EduAttend>(list, "eduAttend"), "mainBar");
+                var chevron = bar.ItemLinks.First().ToolStripItem.Owner.OverflowButton;
+                chevron.ShowDropDown();
+                foreach (var t in bar.ItemLinks.Select(l => l.ToolStripItem).Where(t => t.IsOnOverflow))
+                    if (chevron.DropDown.GetItemAt(35 + System.Windows.Forms.TextRenderer.MeasureText(t.Text, t.Font).Width, t.Bounds.Y + t.Height / 2) != t) missed.Add(t.Text);
+                onScreen = System.Windows.Forms.Screen.FromControl(list).Bounds.Contains(chevron.DropDown.Bounds);
+                chevron.HideDropDown();
+                list.Close();
+            });
+            Assert.Empty(missed);
+            Assert.True(onScreen);
+        }
+
         [Fact]
         public void M8_AllFinishedMarkedInTheCourseListIsSavedAndShownAgain()
         {
