@@ -186,7 +186,7 @@ namespace zalvaNex.Finance.UI
 		private void OnCancelClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Run(() => ShowSlip(slipGridView.FocusedRowHandle)); }
 		private void OnCloseClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Close(); }
 		private void OnCloseSimpleClick(object sender, EventArgs e) { Close(); }
-		private void OnPrintClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { slipGrid.Print(); }
+		private void OnPrintClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Run(slipGrid.Print); }
 		private void OnReportListItemClick(object sender, DevExpress.XtraBars.ListItemClickEventArgs e) { slipGrid.ShowPrintPreview(); }
 		private void OnExportClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { Run(ExportSlips); }
 		private void OnExportListItemClick(object sender, DevExpress.XtraBars.ListItemClickEventArgs e) { Run(ExportSlips); }

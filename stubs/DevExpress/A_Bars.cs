@@ -190,6 +190,7 @@ namespace DevExpress.XtraBars
         // Raises ItemClick (the ToolStripItem's Click comes here).
         protected virtual void OnClick(BarItemLink link)
         {
+            Bar.CloseChevron(link?.ToolItem);
             var e = new ItemClickEventArgs(this, link);
             ItemPress?.Invoke(this, e);
             ItemClick?.Invoke(this, e);
@@ -367,7 +368,7 @@ namespace DevExpress.XtraBars
                 {
                     int index = i;
                     var m = new ToolStripMenuItem(Strings[i]) { Checked = ShowChecks && i == ItemIndex };
-                    m.Click += (s2, e2) => PerformListItemClick(index);
+                    m.Click += (s2, e2) => { Bar.CloseChevron(m); PerformListItemClick(index); };
                     t.DropDownItems.Add(m);
                 }
             };
@@ -494,11 +495,21 @@ namespace DevExpress.XtraBars
             strip.Name = BarName;
             strip.Text = Text;
             strip.Visible = visible;
-            // Mono keeps a strip whose drop-down Escape closed as the keyboard's menu, so the next click or key after
-            // its window is gone goes to a disposed strip: the strip leaves that mode with its window
-            strip.HandleDestroyed += (s, e) => typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(s, false, null);
+            // Mono leaves a strip's drop-downs open, and the keyboard's menu on the strip or one of them, when its window
+            // goes, so the next click or key goes to a disposed one: they close and let go of the keyboard with the window
+            strip.HandleDestroyed += (s, e) => { if (strip.OverflowButton.DropDown.Visible) Dismiss(strip.OverflowButton.DropDown); Dismiss(strip); };
             ItemLinks.Rebuild();
             return strip;
+        }
+        static readonly System.Reflection.MethodInfo dismiss = typeof(ToolStrip).GetMethod("Dismiss", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(ToolStripDropDownCloseReason) }, null);
+        // closes a strip's or drop-down's open drop-downs and lets go of the keyboard, as Mono does when a menu is left
+        static void Dismiss(ToolStrip t) { dismiss?.Invoke(t, new object[] { ToolStripDropDownCloseReason.CloseCalled }); }
+        // Mono hides a chevron's menu only after the link clicked on it has run, and not at all when the link was in one
+        // of its submenus: a click on a link closes the chevron's menu first
+        internal static void CloseChevron(ToolStripItem t)
+        {
+            while (t?.OwnerItem != null) t = t.OwnerItem;
+            if (t != null && t.IsOnOverflow) Dismiss(t.Owner.OverflowButton.DropDown);
         }
         void FitOverflow(bool open)
         {

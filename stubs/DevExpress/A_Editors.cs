@@ -726,7 +726,7 @@ namespace DevExpress.XtraEditors
             };
             Picker.CloseUp += (s, e) => RaiseClosed();
             // a click on an empty editor gives it today's date, shown before the click picks the part under the mouse, so a date can be typed into it
-            Picker.BeforeMouseDown = () => { if (editValue == null) { SetEditValue(DateTime.Today, true); Picker.Refresh(); } };
+            Picker.BeforeMouseDown = () => { if (IsNullDate) { SetEditValue(DateTime.Today, true); Picker.Refresh(); } };
         }
 
         class DatePicker : DateTimePicker
@@ -744,10 +744,14 @@ namespace DevExpress.XtraEditors
             base.OnKeyDown(e);
         }
 
+        // the suite's null date (DateTime.MinValue) shows blank, as no value does
+        bool IsNullDate { get { return !(editValue is DateTime d) || d == DateTime.MinValue; } }
+
         protected override void ShowValueCore()
         {
-            if (editValue is DateTime d)
+            if (!IsNullDate)
             {
+                var d = (DateTime)editValue;
                 Picker.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
                 if (d < Picker.MinDate) d = Picker.MinDate; else if (d > Picker.MaxDate) d = Picker.MaxDate;
                 Picker.Value = d;
@@ -775,7 +779,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return editValue is DateTime d ? d.ToString(string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? "d" : Properties.DisplayFormat.FormatString) : ""; }
+            get { return !IsNullDate ? ((DateTime)editValue).ToString(string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? "d" : Properties.DisplayFormat.FormatString) : ""; }
             set { EditValue = string.IsNullOrEmpty(value) ? null : value; }
         }
 

@@ -214,6 +214,21 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(typed, filled);
         }
 
+        // F1 지출 전표: its print square, on a machine with no printer, says why in a box and the program goes on
+        [Fact]
+        public void ExpenseSlip_PrintWithNoPrinterIsShownInABox()
+        {
+            var boxes = OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                SlipOutput form = Open<SlipOutput>(main, "ConfirmFinanceOut");
+                form.LoadData(new DateTime(FinanceFixture.Year, 9, 1).ToString("yyyy-MM-dd"));
+                Call(form, "OnPrintClick", null, null);
+                main.Dispose();
+            });
+            Assert.All(boxes, b => Assert.Contains("InvalidPrinterException", b));
+        }
+
         // F1 지출 양식: a template saved on an expense account is listed again for its budget year; one
         // saved with no account chosen is refused.
         [Fact]

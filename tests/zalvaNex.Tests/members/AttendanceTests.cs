@@ -263,26 +263,62 @@ namespace zalvaNex.Tests.Members
             Assert.Equal(1L, db.Scalar("select count(*) from 컨테이너.전도인table where eduid = @p0 and memberid = @p1 and isfinished = 1", edu.ID, m.MemberID));
         }
 
-        // the attendance bar's chevron menu closed by Escape, then its window closed: a click that follows is no error
-        [Fact]
-        public void M8_AClickAfterTheChevronsMenuWasLeftByEscapeAndItsWindowClosedIsNoError()
+        // a course list shown with its attendance bar's chevron menu open, and that menu's 레이아웃 submenu if asked
+        static (EduList, System.Windows.Forms.ToolStripOverflowButton, System.Windows.Forms.ToolStripMenuItem) OpenChevronsMenu(bool submenu)
         {
-            OnUi(() =>
+            EduList list = new EduList();
+            list.Show();
+            var bar = Field<DevExpress.XtraBars.Bar>(Field<EduAttend>(list, "eduAttend"), "mainBar");
+            var drop = bar.ItemLinks.First().ToolStripItem.Owner.OverflowButton;
+            var layout = (System.Windows.Forms.ToolStripMenuItem)bar.ItemLinks.Single(l => l.Caption == "레이아웃").ToolStripItem;
+            drop.ShowDropDown();
+            if (submenu) layout.ShowDropDown();
+            return (list, drop, layout);
+        }
+
+        // the attendance window closed while its bar's chevron menu is open, or one of that menu's submenus, or after
+        // Escape left it: a click that follows is no error, and no menu of the window stays on the screen
+        [Fact]
+        public void M8_AClickAfterTheAttendanceWindowClosedWithItsChevronsMenuOpenOrLeftIsNoError()
+        {
+            foreach (string left in new[] { "open", "submenu", "escape" })
             {
-                EduList list = new EduList();
-                list.Show();
-                var drop = Field<DevExpress.XtraBars.Bar>(Field<EduAttend>(list, "eduAttend"), "mainBar").ItemLinks.First().ToolStripItem.Owner.OverflowButton;
-                drop.ShowDropDown();
-                var esc = System.Windows.Forms.Message.Create(drop.DropDown.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
-                drop.DropDown.PreProcessMessage(ref esc);
+                System.Windows.Forms.ToolStripDropDown[] menus = null;
+                OnUi(() =>
+                {
+                    var (list, drop, layout) = OpenChevronsMenu(left == "submenu");
+                    if (left == "escape")
+                    {
+                        var esc = System.Windows.Forms.Message.Create(drop.DropDown.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+                        drop.DropDown.PreProcessMessage(ref esc);
+                    }
+                    menus = new[] { drop.DropDown, layout.DropDown };
+                    list.Close();
+                    // a click posted to a dialog's message loop
+                    var probe = new System.Windows.Forms.Form();
+                    var msg = typeof(System.Windows.Forms.Control).Assembly.GetType("System.Windows.Forms.Msg");
+                    var post = typeof(System.Windows.Forms.Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+                    probe.Shown += (s, e) => { post.Invoke(null, new object[] { probe.Handle, Enum.ToObject(msg, 0x201), IntPtr.Zero, IntPtr.Zero }); probe.BeginInvoke(new Action(probe.Close)); };
+                    probe.ShowDialog();
+                });
+                Assert.All(menus, m => Assert.False(m.Visible, left));
+            }
+        }
+
+        // a link in a submenu of the chevron's menu (레이아웃 → 기본 레이아웃) runs and closes the whole menu
+        [Fact]
+        public void M8_ALinkInASubmenuOfTheChevronsMenuClosesTheMenu()
+        {
+            bool open = true;
+            List<string> boxes = OnUi(() =>
+            {
+                var (list, drop, layout) = OpenChevronsMenu(true);
+                layout.DropDownItems[2].PerformClick();
+                open = drop.DropDown.Visible || layout.DropDown.Visible;
                 list.Close();
-                // a click posted to a dialog's message loop
-                var probe = new System.Windows.Forms.Form();
-                var msg = typeof(System.Windows.Forms.Control).Assembly.GetType("System.Windows.Forms.Msg");
-                var post = typeof(System.Windows.Forms.Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
-                probe.Shown += (s, e) => { post.Invoke(null, new object[] { probe.Handle, Enum.ToObject(msg, 0x201), IntPtr.Zero, IntPtr.Zero }); probe.BeginInvoke(new Action(probe.Close)); };
-                probe.ShowDialog();
             });
+            Assert.Single(boxes); // its question: the link ran
+            Assert.False(open);
         }
     }
 }

@@ -131,11 +131,12 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
-        public void M1_CtrlDeleteAndCtrl0EmptyAFilledDateBoxAndTheMemberIsSavedWithNoDate()
+        public void M1_CtrlDeleteAndCtrl0EmptyAFilledDateBoxAndTheMemberIsSavedWithNoDateAndReopensBlank()
         {
             MemberDoc m = NewMember("하지움", "1977-04-04");
             m.DutyDate = "2010-05-01";
             m.Update();
+            string entryShown = null;
             List<string> boxes = OnUi(() =>
             {
                 MemberForm form = new MemberForm();
@@ -143,12 +144,20 @@ namespace zalvaNex.Tests.Members
                 form.Show();
                 Call(Field<DevExpress.XtraEditors.DateEdit>(form, "dutyDateEdit").Controls.OfType<DateTimePicker>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Delete));
                 Call(Field<DevExpress.XtraEditors.DateEdit>(form, "birthDateEdit2").Controls.OfType<DateTimePicker>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.D0));
+                // the entry date is kept as the editor's DateTime: empty, that is its null date, which shows blank again
+                Call(Field<DevExpress.XtraEditors.DateEdit>(form, "dateEntry").Controls.OfType<DateTimePicker>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.D0));
                 Field<DevExpress.XtraBars.BarButtonItem>(form, "editBarItem").PerformClick();
                 form.Close();
+                MemberForm again = new MemberForm();
+                again.LoadData(m.MemberID);
+                again.Show();
+                entryShown = Field<DevExpress.XtraEditors.DateEdit>(again, "dateEntry").Controls.OfType<DateTimePicker>().Single().Text.Trim();
+                again.Close();
             });
             Assert.Empty(boxes);
             Assert.Equal("", db.Scalar("select dutydate from b003_member where memberid = @p0", m.MemberID));
             Assert.Equal("", db.Scalar("select birthdate from b003_member where memberid = @p0", m.MemberID));
+            Assert.Equal("", entryShown);
         }
 
         [Fact]
