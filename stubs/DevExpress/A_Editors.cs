@@ -779,7 +779,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return !IsNullDate ? ((DateTime)editValue).ToString(string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? "d" : Properties.DisplayFormat.FormatString) : ""; }
+            get { return IsNullDate ? "" : ((DateTime)editValue).ToString(string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? "d" : Properties.DisplayFormat.FormatString); }
             set { EditValue = string.IsNullOrEmpty(value) ? null : value; }
         }
 
