@@ -88,7 +88,7 @@ namespace zalvaNex.Member.UI
                     UserNameTextEdit.Text = clientQnaDoc.UserName;
                     QuestionMemoEdit.Text = clientQnaDoc.Comment.Replace(@"^", Environment.NewLine);
                     ReplyAttachButtonEdit.Text = clientQnaDoc.Attach1Name;
-                    this.ReplyAttachButtonEdit.Properties.Buttons[0].Enabled = String.IsNullOrEmpty(ReplyAttachButtonEdit.Text) ? false : true;
+                    this.ReplyAttachButtonEdit.Properties.Buttons[1].Enabled = String.IsNullOrEmpty(ReplyAttachButtonEdit.Text) ? false : true;
                     this.ReplyAttachButtonEdit.Properties.Buttons[2].Enabled = String.IsNullOrEmpty(ReplyAttachButtonEdit.Text) ? true : false;
                 }
             }
@@ -158,7 +158,8 @@ namespace zalvaNex.Member.UI
                 {
                     this.Cursor = Cursors.Default;
                 }
-                this.DialogResult = DialogResult.Cancel;
+                if (this.DialogResult != DialogResult.OK)
+                    this.DialogResult = DialogResult.Cancel;
             }
             catch (Exception ex)
             {
