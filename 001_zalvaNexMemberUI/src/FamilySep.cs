@@ -33,6 +33,8 @@ namespace zalvaNex.Member.UI
 
         private System.Data.DataTable dtMembers = new DataTable();
 
+        private bool familyMade = false;
+
         public FamilySep()
         {
             InitializeComponent();
@@ -84,6 +86,11 @@ namespace zalvaNex.Member.UI
             // Both buttons run the same makeFamily. SeperateAction only tells the caller which
             // button was pressed.
             makeFamily();
+            if (!familyMade)
+            {
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
             SeperateAction = SepAction.Move;
             DialogResult = DialogResult.OK;
         }
@@ -91,6 +98,11 @@ namespace zalvaNex.Member.UI
         private void btnKeepSameFamily_Click(object sender, EventArgs e)
         {
             makeFamily();
+            if (!familyMade)
+            {
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
             SeperateAction = SepAction.Keep;
             DialogResult = DialogResult.OK;
         }
@@ -100,6 +112,7 @@ namespace zalvaNex.Member.UI
         /// </summary>
         private void makeFamily()
         {
+            familyMade = false;
             try
             {
                 //New Family를 생성한다.
@@ -181,11 +194,13 @@ namespace zalvaNex.Member.UI
                 {
                     throw exp2;
                 }
+
+                familyMade = true;
             }
             catch (Exception exception)
             {
-                // Errors stop here with a message and are not rethrown, so the click handler goes
-                // on to set SeperateAction and close with OK.
+                // Errors stop here with a message and are not rethrown; familyMade stays false, so
+                // the click handler closes with Cancel instead of OK.
                 DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(
                     exception.ToString(), 
                     this.Text, 
