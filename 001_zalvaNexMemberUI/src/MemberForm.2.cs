@@ -88,7 +88,7 @@ namespace zalvaNex.Member.UI
                 jobEdit.Text = memberDoc.Job;
                 educationEdit.Text = memberDoc.Education;
                 carEdit.Text = memberDoc.Car;
-                memberCommentEdit.Text = memberDoc.MemberComment.Replace("\r\n", Environment.NewLine).Replace("\n", Environment.NewLine); //\r\n 로 시작하는 경우 이런식으로 변경해주어야  .Text에 정상적으로 보여짐.
+                memberCommentEdit.Text = memberDoc.MemberComment.Replace("\r\n", "\n").Replace("\n", Environment.NewLine); //\r\n 로 시작하는 경우 이런식으로 변경해주어야  .Text에 정상적으로 보여짐.
                 cityEdit.Text = familyInfoDoc.AddrCity;
                 familyPhoneEdit.Text = familyInfoDoc.FamilyPhone;
                 countryEdit.Text = familyInfoDoc.Country;
@@ -96,7 +96,7 @@ namespace zalvaNex.Member.UI
                 dongEdit.Text = familyInfoDoc.AddrDong;
                 bunjiEdit.Text = familyInfoDoc.AddrBunji;
                 guEdit.Text = familyInfoDoc.AddrGu;
-                familyCommentEdit.Text = familyInfoDoc.FamilyComment.Replace("\r\n", Environment.NewLine).Replace("\n", Environment.NewLine);
+                familyCommentEdit.Text = familyInfoDoc.FamilyComment.Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
                 ageLabel.Text = LocalizationRecources.AgesPreFix + memberDoc.Age.ToString() + LocalizationRecources.AgesPostFix;
                 latSpin.Value = Convert.ToDecimal(familyInfoDoc.Lat);
                 lonSpin.Value = Convert.ToDecimal(familyInfoDoc.Lon);
