@@ -360,7 +360,7 @@ namespace zalvaNex.Member.UI
 		{
 			try
 			{
-				// Saves straight to the store on each cell edit, keyed by the row's member ID.
+				// Saves straight to the store on each birthday cell edit, keyed by the row's member ID.
 				// Only rows whose record has a birthday field are written.
 				this.Cursor = Cursors.WaitCursor;
 
@@ -369,7 +369,7 @@ namespace zalvaNex.Member.UI
      				MemberDoc doc = new MemberDoc();
       				doc.Row2Doc(memberGridView.GetDataRow(e.RowHandle));
 
-     				if (doc.ContainsField("birthday"))
+     				if (doc.ContainsField("birthday") && e.Column != null && String.Equals(e.Column.FieldName, "birthday", StringComparison.OrdinalIgnoreCase))
      				{
      					// A null cell value throws here. The catch shows it as an error message.
      					doc.UpdateFieldString("birthday", e.Value.ToString(), doc.MemberID.ToString());
