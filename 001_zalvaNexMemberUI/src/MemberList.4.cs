@@ -86,9 +86,9 @@ namespace zalvaNex.Member.UI {
 
 		private void RestoreLayouts() {
 			try {
-				if (File.Exists(bandedLayoutPath)) gridControl.MainView.RestoreLayoutFromXml(bandedLayoutPath);
-				if (File.Exists(gridLayoutPath)) gridControl.MainView.RestoreLayoutFromXml(gridLayoutPath);
-				if (File.Exists(layoutViewPath)) gridControl.MainView.RestoreLayoutFromXml(layoutViewPath);
+				if (File.Exists(bandedLayoutPath)) bandedGridView.RestoreLayoutFromXml(bandedLayoutPath);
+				if (File.Exists(gridLayoutPath)) gridView.RestoreLayoutFromXml(gridLayoutPath);
+				if (File.Exists(layoutViewPath)) layoutView.RestoreLayoutFromXml(layoutViewPath);
 			} catch (Exception ex) {
 				DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
