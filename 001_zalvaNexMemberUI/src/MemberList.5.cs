@@ -15,6 +15,7 @@ namespace zalvaNex.Member.UI
 {
     public partial class MemberList : DevExpress.XtraEditors.XtraUserControl
     {
+        private bool nameSearchFromTop;
         private void LaunchMemberWeb(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Both links share LaunchGroupPage and differ only in the prefix passed to it.
@@ -366,7 +367,10 @@ namespace zalvaNex.Member.UI
                 // When focus is on the last row, the search wraps by moving back to the first row
                 // before scanning.
                 if (gridView.IsLastRow)
+                {
                     gridView.MoveFirst();
+                    nameSearchFromTop = true;
+                }
                 FindMemberByName(nameSearchEdit.Text);
                 if (searchMatched == false)
                 {
@@ -394,8 +398,10 @@ namespace zalvaNex.Member.UI
                 for (int i = 0; i < gridView.RowCount; i++)
                     gridView.UnselectRow(i);
                 // The scan starts just after the focused row, so each Enter moves on to the next
-                // match instead of finding the same row again.
-                for (int i = gridView.FocusedRowHandle + 1; i < gridView.RowCount; i++)
+                // match instead of finding the same row again; after a wrap it starts at row zero.
+                int start = nameSearchFromTop ? 0 : gridView.FocusedRowHandle + 1;
+                nameSearchFromTop = false;
+                for (int i = start; i < gridView.RowCount; i++)
                 {
                     memberDoc.Row2Doc(gridView.GetDataRow(i));
                     // The match is a case-sensitive substring test on the member name, and the
