@@ -221,10 +221,13 @@ namespace zalvaNex.Member.UI
                         // picture.
                         g.Clear(Color.White);
 
-                        Image img = Image.FromFile(tempFile);
-                        // The size is fixed, whatever the barcode image's own size, so the layout
-                        // bands below stay valid.
-                        g.DrawImage(img, 96, 0, 432, 432); //画上二维码图片
+                        using (Image img = Image.FromFile(tempFile))
+                        {
+                            // The size is fixed, whatever the barcode image's own size, so the layout
+                            // bands below stay valid.
+                            g.DrawImage(img, 96, 0, 432, 432); //画上二维码图片
+                        }
+                        File.Delete(tempFile);
 
 
                         //画教会全称
