@@ -44,7 +44,7 @@ namespace zalvaNex.Member.UI
             {
                 if (!tbE_MemberID.Text.Equals(""))
                 {
-                    string[] str = { fullWhere, "(" + MemberBaseFields.MemberID + " like '%",
+                    string[] str = { fullWhere, " and (" + MemberBaseFields.MemberID + " like '%",
 										   EscapeSql(tbE_MemberID.Text), "%' or " + MemberBaseFields.IDREV + " like '%",
 										   EscapeSql(tbE_MemberID.Text), "%' or " + MemberBaseFields.SJaccount + " like '%",
 										   EscapeSql(tbE_MemberID.Text), "%' or " + MemberBaseFields.QitaPhone + " like '%",
@@ -102,8 +102,8 @@ namespace zalvaNex.Member.UI
                 }
                 if (!tbE_ReceivedDayFrom.Text.Equals("") && !tbE_ReceivedDayTo.Text.Equals(""))
                 {
-                    string[] strings1 ={ fullWhere, " and " + MemberBaseFields.CreateTime + " between '",
-                                            EscapeSql(tbE_ReceivedDayFrom.Text),"' and '",EscapeSql(tbE_ReceivedDayTo.Text),"'"};
+                    string[] strings1 ={ fullWhere, " and " + MemberBaseFields.CreateTime + " >= '",
+                                            EscapeSql(tbE_ReceivedDayFrom.Text),"' and " + MemberBaseFields.CreateTime + " < '",tbE_ReceivedDayTo.DateTime.Date.AddDays(1).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture),"'"};
                     fullWhere = string.Concat(strings1);
                 }
                 if ((!tbE_ReceivedDay1.Text.Equals("")) && (!tbE_ReceivedDay2.Text.Equals(""))) {
