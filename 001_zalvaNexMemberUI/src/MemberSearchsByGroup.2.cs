@@ -101,12 +101,12 @@ namespace zalvaNex.Member.UI
                 }
 
                 // Only the From box decides whether this clause is added. The To picker's date is
-                // used as the upper bound regardless.
+                // used as the upper bound when the To box is filled.
                 if (!engagementDateFrom.Text.Equals(""))
                 {
                     // Dates are written with the current culture's short date format, so the
                     // database must read that format.
-                    String[] array = { returnString, " and ( ENGMT_DATE >= '", engagementDateFrom.DateTime.ToShortDateString(), "' and ENGMT_DATE <= '", engagementDateto.DateTime.ToShortDateString(), "' ) " };
+                    String[] array = { returnString, " and ( ENGMT_DATE >= '", engagementDateFrom.DateTime.ToShortDateString(), "'", engagementDateto.Text.Equals("") ? "" : " and ENGMT_DATE <= '" + engagementDateto.DateTime.ToShortDateString() + "'", " ) " };
                     returnString = String.Concat(array);
                 }
                 // Both ends are required. A single filled member number adds no condition.
@@ -153,7 +153,9 @@ namespace zalvaNex.Member.UI
                 {
                     // BETWEEN includes both ends. The box text is used as displayed, not the
                     // parsed date.
-                    String[] array3 = { returnString, " and ( BIRTH_DATE between '", EscapeSqlValue(birthDateFrom.Text), "' and '", EscapeSqlValue(birthDateTo.Text), "' ) " };
+                    String[] array3 = birthDateTo.Text.Equals("")
+                        ? new String[] { returnString, " and ( BIRTH_DATE >= '", EscapeSqlValue(birthDateFrom.Text), "' ) " }
+                        : new String[] { returnString, " and ( BIRTH_DATE between '", EscapeSqlValue(birthDateFrom.Text), "' and '", EscapeSqlValue(birthDateTo.Text), "' ) " };
                     returnString = String.Concat(array3);
                 }
                 if (!registrationDateFrom.Text.Equals(""))
