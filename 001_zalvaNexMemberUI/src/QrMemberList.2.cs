@@ -257,17 +257,17 @@ namespace zalvaNex.Member.UI {
 
         private void RestoreLayouts() {
             try {
-                if (System.IO.File.Exists(bandedLayoutPath)) {
+                if (currentView == GridView.BandedGrid && System.IO.File.Exists(bandedLayoutPath)) {
                     gridControl.MainView.RestoreLayoutFromXml(bandedLayoutPath);
                 }
 
-                if (System.IO.File.Exists(gridLayoutPath)) {
+                if (currentView == GridView.Grid && System.IO.File.Exists(gridLayoutPath)) {
                     gridControl.MainView.RestoreLayoutFromXml(gridLayoutPath);
                 }
 
-                // Every restore targets MainView, so when several files exist each later one is
-                // applied over the earlier ones.
-                if (System.IO.File.Exists(layoutViewLayoutPath)) {
+                // Every restore targets MainView, so only the file of the current view type is
+                // applied.
+                if (currentView == GridView.Layout && System.IO.File.Exists(layoutViewLayoutPath)) {
                     gridControl.MainView.RestoreLayoutFromXml(layoutViewLayoutPath);
                 }
             }
