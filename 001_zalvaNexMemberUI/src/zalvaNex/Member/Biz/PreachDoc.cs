@@ -115,7 +115,7 @@ namespace zalvaNex.Member.Biz
             try
             {
                 base.OpenDB();
-                base.InitProcCommand("spPreachDocFindByIDCase");
+                base.InitProcCommand("spPreachDocDelete");
                 SqlParameter p1 = base.Command.Parameters.AddWithValue("@PreachID", PreachID);
 
                 Object o = base.ExecuteScalar();
