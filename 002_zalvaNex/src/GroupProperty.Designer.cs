@@ -61,10 +61,10 @@ namespace zalvaNex {
 					}
 
 					if (groupDoc.Type.Equals("M")) {
-						layoutControlItem7.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-						layoutControlItem20.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-						layoutControlItem17.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-						layoutControlItem10.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+						layoutControlItem7.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+						layoutControlItem20.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+						layoutControlItem17.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+						layoutControlItem10.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 						layoutControlItem24.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 					} else {
 						layoutControlItem7.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
