@@ -222,25 +222,25 @@ namespace zalvaNex
                 Console.WriteLine(exc.ToString());
             }
 
-            // Each of the three explorer pages hides all three tab controls. Any other page leaves
-            // them as they are.
+            // Each of the three explorer pages shows its own tab control and hides the other two.
+            // Any other page leaves them as they are.
             if (e.Page.Name.Equals(firstTabPage.Name))
             {
-                firstTabControl.Visible = false;
+                firstTabControl.Visible = true;
                 secondTabControl.Visible = false;
                 thirdTabControl.Visible = false;
             }
             else if (e.Page.Name.Equals(secondTabPage.Name))
             {
                 firstTabControl.Visible = false;
-                secondTabControl.Visible = false;
+                secondTabControl.Visible = true;
                 thirdTabControl.Visible = false;
             }
             else if (e.Page.Name.Equals(thirdTabPage.Name))
             {
                 firstTabControl.Visible = false;
                 secondTabControl.Visible = false;
-                thirdTabControl.Visible = false;
+                thirdTabControl.Visible = true;
             }
         }
 
