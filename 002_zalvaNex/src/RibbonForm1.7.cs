@@ -172,10 +172,9 @@ namespace zalvaNex
         {
             try
             {
-                // The leading backslash makes this path start at the root of the current drive,
-                // not at the program folder. Process.Start opens the document with whatever
-                // program is associated with .doc.
-                Process webEx = Process.Start(@"\..\Doc\WebEx_Template.doc", "");
+                // The path is taken relative to the program folder. Process.Start opens the
+                // document with whatever program is associated with .doc.
+                Process webEx = Process.Start(Application.StartupPath + @"\..\Doc\WebEx_Template.doc", "");
             }
             catch (System.Exception ex)
             {
