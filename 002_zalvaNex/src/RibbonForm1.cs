@@ -181,12 +181,15 @@ namespace zalvaNex
             return (false);
         }
 
+        private bool loginCancelled = false;
+
         void ShowLoginAndBuildMenu()
         {
             zalvaNex.Finance.Report.Login login = new zalvaNex.Finance.Report.Login();
 
             if (login.ShowDialog() != DialogResult.OK)
             {
+                loginCancelled = true;
                 this.Close();
             }
             else
@@ -353,6 +356,11 @@ namespace zalvaNex
             LoadUserSettings();
 
             ShowLoginAndBuildMenu();
+
+            if (loginCancelled)
+            {
+                return;
+            }
 
             LoadFolderDuties();
 
