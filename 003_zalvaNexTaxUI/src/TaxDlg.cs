@@ -149,14 +149,16 @@ namespace zalvaNex.Tax.UI
         }
 
         /// <summary>
-        /// For a record opened through LoadData, these defaults are written over by the loaded
-        /// values only if LoadData runs after this handler.
+        /// For a record opened through LoadData, these defaults are not applied, so the loaded
+        /// values are kept whether LoadData runs before or after this handler.
         /// </summary>
         private void TaxAddDlg_Load(object sender, EventArgs e)
         {
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                if (taxDoc.TaxId > 0)
+                    return;
                 //載入上次輸入的資料
                 string maxYearMon = taxDoc.FindByMaxYearMon(this.TaxMemberId);
                 string[] split = maxYearMon.Split('/');
