@@ -353,9 +353,9 @@ namespace zalvaNex.ImageEditor
 					return;
 				}
 				sd.Dispose();
-                // Whatever type was picked in the dialog, the file is always written with the JPEG
-                // encoder; currentImageType only affects the default extension on the next save.
-                ImageEncoder encoder = new JpegEncoder();
+                // The encoder follows the type picked in the dialog; types without a matching
+                // encoder here are written with the JPEG encoder.
+                ImageEncoder encoder = GetEncoder(currentImageType);
 
 				if (encoder == null)
 					return;			// PERF: no need to show error message box
@@ -366,6 +366,18 @@ namespace zalvaNex.ImageEditor
 				// Any failure in the dialog or the save is reported as a message box with the
 				// exception text; the image in the viewer is left as it was.
 				DialogResult result = MessageBox.Show(this, x.Message);
+			}
+		}
+
+		private static ImageEncoder GetEncoder(ImageType type)
+		{
+			switch (type)
+			{
+				case ImageType.Png: return new PngEncoder();
+				case ImageType.Tiff: return new TiffEncoder();
+				case ImageType.Bmp: return new BmpEncoder();
+				case ImageType.Gif: return new GifEncoder();
+				default: return new JpegEncoder();
 			}
 		}
 		#endregion
@@ -460,7 +472,7 @@ namespace zalvaNex.ImageEditor
 			// And indicate the resize method to use AA filtering.
 			if (PixelFormat.Pixel1bppIndexed == this.Viewer.Image.PixelFormat)
 			{
-				ResampleDocumentCommand resample = new ResampleDocumentCommand(r, this.Viewer.Image.Size, ResampleDocumentMethod.Bicubic);
+				ResampleDocumentCommand resample = new ResampleDocumentCommand(new Rectangle(new Point(0, 0), this.Viewer.Image.Size), r.Size, ResampleDocumentMethod.Bicubic);
 				command = resample;
 			}
 			else

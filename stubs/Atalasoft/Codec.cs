@@ -1,5 +1,5 @@
 // Stand-in for Atalasoft DotImage (commercial imaging library, not served by any registry):
-// the image types and the JPEG encoder the image editor (004) calls, written with System.Drawing.
+// the image types and the encoders the image editor (004) calls, written with System.Drawing.
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -49,6 +49,38 @@ namespace Atalasoft.Imaging.Codec
             EncoderParameters parameters = new EncoderParameters(1);
             parameters.Param[0] = new EncoderParameter(Encoder.Quality, (long)Quality);
             bitmap.Save(stream, jpeg, parameters);
+        }
+    }
+
+    public class PngEncoder : ImageEncoder
+    {
+        internal override void Save(Bitmap bitmap, Stream stream)
+        {
+            bitmap.Save(stream, ImageFormat.Png);
+        }
+    }
+
+    public class TiffEncoder : ImageEncoder
+    {
+        internal override void Save(Bitmap bitmap, Stream stream)
+        {
+            bitmap.Save(stream, ImageFormat.Tiff);
+        }
+    }
+
+    public class BmpEncoder : ImageEncoder
+    {
+        internal override void Save(Bitmap bitmap, Stream stream)
+        {
+            bitmap.Save(stream, ImageFormat.Bmp);
+        }
+    }
+
+    public class GifEncoder : ImageEncoder
+    {
+        internal override void Save(Bitmap bitmap, Stream stream)
+        {
+            bitmap.Save(stream, ImageFormat.Gif);
         }
     }
 }

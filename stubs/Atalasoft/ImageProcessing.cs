@@ -128,23 +128,23 @@ namespace Atalasoft.Imaging.ImageProcessing.Document
         Bicubic
     }
 
-    /// <summary>Resamples a 1-bit document image from the given source size to the rectangle's size (bicubic); the result stays 1-bit.</summary>
+    /// <summary>Resamples the source rectangle of a 1-bit document image to the destination size (bicubic); the result stays 1-bit.</summary>
     public class ResampleDocumentCommand : ImageCommand
     {
-        private readonly Rectangle destination;
-        private readonly Size sourceSize;
+        private readonly Rectangle sourceRect;
+        private readonly Size destSize;
 
-        public ResampleDocumentCommand(Rectangle destination, Size sourceSize, ResampleDocumentMethod method)
+        public ResampleDocumentCommand(Rectangle sourceRect, Size destSize, ResampleDocumentMethod method)
         {
-            this.destination = destination;
-            this.sourceSize = sourceSize;
+            this.sourceRect = sourceRect;
+            this.destSize = destSize;
         }
 
         public override AtalaImage ApplyToImage(AtalaImage image)
         {
-            using (Bitmap source = image.Bitmap.Clone(new Rectangle(Point.Empty, sourceSize), System.Drawing.Imaging.PixelFormat.Format24bppRgb))
-            using (Bitmap resampled = ResampleCommand.Resample(source, destination.Size, InterpolationMode.HighQualityBicubic))
-                return new AtalaImage(resampled.Clone(new Rectangle(Point.Empty, destination.Size),
+            using (Bitmap source = image.Bitmap.Clone(sourceRect, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
+            using (Bitmap resampled = ResampleCommand.Resample(source, destSize, InterpolationMode.HighQualityBicubic))
+                return new AtalaImage(resampled.Clone(new Rectangle(Point.Empty, destSize),
                     System.Drawing.Imaging.PixelFormat.Format1bppIndexed));
         }
     }
