@@ -50,6 +50,7 @@ namespace zalvaNex.ImageEditor
 		{
 			// FilterIndex counts from 1. The open dialog has an extra "All files" entry at the
 			// front, so subtracting one for it lets both dialogs share the same case numbers.
+			filterIndex -= 1;
 			if (isOpenDialog)
 				filterIndex -= 1;
 			switch (filterIndex)
