@@ -26,8 +26,8 @@ namespace zalvaNex.Message {
             InitializeComponent();
 
             // This static switch turns off the cross-thread check for every control in the
-            // process, not only this form; DoImportExcel runs on a worker thread and writes
-            // controls such as memoEdit and labelProgress directly.
+            // process, not only this form; DoImportExcel hands itself to the UI thread before it
+            // touches controls such as memoEdit and labelProgress.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
         }
 
@@ -96,6 +96,10 @@ namespace zalvaNex.Message {
         /// second pass is logged and the next row still runs.
         /// </summary>
         private void DoImportExcel() {
+            if (this.InvokeRequired) {
+                this.Invoke(new System.Windows.Forms.MethodInvoker(DoImportExcel));
+                return;
+            }
             try {
                 //显示进度面板
                 this.progressPanel.Visible = true;
@@ -167,20 +171,20 @@ namespace zalvaNex.Message {
                         //获取列的值
                         object objIndex = ht["地址分类"];
                         //判断是否为空
-                        if (string.IsNullOrEmpty((worksheet.Rows[i])[System.Convert.ToInt32(objIndex)].DisplayText.ToString()))
+                        if (string.IsNullOrEmpty((worksheet.Rows[i])[(int)objIndex].DisplayText.ToString()))
                             continue;
 
                         doc = new SmsAddressDoc();
-                        doc.UserID = (worksheet.Rows[i])[System.Convert.ToInt32(ht["用户描述"])].DisplayText; ;
+                        doc.UserID = (worksheet.Rows[i])[(int)ht["用户描述"]].DisplayText; ;
                         // A row whose owner cell still holds the header text takes the current
                         // client user's ID instead.
                         if (doc.UserID.Equals("用户描述")) {
                             doc.UserID = zalvaNex.Common.Biz.ClientUserDoc.UserID;
                         }
-                        doc.SmsCategory = (worksheet.Rows[i])[System.Convert.ToInt32(ht["地址分类"])].DisplayText; ;
-                        doc.SmsName = (worksheet.Rows[i])[System.Convert.ToInt32(ht["姓名 "])].DisplayText;
-                        doc.SmsMobilePhone = (worksheet.Rows[i])[System.Convert.ToInt32(ht["手机号码"])].DisplayText;
-                        doc.SmsDuty = (worksheet.Rows[i])[System.Convert.ToInt32(ht["职务"])].DisplayText;
+                        doc.SmsCategory = (worksheet.Rows[i])[(int)ht["地址分类"]].DisplayText; ;
+                        doc.SmsName = (worksheet.Rows[i])[(int)ht["姓名 "]].DisplayText;
+                        doc.SmsMobilePhone = (worksheet.Rows[i])[(int)ht["手机号码"]].DisplayText;
+                        doc.SmsDuty = (worksheet.Rows[i])[(int)ht["职务"]].DisplayText;
                         //插入一行
                         //装入值
                         dt.Rows.Add(new object[] { doc.UserID, 
@@ -214,6 +218,7 @@ namespace zalvaNex.Message {
                         // This counts failed steps, not rows: a row that fails both conversion and
                         // saving adds 2.
                         errcount++;
+                        doc = null;
                         //记录错误信息
                         this.memoEdit.Text = this.memoEdit.Text + "转换错误:"
                             + (i + 1).ToString() + "/" + dt.Rows.Count
@@ -281,11 +286,18 @@ namespace zalvaNex.Message {
                     this.Text,
                     System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Information);
+            } finally {
+                this.progressPanel.Visible = false;
+                this.simpleButton2.Enabled = true;
+                this.simpleButton1.Enabled = true;
+                this.buttonUploadFile.Enabled = true;
+                this.Cursor = System.Windows.Forms.Cursors.Default;
             }
         }
 
         private void simpleButton2_Click(object sender, System.EventArgs e) {
-            // The import runs off the UI thread so the dialog keeps drawing. The thread is not a
+            // The import is started from a worker thread that hands it to the UI thread, and
+            // DoEvents in the loop keeps the dialog drawing. The thread is not a
             // background thread, so it keeps the process alive until the import ends.
             System.Threading.Thread thrExecute = new System.Threading.Thread(DoImportExcel);
             thrExecute.Start();
