@@ -280,7 +280,7 @@ namespace zalvaNex.Message
          // 
          this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 14F);
          this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-         this.ClientSize = new System.Drawing.Size(429, 304);
+         this.ClientSize = new System.Drawing.Size(429, 424);
          this.Controls.Add(this.label1);
          this.Controls.Add(this.label11);
          this.Controls.Add(this.label12);
