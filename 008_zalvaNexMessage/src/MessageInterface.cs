@@ -84,7 +84,7 @@ namespace zalvaNex.Message
             try
             {
                 // An empty string makes ReadXml throw rather than return an empty data set.
-                MemoryStream stream = new MemoryStream(System.Text.Encoding.Default.GetBytes(strXML));
+                StringReader stream = new StringReader(strXML);
                 System.Data.XmlReadMode x = ds.ReadXml(stream);
             }
             catch (Exception ex)
@@ -128,9 +128,11 @@ namespace zalvaNex.Message
                 os.Close();
 
                 //페이지에서 리턴된 값을 Response
-                HttpWebResponse objWebResponse = (HttpWebResponse)(objWebRequest.GetResponse());
-				StreamReader srMallPayResult = new StreamReader(objWebResponse.GetResponseStream(), Encoding.UTF8);
-                str = srMallPayResult.ReadToEnd();
+                using (HttpWebResponse objWebResponse = (HttpWebResponse)(objWebRequest.GetResponse()))
+				using (StreamReader srMallPayResult = new StreamReader(objWebResponse.GetResponseStream(), Encoding.UTF8))
+                {
+                    str = srMallPayResult.ReadToEnd();
+                }
             }
             catch (System.Exception ex)
             {
@@ -154,9 +156,11 @@ namespace zalvaNex.Message
                 // No body is sent, so any parameters must be in the URL's query string.
                 objWebRequest.Method = "GET";
 
-                HttpWebResponse objWebResponse = (HttpWebResponse)(objWebRequest.GetResponse());
-                StreamReader srMallPayResult = new StreamReader(objWebResponse.GetResponseStream(), Encoding.UTF8);
-                str = srMallPayResult.ReadToEnd();
+                using (HttpWebResponse objWebResponse = (HttpWebResponse)(objWebRequest.GetResponse()))
+                using (StreamReader srMallPayResult = new StreamReader(objWebResponse.GetResponseStream(), Encoding.UTF8))
+                {
+                    str = srMallPayResult.ReadToEnd();
+                }
             }
             catch (System.Exception ex)
             {
