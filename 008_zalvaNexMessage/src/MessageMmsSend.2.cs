@@ -147,11 +147,13 @@ namespace zalvaNex.Message
                 if (channelComboBox.Text.Equals("SMS"))
                 {
                     this.sendDoc.SMS_TXT = this.currentMessage.Msg;
+                    this.sendDoc.SendSms();
                 }
                 else if (channelComboBox.Text.Equals("LMS"))
                 {
                     this.sendDoc.MMS_SUBJECT = attachmentEdit.Text;
                     this.sendDoc.MMS_BODY = this.currentMessage.Msg;
+                    this.sendDoc.SendLms();
                 }
                 else if (channelComboBox.Text.Equals("MMS"))
                 {
@@ -166,6 +168,7 @@ namespace zalvaNex.Message
                         // FILE_NAME1.
                         this.sendDoc.FILE_NAME1 = this.currentMessage.FileUpload(filePathEdit.Text);
                     }
+                    this.sendDoc.SendMms();
                 }
                 DialogResult result1 = XtraMessageBox.Show("메세지 전송을 완료했습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // On a modal form, setting DialogResult closes it. This line runs only when every
