@@ -65,12 +65,12 @@ namespace zalvaNex.Message
 
                 DataRow dr = gridView1.GetDataRow(gridView1.FocusedRowHandle);
                 // Loading the row first keeps its id on retDoc, so Update targets this number.
-                // Only the phone is handed to the dialog; the main-number flag comes back from the
-                // dialog itself.
+                // The phone and the main-number flag are handed to the dialog and read back from it.
                 retDoc.Row2Doc(dr);
 
                 MessagePhoneDlg dlg = new MessagePhoneDlg();
                 dlg.ReturnPhone = retDoc.ReturnPhone;
+                dlg.isMaster = retDoc.IsMaster;
 
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
@@ -232,9 +232,8 @@ namespace zalvaNex.Message
                     return;
                 }
 
-                // The loop bound is the table's row count, but rows are read by view position.
-                // When the two counts differ, GetDataRow returns null for handles past the view.
-                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                // The loop bound is the view's row count, matching how rows are read by view position.
+                for (int i = 0; i < gridView1.RowCount; i++)
                 {
                     DataRow drRow = gridView1.GetDataRow(i);
 
