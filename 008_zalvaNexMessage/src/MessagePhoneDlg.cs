@@ -118,7 +118,7 @@ namespace zalvaNex.Message
                 DialogResult result = MessageBox.Show("請先選擇行動電話類型","確認",MessageBoxButtons.OK,MessageBoxIcon.Warning);
                   prefixComboBoxEdit.Focus();
             }           
-            else if (zalvaNex.Common.Biz.Utils.IsDigit(middleTextEdit.Text) && middleTextEdit.Text.Length >= 0 && middleTextEdit.Text.Length > 5)
+            else if (zalvaNex.Common.Biz.Utils.IsDigit(middleTextEdit.Text)==false || middleTextEdit.Text.Length <= 0 || middleTextEdit.Text.Length > 5)
             {
                 DialogResult result = MessageBox.Show("行動電話請輸入 9 個數字..如:0989123123", "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 middleTextEdit.Focus();
