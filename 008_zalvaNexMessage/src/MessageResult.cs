@@ -504,12 +504,12 @@ namespace zalvaNex.Message
             this.colsendcount.VisibleIndex = 1;
             this.memoExEdit1.Name = "memoExEdit1";
             this.colreserve.Caption = "定时发送";
+            this.colreserve.ColumnEdit = this.repositoryItemCheckEdit1;
             this.colreserve.FieldName = "Reserve";
             this.colreserve.Name = "colpreserve";
             this.colreserve.Visible = true;
             this.colreserve.VisibleIndex = 2;
             this.coldest.Caption = "发给";
-            this.coldest.ColumnEdit = this.repositoryItemCheckEdit1;
             this.coldest.FieldName = "DestName";
             this.coldest.Name = "colDestName";
             this.coldest.OptionsColumn.AllowEdit = false;
