@@ -154,6 +154,12 @@ namespace zalvaNex.Message
                 // becomes selectable at once; this runs even when Create returns false.
                 addSMS_CategoryItem(smsAddress.SmsCategory);
                 gvSms_RefreshData();
+                if (!temp)
+                {
+                    DialogResult dr = XtraMessageBox.Show("保存失败", this.Text, MessageBoxButtons.OK,
+                                                          MessageBoxIcon.Information);
+                    return;
+                }
                 // The fields are cleared only after a successful save, leaving the category in
                 // place so several people can be entered under it in a row.
                 importPhoneEdit.Text = "";
