@@ -122,7 +122,7 @@ namespace zalvaNex.Message
                     // from bool.ToString().
                     m_parameter = string.Format("siteid=admin&clientname={0}&userid={1}&pswmd5={2}&msg={3}&my_serialnum={4}&phonenumber={5}&sendto={6}&time={7}&reserve={8}&pubyear={9}&pubmonth={10}&pubday={11}&pubhour={12}&pubminute={13}"
                         , interfaceApi.ClientName, interfaceApi.UserID, interfaceApi.MD5Passwd
-                        , memoMessage.Text, m_Cost, receiverCombo.Text, ClientUserDoc.UserID, 1223
+                        , Uri.EscapeDataString(memoMessage.Text), m_Cost, Uri.EscapeDataString(receiverCombo.Text), ClientUserDoc.UserID, 1223
                         , reserveCheck.Checked.ToString(), reserveDateEdit.DateTime.Year, reserveDateEdit.DateTime.Month, reserveDateEdit.DateTime.Day
                         , reserveTimeEdit.Time.Hour, reserveTimeEdit.Time.Minute
 
@@ -133,7 +133,7 @@ namespace zalvaNex.Message
                      m_url = interfaceApi.aspx_sendsmskey;
                      m_parameter = string.Format("siteid=admin&clientname={0}&userid={1}&pswmd5={2}&msg={3}&my_serialnum={4}&phonenumber={5}&sendto={6}&time={7}&reserve={8}&pubyear={9}&pubmonth={10}&pubday={11}&pubhour={12}&pubminute={13}"
                         , interfaceApi.ClientName, interfaceApi.UserID, interfaceApi.MD5Passwd
-                        , memoMessage.Text, m_Cost, receiverCombo.Text, ClientUserDoc.UserID, 1223
+                        , Uri.EscapeDataString(memoMessage.Text), m_Cost, Uri.EscapeDataString(receiverCombo.Text), ClientUserDoc.UserID, 1223
                         , reserveCheck.Checked.ToString(), reserveDateEdit.DateTime.Year, reserveDateEdit.DateTime.Month, reserveDateEdit.DateTime.Day
                         , reserveTimeEdit.Time.Hour, reserveTimeEdit.Time.Minute
                         );
@@ -150,7 +150,7 @@ namespace zalvaNex.Message
                     DialogResult dr = MessageBox.Show(msg.Substring(4), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                else if (msg.Length > 0)
+                else if (msg.Length == 0)
                 {
                     DialogResult dr = MessageBox.Show("调用短信接口错误！", "提交到短信平台失败", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -166,7 +166,7 @@ namespace zalvaNex.Message
                      m_parameter = string.Format("siteid=admin&clientname={0}&userid={1}&pswmd5={2}&batchid={3}&customer={4}&msg={5}"
                          , interfaceApi.ClientName, interfaceApi.UserID, interfaceApi.MD5Passwd
                          , msg
-                         , attachmentPathTextBox.Text, m_CallNames
+                         , Uri.EscapeDataString(attachmentPathTextBox.Text), Uri.EscapeDataString(m_CallNames)
                          );
                 }
                 else
@@ -175,7 +175,7 @@ namespace zalvaNex.Message
                      m_parameter = string.Format("siteid=admin&clientname={0}&userid={1}&pswmd5={2}&batchid={3}&msg={4}"
                          , interfaceApi.ClientName, interfaceApi.UserID, interfaceApi.MD5Passwd
                          , msg
-                         , m_CallNames
+                         , Uri.EscapeDataString(m_CallNames)
                          );
                 }
 
