@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using System.Text;
+using System.IO;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using zalvaNex.Common.Biz;
 using zalvaNex.Member.Biz;
@@ -206,7 +207,7 @@ namespace zalvaNex.Message
                 // catch below then shows the error and sets DialogResult to Abort.
                 if (myByte.Length > Convert.ToInt32(maxLengthLabel.Text))
                 {
-                    DialogResult result = XtraMessageBox.Show(Application.StartupPath + "\\Data\\ExceedLength.txt", Text,
+                    DialogResult result = XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\ExceedLength.txt"), Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Cancelling the Changing event keeps the previous text, so an edit that would
                     // go past the limit never reaches the memo and UpdateCharCount never sees an
@@ -225,7 +226,7 @@ namespace zalvaNex.Message
         {
             if (phoneEdit.Text.Trim().Equals(""))
             {
-                DialogResult result = XtraMessageBox.Show(Application.StartupPath + "\\Data\\MobileNumberNull.txt", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DialogResult result = XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\MobileNumberNull.txt"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 phoneEdit.Focus();
                 return;
             }
@@ -261,7 +262,7 @@ namespace zalvaNex.Message
                 // member search.
                 if (show)
                 {
-                    DialogResult result = XtraMessageBox.Show(Application.StartupPath + "\\Data\\MobileNumberNull.txt", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult result = XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\MobileNumberNull.txt"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     phoneEdit.Focus();
                 }
                 return;
