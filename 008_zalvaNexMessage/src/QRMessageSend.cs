@@ -395,7 +395,7 @@ namespace zalvaNex.Message
                     Close();
                     return;
                 }
-                // Load has no catch, so an exception from RefreshBalance leaves Load after the
+                // An exception from RefreshBalance is reported by the catch below, and the
                 // finally restores the cursor.
                 RefreshBalance();
                 comboReturnPhone.Properties.Items.Clear();
@@ -429,6 +429,10 @@ namespace zalvaNex.Message
                     }
                     comboReturnPhone.SelectedIndex = selectedIndex;
                 }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
