@@ -85,6 +85,15 @@ namespace zalvaNex.Message
                 OpenDB();
                 InitProcCommand(msProcedureList.stpSmsAddressUpdate);
 
+                Command.Parameters.Clear();
+
+                SqlParameter spSmsAddressID = Command.Parameters.AddWithValue(msParameterList.pSmsAddressID, this.SmsAddressID);
+                SqlParameter spClientName = Command.Parameters.AddWithValue(msParameterList.pClientName, ClientDBDoc.ClientName);
+                SqlParameter spSmsCategory = Command.Parameters.AddWithValue(msParameterList.pSmsCategory, this.SmsCategory);
+                SqlParameter spSmsName = Command.Parameters.AddWithValue(msParameterList.pSmsName, this.SmsName);
+                SqlParameter spSmsMobilePhone = Command.Parameters.AddWithValue(msParameterList.pSmsMobilePhone, this.SmsMobilePhone);
+                SqlParameter spSmsDuty = Command.Parameters.AddWithValue(msParameterList.pSmsDuty, this.SmsDuty);
+
                 object queryResult = ExecuteScalar();
             }
             catch (Exception exp)
