@@ -70,7 +70,7 @@ namespace zalvaNex
             lblType.Text = "Country";
           }
 
-          if (_m_Doc.Type.Equals(ConstantTable.EmbeddedStringTable.GetString(5430)))
+          else if (_m_Doc.Type.Equals(ConstantTable.EmbeddedStringTable.GetString(5430)))
           {
             lblType.Text = "Group";
           }
