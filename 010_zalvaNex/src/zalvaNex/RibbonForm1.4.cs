@@ -372,11 +372,11 @@ public partial class RibbonForm1 : RibbonForm
     private void ExportSearchFields(object sender, EventArgs e)
     {
         // The refresh runs first, then the first table of dataSet is written to the XML file. The
-        // path is built by plain string concatenation with no separators added.
+        // path points into the Data folder under the startup folder.
         this.OnRefreshClick3(sender, ItemClickArgsHolder.ItemClickArgs);
         try
         {
-            string str = Application.StartupPath + "Data" + ClientDBDoc.ClientName + "Layout.xml";
+            string str = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "Data"), ClientDBDoc.ClientName + "Layout.xml");
             this.dataSet.Tables[0].WriteXml(str);
         }
         catch (Exception exception)
