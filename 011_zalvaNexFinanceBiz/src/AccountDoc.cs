@@ -190,7 +190,7 @@ public class AccountDoc: Base
 			// 동일이름 검색
 			Command.CommandText = " SELECT COUNT(*) "
                                 + " FROM Modu_Account_TB "
-                                + " WHERE ClientName = ? AND BudgetYear = ?  AND Name = ? AND ParentAccountID = ? AND ID <> ? ";
+                                + " WHERE ClientName = ? AND BudgetYear = ?  AND Name = ? AND ParentID = ? AND ID <> ? ";
 
 			Command.Parameters.Clear();
 			OleDbParameter clientname	= Command.Parameters.AddWithValue("clientname", ClientDBDoc.ClientName	);
@@ -279,7 +279,8 @@ public class AccountDoc: Base
                                 + " WHERE ClientName = ? "
                                 + " AND BudgetYear  = ? "
                                 + " AND ParentID = (SELECT ID FROM Modu_Account_TB WHERE AccountID = ? "
-                                + " AND ClientName = ? ) ";
+                                + " AND ClientName = ? ) "
+                                + " AND NOT EXISTS (SELECT * FROM Modu_Trans_TB WHERE Modu_Trans_TB.AccountID = Modu_Account_TB.AccountID) ";
 
             Command.Parameters.Clear();
             OleDbParameter d_c_name		= Command.Parameters.AddWithValue("clientname"	, ClientDBDoc.ClientName);
