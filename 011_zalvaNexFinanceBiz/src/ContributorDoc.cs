@@ -137,6 +137,7 @@ namespace zalvaNex.Finance.Biz
                 // It returns the new SlipID that the Contributor row below must point at, so no
                 // other insert may run between these two statements.
                 int identity = Convert.ToInt32(ExecuteScalar());
+                SlipID = identity;
 
                 // The member, spouse, phone and birth details live only in the Contributor row.
                 // The slip row carries the amount and the account classification.
@@ -152,7 +153,7 @@ namespace zalvaNex.Finance.Biz
                 OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", MemberName);
                 OleDbParameter _escSpouseName = Command.Parameters.AddWithValue("_escSpouseName", SpouseName);
                 // The Contributor row is tied to its slip through the identity just read, not
-                // through the SlipID field. The field keeps whatever value it had before Create.
+                // through the SlipID field. The field is set to the same value.
                 OleDbParameter _escSlipID = Command.Parameters.AddWithValue("_escSlipID", identity);
                 OleDbParameter _escBirthDate = Command.Parameters.AddWithValue("_escBirthDate", BirthDate);
                 OleDbParameter _escFamilyPhone = Command.Parameters.AddWithValue("_escFamilyPhone", FamilyPhone);
@@ -825,12 +826,14 @@ namespace zalvaNex.Finance.Biz
 
                 SELECT ClientName, SlipID, MemberID, MemberNo, SlipDate, Mok, Amount, Gwan, SlipMethod, MemberNameWith, Comment, BudgetYear, MemberName
                 FROM ContributorSlip 
-                ) as ss where ss.MemberName =@_escMemberName
+                WHERE (Deleted = 0 OR Deleted IS NULL)
+                ) as ss where ss.ClientName=@_ClientName AND ss.BudgetYear=@_escBudgetYear AND ss.MemberName =@_escMemberName
                 ORDER BY SlipDate Desc
                 ";
 
                 Command.Parameters.Clear();
                 OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                OleDbParameter _escBudgetYear = Command.Parameters.AddWithValue("_escBudgetYear", budgetYear);
                 // A null name becomes an empty string, which matches only rows whose MemberName is
                 // exactly empty.
                 OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
