@@ -151,7 +151,7 @@ namespace zalvaNex.Finance.Biz
                 // this object is not updated here.
                 ExpenseID = Convert.ToInt32(ExecuteScalar());
 
-                return AccountID;
+                return ExpenseID;
             }
             catch (Exception ex)
             {
