@@ -26,6 +26,8 @@ namespace zalvaNex.Finance.Biz
                 Command.Parameters.Clear();
                 OleDbParameter param = Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
                 OleDbParameter param1 = Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
+                OleDbParameter param2 = Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
+                OleDbParameter param3 = Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -50,7 +52,7 @@ namespace zalvaNex.Finance.Biz
                 InitSqlCommand();
                 Command.CommandText = "SELECT * FROM"
                                 + "("
-                                + "SELECT TNAME NAME, SUM(TOTALCASH) TOTALCASH, SUM(TOTALCHECK) TOTALCHECK, SUM(TOTAL) TOTAL, (SELECT DISTINCT GUBUN FROM EP_SLIP WHERE NAME=MAIN.TNAME) GUBUN FROM "
+                                + "SELECT TNAME NAME, SUM(TOTALCASH) TOTALCASH, SUM(TOTALCHECK) TOTALCHECK, SUM(TOTAL) TOTAL, (SELECT MAX(GUBUN) FROM EP_SLIP WHERE NAME=MAIN.TNAME) GUBUN FROM "
                                 + "("
                                 + "SELECT NAME TNAME, ORG_CD, REGIDATE, TOTALCASH, TOTALCHECK, TOTAL, GUBUN FROM VIEW_CONTRIBUTE_DATESNAMESUM_TOTAL t1 "
                                 + "WHERE ORG_CD=" + ClientDBDoc.ClientName + " AND t1.NAME IN (SELECT t2.NAME FROM VIEW_CONTRIBUTE_DATESNAMESUM t2 WHERE t2.ORG_CD=" + ClientDBDoc.ClientName + ") "
@@ -138,6 +140,7 @@ namespace zalvaNex.Finance.Biz
                                 + "SELECT NAME, SUM(TOTALCASH) TOTALCASH, SUM(TOTALCHECK) TOTALCHECK, SUM(TOTAL) TOTAL, GUBUN FROM "
                                 + "("
                                 + "SELECT NAME, ORG_CD, REGIDATE, TOTALCASH, TOTALCHECK, TOTAL, GUBUN FROM VIEW_CONTRIBUTE_DATESNAMESUM_TOTAL "
+                                + "WHERE ORG_CD=" + ClientDBDoc.ClientName + " "
                                 + "UNION "
                                 + "SELECT NAME, ORG_CD, REGIDATE, TOTALCASH, TOTALCHECK, TOTAL, GUBUN FROM VIEW_CONTRIBUTE_DATESNAMESUM t1 "
                                 + "WHERE REGIDATE>=@STARTDATE AND REGIDATE <= @ENDDATE AND ORG_CD=" + ClientDBDoc.ClientName + " AND NOT EXISTS (SELECT * FROM VIEW_CONTRIBUTE_DATESNAMESUM_TOTAL t2 WHERE t2.REGIDATE>=@STARTDATE AND t2.REGIDATE <@ENDDATE AND t1.NAME=t2.NAME AND t2.ORG_CD=" + ClientDBDoc.ClientName + ")"
@@ -216,11 +219,12 @@ namespace zalvaNex.Finance.Biz
                                         + " WHERE t2.課目 >= @transType AND t2.課目 < @transType + 500"
                                         + " AND t3.內訳課目 = @ClientName + '-000'";
                     Command.Parameters.Clear();
+                    OleDbParameter param3 = Command.Parameters.AddWithValue("@budgetYear", budgetYear);
                     OleDbParameter param = Command.Parameters.AddWithValue("@startDate", startDate.ToSmallDateTime());
                     OleDbParameter param1 = Command.Parameters.AddWithValue("@endDate", endDate.ToSmallDateTime());
-                    OleDbParameter param2 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter param3 = Command.Parameters.AddWithValue("@budgetYear", budgetYear);
                     OleDbParameter param4 = Command.Parameters.AddWithValue("@transType", transType);
+                    OleDbParameter param5 = Command.Parameters.AddWithValue("@transType", transType);
+                    OleDbParameter param2 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                 }
                 else
                 {
@@ -242,11 +246,11 @@ namespace zalvaNex.Finance.Biz
                                         + " WHERE t2.課目 >= @transType AND t2.課目 < @transType + 500"
                                         + " AND t2.內訳課目 = @gwan ";
                     Command.Parameters.Clear();
+                    OleDbParameter param3 = Command.Parameters.AddWithValue("@budgetYear", budgetYear);
                     OleDbParameter param = Command.Parameters.AddWithValue("@startDate", startDate.ToSmallDateTime());
                     OleDbParameter param1 = Command.Parameters.AddWithValue("@endDate", endDate.ToSmallDateTime());
-                    OleDbParameter param2 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter param3 = Command.Parameters.AddWithValue("@budgetYear", budgetYear);
                     OleDbParameter param4 = Command.Parameters.AddWithValue("@transType", transType);
+                    OleDbParameter param2 = Command.Parameters.AddWithValue("@transType", transType);
                     OleDbParameter param5 = Command.Parameters.AddWithValue("@gwan", gwan);
                 }
 
