@@ -33,7 +33,7 @@ namespace zalvaNex.Finance.Biz
                 this.InitSqlCommand();
 
                 //기간내 거래관련 기본계정정보를 가져온다.
-                accountID = "'#SUSIN,#JI,#SODOK,#NABTAB,#JUCHA,#SILYONG'";
+                accountID = "'#SUSIN','#JI','#SODOK','#NABTAB','#JUCHA','#SILYONG',";
 
                 //실제 코딩시 헷갈릴수 있으므로 하나의 SQL문으로 작성하지 않고 분리한다. 
                 //필요하다면 leftjoin 쿼리 사용한 쿼리로 하나로 만들수 있지만 문법적인 
@@ -47,7 +47,7 @@ namespace zalvaNex.Finance.Biz
                 Command.CommandText = @"SELECT Min(SlipDate) AS MinDate, Max(SlipDate) as MaxDate
                                         from viewSlipJeonpyo 
                                         where ORG=? and ACTIVITY=? 
-                                        AND AccountID in (#JI, #SILYONG, #JABONG, #BORA, #SODOK)
+                                        AND AccountID in ('#JI', '#SILYONG', '#JABONG', '#BORA', '#SODOK')
                                         and jabonggae = '＊'";
 
                 Command.Parameters.Clear();
@@ -59,7 +59,9 @@ namespace zalvaNex.Finance.Biz
                 // If no row comes back, minYmd and maxYmd keep today's date.
                 if (acctListDs.Tables.Count > 0 && acctListDs.Tables[0].Rows.Count > 0) 
                 {
-                    minYmd = Convert.ToDateTime(acctListDs.Tables[0].Rows[0]["MinDate"]);
+                    if (!Convert.IsDBNull(acctListDs.Tables[0].Rows[0]["MinDate"]))
+                        minYmd = Convert.ToDateTime(acctListDs.Tables[0].Rows[0]["MinDate"]);
+                    if (!Convert.IsDBNull(acctListDs.Tables[0].Rows[0]["MaxDate"]))
                     maxYmd = Convert.ToDateTime(acctListDs.Tables[0].Rows[0]["MaxDate"]);                    
                 }
 
@@ -70,10 +72,10 @@ namespace zalvaNex.Finance.Biz
                 carryingCashDebit = 0;
                 carryingCashCredit = 0;
                 
-                // These strings wrap the first opening-row INSERT. They are cleared when
-                // prevIgnore is true, so the INSERT then runs without the wrapper.
-                firstSql = "if";
-                lastSql = "end if";
+                // These strings wrap the first opening-row INSERT. Both are empty, so the INSERT
+                // runs without a wrapper.
+                firstSql = "";
+                lastSql = "";
 
                 // With prevIgnore, the sums cover every slip up to the latest matching ACBUSANG
                 // date, with no lower bound from startDate. Otherwise they run from the earliest
@@ -342,7 +344,7 @@ namespace zalvaNex.Finance.Biz
 
                     // Adds '#JI' to the account filter so that entries under that code pass the IN
                     // list of the final query.
-                    accountID = accountID + ",'#JI'";
+                    accountID = accountID.Insert(accountID.Length - 1, ",'#JI'");
                 }
 
                 // accountID is pasted into the SQL text rather than bound, so it must contain only
@@ -352,7 +354,7 @@ namespace zalvaNex.Finance.Biz
                                         "from viewSlipJeonpyo" +
                                         " WHERE ORG=? and ACTIVITY=?" +
                                         " AND ( (slipdate >= ? and slipdate <= ?) OR accountid = '#JI')" +
-                                        " AND AccountID in (" + accountID + ")" + 
+                                        " AND AccountID in (" + accountID + 
                                         " and jabonggae = '＊'" +
                                         " and accountid <> '#BORA'";
 
