@@ -188,7 +188,7 @@ namespace zalvaNex.Finance.Biz
                     objTemp = base.ExecuteScalar();
 
                     if (objTemp != null && objTemp != DBNull.Value)
-                        result = Convert.ToInt32(objTemp);
+                        result = Convert.ToDecimal(objTemp);
                 }
                 else
                 {
@@ -224,7 +224,7 @@ namespace zalvaNex.Finance.Biz
                     objTemp = base.ExecuteScalar();
 
                     if (objTemp != null && objTemp != DBNull.Value)
-                        result = Convert.ToInt32(objTemp);
+                        result = Convert.ToDecimal(objTemp);
                 }
             }
             catch (Exception ex)
