@@ -114,6 +114,8 @@ namespace zalvaNex.Finance.Biz
                 Command.Parameters.Clear();
                 startDateParam
                     = Command.Parameters.AddWithValue("@STARTDATE", Utils.ToSmallDateTime(startDate));
+                endDateParam
+                    = Command.Parameters.AddWithValue("@ENDDATE", Utils.ToSmallDateTime(endDate));
                 object o6 = ExecuteScalar();
                 if ((o6 != null) && (o6 != DBNull.Value))
                 {
