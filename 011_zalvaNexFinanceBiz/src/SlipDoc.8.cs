@@ -110,7 +110,6 @@ namespace zalvaNex.Finance.Biz
                this.Command.Parameters.Clear();
                // OLE DB binds parameters by position, not by name, so the order of the
                // AddWithValue calls must follow the order of the ? markers in the text.
-               this.Command.Parameters.AddWithValue("@LClientDB", Common.Biz.ClientDBDoc.ClientName);
                this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
                DataSet dsTmp = this.ExecuteDataSet();
                // If no slip period with the marker StopDate exists for the budget year, both
