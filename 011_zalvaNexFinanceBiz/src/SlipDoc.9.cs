@@ -79,8 +79,8 @@ and TrnsDate >= @startDate and TrnsDate <= @endDate";
                 base.OpenDB();
                 base.InitSqlCommand();
                 // When prevIgnore is true, the carry-over covers every slip dated before the
-                // range, with no lower bound. Otherwise both carry-over and current sums are
-                // counted from the ledger start of budgetYear.
+                // range, with no lower bound. Otherwise the carry-over is counted from the
+                // ledger start of budgetYear.
                 if (prevIgnore == true)
                 {
                     // 앞잔 입금합계
@@ -92,7 +92,7 @@ and TrnsDate >= @startDate and TrnsDate <= @endDate";
                     // A null gwan is sent as DBNull. In SQL, LIKE against NULL matches no rows, so
                     // every sum then stays zero.
                     base.Command.Parameters.AddWithValue("@Gwan", (object)gwan ?? DBNull.Value);
-                    base.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
+                    base.Command.Parameters.AddWithValue("@Date", Utils.ToSmallDateTime(startDate));
                     obj = base.ExecuteScalar();
                     // ExecuteScalar gives DBNull for a SUM with no rows, so only a real value
                     // overwrites the zero default.
@@ -104,7 +104,7 @@ and TrnsDate >= @startDate and TrnsDate <= @endDate";
                     base.Command.Parameters.Clear();
                     base.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                     base.Command.Parameters.AddWithValue("@Gwan", (object)gwan ?? DBNull.Value);
-                    base.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
+                    base.Command.Parameters.AddWithValue("@Date", Utils.ToSmallDateTime(startDate));
                     obj = base.ExecuteScalar();
                     if (obj != null && obj != DBNull.Value)
                         iPrevOut = Convert.ToDecimal(obj);
@@ -166,13 +166,13 @@ where 1=1
 and tblSlip.ClientKey=tblClient.ClientKey and tblClient.ClientName=@ClientName
 and tblSlip.AcctKey = tblAcct.AcctKey and Gwan like @Gwan
 and AcctSpceId is null 
-and TrnsDate between @Date1 and @Date2";
+and TrnsDate >= @Date1 and TrnsDate < @Date2";
                     base.Command.CommandText = sqlPrevInDc;
                     base.Command.Parameters.Clear();
                     base.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                     base.Command.Parameters.AddWithValue("@Gwan", (object)gwan ?? DBNull.Value);
-                    // BETWEEN includes both ends. Slips dated on the ledger start and on startDate
-                    // both fall into the carry-over.
+                    // Slips dated on the ledger start fall into the carry-over; slips dated on
+                    // startDate belong to the current period.
                     base.Command.Parameters.AddWithValue("@Date1", Utils.ToSmallDateTime(dtBookStart));
                     base.Command.Parameters.AddWithValue("@Date2", Utils.ToSmallDateTime(startDate));
                     obj = base.ExecuteScalar();
@@ -188,7 +188,7 @@ where 1=1
 and tblSlip.ClientKey=tblClient.ClientKey and tblClient.ClientName=@ClientName
 and tblSlip.AcctKey = tblAcct.AcctKey and Gwan like @Gwan
 and AcctSpceId is null 
-and TrnsDate between @Date1 and @Date2";
+and TrnsDate >= @Date1 and TrnsDate < @Date2";
                     base.Command.CommandText = sqlPrevOutDc;
                     base.Command.Parameters.Clear();
                     base.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
@@ -210,14 +210,12 @@ and tblSlip.AcctKey = tblAcct.AcctKey and Gwan like @Gwan
 and AcctSpceId is null 
 and TrnsDate between @Date1 and @Date2";
 
-                    // In this branch the current sums run from the ledger start, not from
-                    // startDate. With a ledger start of 1 Jan and a range of 1–31 Mar, iCurrIn
-                    // counts January through March.
+                    // The current sums run from startDate to endDate, as in the other branch.
                     base.Command.CommandText = sqlCurrInDc;
                     base.Command.Parameters.Clear();
                     base.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                     base.Command.Parameters.AddWithValue("@Gwan", (object)gwan ?? DBNull.Value);
-                    base.Command.Parameters.AddWithValue("@Date1", Utils.ToSmallDateTime(dtBookStart));
+                    base.Command.Parameters.AddWithValue("@Date1", Utils.ToSmallDateTime(startDate));
                     base.Command.Parameters.AddWithValue("@Date2", Utils.ToSmallDateTime(endDate));
                     obj = base.ExecuteScalar();
                     if (obj != null && obj != DBNull.Value)
@@ -238,7 +236,7 @@ and TrnsDate between @Date1 and @Date2";
                     base.Command.Parameters.Clear();
                     base.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                     base.Command.Parameters.AddWithValue("@Gwan", (object)gwan ?? DBNull.Value);
-                    base.Command.Parameters.AddWithValue("@Date1", Utils.ToSmallDateTime(dtBookStart));
+                    base.Command.Parameters.AddWithValue("@Date1", Utils.ToSmallDateTime(startDate));
                     base.Command.Parameters.AddWithValue("@Date2", Utils.ToSmallDateTime(endDate));
                     obj = base.ExecuteScalar();
                     if (obj != null && obj != DBNull.Value)
