@@ -23,7 +23,8 @@ namespace zalvaNex.Finance.Biz {
 				OleDbParameter prm0 = this.Command.Parameters.AddWithValue("@ChurchCode", ClientDBDoc.ClientName);
 				OleDbParameter prm1 = this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
 				DataSet datasetYear = ExecuteDataSet();
-				if (datasetYear.Tables.Count > 0 && datasetYear.Tables[0].Rows.Count > 0) {
+				if (datasetYear.Tables.Count > 0 && datasetYear.Tables[0].Rows.Count > 0
+					&& datasetYear.Tables[0].Rows[0]["MinDate"] != DBNull.Value && datasetYear.Tables[0].Rows[0]["MaxDate"] != DBNull.Value) {
 					ysd = Convert.ToDateTime(datasetYear.Tables[0].Rows[0]["MinDate"]);
 					yed = Convert.ToDateTime(datasetYear.Tables[0].Rows[0]["MaxDate"]);
 				}
@@ -117,6 +118,9 @@ namespace zalvaNex.Finance.Biz {
 					this.Command.Parameters.Clear();
 					OleDbParameter prm10 = this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
 					OleDbParameter prm11 = this.Command.Parameters.AddWithValue("@endDate", Utils.ToSmallDateTime(endDate));
+					if (prevIgnore == false) {
+						OleDbParameter prm12 = this.Command.Parameters.AddWithValue("@baljaStartDate", Utils.ToSmallDateTime(ysd));
+					}
 				} else {
 					this.Command.CommandText = @"SELECT CONVERT(CHAR(10), TB1.SLIP_DATE, 121) AS SLIP_DATE
 						,TB1.SLIP_NO, TB1.DEBIT_ACCNT, TBD.KJG_SUM AS DEBIT_ACCNT_NM
