@@ -131,7 +131,7 @@ namespace zalvaNex.Member.Report
       {
         // this.DataSource is still null when the constructor calls this, so the image binds by
         // column name like the text cells.
-        this.xrPictureBox1.DataBindings.Add(new XRBinding("Image", this.DataSource, "PhotoPath"));
+        this.xrPictureBox1.DataBindings.Add(new XRBinding("ImageUrl", this.DataSource, "PhotoPath"));
         this.bmName.DataBindings.Add(new XRBinding("Text", null, "Name"));
         this.bmCommitment.DataBindings.Add(new XRBinding("Text", null, "JesusBelieved"));
         this.bmSex.DataBindings.Add(new XRBinding("Text", null, "Sex"));
