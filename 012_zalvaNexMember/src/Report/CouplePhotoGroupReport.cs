@@ -95,7 +95,7 @@ namespace zalvaNex.Member.Report
                     PrintEventArgs e)
         {
             // Fills the left and right CoupleMemberReport subreports with the member and the
-            // spouse from the current main row. This is wired to the report's BeforePrint event,
+            // spouse from the current main row. This is wired to the Detail band's BeforePrint event,
             // not to the xrLabel1 event its name suggests.
             ProcessSubReport(xrSubreport1, this.GetCurrentColumnValue("MemberID"));
             ProcessSubReport(xrSubreport2, this.GetCurrentColumnValue("SpouseID"));
@@ -819,7 +819,7 @@ namespace zalvaNex.Member.Report
             this.RequestParameters = EmbeddedData.ReadInt(24424) != 0;
             this.Version = EmbeddedStrings.ReadString(4536);
             this.DataSourceRowChanged += new DevExpress.XtraReports.UI.DataSourceRowEventHandler(this.DetailFamily_DataSourceRowChanged);
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLabel1_BeforePrint);
+            this.Detail.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLabel1_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
