@@ -528,7 +528,7 @@ namespace zalvaNex.Member.Report {
             this.RequestParameters = false;
             this.Version = "22.2";
             this.DataSourceRowChanged += new DevExpress.XtraReports.UI.DataSourceRowEventHandler(this.CouplePhotoReport_DataSourceRowChanged);
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.CouplePhotoReport_BeforePrint);
+            this.Detail.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.CouplePhotoReport_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.familyTable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.familyHeaderTable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
