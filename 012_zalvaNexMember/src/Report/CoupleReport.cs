@@ -133,7 +133,7 @@ namespace zalvaNex.Member.Report {
             System.Data.DataTable FamilyClone = this.dtFamily.Clone();
             // The matching rows are also copied into the clone below, which is what the family
             // band prints; an empty match leaves the band with no rows.
-            System.Data.DataRow[] drFamilyArray = this.dtFamily.Select("MEM_ID=" + MemberGatheringArea);
+            System.Data.DataRow[] drFamilyArray = this.dtFamily.Select("MEM_ID=" + MEMID);
             for (int i = 0; i < drFamilyArray.Length; i += 1) {
                 // This writes back into the shared dtFamily row, not just the copy. Repeating it
                 // on a later pass is harmless because no "<br/>" remains. The telephone label is
@@ -449,7 +449,7 @@ namespace zalvaNex.Member.Report {
             this.SnapGridSize = 25F;
             this.Version = "11.2";
             this.DataSourceRowChanged += new DevExpress.XtraReports.UI.DataSourceRowEventHandler(this.CoupleReport_DataSourceRowChanged);
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.CoupleReport_BeforePrint);
+            this.detail.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.CoupleReport_BeforePrint);
             ((System.ComponentModel.ISupportInitialize) (this.tableFamily)).EndInit();
             ((System.ComponentModel.ISupportInitialize) (this.tableFamilyHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize) (this)).EndInit();
