@@ -12,8 +12,9 @@ namespace zalvaNex.Member.Report {
         
         /// <summary>
         /// Binds every control once, before the report runs. The member fields and photos point at
-        /// the report's own DataSource, and each table cell points at the DataSource its detail
-        /// report holds at this moment. Call it after those sources are set.
+        /// the report's own DataSource. The family, education and group cells read whatever
+        /// DataSource their detail report holds when it prints, and the family child cells point
+        /// at the DataSource their detail report holds at this moment. Call it after those sources are set.
         /// </summary>
         public void CreateDataBindings() {
             try {
@@ -42,26 +43,26 @@ namespace zalvaNex.Member.Report {
                 this.MemberLabel18.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), base.DataSource, EmbeddedStrings.ReadString(4668), ""));
                 // Family cells 1–6 and 7–12 read largely the same columns. This lets two layouts
                 // of the same family rows show the same data.
-                this.FamilyCell1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(51), ""));
-                this.FamilyCell2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(3769), ""));
-                this.FamilyCell3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(3798), ""));
-                this.FamilyCell4.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(3811), ""));
-                this.FamilyCell5.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(3838), ""));
-                this.FamilyCell6.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(4646), ""));
-                this.FamilyCell7.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(51), ""));
-                this.FamilyCell8.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(3769), ""));
-                this.FamilyCell9.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(3798), ""));
-                this.FamilyCell10.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(3811), ""));
-                this.FamilyCell11.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(3838), ""));
-                this.FamilyCell12.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamily.DataSource, EmbeddedStrings.ReadString(6030), ""));
+                this.FamilyCell1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(51), ""));
+                this.FamilyCell2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(3769), ""));
+                this.FamilyCell3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(3798), ""));
+                this.FamilyCell4.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(3811), ""));
+                this.FamilyCell5.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(3838), ""));
+                this.FamilyCell6.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(4646), ""));
+                this.FamilyCell7.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(51), ""));
+                this.FamilyCell8.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(3769), ""));
+                this.FamilyCell9.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(3798), ""));
+                this.FamilyCell10.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(3811), ""));
+                this.FamilyCell11.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(3838), ""));
+                this.FamilyCell12.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(6030), ""));
                 // The second picture box repeats the first photo binding, so the photo prints in
                 // both places from the same member row.
                 this.MemberPictureBox2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(4545), base.DataSource, EmbeddedStrings.ReadString(4556), ""));
-                this.EducationCell1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportEdu.DataSource, EmbeddedStrings.ReadString(6056), ""));
-                this.EducationCell2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportEdu.DataSource, EmbeddedStrings.ReadString(744), ""));
-                this.GroupCell1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportGroup.DataSource, EmbeddedStrings.ReadString(6077), ""));
-                this.GroupCell2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportGroup.DataSource, EmbeddedStrings.ReadString(744), ""));
-                this.GroupCell3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportGroup.DataSource, EmbeddedStrings.ReadString(7706), ""));
+                this.EducationCell1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(6056), ""));
+                this.EducationCell2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(744), ""));
+                this.GroupCell1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(6077), ""));
+                this.GroupCell2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(744), ""));
+                this.GroupCell3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), null, EmbeddedStrings.ReadString(7706), ""));
                 this.FamilyChildCell1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamilyChild.DataSource, EmbeddedStrings.ReadString(8083), ""));
                 this.FamilyChildCell2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamilyChild.DataSource, EmbeddedStrings.ReadString(51), ""));
                 this.FamilyChildCell3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.ReadString(1), this.DetailReportFamilyChild.DataSource, EmbeddedStrings.ReadString(8102), ""));
