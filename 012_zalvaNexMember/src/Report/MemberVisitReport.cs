@@ -141,6 +141,7 @@ namespace zalvaNex.Member.Report {
         }
         public string Caption {
             set {
+                CaptionLabel.DataBindings.Clear();
                 CaptionLabel.Text = value;
             }
         }
