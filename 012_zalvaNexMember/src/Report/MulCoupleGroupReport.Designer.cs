@@ -81,7 +81,11 @@ namespace zalvaNex.Member.Report
                 System.Data.DataSet ds = m_DocGroup.FindByFamilyInfoID(m_DocMember.FamilyInfoID); //所有小组
                 rpt1.DtGroup = ds.Tables[0];                
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                System.Console.WriteLine(ex.ToString());
+                e.Cancel = true;
+            }
         }
 
         private void InitializeComponent()
