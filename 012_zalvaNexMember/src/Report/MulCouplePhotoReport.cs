@@ -80,8 +80,7 @@ namespace zalvaNex.Member.Report
                 member.FamilyInfoID =
                        Convert.ToInt32(GetCurrentColumnValue("FamilyInfoID"));
                 // The cast assumes ReportSource still holds the CouplePhotoReport set in
-                // CreateDataBindings; any failure here is swallowed, so the card prints with
-                // whatever data the previous row left.
+                // CreateDataBindings; any failure here skips printing the card for this row.
                 CouplePhotoReport report = (CouplePhotoReport)subInfoReport.ReportSource;
 
                 report.Caption = member.MemberNames;
@@ -91,6 +90,7 @@ namespace zalvaNex.Member.Report
             }
             catch (Exception)
             {
+                e.Cancel = true;
             }
         }
 
