@@ -87,8 +87,8 @@ namespace zalvaNex.Member.Report
                 memberDoc.MemberID = Convert.ToInt32(this.GetCurrentColumnValue("MemberID"));
                 memberDoc.FamilyInfoID = Convert.ToInt32(this.GetCurrentColumnValue("FamilyInfoID"));
                 // The cast holds only because CreateDataBindings assigned a MemberPhotoReport as
-                // ReportSource; if that failed, this throws and the empty catch leaves the
-                // subreport with the previous member's data.
+                // ReportSource; if that failed, this throws and the catch logs the error and
+                // skips printing the subreport for this row.
                 MemberPhotoReport report =
                 (MemberPhotoReport)(this.xrSubreport.ReportSource);
                 DataSet ds_Member = memberDoc.FindDataSetByID(true);
@@ -116,8 +116,10 @@ namespace zalvaNex.Member.Report
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Console.WriteLine(ex.ToString());
+                e.Cancel = true;
             }
 
         }
