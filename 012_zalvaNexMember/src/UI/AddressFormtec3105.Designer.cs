@@ -45,8 +45,8 @@ namespace zalvaNex.Member.UI
         
         public void CreateDataBindings()
         {
-            this.fname.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "line1",""));
-            this.line1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "city", ""));
+            this.fname.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "name",""));
+            this.line1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "line1", ""));
             this.city.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "postal_code", ""));
             this.province.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "country", ""));
         }
