@@ -75,6 +75,7 @@ namespace zalvaNex.Member.UI {
             this.City_Data.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "City", ""));
             this.zip_data.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "zip", ""));
             this.Address_Data.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "Address", ""));
+            this.PersonName.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "PersonName", ""));
             this.FamilyInfo_MemberInspection.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", this.DataSource, "CardNumber", ""));
         }
 
