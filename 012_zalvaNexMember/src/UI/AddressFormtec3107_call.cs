@@ -60,10 +60,10 @@ namespace zalvaNex.Member.UI
         {
             // Must run after DataSource is set, since each binding captures it; calling this twice
             // adds a second binding per label.
-            Organization.DataBindings.Add(new XRBinding(1.ToString(), DataSource, "Living_Org", ""));
-            xrLabel3.DataBindings.Add(new XRBinding(1.ToString(), DataSource, "EmailAddress", ""));
-            Title_AdFormba.DataBindings.Add(new XRBinding(1.ToString(), DataSource, "Inperson", ""));
-            Salutation_AdFormba.DataBindings.Add(new XRBinding(1.ToString(), DataSource, "WF_AdFormba_Salutation", ""));
+            Organization.DataBindings.Add(new XRBinding("Text", DataSource, "Living_Org", ""));
+            xrLabel3.DataBindings.Add(new XRBinding("Text", DataSource, "EmailAddress", ""));
+            Title_AdFormba.DataBindings.Add(new XRBinding("Text", DataSource, "Inperson", ""));
+            Salutation_AdFormba.DataBindings.Add(new XRBinding("Text", DataSource, "WF_AdFormba_Salutation", ""));
         }
         #region Designer generated code
 
