@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 [assembly: AssemblyProduct("zalvaNex")]
 [assembly: AssemblyCopyright("Copyright © 2013-2015")]
 [assembly: AssemblyTrademark("QUAVANO®")]
-[assembly: AssemblyCulture("zh-CN")]
+[assembly: AssemblyCulture("")]
 
 // Setting ComVisible to false makes the types in this assembly not visible
 // to COM components.  If you need to access a type in this assembly from
