@@ -9,7 +9,7 @@ namespace zalvaNex.ImportExport
 	/// <summary>
 	/// 엑셀양식의 문서를 다루는 AF클래스 문서
 	/// </summary>
-	public class Excel2MemberDoc : zalvaNex.Common.Biz.Base
+	public partial class Excel2MemberDoc : zalvaNex.Common.Biz.Base
 	{
 		/// <summary>번호</summary>
 		public string 번호;
