@@ -173,10 +173,11 @@ namespace zalvaNex.ImportExport
 				this.InitSqlCommand();
 
 				// Members table에 이메일이 있는 경우 email 필드를 비워준다.
-				this.Command.CommandText = "update Members set 이메일 = '' where 이메일 in (select 메일 from AddrBook where ClientName = ?)";
+				this.Command.CommandText = "update Members set 이메일 = '' where ClientName = ? and 이메일 in (select 메일 from AddrBook where ClientName = ?)";
 				// Clears e-mails that the address book already holds for this client, so the same
 				// address is not kept in both places. This step runs before names replace IDs and
 				// touches only the e-mail column.
+				this.Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
 				this.Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
 				int i = this.ExecuteNonQuery();
 
