@@ -137,6 +137,8 @@ namespace zalvaNex.Files.UI
                             }
                             catch (Exception ex)
                             {
+                                XtraMessageBox.Show(ex.ToString(), this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                                continue;
                             }
 
                             // The record follows the file: it is moved under the trash folder, and
