@@ -98,6 +98,7 @@ namespace zalvaNex.Common.Biz
 
                     // Row2Doc overwrites this doc's fields for every row scanned, so afterwards
                     // the doc holds the matched row, or the last row when none matches.
+                    ConfigValue = "";
                     Row2Doc(dr);
                     // The match is case-sensitive and ordinal; with no match the method returns an
                     // empty string.
