@@ -28,6 +28,7 @@ namespace zalvaNex.Common.Biz
                 SqlParameter pClientName                           = Command.Parameters.AddWithValue("@ClientName",            clientName)                     ;
 
                 Int32 result = this.ExecuteNonQuery();
+                ret = true;
 
                 return ret;
             }
@@ -56,6 +57,7 @@ namespace zalvaNex.Common.Biz
                 SqlParameter pUserName                        = Command.Parameters.AddWithValue("@UserName",              userName)                       ;
 
                 Int32 result = this.ExecuteNonQuery();
+                ret = true;
 
                 return ret;
             }
