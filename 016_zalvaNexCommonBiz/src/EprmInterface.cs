@@ -43,11 +43,10 @@ namespace zalvaNex.Common.Biz
             DataSet set = new DataSet();
             try
             {
-                MemoryStream stream = new MemoryStream(Encoding.Default.GetBytes(strXML));
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.DtdProcessing = DtdProcessing.Ignore;
                 settings.XmlResolver = null;
-                XmlReadMode mode = set.ReadXml(XmlReader.Create(stream, settings));
+                XmlReadMode mode = set.ReadXml(XmlReader.Create(new StringReader(strXML), settings));
             }
             catch (Exception exception)
             {
