@@ -179,9 +179,9 @@ namespace zalvaNex.Finance.Report
                     BudgetDoc.Row2Doc(dr[0]);
                     deDateS.DateTime = BudgetDoc.StartDate;
                     deDateE.DateTime = BudgetDoc.EndDate;
-                    // Compares the short-date texts ordinally. When the budget end's text sorts
-                    // after today's, the range ends at today.
-                    if (BudgetDoc.EndDate.ToShortDateString().CompareTo(System.DateTime.Today.ToShortDateString()) > 0) //如果沒有結束
+                    // Compares the calendar dates. When the budget ends after today, the range
+                    // ends at today.
+                    if (BudgetDoc.EndDate.Date.CompareTo(System.DateTime.Today) > 0) //如果沒有結束
                             deDateE.DateTime = System.DateTime.Today;
                 }
                 ControlSet();
