@@ -482,7 +482,7 @@ namespace zalvaNex.Finance.Report
             // deDateE
             // 
             this.deDateE.EditValue = null;
-            this.deDateE.Location = new System.Drawing.Point(33, 5);
+            this.deDateE.Location = new System.Drawing.Point(33, 27);
             this.deDateE.Name = "deDateE";
             this.deDateE.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
