@@ -78,7 +78,7 @@ namespace zalvaNex.Finance.UI
                 Cursor = Cursors.WaitCursor;
 
                 TreeManager tm = new TreeManager();
-                String AccountId = tm.getDescendant(accountTree.MoveFirst());
+                String AccountId = tm.getDescendant(accountTree.Nodes.FirstNode);
 
                 accountDoc.RowIndexUpdate(AccountId);
             }
