@@ -280,10 +280,10 @@ namespace zalvaNex.Member.UI
                 if (e.Column.FieldName.Equals(etcFieldColumn.FieldName))
                 {
                     zalvaNex.Member.Biz.Member2EduDoc doc = memberEduDoc.Row2Doc(gridView.GetFocusedDataRow());
-                    if (e.Column.FieldName.Equals(etcFieldColumn.FieldName)) memberEduDoc.Etc1 = Convert.ToString(e.Value);
+                    if (e.Column.FieldName.Equals(etcFieldColumn.FieldName)) doc.Etc1 = Convert.ToString(e.Value);
                     // Runs on every change of this column, so each edit is saved at once rather
                     // than in a batch.
-                    memberEduDoc.DoFinish();
+                    doc.DoFinish();
                 }
             }
 			catch(System.Exception e1)
