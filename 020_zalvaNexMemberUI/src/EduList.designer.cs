@@ -35,7 +35,7 @@ namespace zalvaNex.Member.UI
                 if ((((DevExpress.XtraGrid.Views.Base.ColumnView)viewEdu).FocusedRowHandle < IntConstants.ReadValue(44020) ? 1 : 0) == IntConstants.ReadValue(44024))
                 {
                     zalvaNex.Member.Biz.EduDoc doc = eduDoc.Row2Doc(((DevExpress.XtraGrid.Views.Base.ColumnView)viewEdu).GetDataRow(((DevExpress.XtraGrid.Views.Base.ColumnView)viewEdu).FocusedRowHandle));
-                    setEduDoc = eduDoc;
+                    setEduDoc = doc;
                 }
             }
             catch (System.Exception ex)
