@@ -302,7 +302,7 @@ namespace zalvaNex.Member.UI
 
             if (_exportFiles.GetValue(index, 2).Equals(Resources.exportCSVformat))
             {
-                ToCSV(new ExportXmlProvider(fileName));
+                FamilyChangesView.ExportToText(fileName, new TextExportOptions(","));
                 PromptShowExcelFile(fileName);
             }
             else

@@ -485,6 +485,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToMht(string path) { TextDocument.Export(GetDocumentRows(), path, "mht"); }
         public void ExportToRtf(string path) { TextDocument.Export(GetDocumentRows(), path, "rtf"); }
         public void ExportToText(string path) { TextDocument.Export(GetDocumentRows(), path, "txt"); }
+        public void ExportToText(string path, TextExportOptions options) { File.WriteAllText(path, TextDocument.ToText(GetDocumentRows(), options.Separator), System.Text.Encoding.UTF8); }
 
         public DevExpress.XtraGrid.Export.BaseExportLink CreateExportLink(DevExpress.XtraExport.IExportProvider provider)
         {
