@@ -132,7 +132,7 @@ namespace zalvaNex.Member.UI
                    dsAll = familyGroupDoc.FindByDetail(familyGroupDoc.FamilyGroupId, ifamily.FamilyInfoID);
                     }
                 }
-                frmReport.DtRelation = dsAll.Tables[0];
+                frmReport.DtRelation = dsAll.Tables.Count > 0 ? dsAll.Tables[0] : new DataTable();
                 frmReport.Caption = StringExtension.ReplaceVariable(familyDoc.FamilyHolderName , StringTable.GetText(9388));  
                 frmReport.ShowReportPreview();
             }
