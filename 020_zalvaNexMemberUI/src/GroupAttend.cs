@@ -281,6 +281,8 @@ namespace zalvaNex.Member.UI
 
 		private void OnChkDateChanged(object sender, EventArgs e)
 		{
+			if (chkDateItem.EditValue == DBNull.Value)
+				return;
 			try
 			{
 				this.Cursor = Cursors.WaitCursor;
