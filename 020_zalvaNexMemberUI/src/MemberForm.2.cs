@@ -120,7 +120,7 @@ namespace zalvaNex.Member.UI
                 aliasTextEdit.Text = memberDoc.Education;
                 titleTextEdit.Text = memberDoc.Car;
 
-                descriptionMemoEdit.Text = memberDoc.MemberComment.Replace("\n", System.Environment.NewLine).Replace("\r", System.Environment.NewLine);
+                descriptionMemoEdit.Text = memberDoc.MemberComment.Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", System.Environment.NewLine);
                 cityEdit.Text = familyInfoDoc.AddrCity;
                 phoneTextEdit.Text = familyInfoDoc.FamilyPhone;
                 countryBox.Text = familyInfoDoc.Country;
@@ -128,7 +128,7 @@ namespace zalvaNex.Member.UI
                 dongEdit.Text = familyInfoDoc.AddrDong;
                 bunjiEdit.Text = familyInfoDoc.AddrBunji;
                 guEdit.Text = familyInfoDoc.AddrGu;
-                familyCommentMemo.Text = familyInfoDoc.FamilyComment.Replace("\n", System.Environment.NewLine).Replace("\r", System.Environment.NewLine);
+                familyCommentMemo.Text = familyInfoDoc.FamilyComment.Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", System.Environment.NewLine);
                 // The label is the age prefix, the number and the suffix; an age of 34 gives the
                 // prefix followed by "34세".
                 titleLabel.Text = String.Concat(GlobalVariableDoc.COL_Age, memberDoc.Age.ToString(), "세");
