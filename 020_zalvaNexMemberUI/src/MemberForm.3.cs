@@ -222,7 +222,7 @@ namespace zalvaNex.Member.UI {
                     // member shown in the form.
                     MemberDoc doc = new MemberDoc();
                     doc.Row2Doc(familyGridView.GetFocusedDataRow());
-                    if (doc.ContainsField("XX")) doc.UpdateField("XX", e.Value.ToString());
+                    if (doc.ContainsField(e.Column.FieldName)) doc.UpdateField(e.Column.FieldName, e.Value.ToString());
                 }
             }
             catch (Exception ex) {
