@@ -91,11 +91,11 @@ namespace zalvaNex.Member.UI {
         }
         private void RestoreSavedLayouts() {
             try {
-                if (System.IO.File.Exists(bandedLayoutPath)) {
+                if (activeGridView == GridView.BandedGrid && System.IO.File.Exists(bandedLayoutPath)) {
                     gridControl.MainView.RestoreLayoutFromXml(bandedLayoutPath);
                 }
-                if (System.IO.File.Exists(gridLayoutPath)) gridControl.MainView.RestoreLayoutFromXml(gridLayoutPath);
-                if (System.IO.File.Exists(layoutViewLayoutPath)) gridControl.MainView.RestoreLayoutFromXml(layoutViewLayoutPath);
+                if (activeGridView == GridView.Grid && System.IO.File.Exists(gridLayoutPath)) gridControl.MainView.RestoreLayoutFromXml(gridLayoutPath);
+                if (activeGridView == GridView.Layout && System.IO.File.Exists(layoutViewLayoutPath)) gridControl.MainView.RestoreLayoutFromXml(layoutViewLayoutPath);
             } catch (Exception e) {
                 DialogResult result = XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
