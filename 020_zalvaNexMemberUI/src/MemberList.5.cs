@@ -171,12 +171,12 @@ namespace zalvaNex.Member.UI
 
         void ShowGridContextMenu(object sender, MouseEventArgs e)
         {
-            if (e.Button == System.Windows.Forms.MouseButtons.Right)
+            if (e.Button != System.Windows.Forms.MouseButtons.Right)
             {
             }
             else
             {
-                // In 模式_模块 mode a left click shows no context menu. A right click never shows one
+                // In 模式_模块 mode a right click shows no context menu. A left click never shows one
                 // either.
                 if (listItem.EditValue.Equals("模式_模块"))
                 {
