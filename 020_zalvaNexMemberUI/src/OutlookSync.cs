@@ -93,6 +93,7 @@ namespace zalvaNex.Member.UI {
                 DialogResult = DialogResult.OK;
             } catch(Exception ee) {
                 Console.WriteLine(ee.ToString());
+                XtraMessageBox.Show(ee.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
         }
@@ -162,7 +163,8 @@ namespace zalvaNex.Member.UI {
 
             // OKSimpleButton
             //
-            this.OKSimpleButton.DialogResult = DialogResult.OK;
+            this.OKSimpleButton.DialogResult = DialogResult.None;
+            this.OKSimpleButton.Click += new System.EventHandler(this.OnOkClick);
             this.OKSimpleButton.ImageIndex = 0;
             this.OKSimpleButton.Location = new System.Drawing.Point(272, 112);
             this.OKSimpleButton.Name = "OKSimpleButton";
@@ -178,7 +180,7 @@ namespace zalvaNex.Member.UI {
             this.cancelSimpleButton.Size = new System.Drawing.Size(75, 23);
             this.cancelSimpleButton.TabIndex = 2;
             this.cancelSimpleButton.Text = "取消";
-            this.cancelSimpleButton.Click += new System.EventHandler(this.OnOkClick);
+            this.cancelSimpleButton.DialogResult = DialogResult.Cancel;
 
             // ProgressBar
             //
