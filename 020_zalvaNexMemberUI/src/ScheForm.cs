@@ -116,9 +116,9 @@ namespace zalvaNex.Member.UI
                 else if (result == DialogResult.OK)
                 {
                     controller.ApplyRecurrence(preparedPattern);
-                    // The form is reloaded only while the controller still holds the same copy
-                    // instance it held before the editor opened.
-                    if (controller.EditedAppointmentCopy == editedAppointmentCopy)
+                    // The form is reloaded when the controller has replaced the copy instance it
+                    // held before the editor opened.
+                    if (controller.EditedAppointmentCopy != editedAppointmentCopy)
                         UpdateFormState();
                 }
             }
