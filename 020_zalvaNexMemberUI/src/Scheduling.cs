@@ -158,7 +158,8 @@ namespace zalvaNex.Member.UI
 
         private void schedulerStorage1_AppointmentsChanged(object sender, PersistentObjectsEventArgs e)
         {
-            Appointment item = (Appointment)e.Objects[0];
+            foreach (Appointment item in e.Objects)
+            {
             doc.ID = Convert.ToInt32(item.GetValue(schedulerStorage1, "ID"));
             // The owner comes from the entry itself. The check in AppointmentChanging lets only
             // the current user's entries get this far.
@@ -178,6 +179,7 @@ namespace zalvaNex.Member.UI
             doc.ContactInfo = "";
             doc.Users = 0;
             doc.Update();
+            }
         }
 
         private void schedulerStorage1_FilterResource(object sender, PersistentObjectCancelEventArgs e)
