@@ -238,7 +238,7 @@ namespace zalvaNex.Member.UI
                 productName = productName.Substring(index, productName.Length - index);
             dialog.Title = String.Format("{0}文件保存", Title);
             dialog.FileName = productName;
-            dialog.Filter = Type;
+            dialog.Filter = String.Format("{0}({1})|{1}", Title, Type);
             if (dialog.ShowDialog() == DialogResult.OK)
                 return dialog.FileName;
             else
