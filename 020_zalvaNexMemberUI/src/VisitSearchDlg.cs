@@ -315,7 +315,7 @@ namespace zalvaNex.Member.UI
 			// 
 			this.txtDesc2.Location = new System.Drawing.Point(96, 232);
 			this.txtDesc2.Name = "txtDesc2";
-			this.txtDesc2.Size = new System.Drawing.Size(152, 88);
+			this.txtDesc2.Size = new System.Drawing.Size(152, 50);
 			this.txtDesc2.TabIndex = 62;
 			// 
 			// VisitSearchDlg
