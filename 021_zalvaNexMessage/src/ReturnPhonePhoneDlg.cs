@@ -146,6 +146,7 @@ namespace zalvaNex.Message
             }
             catch (Exception e1)
             {
+                throw;
             }
             finally 
             {
