@@ -62,7 +62,8 @@ namespace zalvaNex.Common.Biz
                                     + "@Subject,"
                                     + "@Notice,"
                                     + "@CreateUser,"
-                                    + "@UpdateUser)";
+                                    + "@UpdateUser); "
+                                    + "Select SCOPE_IDENTITY()";
                 
                 Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 
