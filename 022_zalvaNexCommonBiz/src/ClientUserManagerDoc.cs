@@ -382,6 +382,7 @@ namespace zalvaNex.Common.Biz
                 InitSqlCommand();
                 
                 Command.CommandText = Rm.GetString("SQLClientUserManager_FindIsStopByClientName");        
+                Command.Parameters.AddWithValue(Rm.GetString("clnt_ClientName"), clientName);
                 Command.Parameters.AddWithValue(Rm.GetString("clnt_IsStop"), isStop);
 
                 ds = ExecuteDataSet();
