@@ -65,6 +65,7 @@ namespace zalvaNex.Common.Biz
                     Command.Parameters.AddWithValue("@UserName", userName);
 
                     int j=this.ExecuteNonQuery();
+                    ret = j > 0;
 
                 }
 
