@@ -51,13 +51,13 @@ namespace zalvaNex.Common.Biz
 			System.Data.DataSet ds = new System.Data.DataSet() ;
 			try
 			{
-				System.IO.MemoryStream ms = new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(strXML)) ;
+				System.IO.StringReader sr = new System.IO.StringReader(strXML) ;
 				System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
 				// With DTDs prohibited and no resolver, input that carries a DOCTYPE throws
 				// XmlException to the caller instead of being expanded.
 				settings.DtdProcessing = System.Xml.DtdProcessing.Prohibit;
 				settings.XmlResolver = null;
-				System.Data.XmlReadMode retXml = ds.ReadXml(System.Xml.XmlReader.Create(ms, settings)) ;
+				System.Data.XmlReadMode retXml = ds.ReadXml(System.Xml.XmlReader.Create(sr, settings)) ;
 
 			}
 			catch (Exception ex) 
@@ -96,12 +96,13 @@ namespace zalvaNex.Common.Biz
                 WriteData.Write(data1, 0, data1.Length);
                 WriteData.Close();
 
-                HttpWebResponse httpWebResp = (HttpWebResponse)httpWebReq.GetResponse();
+                using (HttpWebResponse httpWebResp = (HttpWebResponse)httpWebReq.GetResponse())
 
                 // Decoded as UTF-8 whatever charset the response declares.
-                StreamReader ReadData = new StreamReader(httpWebResp.GetResponseStream(), Encoding.UTF8);
-
-                retVal = ReadData.ReadToEnd();
+                using (StreamReader ReadData = new StreamReader(httpWebResp.GetResponseStream(), Encoding.UTF8))
+                {
+                    retVal = ReadData.ReadToEnd();
+                }
 
             }
             catch (Exception ex)
@@ -122,11 +123,11 @@ namespace zalvaNex.Common.Biz
 
                 // A 4xx or 5xx status comes back as a WebException from GetResponse, not as a
                 // returned string.
-                HttpWebResponse httpWebResp = (HttpWebResponse)httpWebReq.GetResponse();
-
-                StreamReader ReadData = new StreamReader(httpWebResp.GetResponseStream(), Encoding.UTF8);
-
-                retVal = ReadData.ReadToEnd();
+                using (HttpWebResponse httpWebResp = (HttpWebResponse)httpWebReq.GetResponse())
+                using (StreamReader ReadData = new StreamReader(httpWebResp.GetResponseStream(), Encoding.UTF8))
+                {
+                    retVal = ReadData.ReadToEnd();
+                }
 
             }
             catch (Exception ex)
