@@ -303,6 +303,7 @@ namespace zalvaNex.Common.Biz
                         // wins.
                         foreach (DataRow dr in ds.Tables[0].Rows)
                         {
+                            UserLabel = "";
                             Row2Doc(dr);
 
                             if (htLabelMember.ContainsKey(DefLabel))
@@ -323,6 +324,7 @@ namespace zalvaNex.Common.Biz
                         // procedure must return at least two result sets for FINANCE.
                         foreach (DataRow dr in ds.Tables[1].Rows)
                         {
+                            UserLabel = "";
                             Row2Doc(dr);
 
                             if (htLabelFinance.ContainsKey(DefLabel))
