@@ -610,7 +610,7 @@ namespace zalvaNex.Common.Biz {
             this.Margins = new System.Drawing.Printing.Margins(19, 40, 19, 61);
             this.PageHeight = 825;
             this.PageWidth = 800;
-            this.PaperKind = System.Drawing.Printing.PaperKind.A5Rotated;
+            this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.Version = "13.2";
             this.Watermark.Font = new System.Drawing.Font("PT Astra Serif", 130F);
             this.Watermark.ForeColor = System.Drawing.Color.Gainsboro;
