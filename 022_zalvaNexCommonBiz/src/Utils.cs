@@ -48,7 +48,18 @@ namespace zalvaNex.Common.Biz
                 using (BinaryReader br = new BinaryReader(stream))
                 {
                     int len = (int)(response.ContentLength);
-                    buf = br.ReadBytes(len);
+                    if (len >= 0)
+                    {
+                        buf = br.ReadBytes(len);
+                    }
+                    else
+                    {
+                        using (MemoryStream ms = new MemoryStream())
+                        {
+                            stream.CopyTo(ms);
+                            buf = ms.ToArray();
+                        }
+                    }
                     br.Close();
                 }
 
@@ -455,7 +466,7 @@ namespace zalvaNex.Common.Biz
             DataSet ds = new DataSet();
             try
             {
-                MemoryStream sr = new MemoryStream(System.Text.Encoding.Default.GetBytes(strXML));
+                StringReader sr = new StringReader(strXML);
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.DtdProcessing = DtdProcessing.Prohibit;
                 settings.XmlResolver = null;
