@@ -462,17 +462,17 @@ namespace zalvaNex.Common.Biz
                 wReq.ContentLength = bytes.Length;
                 wReq.Method = method;
 
-                Stream reqStream = wReq.GetRequestStream();
-                reqStream.Write(bytes, 0, bytes.Length);
-                reqStream.Close();
+                using (Stream reqStream = wReq.GetRequestStream())
+                {
+                    reqStream.Write(bytes, 0, bytes.Length);
+                    reqStream.Close();
+                }
 
-                System.Net.HttpWebResponse wRes = (System.Net.HttpWebResponse)wReq.GetResponse();
-
-                StreamReader srReadData = new StreamReader(wRes.GetResponseStream(), System.Text.Encoding.UTF8);
-
-                strResult = srReadData.ReadToEnd();
-                // The response holds the connection until it is closed (two a host by default).
-                wRes.Close();
+                using (System.Net.HttpWebResponse wRes = (System.Net.HttpWebResponse)wReq.GetResponse())
+                using (StreamReader srReadData = new StreamReader(wRes.GetResponseStream(), System.Text.Encoding.UTF8))
+                {
+                    strResult = srReadData.ReadToEnd();
+                }
 
             }
             catch (Exception ex)
@@ -495,11 +495,11 @@ namespace zalvaNex.Common.Biz
                 System.Net.HttpWebRequest wReq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(Url);
                 wReq.Method = "GET";
 
-                System.Net.HttpWebResponse wRes = (System.Net.HttpWebResponse)wReq.GetResponse();
-
-                StreamReader srReadData = new StreamReader(wRes.GetResponseStream(), System.Text.Encoding.UTF8);
-
-                _resultString = srReadData.ReadToEnd();
+                using (System.Net.HttpWebResponse wRes = (System.Net.HttpWebResponse)wReq.GetResponse())
+                using (StreamReader srReadData = new StreamReader(wRes.GetResponseStream(), System.Text.Encoding.UTF8))
+                {
+                    _resultString = srReadData.ReadToEnd();
+                }
             }
             catch (Exception ex)
             {
