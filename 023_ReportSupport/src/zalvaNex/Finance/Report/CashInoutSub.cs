@@ -96,6 +96,7 @@ namespace zalvaNex.Finance.Report
             this.groupTotalHasActionCell.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text",  this.DataSource,   HasActionFieldName,   "{0:f2}"));
             this.unActionCell.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text",  this.DataSource,   UnActionFieldName,   "{0:f2}"));
             this.totalUnActionCell.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text",  this.DataSource,   UnActionFieldName,   "{0:f2}"));
+            this.groupTotalUnActionCell.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text",  this.DataSource,   UnActionFieldName,   "{0:f2}"));
         }
     }
 }
