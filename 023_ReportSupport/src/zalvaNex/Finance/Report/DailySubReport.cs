@@ -162,6 +162,7 @@ namespace zalvaNex.Finance.Report
             // through its summary rather than by a property setter.
             this.lblTotalAmount.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", base.DataSource, "Budget", "{0}"));
 
+            this.lblFooterCell2.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", base.DataSource, "SumAmount", "{0}"));
             this.lblFooterCell3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", base.DataSource, "Budget", "{0}"));
             this.lblFooterCell4.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", base.DataSource, "DiffAmount", "{0}"));
             this.lblFooterCell5.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", base.DataSource, StringLookup.GetString(16596), "{0}"));
@@ -716,6 +717,7 @@ namespace zalvaNex.Finance.Report
             this.lblFooterCell2.StylePriority.UseTextAlignment = NumberLookup.GetInt32(34024) != 0;
             summary6.FormatString = "{0}";
             summary6.IgnoreNullValues = NumberLookup.GetInt32(34028) != 0;
+            summary6.Running = SummaryRunning.Report;
             this.lblFooterCell2.Summary = summary6;
             this.lblFooterCell2.Text = StringLookup.GetString(486);
             this.lblFooterCell2.TextAlignment = (DevExpress.XtraPrinting.TextAlignment)NumberLookup.GetInt32(34032);
