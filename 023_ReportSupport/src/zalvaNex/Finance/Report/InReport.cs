@@ -292,7 +292,7 @@ namespace zalvaNex.Finance.Report
             this.GroupHeader1,
             this.GroupFooter1,
             this.ReportHeader});
-            this.Margins = new System.Drawing.Printing.Margins(66, 67, 67, 10);
+            this.Margins = new System.Drawing.Printing.Margins(66, 67, 10, 100);
             this.PageHeight = 700;
             this.PageWidth = 900;
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
