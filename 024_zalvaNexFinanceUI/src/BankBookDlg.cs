@@ -159,7 +159,7 @@ namespace zalvaNex.Finance.UI
             this.cancelBtn.Size = new Size(0x4b, 0x17);
             this.cancelBtn.TabIndex = 9;
             this.cancelBtn.Text = "取消";
-            this.okBtn.DialogResult = DialogResult.OK;
+            this.okBtn.DialogResult = DialogResult.None;
             this.okBtn.Location = new Point(0x15d, 0xe0);
             this.okBtn.Name = "okBtn";
             this.okBtn.Size = new Size(0x4b, 0x17);
