@@ -344,7 +344,7 @@ namespace zalvaNex.Finance.UI
 
         private void xthItem_ListItemClick(object sender, DevExpress.XtraBars.ListItemClickEventArgs e)
         {
-            int index = e.Index;
+            int index = e.Index * 2;
 
 
             if (index < 0) return;
