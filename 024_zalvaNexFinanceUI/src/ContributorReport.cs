@@ -166,7 +166,7 @@ namespace zalvaNex.Finance.UI
             {
                 for (int i = 0; i < cd248870bbda1ba3f161451fe71172560.RowCount; i++)
                 {
-                    if (Convert.ToInt16(cd248870bbda1ba3f161451fe71172560.GetDataRow(i)["ContributorReportID"]) == vRowHandle)
+                    if (Convert.ToInt32(cd248870bbda1ba3f161451fe71172560.GetDataRow(i)["ContributorReportID"]) == vRowHandle)
                     {
                         cd248870bbda1ba3f161451fe71172560.SelectRow(i);
                         cd248870bbda1ba3f161451fe71172560.FocusedRowHandle = i;
