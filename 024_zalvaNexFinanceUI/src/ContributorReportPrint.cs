@@ -173,10 +173,9 @@ namespace zalvaNex.Finance.UI
             // Phone comes from the cliContactDTO row and not from ClientDTO, so the contact and
             // client rows have to be supplied separately.
             this.contactPhoneCell.DataBindings.Add(new XRBinding("Text", base.DataSource, "Tables[RPicLookupLang2View].Rows[cliContactDTO].Contact_Phone", ""));
-            // This binding splits the path differently: the data member stops at the row and the
-            // format string carries the column name. The other bindings put the whole path in the
-            // data member and leave the format string empty.
-            this.weiGuanSerialCell.DataBindings.Add(new XRBinding("Text", base.DataSource, "Tables[RPicLookupLang2View].Rows[Client_WeiGuanDto]", "Fin_WeiGuan_serial"));
+            // This binding reads the Client_WeiGuanDto row. Like the other bindings, it puts the
+            // whole path in the data member and leaves the format string empty.
+            this.weiGuanSerialCell.DataBindings.Add(new XRBinding("Text", base.DataSource, "Tables[RPicLookupLang2View].Rows[Client_WeiGuanDto].Fin_WeiGuan_serial", ""));
             // The wg cells read the wgClientDTO and wgContactDTO rows. These are separate rows
             // from the main client, so these cells can show a different party than the top of the
             // report.
