@@ -132,6 +132,7 @@ namespace zalvaNex.Finance.UI
 							// -1 writes "2".
 							int month = DateTime.Today.Month;
 							month += mSrcDoc.AddCnt;
+							month = ((month - 1) % 12 + 12) % 12 + 1;
 
 							mSrcDoc.Comment = mSrcDoc.Comment.Replace( ExpenseTemplateDoc.DF_MONTH, Convert.ToString( month ) );
 						}
