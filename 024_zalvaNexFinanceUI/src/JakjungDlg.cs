@@ -65,7 +65,7 @@ namespace zalvaNex.Finance.UI
                     spnAmount.Value = jakjungDoc.Amount;
                     // Stored text keeps line breaks as a literal backslash-n, turned back into
                     // real line breaks for the editor.
-                    txtComment.Text = iJakjungAccountDoc.Comment.Replace("\\n", Environment.NewLine);
+                    txtComment.Text = jakjungDoc.Comment.Replace("\\n", Environment.NewLine);
                     DataRow firstRow = jakjungDoc.FindById(id);
                 }
             }
