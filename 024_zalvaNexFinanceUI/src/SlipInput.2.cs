@@ -272,8 +272,12 @@ namespace zalvaNex.Finance.UI
 			// XML goes through an export provider that reports progress. Every other format uses
 			// the view's own export methods.
 			if (((string)SlipSearch.GetValue(index,2)) == "XML"){
-				SetXlsExport(new DevExpress.XtraExport.ExportXmlProvider(fileName));
-				StartFileProcess(fileName);
+				try {
+					SetXlsExport(new DevExpress.XtraExport.ExportXmlProvider(fileName));
+					StartFileProcess(fileName);
+				} catch (Exception exx) {
+					DialogResult dr = XtraMessageBox.Show(exx.ToString(),this.Text,MessageBoxButtons.OK,MessageBoxIcon.Error);
+				}
 				return;
 			}
 
@@ -306,10 +310,13 @@ namespace zalvaNex.Finance.UI
 
 			// The handler is attached only for this export and removed afterwards.
 			link.Progress     += new DevExpress.XtraGrid.Export.ProgressEventHandler(link_Progress);
-			link.ExportTo(true);
-			provider.Dispose();
-			link.Progress     -= new DevExpress.XtraGrid.Export.ProgressEventHandler(link_Progress);
-			Cursor.Current = oldCursor;
+			try {
+				link.ExportTo(true);
+			} finally {
+				provider.Dispose();
+				link.Progress     -= new DevExpress.XtraGrid.Export.ProgressEventHandler(link_Progress);
+				Cursor.Current = oldCursor;
+			}
 		}
 		private void SetTextExport(string fileName, string exportType, DevExpress.XtraGrid.Views.Base.BaseView view ) {
 			Cursor oldCursor = Cursor.Current;
