@@ -189,7 +189,7 @@ namespace zalvaNex.Finance.UI
                         slipIn_SelectDiag.dateStart.DateTime = selDate;
                         slipIn_SelectDiag.dateEnd.DateTime = selDate;
                         slipIn_SelectDiag.LoadData(budgetDoc.BudgetYearBySlipDate(Convert.ToDateTime(PESDate.EditValue)));
-                        slipIn_SelectDiag.Title = "지출 전표(양식-1)";
+                        slipIn_SelectDiag.Title = "입금 전표(양식-1)";
 
                         if (slipIn_SelectDiag.ShowDialog() == DialogResult.OK)
                         {
