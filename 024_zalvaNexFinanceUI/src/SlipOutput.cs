@@ -255,7 +255,9 @@ namespace zalvaNex.Finance.UI
         {
            // An empty date converts to DateTime.MinValue, and stepping back from it throws
            // ArgumentOutOfRangeException.
-           dateEdit1.EditValue =   Convert.ToDateTime(dateEdit1.EditValue).AddDays(-1);
+           DateTime curDate = Convert.ToDateTime(dateEdit1.EditValue);
+           if (curDate.Date > DateTime.MinValue)
+               dateEdit1.EditValue = curDate.AddDays(-1);
         }
 
         /// <summary>   /// 다음 날짜 /// </summary>
