@@ -163,8 +163,8 @@ namespace zalvaNex.Manager
                     return;
                 }
 
-                addrBunjiEdit.Text = zipDoc.Gu;
-                addrDongEdit.Text = zipDoc.Dong;
+                addrBunjiEdit.Text = zipDoc.Bunji;
+                addrDongEdit.Text = zipDoc.City + " " + "/" + zipDoc.Gu + " " + "/" + zipDoc.Dong;
 
                 addrDongEdit.Focus();
             }
