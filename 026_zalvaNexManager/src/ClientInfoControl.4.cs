@@ -278,6 +278,7 @@ namespace zalvaNex.Manager
             {
                 DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(ex.ToString(), this.Text
                     , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                bResult = false;
             }
             finally
             {
