@@ -100,6 +100,7 @@ namespace zalvaNex.Manager
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                clientDBManagerDoc._ClientName = clientName;
                 clientDBManagerDoc.FindByClientName();
 
                 // The client name can be edited only when this integer setting is nonzero.
