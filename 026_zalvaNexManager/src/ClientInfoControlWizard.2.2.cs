@@ -41,7 +41,7 @@ namespace zalvaNex.Manager
                 bool focus = clientNameEdit.Focus();
                 return false;
             }
-            else if (!ClientNameHasNonAscii())
+            else if (ClientNameHasNonAscii())
             {
                 System.Windows.Forms.DialogResult result = XtraMessageBox.Show(LangDoc.GetLabelMember("회사명(English)"), this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
                 bool focus = clientNameEdit.Focus();
@@ -188,9 +188,9 @@ namespace zalvaNex.Manager
                 {
                     LoadFileContent();
 
-                    // The name saved here is pendingClientName, read from startupDataPath just
-                    // above, not the text in clientNameEdit. LoadFileContent must run first.
-                    clientDBManagerDoc.Create(pendingClientName, introduceEdit.Text, GetStampImageBytes());
+                    // The name saved here is the validated text in clientNameEdit, not
+                    // pendingClientName read from startupDataPath just above.
+                    clientDBManagerDoc.Create(clientNameEdit.Text, introduceEdit.Text, GetStampImageBytes());
 
                     bool b = createProgramDoc.CreateProgram(clientDBManagerDoc._ClientName);
                 
