@@ -183,9 +183,9 @@ namespace zalvaNex.Manager
 
         private void OnAddressKeyDown(object sender, KeyEventArgs e)
         {
-            // Enter is ignored. Any other key starts a lookup for the two listed values, and other
+            // Only Enter starts a lookup for the two listed values. Other keys and other
             // combo values do nothing.
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode != Keys.Enter)
                 return;
 
             if (ClientComboBox.Text.Equals("한인교회"))
