@@ -218,6 +218,7 @@ namespace zalvaNex.Manager
             {
                 DialogResult getReturnDiag = XtraMessageBox.Show(ex.ToString(), this.Text,
                      MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             finally
             {
