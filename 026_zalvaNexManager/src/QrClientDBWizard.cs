@@ -76,8 +76,13 @@ namespace zalvaNex.Manager
 			// CreateData runs only on a forward move off the client-info page, and again on every
 			// such attempt. If it succeeds, answering No lets the move go on to the completion
 			// page, while Yes cancels it and keeps the wizard on the client-info page.
-			if (e.Direction == Direction.Forward && e.PrevPage.Name.Equals(this.clientInfoPage.Name) && this.clientInfoControl.CreateData() == ADatabase.OperationResult.Successful)
+			if (e.Direction == Direction.Forward && e.PrevPage.Name.Equals(this.clientInfoPage.Name))
 			{
+				if (this.clientInfoControl.CreateData() != ADatabase.OperationResult.Successful)
+				{
+					e.Cancel = true;
+					return;
+				}
 				e.Cancel = (DialogResult.No != XtraMessageBox.Show(string.Concat(new string[]
 				{
 					this.clientInfoControl.ClientInfo.ClientName,
