@@ -211,7 +211,8 @@ namespace zalvaNex.Manager
 
         /// <summary>
         /// Runs the checks in order: connection, local fields, local ID, online name, online ID,
-        /// then database creation. False is returned only when an exception is caught.
+        /// then database creation. False is returned when a check or the creation fails, or when an
+        /// exception is caught.
         /// </summary>
         public bool CreateData()
         {
@@ -226,13 +227,13 @@ namespace zalvaNex.Manager
                 {
                     MessageBox.Show("인터넷에 접속되어 있지 않습니다", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.clientNameEdit.Focus();
-                    return true;
+                    return false;
                 }
 
                 //데이타 체크
                 if (ValidateInput() == true)
                 {
-                    return true;
+                    return false;
                 }
                 else
                 {
@@ -241,7 +242,7 @@ namespace zalvaNex.Manager
                     {
                         MessageBox.Show("사용중인 ID 입니다. 다시 입력해 주세요", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.userIdEdit.Focus();
-                        return true;
+                        return false;
                     }
 
                     // Denomination is copied only here. The other fields reach clientDBManagerDoc
@@ -262,7 +263,7 @@ namespace zalvaNex.Manager
                     {
                         MessageBox.Show("사용할 수 없는 교회명입니다." + RetValue, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.clientNameEdit.Focus();
-                        return true;
+                        return false;
                     }
 
                     RetValue = cWebInterface.CountByClientUser(userIdEdit.Text);
@@ -271,7 +272,7 @@ namespace zalvaNex.Manager
                     {
                         MessageBox.Show("이미 등록된 아이디 입니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.userIdEdit.Focus();
-                        return true;
+                        return false;
                     }
 
                     // Called only after both online counts were zero, so nothing is created for a
@@ -283,7 +284,7 @@ namespace zalvaNex.Manager
                     {
                         MessageBox.Show("ERROR : " + RetValue, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.clientNameEdit.Focus();
-                        return true;
+                        return false;
                     }
 
                     // Local records are written only after the service reported success.
