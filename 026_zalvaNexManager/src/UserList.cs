@@ -101,8 +101,8 @@ namespace zalvaNex.Manager
         }
 
         /// <summary>
-        /// Keeps managerCheckEdit in step with the focused active user. managerButton_Click and
-        /// resetPasswordButton_Click take the flag from this checkbox, not from the grid.
+        /// Keeps managerCheckEdit in step with the focused active user. managerButton_Click takes
+        /// the flag from this checkbox, not from the grid.
         /// </summary>
         private void userView_FocusedRowChanged(object s, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
@@ -280,9 +280,9 @@ namespace zalvaNex.Manager
                 if (userView.FocusedRowHandle < 0) return;
 
                 clientUserManagerDoc.FindByUserID(Convert.ToString(userView.GetFocusedDataRow()["UserID"]));
-                // Update is given the manager flag from managerCheckEdit, so a reset also writes
-                // whatever the checkbox shows for this user at that moment.
-                clientUserManagerDoc._IsManager = managerCheckEdit.Checked;
+                // Update is given the manager flag stored in the focused row, so a reset leaves
+                // this user's manager rights as they were.
+                clientUserManagerDoc._IsManager = Convert.ToBoolean(userView.GetFocusedDataRow()["IsManager"]);
                 clientUserManagerDoc._UserPassword = "";
                 clientUserManagerDoc.Update();
                 DialogResult dr = XtraMessageBox.Show(clientUserManagerDoc._UserID + "\n密碼重設成功！", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
