@@ -114,6 +114,7 @@ namespace zalvaNex.Member.Biz
                 base.Command.Parameters.AddWithValue("@edufilecontent", Certfile);
                 base.Command.Parameters.AddWithValue("@dfename", Certname);
                 base.Command.Parameters.AddWithValue("@edudfeud", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+                base.Command.Parameters.AddWithValue("@mutualrecordcode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
                 base.Command.Parameters.AddWithValue("@certinfoid", this.Certinfoid);
                 int ucount = base.ExecuteNonQuery();
 
@@ -144,6 +145,7 @@ namespace zalvaNex.Member.Biz
                 base.InitSqlCommand();
                 base.Command.CommandText =
                     "select count(1) from dfemutual_educert where mutualrecordcode=@mutualrecordcode and edudfeid<>@certinfoid and edudfename=@dfename";
+                base.Command.Parameters.AddWithValue("@mutualrecordcode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
                 base.Command.Parameters.AddWithValue("@certinfoid", this.Certinfoid);
                 base.Command.Parameters.AddWithValue("@dfename", Certname);
                 int i = Convert.ToInt32(base.ExecuteScalar());
@@ -155,8 +157,10 @@ namespace zalvaNex.Member.Biz
                 base.Command.CommandText =
                     "update dfemutual_educert set edudfename=@dfename,edudfd=now(),edudfeud=@edudfeud " +
                         "where mutualrecordcode=@mutualrecordcode and edudfeid=@certinfoid";
+                base.Command.Parameters.Clear();
                 base.Command.Parameters.AddWithValue("@dfename", Certname);
                 base.Command.Parameters.AddWithValue("@edudfeud", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+                base.Command.Parameters.AddWithValue("@mutualrecordcode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
                 base.Command.Parameters.AddWithValue("@certinfoid", this.Certinfoid);
                 int ucount = base.ExecuteNonQuery();
 
@@ -190,6 +194,7 @@ namespace zalvaNex.Member.Biz
                         "where mutualrecordcode=@mutualrecordcode and edudfeid=@certinfoid";
                 base.Command.Parameters.AddWithValue("@edufilecontent", Certfile);
                 base.Command.Parameters.AddWithValue("@edudfeud", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+                base.Command.Parameters.AddWithValue("@mutualrecordcode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
                 base.Command.Parameters.AddWithValue("@certinfoid", this.Certinfoid);
                 int ucount = base.ExecuteNonQuery();
 
