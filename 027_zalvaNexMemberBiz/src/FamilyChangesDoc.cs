@@ -154,7 +154,6 @@ namespace zalvaNex.Member.Biz
 
 				Command.CommandText = (@"DELETE * FROM 家庭变更记录 WHERE FamilyChangesID = ?FamilyChangesID?");
 
-				OleDbParameter para15 = Command.Parameters.AddWithValue("?UPUSERID? ", ClientUserDoc.UserID);
 				OleDbParameter para100 = Command.Parameters.AddWithValue("?FamilyChangesID? ", this.FamilyChangesID);
 				int result = ExecuteNonQuery();
 
