@@ -403,8 +403,8 @@ namespace zalvaNex.Member.Biz {
 
         // 本類別用到的常數宣告
         public class FamilyTypes {
-            public static int First;
-            public static int Second;
+            public const int First = 1;
+            public const int Second = 2;
         }
     }
 }
