@@ -36,11 +36,11 @@ namespace zalvaNex.Member.Biz
                 OleDbParameter prmPrevFamilyInfoID = base.Command.Parameters.AddWithValue("@prevFamilyInfoID", prevFamilyInfoID);
                 OleDbParameter prmMemberID = base.Command.Parameters.AddWithValue("@memberID", memberID);
                 OleDbParameter prmComment = base.Command.Parameters.AddWithValue("@comment", comment);
+                OleDbParameter prmCreateWho = base.Command.Parameters.AddWithValue("@createWho", ClientUserDoc.UserID);
                 OleDbParameter prmRelation = base.Command.Parameters.AddWithValue("@prevFamilyRelation", prevFamilyRelation);
                 OleDbParameter prmHolder = base.Command.Parameters.AddWithValue("@prevFamilyHolder", prevFamilyHolder);
                 OleDbParameter prmAddress = base.Command.Parameters.AddWithValue("@prevAddress", prevAddress);
                 OleDbParameter prmClientName = base.Command.Parameters.AddWithValue("@clientName", ClientDBDoc.ClientName);
-                OleDbParameter prmCreateWho = base.Command.Parameters.AddWithValue("@createWho", ClientUserDoc.UserID);
                 object obj = base.ExecuteScalar();
             }
             catch (Exception ex)
@@ -65,7 +65,7 @@ namespace zalvaNex.Member.Biz
                 base.InitSqlCommand();
                 // The inner join leaves out history rows whose previous family has no
                 // TMinistryInfo row; Created DESC puts the newest first.
-                base.Command.CommandText = "SELECT * FROM [FamilyHistoryIN] AS A INNER JOIN [TMinistryInfo] AS B ON A.[PrevFamilyInfoID] = B.[FamilyInfoID] WHERE [A.FamilyInfoID] = @familyinfoId ORDER BY A.[Created] DESC";
+                base.Command.CommandText = "SELECT * FROM [FamilyHistoryIN] AS A INNER JOIN [TMinistryInfo] AS B ON A.[PrevFamilyInfoID] = B.[FamilyInfoID] WHERE A.[FamilyInfoID] = @familyinfoId ORDER BY A.[Created] DESC";
                 OleDbParameter prmFamilyInfoID = base.Command.Parameters.AddWithValue("@familyinfoId", familyInfoID);
 
                 ds = base.ExecuteDataSet();
