@@ -515,8 +515,8 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = "SELECT ConcurrentAge FROM Family ";
                 Command.CommandText += "WHERE FamilyInfoID = @FamilyInfoID ";
                 Command.CommandText += "AND (FamilyGodChechk = 'N') ";
-                Command.CommandText += "AND ((RelationShipId = @FamilyHolderId) OR (RelationShipId = @SpouseMemberId)) ";
-                Command.CommandText += "OR ((GraduationYear(IDATE(SOCNO)) >= @Year1) AND (Concurrent = 'Y') AND (Life = 'Y')) ";
+                Command.CommandText += "AND (((RelationShipId = @FamilyHolderId) OR (RelationShipId = @SpouseMemberId)) ";
+                Command.CommandText += "OR ((GraduationYear(IDATE(SOCNO)) >= @Year1) AND (Concurrent = 'Y') AND (Life = 'Y'))) ";
 
                 OleDbParameter param11 = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);								// 가족
                 OleDbParameter param12 = Command.Parameters.AddWithValue("@FamilyHolderId", familyHolderId);							// 세대주
@@ -629,8 +629,8 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = "SELECT Name FROM Family ";
                 Command.CommandText += "WHERE FamilyInfoID = @FamilyInfoID ";
                 Command.CommandText += "AND (FamilyGodChechk = 'N') ";
-                Command.CommandText += "AND ((RelationShipId = @FamilyHolderId) OR (RelationShipId = @SpouseMemberId)) ";
-                Command.CommandText += "OR ((GraduationYear(IDATE(SOCNO)) >= @Year1) AND (Concurrent = 'Y') AND (Life = 'Y')) ";
+                Command.CommandText += "AND (((RelationShipId = @FamilyHolderId) OR (RelationShipId = @SpouseMemberId)) ";
+                Command.CommandText += "OR ((GraduationYear(IDATE(SOCNO)) >= @Year1) AND (Concurrent = 'Y') AND (Life = 'Y'))) ";
 
                 OleDbParameter param11 = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);								// 가족
                 OleDbParameter param12 = Command.Parameters.AddWithValue("@FamilyHolderId", familyHolderId);							// 세대주
