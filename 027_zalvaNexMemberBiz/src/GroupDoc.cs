@@ -139,7 +139,7 @@ namespace zalvaNex.Member.Biz
             {
                 OpenDB();
                 InitSqlCommand();
-                Command.CommandText = "Select UniqueName,ID,Name From Member_Group Where ParentID = " + parentID;
+                Command.CommandText = "Select ID,UniqueName,Name From Member_Group Where ParentID = " + parentID;
                 object id = ExecuteScalar();
                 if (id != null && id != DBNull.Value)
                 {
@@ -228,7 +228,7 @@ namespace zalvaNex.Member.Biz
                     Command.CommandText = "SELECT ID,Path              " +
                                           "  FROM Member_Group         " +
                                           " WHERE Path      like @OldPath ";
-                    Command.Parameters.AddWithValue("@OldPath", oldname + "/%");
+                    Command.Parameters.AddWithValue("@OldPath", oldPath + "/%");
                     DataSet ds2 = ExecuteDataSet();
                     foreach (DataRow dr in ds2.Tables[0].Rows)
                     {
@@ -264,7 +264,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
                 Command.CommandText = "Select count(0) from Member_Person where UniqueName = @ClientName";
                 Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName ?? "");
-                if (Convert.ToInt32(ExecuteScalar()) == 0) return (int)ServiceMessEnum.GROUP_DELETE_HASUSED;
+                if (Convert.ToInt32(ExecuteScalar()) < 0) return (int)ServiceMessEnum.GROUP_DELETE_HASUSED;
                 Command.CommandText = " Select Count(*) from Member_Group MG INNER JOIN Member_Person MP ON CHARINDEX(','+convert(varchar(10),MG.ID)+',',','+MP.GroupList+',')>0  " +
                                       " WHERE MG.ID = " + ID +
                                       " AND MG.UniqueName = @ClientName" +
@@ -403,10 +403,12 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = @"
                     Select MG.*,
                             case when exists (select 1 from Member_Group child where child.ParentID = MG.ID) then 1 else 0 end as Hasson,
-                             (Select Count(*) From Member_Person WHERE UniqueName=@ClientName AND CharIndex( ','+ Convert(varchar(4),MG.ID) +',' , GroupList)>0) as GroupCount
+                             (Select Count(*) From Member_Person WHERE UniqueName=@ClientName AND CharIndex( ','+ Convert(varchar(10),MG.ID) +',' , ','+GroupList+',')>0) as GroupCount
                     From Member_Group MG
                     Left Join Member_Group MG1 on MG.ParentID = MG1.ID
                     Where MG.ParentID = @ID and MG.UniqueName=@ClientName ORDER BY MG.RowIndex,MG.ID";
+                Command.Parameters.AddWithValue("@ID", ID);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName ?? "");
                 ds = ExecuteDataSet();
             }
             catch (Exception e)
