@@ -291,7 +291,7 @@ namespace zalvaNex.Member.Biz{
                     // A non-numeric entry is skipped, but the position still advances, so later
                     // RowIndex values keep their gaps.
                     if (!int.TryParse(arry[i], out memberID)) { continue; }
-                    this.Command.CommandText = String.Format("update 컨테이너.전도인Table set RowIndex={0} where MemberID={1}",i,memberID);
+                    this.Command.CommandText = String.Format("update 컨테이너.전도인Table set RowIndex={0} where MemberID={1} and EduID={2}",i,memberID,eduID);
                     Int32 result = this.ExecuteNonQuery();
                  }
             }catch(Exception ex){
