@@ -345,6 +345,11 @@ namespace zalvaNex.Member.Biz
                 base.Command.Parameters.AddWithValue("?", doc.Path);
 
                 int dv = base.ExecuteNonQuery();
+
+                base.Command.Parameters.Clear();
+                base.Command.CommandText = "UPDATE Member2Group SET WorkerMemberIDList = '" + workerMemberIDList + "' WHERE (GroupID = " + GroupID + ") AND (MemberID IN (" + memberIDListS + "))";
+
+                int wv = base.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -527,12 +532,12 @@ namespace zalvaNex.Member.Biz
 
                 /** 소속조직 기준 순서 변경 **/
                 base.Command.Parameters.Clear();
-                base.Command.CommandText = "UPDATE [Member2Group] SET [UPDateDt] = GetDate() WHERE (([MemberID] = " + memberId + ") AND ([RowIndex] = " + rowIdx + "))";
+                base.Command.CommandText = "UPDATE [Member2Group] SET [UPDateDt] = GetDate() WHERE (([MemberID] = " + memberId + ") AND ([RowIndex] = " + rowObj + "))";
                 
-                var rowObj2 = base.ExecuteScalar();
+                int rowObj2 = base.ExecuteNonQuery();
 
-                if (rowObj2 != null && !rowObj2.Equals(DBNull.Value))
-                    res = Convert.ToInt32(rowObj) + 1;
+                if (rowObj2 > 0)
+                    res = rowIdx;
 
                 else
                     return 0;               
