@@ -184,7 +184,10 @@ namespace zalvaNex.Member.Biz
          "Where NOT Deleted And ((MemberID=? AND ToMemberID=?) OR (MemberID=? AND ToMemberID=?))";
                 
                 // 找出與家庭成員相關的紀錄
-                Command.Parameters.AddWithValue("FamilyInfoID", familyInfoID);
+                Command.Parameters.AddWithValue("MemberID", MemberID);
+                Command.Parameters.AddWithValue("ToMemberID", ToMemberID);
+                Command.Parameters.AddWithValue("ToMemberID2", ToMemberID);
+                Command.Parameters.AddWithValue("MemberID2", MemberID);
 
                 ds = ExecuteDataSet();
             }
