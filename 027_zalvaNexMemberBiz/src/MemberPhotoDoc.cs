@@ -289,7 +289,7 @@ namespace zalvaNex.Member.Biz
             if (dr.Table.Columns.Contains(Sql.TableT_USER.Modify) && !dr.IsNull(Sql.TableT_USER.Modify))
                 Modify = Convert.ToString(dr[Sql.TableT_USER.Modify]);
             else
-                Photo = null;
+                Modify = "";
         }
     }
 }
