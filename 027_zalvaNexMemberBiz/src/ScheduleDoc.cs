@@ -67,8 +67,8 @@ namespace zalvaNex.Member.Biz
 
                 // OLE DB binds parameters by position, not by name, so the AddWithValue calls
                 // below must stay in the same order as the columns and ? marks here. The names
-                // p1..p18 are only labels.
-                Command.CommandText = "INSERT INTO tbScheduleDoc (UserID,Status,Subject,Description,Label,StartTime,EndTime,Location,AllDay,EventType,RecurrenceInfo,ReminderInfo,Price,ContactInfo,Users,IsOpen,AlertTime,AlertMsg) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
+                // p1..p19 are only labels.
+                Command.CommandText = "INSERT INTO tbScheduleDoc (UserID,Status,Subject,Description,Label,StartTime,EndTime,Location,AllDay,EventType,RecurrenceInfo,ReminderInfo,Price,ContactInfo,Users,IsOpen,AlertTime,AlertMsg,ClientUserID) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
                 OleDbParameter p1 = Command.Parameters.AddWithValue("p1", UserID);
                 OleDbParameter p2 = Command.Parameters.AddWithValue("p2", Status);
                 OleDbParameter p3 = Command.Parameters.AddWithValue("p3", Subject);
@@ -87,6 +87,7 @@ namespace zalvaNex.Member.Biz
                 OleDbParameter p16 = Command.Parameters.AddWithValue("p16", IsOpen);
                 OleDbParameter p17 = Command.Parameters.AddWithValue("p17", AlertTime);
                 OleDbParameter p18 = Command.Parameters.AddWithValue("p18", AlertMsg);
+                OleDbParameter p19 = Command.Parameters.AddWithValue("p19", ClientUserID);
                 // The row count is not checked, and any failure surfaces as an exception from the
                 // catch below.
                 int rowCount = ExecuteNonQuery();
@@ -172,6 +173,7 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = "DELETE FROM tbScheduleDoc WHERE ID=?";
                 OleDbParameter pWhere = Command.Parameters.AddWithValue("pWhere", ID);
                 int rows = ExecuteNonQuery();
+                exeStatus = rows > 0;
             }
             catch (Exception ex)
             {
@@ -357,7 +359,7 @@ namespace zalvaNex.Member.Biz
             if (dr.Table.Columns.Contains("EventType") && dr["EventType"] != DBNull.Value) EventType = Convert.ToInt32(dr["EventType"]);
             if (dr.Table.Columns.Contains("RecurrenceInfo") && dr["RecurrenceInfo"] != DBNull.Value) RecurrenceInfo = Convert.ToString(dr["RecurrenceInfo"]);
             if (dr.Table.Columns.Contains("ReminderInfo") && dr["ReminderInfo"] != DBNull.Value) ReminderInfo = Convert.ToString(dr["ReminderInfo"]);
-            if (dr.Table.Columns.Contains("Price") && dr["Price"] != DBNull.Value) Price = Convert.ToInt32(dr["Price"]);
+            if (dr.Table.Columns.Contains("Price") && dr["Price"] != DBNull.Value) Price = Convert.ToDecimal(dr["Price"]);
             if (dr.Table.Columns.Contains("ContactInfo") && dr["ContactInfo"] != DBNull.Value) ContactInfo = Convert.ToString(dr["ContactInfo"]);
             if (dr.Table.Columns.Contains("Users") && dr["Users"] != DBNull.Value) Users = Convert.ToInt32(dr["Users"]);
             if (dr.Table.Columns.Contains("ClientUserID") && dr["ClientUserID"] != DBNull.Value) ClientUserID = Convert.ToString(dr["ClientUserID"]);
