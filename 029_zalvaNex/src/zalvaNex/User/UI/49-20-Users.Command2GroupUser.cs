@@ -17,6 +17,7 @@ namespace zalvaNex.User.UI
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                progressBar.Visible = true;
                 progressBar.Position = 1;
                 // The target group is the Acct of the row focused in focusedGrid when the work
                 // starts.
@@ -103,7 +104,7 @@ namespace zalvaNex.User.UI
                 progressBar.Visible = true;
                 // The save runs on its own thread, so this handler returns before the writes
                 // finish.
-                worker = new Thread(processCommand2GroupUser);
+                worker = new Thread(() => this.Invoke(new MethodInvoker(processCommand2GroupUser)));
 
                 try
                 {
@@ -290,9 +291,9 @@ namespace zalvaNex.User.UI
             }
             catch (Exception ex)
             {
-                // Errors are shown here and not rethrown, so the save still runs with whatever ids
-                // were gathered before the failure.
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Errors are rethrown, so the caller shows them and the save does not run with a
+                // partial list.
+                throw;
             }
             finally
             {
