@@ -189,7 +189,7 @@ namespace zalvaNex.User.UI
             this.groupNameCol.Caption = "Name";
             this.groupNameCol.FieldName = "GroupName";
             this.groupNameCol.Name = "groupNameCol";
-            this.groupNameCol.Visible = false;
+            this.groupNameCol.Visible = true;
             this.groupNameCol.VisibleIndex = 0;
             // 
             // groupDescCol
@@ -197,7 +197,7 @@ namespace zalvaNex.User.UI
             this.groupDescCol.Caption = "Description";
             this.groupDescCol.FieldName = "Description";
             this.groupDescCol.Name = "groupDescCol";
-            this.groupDescCol.Visible = false;
+            this.groupDescCol.Visible = true;
             this.groupDescCol.VisibleIndex = 1;
             // 
             // groupCreatedCol
@@ -205,7 +205,7 @@ namespace zalvaNex.User.UI
             this.groupCreatedCol.Caption = "Created";
             this.groupCreatedCol.FieldName = "Created";
             this.groupCreatedCol.Name = "groupCreatedCol";
-            this.groupCreatedCol.Visible = false;
+            this.groupCreatedCol.Visible = true;
             this.groupCreatedCol.VisibleIndex = 2;
             // 
             // groupUpdatedCol
@@ -213,7 +213,7 @@ namespace zalvaNex.User.UI
             this.groupUpdatedCol.Caption = "Updated";
             this.groupUpdatedCol.FieldName = "Updated";
             this.groupUpdatedCol.Name = "groupUpdatedCol";
-            this.groupUpdatedCol.Visible = false;
+            this.groupUpdatedCol.Visible = true;
             this.groupUpdatedCol.VisibleIndex = 3;
             // 
             // tabControl
