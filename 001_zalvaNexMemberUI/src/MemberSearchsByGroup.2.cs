@@ -160,7 +160,9 @@ namespace zalvaNex.Member.UI
                 }
                 if (!registrationDateFrom.Text.Equals(""))
                 {
-                    String[] array4 = { returnString, " and ( REGISTRATION_DATE between '", EscapeSqlValue(registrationDateFrom.Text), "' and '", EscapeSqlValue(registrationDateTo.Text), "' ) " };
+                    String[] array4 = registrationDateTo.Text.Equals("")
+                        ? new String[] { returnString, " and ( REGISTRATION_DATE >= '", EscapeSqlValue(registrationDateFrom.Text), "' ) " }
+                        : new String[] { returnString, " and ( REGISTRATION_DATE between '", EscapeSqlValue(registrationDateFrom.Text), "' and '", EscapeSqlValue(registrationDateTo.Text), "' ) " };
                     returnString = String.Concat(array4);
                 }
                 if(!weddingPhotoYn.Text.Equals(""))
