@@ -610,5 +610,34 @@ namespace zalvaNex.Tests.Finance
             member.FindByID();
             Assert.Equal(FinanceFixture.Year + "0305", member.InDate);
         }
+
+        // F5: a pay month opened again in its dialog keeps its month when saved, not the next month's default.
+        [Fact]
+        public void TaxPayMonth_ReopenedAndSaved_KeepsItsMonth()
+        {
+            TaxMemberDoc member = new TaxMemberDoc();
+            member.MemberId = 52;
+            member.Comment = "";
+            member.InDate = FinanceFixture.Year + "0101";
+            int taxMemberId = member.Create();
+            TaxDoc pay = new TaxDoc();
+            pay.TaxMemberId = taxMemberId;
+            pay.SalaryMon = FinanceFixture.Year + "/03";
+            pay.SalaryDate = FinanceFixture.Year + "/03/25";
+            pay.AmtSalary = 1500m;
+            pay.Create();
+
+            var boxes = OnUi(() =>
+            {
+                TaxDlg dlg = new TaxDlg();
+                dlg.TaxMemberId = taxMemberId;
+                dlg.LoadData(pay.TaxId);
+                dlg.Show();
+                Click(dlg, "btn_OK");
+                dlg.Close();
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(FinanceFixture.Year + "/03", db.Scalar("select salarymon from tax where taxid = @p0", pay.TaxId));
+        }
     }
 }
