@@ -99,5 +99,13 @@ namespace zalvaNex.Tests.ImageEditor
             }
             Directory.Delete(dir, true);
         }
+
+        // The file dialogs' filter index (1-based, "All files" first) gives the type of the entry picked.
+        [Fact]
+        public void DialogFilterIndexGivesThePickedType()
+        {
+            Assert.Equal(Atalasoft.Imaging.Codec.ImageType.Bmp, HelperMethods.GetImageType(2, true));
+            Assert.Equal(Atalasoft.Imaging.Codec.ImageType.Png, HelperMethods.GetImageType(7, true));
+        }
     }
 }
