@@ -307,6 +307,34 @@ namespace zalvaNex.Tests.Messages
         }
 
         [Fact]
+        public void G2_EditingTheSenderNumberKeepsItsMainFlag()
+        {
+            db.SignIn("church-g2m");
+            db.SenderNumber("0935 - 123 - 123456789");
+            zalvaNex.Tests.Members.MemberScreenHelpers.OnUi(() =>
+            {
+                MessagePhone f = new MessagePhone();
+                f.Show();
+                Field<DevExpress.XtraBars.BarButtonItem>(f, "barButtonItemEdit").PerformClick();
+                f.Close();
+            }, dlg =>
+            {
+                MessagePhoneDlg d = dlg as MessagePhoneDlg;
+                if (d == null) return false;
+                Field<DevExpress.XtraEditors.TextEdit>(d, "middleTextEdit").Text = "456";
+                d.BeginInvoke((Action)(() =>
+                {
+                    Field<DevExpress.XtraEditors.SimpleButton>(d, "okButton").PerformClick();
+                    if (d.Visible) d.Close();
+                }));
+                return true;
+            });
+            List<object[]> phones = db.Rows("select returnphone, ismaster from returnphone where userid = @c and not deleted", "church-g2m");
+            Assert.Equal("0935 - 456 - 123456789", Assert.Single(phones)[0]);
+            Assert.Equal(true, phones[0][1]);
+        }
+
+        [Fact]
         public void G1_MemberPickedInTheSearchIsSentTo()
         {
             db.SignIn("church-g1m");
