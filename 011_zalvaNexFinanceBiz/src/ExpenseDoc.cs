@@ -127,6 +127,7 @@ namespace zalvaNex.Finance.Biz
                 // next can point back to it.
                 Command.CommandText = SqlQuery.SELECT_SCOPE_IDENTITY;
                 Int32 retValScope = Convert.ToInt32(ExecuteScalar());
+                SlipID = retValScope;
 
                 // The expense row is inserted only after the slip row exists, because it needs the
                 // slip's new identity as SLIP_ID.
@@ -148,7 +149,7 @@ namespace zalvaNex.Finance.Biz
 
                 Command.CommandText = SqlQuery.SELECT_SCOPE_IDENTITY;
                 // ExpenseID is read from the identity produced by the expense insert. SlipID on
-                // this object is not updated here.
+                // this object was set from the slip insert above.
                 ExpenseID = Convert.ToInt32(ExecuteScalar());
 
                 return ExpenseID;
