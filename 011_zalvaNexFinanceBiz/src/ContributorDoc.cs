@@ -180,7 +180,7 @@ namespace zalvaNex.Finance.Biz
             {
                 this.CloseDB();
             }
-            return AccountID;
+            return ContributorID;
         }
 
         /// <summary>
@@ -697,7 +697,7 @@ namespace zalvaNex.Finance.Biz
                 OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName);
 
                 Object obj = ExecuteScalar();
-                if (obj != null && obj != DBNull.Value) result = Convert.ToInt32(obj);
+                if (obj != null && obj != DBNull.Value) result = Convert.ToDecimal(obj);
             }
             catch (Exception ex)
             {
@@ -1434,7 +1434,7 @@ namespace zalvaNex.Finance.Biz
 
 
                 Object obj = ExecuteScalar();
-                if (obj != null && obj != DBNull.Value) result = Convert.ToInt32(obj);
+                if (obj != null && obj != DBNull.Value) result = Convert.ToDecimal(obj);
             }
             catch (Exception ex)
             {
@@ -1479,7 +1479,7 @@ namespace zalvaNex.Finance.Biz
 
 
                 obj = ExecuteScalar();
-                if (obj != null && obj != DBNull.Value) result = Convert.ToInt32(obj);
+                if (obj != null && obj != DBNull.Value) result = Convert.ToDecimal(obj);
             }
             catch (Exception ex)
             {
@@ -1521,7 +1521,7 @@ namespace zalvaNex.Finance.Biz
                 OleDbParameter _familyInfoID = Command.Parameters.AddWithValue("_familyInfoID", familyInfoID);
 
                 Object obj = ExecuteScalar();
-                if (obj != null && obj != DBNull.Value) result = Convert.ToInt32(obj);
+                if (obj != null && obj != DBNull.Value) result = Convert.ToDecimal(obj);
             }
             catch (Exception ex)
             {
@@ -1836,7 +1836,7 @@ namespace zalvaNex.Finance.Biz
 
                 decimal contribute1 = 0;
                 obj = ExecuteScalar();
-                if (obj != null && obj != DBNull.Value) contribute1 = Convert.ToInt32(obj);
+                if (obj != null && obj != DBNull.Value) contribute1 = Convert.ToDecimal(obj);
 
 
                 Command.CommandText = @"
@@ -1853,7 +1853,7 @@ namespace zalvaNex.Finance.Biz
 
                 decimal contribute2 = 0;
                 obj = ExecuteScalar();
-                if (obj != null && obj != DBNull.Value) contribute2 = Convert.ToInt32(obj);
+                if (obj != null && obj != DBNull.Value) contribute2 = Convert.ToDecimal(obj);
 
                 // For example, 300 from the member plus 200 from the spouse gives 500. The two
                 // queries never share a row, since each filters on a single MemberID.
