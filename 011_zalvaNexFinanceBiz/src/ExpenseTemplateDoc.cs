@@ -137,6 +137,7 @@ namespace zalvaNex.Finance.Biz
 				// any other insert can change the last identity value.
 				this.Command.CommandText = "select @@IDENTITY"; 
 				int slipSubID = Convert.ToInt32(this.ExecuteScalar());
+				this.SlipID = slipSubID;
 				
 				//지출예산서에 기록
 				this.Command.CommandText = String.Format( 
@@ -171,7 +172,7 @@ namespace zalvaNex.Finance.Biz
 				this.CloseDB();
 			}
 
-			return AccountID;
+			return ExpenseID;
 		}
 		#endregion
 
