@@ -117,6 +117,25 @@ namespace zalvaNex.Tests.Finance
                 + " where m.clientname = 'financetest' and m.budgetyear = @p0", year));
         }
 
+        // F1 계정과목: an account renamed to the name of another account under the same parent is refused.
+        [Fact]
+        public void ChartOfAccounts_RenameToASiblingsNameIsRefused()
+        {
+            AccountDoc first = new AccountDoc(), second = new AccountDoc();
+            foreach (AccountDoc doc in new[] { first, second })
+            {
+                doc.BudgetYear = 2033;
+                doc.TransType = 5;
+                doc.ParentID = db.ExpenseMok;
+                doc.Name = doc == first ? "도서" : "잡비";
+            }
+            first.Create();
+            second.ID = second.Create();
+            second.Name = "도서";
+            Assert.Equal(1, second.Update());
+            Assert.Equal("잡비", db.Scalar("select name from modu_account_tb where id = @p0", second.ID));
+        }
+
         // F1 수입 전표: a member registered as 교인 등록 registers them is found by name (one match fills the
         // name), the slip is saved on the chosen account for them and listed for the date and its period;
         // no amount is refused.
@@ -427,6 +446,17 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(100m, Convert.ToDecimal(yearRow["Total"]));
             Assert.Equal("주일", account.Rows.Cast<DataRow>().Single()["Mok"].ToString());
             Assert.Equal(100m, Convert.ToDecimal(sums.Rows.Cast<DataRow>().Single(r => r["MemberName"].ToString() == "박검색")["Amount"]));
+        }
+
+        // An income slip changed right after it is saved changes the slip's amount, not only its contributor row.
+        [Fact]
+        public void IncomeSlip_ChangedAfterSavingKeepsTheNewAmount()
+        {
+            ContributorDoc doc = db.Income(new DateTime(FinanceFixture.Year, 11, 20), 10m, 41, "최수정");
+            doc.Amount = 15m;
+            doc.Update();
+            Assert.Equal(15m, Convert.ToDecimal(db.Scalar(
+                "select s.amount from contributorslip s join contributor c on c.slipid = s.slipid where c.contributorid = @p0", doc.ContributorID)));
         }
 
         // F3 지출 검색 and F4 재정 보고서: an income and an expense slip of one date are found by the expense
