@@ -79,6 +79,7 @@ public class ConfigDoc : Base
       // a miss they hold the last row's values and after a hit they hold the matching row.
       foreach (DataRow Dr in ds.Tables[0].Rows)
       {
+         ConfigValue = "";
          Row2Doc(Dr);
 
          // The match is an exact, case-sensitive ordinal comparison. An empty or absent table, or
