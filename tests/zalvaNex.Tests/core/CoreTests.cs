@@ -115,6 +115,29 @@ namespace zalvaNex.Tests
         }
 
         [Fact]
+        public void NoticeCreate_KeepsTheNewRowsId()
+        {
+            ClientNoticeDoc notice = new ClientNoticeDoc { Writer = "관리자", Subject = "새 공지", Notice = "금요기도회" };
+            notice.Create();
+
+            Assert.Equal("새 공지", db.Scalar("select subject from clientnotice where clientnoticeid = @p0", notice.ClientNoticeId));
+        }
+
+        [Fact]
+        public void GetConfigValue_NullValueAfterAnotherRow_IsEmpty()
+        {
+            DataTable t = new DataTable();
+            t.Columns.Add("CONFIGNAME");
+            t.Columns.Add("CONFIGVALUE");
+            t.Rows.Add("AlimiMenu", "1");
+            t.Rows.Add("AlimiSpouse", DBNull.Value);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+
+            Assert.Equal("", new zalvaNex.Common.Biz.ConfigDoc().GetConfigValue(ds, "AlimiSpouse"));
+        }
+
+        [Fact]
         public void ConfigSave_StoredProcedure_ThenFindByConfigName()
         {
             zalvaNex.Member.Biz.ConfigDoc config = new zalvaNex.Member.Biz.ConfigDoc { ConfigName = "AlimiMenu", ConfigValue = "1" };
