@@ -162,7 +162,9 @@ namespace zalvaNex.Finance.UI
     }
     private void OnNextDayClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-      slipDateItem.EditValue = Convert.ToDateTime(slipDateItem.EditValue).AddDays(-1);
+      DateTime curDate = Convert.ToDateTime(slipDateItem.EditValue);
+      if (curDate.Date > DateTime.MinValue)
+        slipDateItem.EditValue = curDate.AddDays(-1);
     }
     private void OnInoutReportClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
