@@ -193,8 +193,10 @@ namespace zalvaNex.Finance.UI
         private void barStaticItem3_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Steps the entry date back one day. An empty value converts to DateTime.MinValue, and
-            // stepping back from it throws.
-            barEditItem1.EditValue = Convert.ToDateTime(barEditItem1.EditValue).AddDays(-1);
+            // stepping back from it throws, so it is left as it is.
+            DateTime curDate = Convert.ToDateTime(barEditItem1.EditValue);
+            if (curDate.Date > DateTime.MinValue)
+                barEditItem1.EditValue = curDate.AddDays(-1);
         }
 
         private void barStaticItem4_ItemClick(object sender, ItemClickEventArgs e)
