@@ -321,8 +321,8 @@ namespace zalvaNex.Manager
                     return;
                 }
 
-                PhoneEdit.Text = usDoc.Gu;
-                EmailEdit.Text = usDoc.Dong;
+                PhoneEdit.Text = usDoc.Bunji;
+                EmailEdit.Text = usDoc.City + " " + usDoc.Gu + " " + usDoc.Dong;
                 EmailEdit.Focus();
             }
             catch (Exception ex)
