@@ -92,10 +92,10 @@ namespace zalvaNex.Manager
                     DialogResult result = XtraMessageBox.Show("우편번호 정보가 없습니다. 다시 확인해 주세요.", this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                     return;
                 }
-                // This mode writes Gu into bunjiEdit and Dong into addressEdit2, unlike the
-                // place-name path.
-                this.bunjiEdit.Text = addrDoc.Gu;
-                this.addressEdit2.Text = addrDoc.Dong;
+                // As in the place-name path, bunjiEdit gets Bunji and addressEdit2 the joined
+                // City, Gu and Dong.
+                this.bunjiEdit.Text = addrDoc.Bunji;
+                this.addressEdit2.Text = string.Concat(new string[]{addrDoc.City, " ", addrDoc.Gu, " ", addrDoc.Dong});
                 this.addressEdit2.Focus();
             }
             catch (System.Exception ee)
