@@ -52,6 +52,7 @@ namespace zalvaNex.Manager
                 // throws.
                 this.Cursor = Cursors.WaitCursor;
 
+                clientDBManagerDoc._ClientName = clientName;
                 clientDBManagerDoc.FindByClientName();
 
                 // The name that was used to look up this record cannot be edited on this screen.
