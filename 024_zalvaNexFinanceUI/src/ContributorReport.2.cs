@@ -364,8 +364,15 @@ namespace zalvaNex.Finance.UI
             if (m_exportItems.GetValue(index, 2).Equals(zalvaNex.Finance.UI.Properties.Resources.DM5001))
             {
 
-                m_fnExportCtlTo(new ExportXmlProvider(fileName));
-                m_fnOpenFile(fileName);
+                try
+                {
+                    m_fnExportCtlTo(new ExportXmlProvider(fileName));
+                    m_fnOpenFile(fileName);
+                }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             else
             {
@@ -397,14 +404,19 @@ namespace zalvaNex.Finance.UI
             BaseExportLink link = gcContributors.MainView.CreateExportLink(provider);
             ((GridViewExportLink)link).ExpandAll = false;
             link.Progress += new DevExpress.XtraGrid.Export.ProgressEventHandler(m_fnProgressEvent);
-            link.ExportTo(true);
+            try
+            {
+                link.ExportTo(true);
+            }
+            finally
+            {
+                ((System.IDisposable)provider).Dispose();
+                // Detaching the handler keeps repeated exports from stacking progress handlers on
+                // new links.
+                link.Progress -= new DevExpress.XtraGrid.Export.ProgressEventHandler(m_fnProgressEvent);
 
-            ((System.IDisposable)provider).Dispose();
-            // Detaching the handler keeps repeated exports from stacking progress handlers on new
-            // links.
-            link.Progress -= new DevExpress.XtraGrid.Export.ProgressEventHandler(m_fnProgressEvent);
-
-            Cursor.Current = current;
+                Cursor.Current = current;
+            }
         }
 
         private void m_fnExport(string sFile, string sKind, BaseView gv)
