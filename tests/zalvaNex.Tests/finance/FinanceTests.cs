@@ -363,6 +363,25 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(700m, Convert.ToDecimal(pledges.Rows.Cast<DataRow>().Single()["Amount"]));
         }
 
+        // F2 작정: a saved pledge opens with its own memo, not the memo of its account.
+        [Fact]
+        public void Pledge_OpensWithItsOwnComment()
+        {
+            JakjungAccountDoc account = new JakjungAccountDoc { JakjungName = "선교헌금", Comment = "계정 메모" };
+            account.Create();
+            JakjungDoc pledge = new JakjungDoc { JakjungAccountId = account.JakjungAccountId, Amount = 300m, Comment = "작정 메모" };
+            pledge.Create();
+            string shown = null;
+            OnUi(() =>
+            {
+                JakjungDlg dlg = new JakjungDlg();
+                dlg.LoadData(account.JakjungAccountId, pledge.JakjungId);
+                shown = Field<MemoEdit>(dlg, "txtComment").Text;
+                dlg.Dispose();
+            });
+            Assert.Equal("작정 메모", shown);
+        }
+
         // F2 통장: a bank book, and a deposit and a withdrawal on it, each stored as chosen and listed
         // under the book.
         [Fact]
