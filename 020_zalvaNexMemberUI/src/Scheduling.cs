@@ -127,7 +127,8 @@ namespace zalvaNex.Member.UI
 
         private void schedulerStorage1_AppointmentsInserted(object sender, PersistentObjectsEventArgs e)
         {
-            Appointment item = (Appointment)e.Objects[0];
+            foreach (Appointment item in e.Objects)
+            {
             doc.Status = item.StatusId;
             doc.Subject = item.Subject;
             doc.Description = item.Description;
@@ -154,6 +155,7 @@ namespace zalvaNex.Member.UI
             // Writes the back-end key into the entry's ID field. The change and delete handlers
             // read it back from there to address the stored record.
             item.SetValue(schedulerStorage1, "ID", doc.ID);
+            }
         }
 
         private void schedulerStorage1_AppointmentsChanged(object sender, PersistentObjectsEventArgs e)
