@@ -100,6 +100,38 @@ namespace zalvaNex.Tests.Members
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Assert.Single(days.Rows.Cast<DataRow>())["ChkDate"]));
         }
 
+        [Fact]
+        public void M8_GroupAttendanceDeletedForTheDayIsClearedWithNoErrorAfter()
+        {
+            GroupDoc g = new GroupDoc();
+            g.Name = "주일학교";
+            g.Type = GroupTypes.Folder;
+            g.Create();
+            MemberDoc m = NewMember("결석자", "1992-02-02");
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { m.MemberID });
+            List<string> boxes = OnUi(() =>
+            {
+                GroupList list = new GroupList();
+                list.DescendantNodes = g.ID.ToString();
+                list.setGroupDoc = g;
+                GroupAttend attend = Field<GroupAttend>(list, "groupAttend");
+                Field<DevExpress.XtraBars.BarEditItem>(attend, "chkDateItem").EditValue = DateTime.Today;
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(attend, "attendGridView").GetDataRow(0)["Chk"] = true;
+                Call(attend, "barButtonItem_Save_ItemClick", null, null);
+                Call(attend, "DeleteAttendance", null, null);
+            }, f =>
+            {
+                System.Reflection.FieldInfo text = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                if (text == null || !((string)text.GetValue(f)).Contains("删除")) return false;
+                f.DialogResult = System.Windows.Forms.DialogResult.OK;
+                return true;
+            });
+            Assert.Empty(boxes);
+            Assert.Equal(0L, db.Scalar("select count(*) from memberattendchk where attendgroupid = @p0 and chk = 1", g.ID));
+        }
+
         // a course of the church with the given members in it
         EduDoc Course(string name, params MemberDoc[] members)
         {

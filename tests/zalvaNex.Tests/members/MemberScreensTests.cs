@@ -47,6 +47,21 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M1_MemberFormShowsTheMembersCommentWithItsLineBreaksAsStored()
+        {
+            MemberDoc m = NewMember("주석자", "1983-03-03");
+            db.Execute("update b003_member set membercomment = @p0 where memberid = @p1", "첫째 줄\r\n둘째 줄", m.MemberID);
+            string shown = null;
+            OnUi(() =>
+            {
+                MemberForm form = new MemberForm();
+                form.LoadData(m.MemberID);
+                shown = Field<DevExpress.XtraEditors.MemoEdit>(form, "descriptionMemoEdit").Text;
+            });
+            Assert.Equal("첫째 줄" + Environment.NewLine + "둘째 줄", shown);
+        }
+
+        [Fact]
         public void M1_NewMemberOfTheRibbonHoldsANewHouseholdThatTheFamilyItemAddsTo()
         {
             long before = Convert.ToInt64(db.Scalar("select count(*) from b003_member"));
