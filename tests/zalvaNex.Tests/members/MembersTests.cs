@@ -128,6 +128,32 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M7_RenamedGroupWithASubgroupIsSavedAndTheSubgroupTakesTheNewName()
+        {
+            GroupDoc parent = new GroupDoc { Name = "주일학교", Type = GroupTypes.Folder };
+            parent.Create();
+            GroupDoc child = new GroupDoc { Name = "유치부", Type = GroupTypes.Folder, ParentID = parent.ID };
+            child.Create();
+            parent.Name = "교회학교";
+            parent.Update();
+            Assert.Equal("교회학교", db.Scalar("select name from member_group where id = @p0", parent.ID));
+            Assert.Contains("교회학교", Convert.ToString(db.Scalar("select jstreename from member_group where id = @p0", child.ID)));
+        }
+
+        [Fact]
+        public void M7_TopGroupOfAMemberIsTheRowIndexOfItsMembershipPlusOne()
+        {
+            GroupDoc g = new GroupDoc { Name = "선교부", Type = GroupTypes.Folder };
+            g.Create();
+            MemberDoc m = NewMember("오출석", "1982-05-05");
+            Member2GroupDoc m2g = new Member2GroupDoc();
+            m2g.GroupID = g.ID;
+            m2g.Create(new int[] { m.MemberID });
+            db.Execute("update member2group set folderduty = 'P', rowindex = 2 where groupid = @p0 and memberid = @p1", g.ID, m.MemberID);
+            Assert.Equal(3, m2g.FindByTopGroupId(m.MemberID));
+        }
+
+        [Fact]
         public void M8_CourseMembershipAndACourseWithMembersIsNotDeleted()
         {
             EduDoc edu = new EduDoc();
