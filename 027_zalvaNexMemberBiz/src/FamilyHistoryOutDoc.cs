@@ -24,11 +24,11 @@ namespace zalvaNex.Member.Biz
                 OleDbParameter value = base.Command.Parameters.AddWithValue("", nextFamilyInfoID);
                 OleDbParameter memberId = base.Command.Parameters.AddWithValue("", memberID);
                 OleDbParameter commentParam = base.Command.Parameters.AddWithValue("", comment);
+                OleDbParameter createMan = base.Command.Parameters.AddWithValue("", ClientUserDoc.UserID);
+                OleDbParameter user = base.Command.Parameters.AddWithValue("", ClientUserDoc.UserID);
                 OleDbParameter nextFamilyRelationParam = base.Command.Parameters.AddWithValue("", nextFamilyRelation);
                 OleDbParameter nextFamilyHolderParam = base.Command.Parameters.AddWithValue("", nextFamilyHolder);
                 OleDbParameter nextAddressParam = base.Command.Parameters.AddWithValue("", nextAddress);
-                OleDbParameter user = base.Command.Parameters.AddWithValue("", ClientDBDoc.ClientName);
-                OleDbParameter createMan = base.Command.Parameters.AddWithValue("", ClientUserDoc.UserID);
                 object simpleValue = base.ExecuteScalar();
             }
             catch (Exception exception)
