@@ -46,6 +46,17 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M1_TheChildSummaryOfAHouseholdHoldsOnlyItsOwnMembers()
+        {
+            MemberDoc mine = NewMember("구본가", "2010-01-01");
+            MemberDoc other = NewMember("구옆집", "2011-01-01");
+            new FamilyInfoDoc().UpdateFamilyMembers(mine.FamilyInfoID, mine.MemberID);
+            string child = Convert.ToString(db.Scalar("select familychild from familyinfo where familyinfoid = @p0", mine.FamilyInfoID));
+            Assert.Contains("구본가", child);
+            Assert.DoesNotContain("구옆집", child);
+        }
+
+        [Fact]
         public void M2_FindMemberByNameAndByAnyField()
         {
             MemberDoc m = NewMember("박찾기", "1990-02-03");
