@@ -28,10 +28,13 @@ namespace zalvaNex.Tests
             lock (gate)
             {
                 if (host != null) return;
-                // ManagerBase wants TimpleClient.xml beside the program (shipped beside zalvaNex.exe);
-                // under the test runner the program's folder is the runner's.
+                // ManagerBase wants TimpleClient.xml beside the program (shipped beside zalvaNex.exe), the
+                // message screen its Data texts; under the test runner the program's folder is the runner's.
                 string beside = Path.Combine(System.Windows.Forms.Application.StartupPath, "TimpleClient.xml");
                 if (!File.Exists(beside)) File.Copy(Path.Combine(Repo(), "TimpleClient.xml"), beside);
+                Directory.CreateDirectory(Path.Combine(System.Windows.Forms.Application.StartupPath, "Data"));
+                foreach (string text in Directory.GetFiles(Path.Combine(Repo(), "008_zalvaNexMessage", "Data")))
+                    File.Copy(text, Path.Combine(System.Windows.Forms.Application.StartupPath, "Data", Path.GetFileName(text)), true);
                 if (Listening()) throw new InvalidOperationException("127.0.0.1:" + Port + " is taken; stop the running vendor stand-in first.");
                 string testDir = Path.GetDirectoryName(typeof(VendorServer).Assembly.Location);
                 string exe = Environment.GetEnvironmentVariable("ZALVANEX_WEBHOST");

@@ -170,8 +170,8 @@ namespace zalvaNex.Tests.Messages
 
             Assert.Contains("메세지 내용을 입력해 주세요.", Send(Members(new[] { "1", "Kim", "Kim", "010-1111-2222" }), ""));
             Assert.Contains("메세지 정보를 얻을 수 없습니다.", Send(null, "Hello"));
-            // A free recipient without a number is refused with the code's own box and not listed.
-            Assert.Contains(Application.StartupPath + "\\Data\\MobileNumberNull.txt", Ui.Run(b =>
+            // A free recipient without a number is refused with the text of Data\MobileNumberNull.txt and not listed.
+            Assert.Contains("휴대폰 번호를 입력해 주세요.", Ui.Run(b =>
             {
                 MessageSend f = new MessageSend();
                 f.Show();
