@@ -555,7 +555,7 @@ namespace zalvaNex.Member.Report
             this.RequestParameters = false;
             this.Version = "14.2";
             this.DataSourceRowChanged += new DevExpress.XtraReports.UI.DataSourceRowEventHandler(this.CoupleGroupReport_DataSourceRowChanged);
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.CoupleGroupReport_BeforePrint);
+            this.Detail.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.CoupleGroupReport_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable4)).EndInit();
