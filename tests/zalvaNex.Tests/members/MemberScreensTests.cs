@@ -196,6 +196,30 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M10_TheCoupleCardShowsEachRowsOwnMemberAndFamily()
+        {
+            DataTable members = new DataTable();
+            members.Columns.Add("MEM_ID", typeof(int));
+            members.Columns.Add("Spouse_ID", typeof(int));
+            members.Columns.Add("GatheringAreaID", typeof(int));
+            foreach (string c in new[] { "Chinese_Name", "Frockname", "Name" }) members.Columns.Add(c);
+            members.Rows.Add(1, 0, 7, "첫부부", "", "김첫째");
+            members.Rows.Add(2, 0, 8, "둘부부", "", "이둘째");
+            DataTable family = new DataTable();
+            family.Columns.Add("MEM_ID", typeof(int));
+            foreach (string c in new[] { "MEM_FamilyTelephone", "MEM_NameGathering" }) family.Columns.Add(c);
+            family.Rows.Add(2, "", "박가족");
+            zalvaNex.Member.Report.CoupleReport report = new zalvaNex.Member.Report.CoupleReport();
+            report.DtMember = members;
+            report.DtSpouse = members.Clone();
+            report.DtFamily = family;
+            string shown = string.Join("\n", report.RenderRows().Select(r => string.Join(" ", r)));
+            Assert.Contains("김첫째", shown);
+            Assert.Contains("이둘째", shown);
+            Assert.Contains("박가족", shown);
+        }
+
+        [Fact]
         public void M3_GroupEntryDateAndNoGroupListsOfTheRibbonListTheirMembersAndAPhoneEditedThereIsStored()
         {
             MemberDoc m = NewMember("남목록", "1972-02-12");
