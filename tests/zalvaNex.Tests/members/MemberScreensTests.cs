@@ -220,6 +220,27 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M10_AddressLabelsPrintTheNameAndTheirFields()
+        {
+            DataTable rows = new DataTable();
+            foreach (string c in new[] { "name", "line1", "PersonName", "Living_Org", "EmailAddress" }) rows.Columns.Add(c);
+            rows.Rows.Add("최라벨", "중앙로 1", "정수신", "새교회", "a@b.kr");
+            AddressFormtec3105 label3105 = new AddressFormtec3105 { DataSource = rows };
+            label3105.CreateDataBindings();
+            string shown = string.Join(" ", label3105.RenderRows().SelectMany(r => r));
+            Assert.Contains("최라벨", shown);
+            Assert.Contains("중앙로 1", shown);
+            AddressFormtec3107 label3107 = new AddressFormtec3107 { DataSource = rows };
+            label3107.CreateDataBindings();
+            Assert.Contains("정수신", string.Join(" ", label3107.RenderRows().SelectMany(r => r)));
+            AddressFormtec3107_call call = new AddressFormtec3107_call { DataSource = rows };
+            call.CreateDataBindings();
+            shown = string.Join(" ", call.RenderRows().SelectMany(r => r));
+            Assert.Contains("새교회", shown);
+            Assert.Contains("a@b.kr", shown);
+        }
+
+        [Fact]
         public void M3_GroupEntryDateAndNoGroupListsOfTheRibbonListTheirMembersAndAPhoneEditedThereIsStored()
         {
             MemberDoc m = NewMember("남목록", "1972-02-12");
