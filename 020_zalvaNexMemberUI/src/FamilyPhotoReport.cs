@@ -85,6 +85,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception)
             {
+                e.Cancel = true;
             }
         }
 
