@@ -499,9 +499,11 @@ namespace zalvaNex.Common.Biz
                 Stream stream = request.GetRequestStream();
                 stream.Write(arrayByteRequest, 0, arrayByteRequest.Length);
                 stream.Close();
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
-                responseString = reader.ReadToEnd();
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+                {
+                    responseString = reader.ReadToEnd();
+                }
             }
             catch (Exception exp)
             {
@@ -517,9 +519,11 @@ namespace zalvaNex.Common.Biz
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
                 request.Method = "GET";
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
-                responseString = reader.ReadToEnd();
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+                {
+                    responseString = reader.ReadToEnd();
+                }
             }
             catch (Exception exp)
             {
