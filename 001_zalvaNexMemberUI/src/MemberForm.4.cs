@@ -41,11 +41,11 @@ namespace zalvaNex.Member.UI
                 }
                 // The notice is shown only after the delete succeeds. Any failure is reported by
                 // the catch instead.
-                DialogResult result = XtraMessageBox.Show(Common.Message.WindowLayoutRestore, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);   //레이아웃이 초기화되었습니다.
+                XtraMessageBox.Show(Common.Message.WindowLayoutRestore, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);   //레이아웃이 초기화되었습니다.
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -90,7 +90,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             // This is outside the try, so the date is set even when reading the settings fails.
             attendDateEdit.DateTime = DateTime.Today;
@@ -251,7 +251,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
@@ -277,7 +277,7 @@ namespace zalvaNex.Member.UI
                 // dong search below is skipped.
                 if (this.zipCodeEdit.Text.Trim().Equals(""))
                 {
-                    DialogResult result = XtraMessageBox.Show(Common.Message.AddrZipNotFind, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    XtraMessageBox.Show(Common.Message.AddrZipNotFind, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     bool ret = zipCodeEdit.Focus();
                     return;
                 }
@@ -286,7 +286,7 @@ namespace zalvaNex.Member.UI
                 findZip.Dong = this.zipCodeEdit.Text;
                 if (findZip.FindByDong() == 0)
                 {
-                    DialogResult result = XtraMessageBox.Show(Common.Message.AddrZipNotFind, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    XtraMessageBox.Show(Common.Message.AddrZipNotFind, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     bool ret = zipCodeEdit.Focus();
                     return;
                 }
@@ -312,7 +312,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
@@ -365,7 +365,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -396,7 +396,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -33,7 +33,7 @@ namespace zalvaNex
                     // before anything is written.
                     if (pGroupDoc.Type.Equals("User") && !denyUsersDoc.IsAllow(zalvaNex.Common.Biz.ClientUserDoc.UserID, "ChungHwaMinistry"))
                     {
-                        DialogResult result = XtraMessageBox.Show(LangDoc.GetLabelMember("담당하지 않은 리더에서는 선택그룹을 변경하실 수 없습니다."), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show(LangDoc.GetLabelMember("담당하지 않은 리더에서는 선택그룹을 변경하실 수 없습니다."), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
 
@@ -68,7 +68,7 @@ namespace zalvaNex
                             // below.
                             if (pCommand2UserDoc.CountByDragMember(s) == data.Length)
                             {
-                                DialogResult result = XtraMessageBox.Show(LangDoc.GetLabelMember("선택하신 모든 성도들은 이미 커맨드그룹리더로 설정되어 있습니다."), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                XtraMessageBox.Show(LangDoc.GetLabelMember("선택하신 모든 성도들은 이미 커맨드그룹리더로 설정되어 있습니다."), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return;
                             }
                         }
@@ -86,7 +86,7 @@ namespace zalvaNex
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 finally
                 {
@@ -107,7 +107,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
@@ -163,7 +163,7 @@ namespace zalvaNex
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 finally
                 {
@@ -184,7 +184,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
@@ -208,7 +208,7 @@ namespace zalvaNex
                 // goes ahead only when that grid is empty.
                 if (eduGridView.RowCount > 0)
                 {
-                    DialogResult result = XtraMessageBox.Show(LangDoc.GetLabelMember(""), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(LangDoc.GetLabelMember(""), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -219,7 +219,7 @@ namespace zalvaNex
                 // the tree and the data in step.
                 if (!eduDoc.Delete())
                 {
-                    DialogResult result = XtraMessageBox.Show(LangDoc.GetLabelMember(""), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(LangDoc.GetLabelMember(""), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -227,7 +227,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -297,7 +297,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

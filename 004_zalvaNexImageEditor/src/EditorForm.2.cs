@@ -365,7 +365,7 @@ namespace zalvaNex.ImageEditor
 			{
 				// Any failure in the dialog or the save is reported as a message box with the
 				// exception text; the image in the viewer is left as it was.
-				DialogResult result = MessageBox.Show(this, x.Message);
+				MessageBox.Show(this, x.Message);
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace zalvaNex.ImageEditor
 		}
 		void ShowErrorMessage(object sender, ExceptionEventArgs e)
 		{
-			DialogResult result = MessageBox.Show(this, e.Exception.Message, "Operation Failed", MessageBoxButtons.OK,
+			MessageBox.Show(this, e.Exception.Message, "Operation Failed", MessageBoxButtons.OK,
 				MessageBoxIcon.Error);
 		}
 		/// <summary>
@@ -237,7 +237,7 @@ namespace zalvaNex.ImageEditor
             {
                 // Failures are shown in a message box and not rethrown, so a failed rotate leaves
                 // the form usable.
-                DialogResult result = MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -262,7 +262,7 @@ namespace zalvaNex.ImageEditor
             }
             catch (Exception ex)
             {
-                DialogResult result = MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 

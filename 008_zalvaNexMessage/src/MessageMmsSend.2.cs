@@ -31,26 +31,26 @@ namespace zalvaNex.Message
                 // cost from GetSmsCost, not the per-recipient cost.
                 if (this.userDoc.Cash < GetSmsCost())
                 {
-                    DialogResult result = XtraMessageBox.Show("충전금액이 문자료 보다 적습니다.\n\n충전을 먼저 진행하시기 바랍니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("충전금액이 문자료 보다 적습니다.\n\n충전을 먼저 진행하시기 바랍니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
                 if (this.messageBodyEdit.Text.Length == 0)
                 {
-                    DialogResult result = XtraMessageBox.Show("전송할 메세지가 없습니다.\n\n메세지를 입력하신 후 전송버튼을 클릭하시기 바랍니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("전송할 메세지가 없습니다.\n\n메세지를 입력하신 후 전송버튼을 클릭하시기 바랍니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.messageBodyEdit.Focus();
                     return;
                 }
 
                 if ((this.memberTable == null || this.memberTable.Rows.Count == 0))
                 {
-                    DialogResult result = XtraMessageBox.Show("인원수가 0명입니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("인원수가 0명입니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
                 if (mobileEdit.Text.Trim().Equals(""))
                 {
-                    DialogResult result = XtraMessageBox.Show("전화번호를 입력하시기 바랍니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("전화번호를 입력하시기 바랍니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
@@ -62,7 +62,7 @@ namespace zalvaNex.Message
                     //예약문자일 경우
                     if (date.CompareTo(this.currentMessage.GetServerDate()) <= 0)
                     {
-                        DialogResult result = XtraMessageBox.Show("예약 날짜가 지난 날입니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("예약 날짜가 지난 날입니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                 }
@@ -75,7 +75,7 @@ namespace zalvaNex.Message
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -85,7 +85,7 @@ namespace zalvaNex.Message
             }
             catch (System.Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void CreateMessage()
@@ -170,14 +170,14 @@ namespace zalvaNex.Message
                     }
                     this.sendDoc.SendMms();
                 }
-                DialogResult result1 = XtraMessageBox.Show("메세지 전송을 완료했습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("메세지 전송을 완료했습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // On a modal form, setting DialogResult closes it. This line runs only when every
                 // step above succeeded.
                 this.DialogResult = DialogResult.OK;
             }
             catch (System.Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(string.Format("메세지 등록을 실패했습니다.\n\n{0}", ex.ToString()), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(string.Format("메세지 등록을 실패했습니다.\n\n{0}", ex.ToString()), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -366,7 +366,7 @@ namespace zalvaNex.Message
             }
             catch (System.Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion

@@ -111,22 +111,22 @@ namespace zalvaNex.Message
             // DialogResult stays unset, so the dialog remains open.
             if ( agreeCheckEdit.Checked ==false)
             {
-                DialogResult result = MessageBox.Show("請先勾選已同意", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("請先勾選已同意", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else if (prefixComboBoxEdit.Text.Equals(""))
             {
-                DialogResult result = MessageBox.Show("請先選擇行動電話類型","確認",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                MessageBox.Show("請先選擇行動電話類型","確認",MessageBoxButtons.OK,MessageBoxIcon.Warning);
                   prefixComboBoxEdit.Focus();
             }           
             else if (zalvaNex.Common.Biz.Utils.IsDigit(middleTextEdit.Text)==false || middleTextEdit.Text.Length <= 0 || middleTextEdit.Text.Length > 5)
             {
-                DialogResult result = MessageBox.Show("行動電話請輸入 9 個數字..如:0989123123", "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("行動電話請輸入 9 個數字..如:0989123123", "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 middleTextEdit.Focus();
                
             }
              else if (zalvaNex.Common.Biz.Utils.IsDigit(phoneTextEdit.Text)==false || phoneTextEdit.Text.Length !=9 )
             {
-                DialogResult result = MessageBox.Show("行動電話請輸入 9 個數字..如:0989123123", "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("行動電話請輸入 9 個數字..如:0989123123", "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 phoneTextEdit.Focus();
 
             }
@@ -137,7 +137,7 @@ namespace zalvaNex.Message
                 // With a prefix of "無", the joined string still carries two " - " separators.
                 if(prefixComboBoxEdit.Text.Equals("無") && (phone.Length != 4))
                 {
-                    DialogResult result = MessageBox.Show("請選擇或再輸入電話號碼", "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("請選擇或再輸入電話號碼", "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     phoneTextEdit.Focus();
                 }
                 else
@@ -160,7 +160,7 @@ namespace zalvaNex.Message
             catch (Exception ex)
             {
 
-                DialogResult result = MessageBox.Show(this, ex.ToString(), "C#評量", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, ex.ToString(), "C#評量", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }

@@ -34,7 +34,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
             }
 
             return returnCost;
@@ -58,7 +58,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
             }
 
             return returnCost;
@@ -75,14 +75,14 @@ namespace zalvaNex.Message
                 // no rows selected it compares against the price for a count of zero.
                 if (messageUser.Cash < GetTotalCost())
                 {
-                    DialogResult result = XtraMessageBox.Show("현재 잔액이 부족합니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                    XtraMessageBox.Show("현재 잔액이 부족합니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
 
                     return;
                 }
 
                 if (messageMemo.Text.Length == 0)
                 {
-                    DialogResult result = XtraMessageBox.Show("메세지 내용을 입력해 주세요.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                    XtraMessageBox.Show("메세지 내용을 입력해 주세요.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
 
                     messageMemo.Focus();
                     return;
@@ -90,14 +90,14 @@ namespace zalvaNex.Message
 
                 if (CountSelectedRows() == 0)
                 {
-                    DialogResult result = XtraMessageBox.Show("메세지 정보를 얻을 수 없습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                    XtraMessageBox.Show("메세지 정보를 얻을 수 없습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
 
                     return;
                 }
 
                 if (mobilePhoneCombo.Text.Trim().Equals(""))
                 {
-                    DialogResult result = XtraMessageBox.Show("회신 전화번호를 선택해 주세요.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                    XtraMessageBox.Show("회신 전화번호를 선택해 주세요.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
 
                     return;
                 }
@@ -110,7 +110,7 @@ namespace zalvaNex.Message
                     // 30-minute margin in the message is not checked here.
                     if (dvDate.CompareTo(currentMessage.GetServerDate()) <= 0)
                     {
-                        DialogResult result = XtraMessageBox.Show("예약전송시간은 최소 시스템시간보다 30분은 이후여야 합니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                        XtraMessageBox.Show("예약전송시간은 최소 시스템시간보다 30분은 이후여야 합니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
 
                         return;
                     }
@@ -124,7 +124,7 @@ namespace zalvaNex.Message
                 }
                 catch (Exception err)
                 {
-                    DialogResult result = XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                    XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
                 }
                 finally
                 {
@@ -137,7 +137,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
             }
         }
         private void SaveMessage()
@@ -372,7 +372,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
 
                 // A failed insert also sets the form's DialogResult to Cancel, which closes a
                 // modal form.

@@ -164,7 +164,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Setting DialogResult on a form shown with ShowDialog closes it as soon as
                 // control returns to the message loop, so a failed load ends the dialog with
                 // Abort.
@@ -190,7 +190,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.Abort;
             }
         }
@@ -207,7 +207,7 @@ namespace zalvaNex.Message
                 // catch below then shows the error and sets DialogResult to Abort.
                 if (myByte.Length > Convert.ToInt32(maxLengthLabel.Text))
                 {
-                    DialogResult result = XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\ExceedLength.txt"), Text,
+                    XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\ExceedLength.txt"), Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Cancelling the Changing event keeps the previous text, so an edit that would
                     // go past the limit never reaches the memo and UpdateCharCount never sees an
@@ -217,7 +217,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.Abort;
             }
         }
@@ -226,7 +226,7 @@ namespace zalvaNex.Message
         {
             if (phoneEdit.Text.Trim().Equals(""))
             {
-                DialogResult result = XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\MobileNumberNull.txt"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\MobileNumberNull.txt"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 phoneEdit.Focus();
                 return;
             }
@@ -245,7 +245,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.Abort;
             }
         }
@@ -262,7 +262,7 @@ namespace zalvaNex.Message
                 // member search.
                 if (show)
                 {
-                    DialogResult result = XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\MobileNumberNull.txt"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(File.ReadAllText(Application.StartupPath + "\\Data\\MobileNumberNull.txt"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     phoneEdit.Focus();
                 }
                 return;
@@ -276,7 +276,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.Abort;
             }
         }
@@ -294,7 +294,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -318,7 +318,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.Abort;
             }
         }
@@ -345,7 +345,7 @@ namespace zalvaNex.Message
                 }
                 catch (Exception err)
                 {
-                    DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -384,7 +384,7 @@ namespace zalvaNex.Message
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return rt;
         }

@@ -137,7 +137,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception E)
             {
-                DialogResult result = XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -179,7 +179,7 @@ namespace zalvaNex.Finance.Report
             {
                 if (page1Table == null)
                 {
-                    DialogResult result = XtraMessageBox.Show(Resources.No_search_data, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(Resources.No_search_data, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 StampDoc StampDoc = new StampDoc(ClientDBDoc.ClientName, GetType().ToString());
@@ -234,7 +234,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception E)
             {
-                DialogResult result = XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -247,7 +247,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception E)
             {
-                DialogResult result = XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -277,7 +277,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception E)
             {
-                DialogResult result = XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -298,7 +298,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception E)
             {
-                DialogResult result = XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -322,7 +322,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception E)
             {
-                DialogResult result = XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -428,7 +428,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception E)
             {
-                DialogResult result = XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(E.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

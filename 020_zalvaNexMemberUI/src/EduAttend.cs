@@ -195,7 +195,7 @@ namespace zalvaNex.Member.UI
 			{
 				// Load errors do not leave the constructor. The control is still created, possibly
 				// with an empty lookup.
-				DialogResult result = MessageBox.Show(e.ToString(),"SYS00000", MessageBoxButtons.OK,MessageBoxIcon.Error);				
+				MessageBox.Show(e.ToString(),"SYS00000", MessageBoxButtons.OK,MessageBoxIcon.Error);				
 			}
 			finally
 			{

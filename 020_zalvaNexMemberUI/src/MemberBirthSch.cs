@@ -108,7 +108,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -133,7 +133,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception err)
             {
-                DialogResult result = XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -46,7 +46,7 @@ namespace zalvaNex.Member.UI {
                 msgBox.Layout = l;
                 DialogResult lresult = msgBox.ShowDialog();
             } catch (Exception e) {
-                DialogResult result = XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         private void ConfigureLayout() {
@@ -86,7 +86,7 @@ namespace zalvaNex.Member.UI {
                     }
                 }
             } catch (Exception e) {
-                DialogResult result = XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         private void RestoreSavedLayouts() {
@@ -97,7 +97,7 @@ namespace zalvaNex.Member.UI {
                 if (activeGridView == GridView.Grid && System.IO.File.Exists(gridLayoutPath)) gridControl.MainView.RestoreLayoutFromXml(gridLayoutPath);
                 if (activeGridView == GridView.Layout && System.IO.File.Exists(layoutViewLayoutPath)) gridControl.MainView.RestoreLayoutFromXml(layoutViewLayoutPath);
             } catch (Exception e) {
-                DialogResult result = XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         private void ResetSavedLayouts() {
@@ -111,7 +111,7 @@ namespace zalvaNex.Member.UI {
                 // needed before the default layout appears.
                 DialogResult lresult = XtraMessageBox.Show("重启程序，使布局生效。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             } catch (Exception e) {
-                DialogResult result = XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -242,7 +242,7 @@ namespace zalvaNex.Member.UI {
                 else if (windowMode == WindowMode.BirthDate) LoadBirthDate(birthDateFrom, birthDateTo, searchPhone);
 
             } catch (Exception e) {
-                DialogResult result = XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             } finally {
                 this.Cursor = Cursors.Default;
             }
@@ -284,7 +284,7 @@ namespace zalvaNex.Member.UI {
                 mr.LoadData(memberDoc.MemberID);
                 mr.Show();
             } catch (Exception ex) {
-                DialogResult result = XtraMessageBox.Show(this, ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(this, ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -300,7 +300,7 @@ namespace zalvaNex.Member.UI {
                 familyInfoDoc.Row2Doc(bandedGridView.GetDataRow(bandedGridView.FocusedRowHandle));
                 familyInfoDoc.UpdateField(e.Column.FieldName, e.Value.ToString());
             } catch (Exception er) {
-                DialogResult result = XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             } finally {
                 this.Cursor = Cursors.Default;
             }
@@ -317,7 +317,7 @@ namespace zalvaNex.Member.UI {
                 familyInfoDoc.Row2Doc(layoutView.GetDataRow(layoutView.FocusedRowHandle));
                 familyInfoDoc.UpdateField(e.Column.FieldName, e.Value.ToString());
             } catch (Exception er) {
-                DialogResult result = XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             } finally {
                 this.Cursor = Cursors.Default;
             }

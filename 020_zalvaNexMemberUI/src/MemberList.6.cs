@@ -54,7 +54,7 @@ namespace zalvaNex.Member.UI {
                         break;
                 }
             } catch (Exception ex) {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
                     MessageBoxIcon.Question);
             } finally {
                 // An empty selection returns inside the try, so this finally still resets the
@@ -122,7 +122,7 @@ namespace zalvaNex.Member.UI {
                     }
                 }
             } catch (Exception ex) {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
                     MessageBoxIcon.Question);
             } finally {
                 Cursor = Cursors.Default;
@@ -147,7 +147,7 @@ namespace zalvaNex.Member.UI {
                 // them.
                 UpdateAlimiFlag(true);
             } catch (Exception ex) {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
                     MessageBoxIcon.Question);
             } finally {
                 Cursor = Cursors.Default;
@@ -159,7 +159,7 @@ namespace zalvaNex.Member.UI {
                 Cursor = Cursors.WaitCursor;
                 UpdateAlimiFlag(false);
             } catch (Exception ex) {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
                     MessageBoxIcon.Question);
             } finally {
                 Cursor = Cursors.Default;
@@ -208,7 +208,7 @@ namespace zalvaNex.Member.UI {
                     }
                 }
             } catch (Exception ex) {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK,
                     MessageBoxIcon.Question);
             } finally {
                 Cursor = Cursors.Default;

@@ -38,7 +38,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             finally
             {

@@ -75,7 +75,7 @@ namespace zalvaNex.Finance.UI
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -118,7 +118,7 @@ namespace zalvaNex.Finance.UI
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -177,7 +177,7 @@ namespace zalvaNex.Finance.UI
 			catch (Exception exception)
 			{
 				//모든 예외 잡기
-				DialogResult result = XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			finally
 			{
@@ -244,7 +244,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception exception)
 			{
-				DialogResult result = XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 		/// <summary>
@@ -307,7 +307,7 @@ namespace zalvaNex.Finance.UI
 				// AccountID counts as no account, and focus returns to the account box.
 				if (doc.AccountID <= 0)
 				{
-					DialogResult result = XtraMessageBox.Show("계정과목을 선택하세요.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					XtraMessageBox.Show("계정과목을 선택하세요.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					txtAccount.Focus();
 					return;
 				}
@@ -316,7 +316,7 @@ namespace zalvaNex.Finance.UI
 				// blank one.
 				if (cboPost.Text.Trim().Equals(""))
 				{
-					DialogResult result = XtraMessageBox.Show("부서를 입력하세요.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					XtraMessageBox.Show("부서를 입력하세요.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					cboPost.Focus();
 					return;
 				}
@@ -360,7 +360,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception exception)
 			{
-				DialogResult result = XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 

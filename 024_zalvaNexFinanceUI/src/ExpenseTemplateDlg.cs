@@ -148,7 +148,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex) 
 			{
-				DialogResult result = XtraMessageBox.Show( ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
+				XtraMessageBox.Show( ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Question);
 			}
 			finally
 			{

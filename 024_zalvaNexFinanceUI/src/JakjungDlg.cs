@@ -71,7 +71,7 @@ namespace zalvaNex.Finance.UI
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -88,7 +88,7 @@ namespace zalvaNex.Finance.UI
                 // A MemberId of zero means no member has been picked through the search yet.
                 if (jakjungDoc.MemberId == 0)
                 {
-                    DialogResult result = XtraMessageBox.Show("°č±¸ĽşĽ±ĹĂŔ» ÇĎż©Ľ¸¸¸ Ŕú˝ĂŔÚ żěŔÇŔÚ µî·ĎżˇĽ­ °Ë»öľČŔÇÜĘ´Ď´Ů.", this.Text
+                    XtraMessageBox.Show("°č±¸ĽşĽ±ĹĂŔ» ÇĎż©Ľ¸¸¸ Ŕú˝ĂŔÚ żěŔÇŔÚ µî·ĎżˇĽ­ °Ë»öľČŔÇÜĘ´Ď´Ů.", this.Text
                         , MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txtMemberName.Focus();
                     return;
@@ -117,7 +117,7 @@ namespace zalvaNex.Finance.UI
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -166,7 +166,7 @@ namespace zalvaNex.Finance.UI
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             return iMemberDoc;

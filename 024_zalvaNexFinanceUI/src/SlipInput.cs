@@ -242,7 +242,7 @@ namespace zalvaNex.Finance.UI
 			{
 				// Any failure in setup ends here with the full exception text shown. The form
 				// stays open with whatever had loaded before the throw.
-				DialogResult result = XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 
 		}
@@ -293,7 +293,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception exception)
 			{
-				DialogResult result = XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception exception)
 			{
-				DialogResult result = XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				XtraMessageBox.Show(exception.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 
 			return _MemberDoc;

@@ -49,7 +49,7 @@ namespace zalvaNex.Manager
                 if (txCodeValue1.Text.Length != 12 || txCodeValue2.Text.Length != 12 ||
                     txCodeValue3.Text.Length != 12 || txCodeValue4.Text.Length != 12)
                 {
-                    DialogResult result = XtraMessageBox.Show("올바른 인증번호를 생성해 주시기 바랍니다.", Text,
+                    XtraMessageBox.Show("올바른 인증번호를 생성해 주시기 바랍니다.", Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txCodeValue1.Focus();
                     return true;
@@ -65,14 +65,14 @@ namespace zalvaNex.Manager
                 pCertKeyDoc.FindByCertCode(strInput);
                 if (String.IsNullOrWhiteSpace(pCertKeyDoc.CertCode))
                 {
-                    DialogResult result = XtraMessageBox.Show("올바른 CertKey를 입력 해 주세요.", Text,
+                    XtraMessageBox.Show("올바른 CertKey를 입력 해 주세요.", Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txCodeValue1.Focus();
                     return true;
                 }
                 if (String.IsNullOrWhiteSpace(pCertKeyDoc.ClientName))
                 {
-                    DialogResult result = XtraMessageBox.Show("고객실행 상태 보기의 고객명과 일치 해 주세요.", Text,
+                    XtraMessageBox.Show("고객실행 상태 보기의 고객명과 일치 해 주세요.", Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txCodeValue1.Focus();
                     return true;
@@ -80,7 +80,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text,
+                XtraMessageBox.Show(ex.ToString(), Text,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
@@ -98,7 +98,7 @@ namespace zalvaNex.Manager
                 // offline.
                 if (Utils.IsInternetConnected() == false)
                 {
-                    DialogResult result = XtraMessageBox.Show("인터넷이 연결되어 있지 않습니다.", Text,
+                    XtraMessageBox.Show("인터넷이 연결되어 있지 않습니다.", Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txbxFirmCode.Focus();
                     return;
@@ -154,7 +154,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text,
+                XtraMessageBox.Show(ex.ToString(), Text,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
@@ -226,7 +226,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text,
+                XtraMessageBox.Show(ex.ToString(), Text,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally

@@ -25,7 +25,7 @@ namespace zalvaNex.Manager {
                 this.Cursor = Cursors.WaitCursor;
                 if (Utils.IsInternetConnected() == false)
                 {
-                    DialogResult result = XtraMessageBox.Show("인터넷이 연결되지 않았습니다.\r\n다시 시도해 주십시요.",
+                    XtraMessageBox.Show("인터넷이 연결되지 않았습니다.\r\n다시 시도해 주십시요.",
                         this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     NameEdit.Focus();
                     return false;
@@ -36,7 +36,7 @@ namespace zalvaNex.Manager {
                 }
                 else if (UserManager.ExistUserID(LoginNameEdit.Text) == true)
                 {
-                    DialogResult result = XtraMessageBox.Show("이전에 고객영역(교회/단체)을 만든 적이 있습니다.\r\n교회/단체명을 변경하세요.",
+                    XtraMessageBox.Show("이전에 고객영역(교회/단체)을 만든 적이 있습니다.\r\n교회/단체명을 변경하세요.",
                         this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     LoginNameEdit.Focus();
                     return false;
@@ -52,7 +52,7 @@ namespace zalvaNex.Manager {
                     // Convert.ToInt32 throw, which the catch below shows and turns into false.
                     if (Convert.ToInt32(clientCount) > 0)
                     {
-                        DialogResult result = XtraMessageBox.Show("이미 고객영역(교회/단체) 명이 등록되어 있습니다.\r\n교회/단체명을 변경하세요.",
+                        XtraMessageBox.Show("이미 고객영역(교회/단체) 명이 등록되어 있습니다.\r\n교회/단체명을 변경하세요.",
                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         NameEdit.Focus();
                         return false;
@@ -62,7 +62,7 @@ namespace zalvaNex.Manager {
                         clientCount = webInterface.CountByClientUser(LoginNameEdit.Text);
                         if (Convert.ToInt32(clientCount) > 0)
                         {
-                            DialogResult result = XtraMessageBox.Show("이미 운영자 ID 가 등록되어 있습니다.\r\nID 를 변경하세요.",
+                            XtraMessageBox.Show("이미 운영자 ID 가 등록되어 있습니다.\r\nID 를 변경하세요.",
                                 this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             LoginNameEdit.Focus();
                             return false;
@@ -80,7 +80,7 @@ namespace zalvaNex.Manager {
                         // written.
                         if (Convert.ToInt32(clientCount) > 0)
                         {
-                            DialogResult result = XtraMessageBox.Show("이미 고객영역(교회/단체) 과 운영자ID 가 등록되어 있습니다.\r\n 교회/단체명과 ID 를 변경하세요",
+                            XtraMessageBox.Show("이미 고객영역(교회/단체) 과 운영자ID 가 등록되어 있습니다.\r\n 교회/단체명과 ID 를 변경하세요",
                                 this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             NameEdit.Focus();
                             return false;
@@ -144,7 +144,7 @@ namespace zalvaNex.Manager {
                 }
 			}
 			catch (Exception ex) {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
             }
 			finally { 
@@ -192,7 +192,7 @@ namespace zalvaNex.Manager {
 				}
 			}
 			catch (System.Exception ex) {
-				DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			finally {
                 this.Cursor = Cursors.Default;
@@ -211,7 +211,7 @@ namespace zalvaNex.Manager {
 				}
 			}
 			catch (System.Exception ex) {
-				DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			finally {
                 this.Cursor = Cursors.Default;
@@ -230,7 +230,7 @@ namespace zalvaNex.Manager {
 				}
 				// Blank or whitespace-only input is cleared and the lookup is not run.
 				if (AddressEdit.Text.Trim().Equals("") == true) {
-					DialogResult result = XtraMessageBox.Show(ConstClass.DONG_EMPTY_MSG, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					XtraMessageBox.Show(ConstClass.DONG_EMPTY_MSG, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     AddressEdit.Text = "";
                     AddressEdit.Focus();
                     return;
@@ -239,7 +239,7 @@ namespace zalvaNex.Manager {
 				// A result of zero means no postal entry matched. The field is then cleared so the
 				// user can type again.
 				if (ZipFinder.FindByDong() == 0) {
-					DialogResult result = XtraMessageBox.Show(ConstClass.DONG_EMPTY_MSG, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					XtraMessageBox.Show(ConstClass.DONG_EMPTY_MSG, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					AddressEdit.Text = "";
                     AddressEdit.Focus();
 					return;
@@ -264,7 +264,7 @@ namespace zalvaNex.Manager {
 				}
 			}
 			catch (System.Exception ex) {
-				DialogResult result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			finally {
                 this.Cursor = Cursors.Default;
@@ -285,13 +285,13 @@ namespace zalvaNex.Manager {
 				LoginNameEdit.Focus();
 			}
 			else if (UserManager.ExistUserID(LoginNameEdit.Text) ) {
-				DialogResult result = XtraMessageBox.Show("이전에 교회/단체명을 만든 적이 있습니다.\r\n운영자 ID 를 변경하세요.",
+				XtraMessageBox.Show("이전에 교회/단체명을 만든 적이 있습니다.\r\n운영자 ID 를 변경하세요.",
 				this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				LoginNameEdit.SelectAll();
 				LoginNameEdit.Focus();
 			}
 			else {
-				DialogResult result = XtraMessageBox.Show("운영자 ID 가 등록되어 있습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				XtraMessageBox.Show("운영자 ID 가 등록되어 있습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				PasswordEdit.Focus();
 			}
 		}

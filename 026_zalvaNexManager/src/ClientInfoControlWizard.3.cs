@@ -14,14 +14,14 @@ namespace zalvaNex.Manager
             // reaches the server.
             if (HasNonAsciiClientName())
             {
-                DialogResult result = XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_1, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_1, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 NameEdit.Focus();
                 return;
             }
 
             if (NameEdit.Text.Trim().Equals(""))
             {
-                DialogResult result = XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_2, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_2, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 NameEdit.Focus();
                 return;
             }
@@ -32,7 +32,7 @@ namespace zalvaNex.Manager
                 // attempted offline.
                 if ( Utils.IsInternetConnected() == false)
                 {
-                    DialogResult result = XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_3, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_3, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     NameEdit.Focus();
                     return;
                 }
@@ -44,14 +44,14 @@ namespace zalvaNex.Manager
                 // as free. Non-numeric text throws, and the catch below shows the exception.
                 if (Convert.ToInt32(count) > 0)
                 {
-                    DialogResult result = XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_4, Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_4, Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     NameEdit.Focus();
                     return;
                 }
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -104,7 +104,7 @@ namespace zalvaNex.Manager
             // duplicate. Each failure returns at once, so later checks never run on bad input.
             if (LoginNameEdit.Text.Trim().Equals(""))
             {
-                DialogResult result = XtraMessageBox.Show(Resource._031_USER_INFO1, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(Resource._031_USER_INFO1, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 LoginNameEdit.Focus();
                 return;
             }
@@ -112,7 +112,7 @@ namespace zalvaNex.Manager
             if (HasNonAsciiUserId())
             {
 
-                DialogResult result = XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_2, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_2, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 LoginNameEdit.Focus();
                 return;
             }
@@ -121,7 +121,7 @@ namespace zalvaNex.Manager
             // reported even offline.
             if (UserManager.ExistUserID(LoginNameEdit.Text))
             {
-                DialogResult result = XtraMessageBox.Show(Resource._033_USER_INFO3, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(Resource._033_USER_INFO3, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 LoginNameEdit.Focus();
                 return;
             }
@@ -246,14 +246,14 @@ namespace zalvaNex.Manager
 
                 if (Utils.IsInternetConnected() == false)
                 {
-                    DialogResult result = XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_3, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_3, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     NameEdit.Focus();
                     return;
                 }
 
                 if (AddressEdit.Text.Trim().Equals(""))
                 {
-                    DialogResult result = XtraMessageBox.Show(Resource._029_USER_INFO_WORNNING, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); 
+                    XtraMessageBox.Show(Resource._029_USER_INFO_WORNNING, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); 
                     // The field is cleared so the next keystroke starts a fresh search.
                     AddressEdit.Text = "";
                     AddressEdit.Focus();
@@ -265,7 +265,7 @@ namespace zalvaNex.Manager
                 // one candidate.
                 if (ZipFinder.FindByDong() == 0)
                 {
-                    DialogResult result = XtraMessageBox.Show(Resource._029_USER_INFO_WORNNING, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(Resource._029_USER_INFO_WORNNING, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     AddressEdit.Text = "";
                     AddressEdit.Focus();
                     return;
@@ -290,7 +290,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -306,7 +306,7 @@ namespace zalvaNex.Manager
                 bool isInvalid = (AddressEdit.Text.Trim().Equals("") || (Utils.IsDigit(AddressEdit.Text) == false)) ? true : false;
                 if (isInvalid)
                 {
-                    DialogResult result = XtraMessageBox.Show(Resource._034_INPUT_VALID_ZIPCODE, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    XtraMessageBox.Show(Resource._034_INPUT_VALID_ZIPCODE, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     AddressEdit.Focus();
                     return;
                 }
@@ -317,7 +317,7 @@ namespace zalvaNex.Manager
                 // their previous text.
                 if (String.IsNullOrEmpty(usDoc.ZipCode))
                 {
-                    DialogResult result = XtraMessageBox.Show(Resource._035_INPUT_VALID_ZIPCODE, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(Resource._035_INPUT_VALID_ZIPCODE, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -328,7 +328,7 @@ namespace zalvaNex.Manager
             catch (Exception ex)
             {
                 // The resource text comes first, then a blank line, then the exception details.
-                DialogResult result = XtraMessageBox.Show(Resource._035_INPUT_VALID_ZIPCODE + Environment.NewLine + Environment.NewLine + ex.ToString(),
+                XtraMessageBox.Show(Resource._035_INPUT_VALID_ZIPCODE + Environment.NewLine + Environment.NewLine + ex.ToString(),
                                                           Text,
                                                           MessageBoxButtons.OK,
                                                           MessageBoxIcon.Error);
@@ -390,7 +390,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -37,7 +37,7 @@ namespace zalvaNex.Manager {
         Doc2Form(m_doc);
       }
       catch (Exception ex) {
-        DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally {
         Cursor = Cursors.Default;
@@ -53,7 +53,7 @@ namespace zalvaNex.Manager {
         txtNotice.Text = doc.Notice;
       }
       catch (Exception ex) {
-        DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally {
         Cursor = Cursors.Default;
@@ -89,7 +89,7 @@ namespace zalvaNex.Manager {
         this.DialogResult = DialogResult.OK;
       }
       catch (Exception ex) {
-        DialogResult result = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally {
         Cursor = Cursors.Default;

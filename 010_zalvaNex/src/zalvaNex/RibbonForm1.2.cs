@@ -88,7 +88,7 @@ namespace zalvaNex
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
             }
             finally
             {
@@ -266,7 +266,7 @@ namespace zalvaNex
                 }
                 catch (Exception exc)
                 {
-                    DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -314,7 +314,7 @@ namespace zalvaNex
                 }
                 catch (Exception exc)
                 {
-                    DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -330,7 +330,7 @@ namespace zalvaNex
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
             }
             finally
             {
@@ -361,7 +361,7 @@ namespace zalvaNex
             }
             catch (Exception exc)
             {
-                DialogResult result = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
             }
             finally
             {

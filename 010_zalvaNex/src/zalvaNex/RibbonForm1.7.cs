@@ -129,7 +129,7 @@ namespace zalvaNex {
             }
             catch (Exception ex)
             {
-                DialogResult result = MessageBox.Show(ex.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -159,7 +159,7 @@ namespace zalvaNex {
             }
             catch (Exception ex)
             {
-                DialogResult result = MessageBox.Show(ex.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -185,7 +185,7 @@ namespace zalvaNex {
             }
             catch (Exception ex)
             {
-                DialogResult result = MessageBox.Show(ex.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {

@@ -261,7 +261,7 @@ namespace zalvaNex.Member.Chart
                 {
                     // Any failure to start the viewer ends here; the file itself has already been
                     // written.
-                    DialogResult result = XtraMessageBox.Show(this, "檔案目前正被使用，關閉已開啟檔案。", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(this, "檔案目前正被使用，關閉已開啟檔案。", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             _progressBar.Position = 0;
