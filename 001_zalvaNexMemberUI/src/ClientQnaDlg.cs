@@ -60,7 +60,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception e)
             {
-                DialogResult dlg = MessageBox.Show(e.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -94,7 +94,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception e)
             {
-                DialogResult dlg = MessageBox.Show(e.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -112,7 +112,7 @@ namespace zalvaNex.Member.UI
 
                     if (String.IsNullOrEmpty(SubjectTextEdit.Text))
                     {
-                        DialogResult dlg = XtraMessageBox.Show("문의 주제를 넣어 주시기 바랍니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("문의 주제를 넣어 주시기 바랍니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         SubjectTextEdit.Focus();
                         return;
                     }
@@ -152,7 +152,7 @@ namespace zalvaNex.Member.UI
                 }
                 catch (Exception dlg)
                 {
-                    DialogResult dr = XtraMessageBox.Show(dlg.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(dlg.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -163,7 +163,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult ret = MessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -188,7 +188,7 @@ namespace zalvaNex.Member.UI
                 {
                     if (String.IsNullOrWhiteSpace(ReplyAttachButtonEdit.Text))
                     {
-                        DialogResult dlg = XtraMessageBox.Show("다운로드 받을 파일이 없습니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("다운로드 받을 파일이 없습니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
 
@@ -201,13 +201,13 @@ namespace zalvaNex.Member.UI
                         string attachName = Path.GetFileName(clientQnaDoc.Attach1Name ?? "");
                         if (String.IsNullOrWhiteSpace(attachName) || attachName == "." || attachName == "..")
                         {
-                            DialogResult invalid = XtraMessageBox.Show("다운로드 받을 파일이 없습니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            XtraMessageBox.Show("다운로드 받을 파일이 없습니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
                         string fileName = Path.Combine(folderDlg.SelectedPath, attachName);
 
                         webClient.DownloadFile(url, fileName);
-                        DialogResult ret = XtraMessageBox.Show("다운로드가 완료되었습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("다운로드가 완료되었습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         try
                         {
                             Process process = new Process();
@@ -230,7 +230,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception dlg)
             {
-                DialogResult ret = XtraMessageBox.Show(dlg.ToString(), "알림", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(dlg.ToString(), "알림", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

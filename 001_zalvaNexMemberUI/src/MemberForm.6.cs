@@ -35,7 +35,7 @@ namespace zalvaNex.Member.UI
                     if (string.IsNullOrEmpty(oDoc.ZipCode))
                     {
 
-                        DialogResult dlg = XtraMessageBox.Show("주소데이터를 찾지 못했습니다. 우편 번호를 확인해주십시요", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("주소데이터를 찾지 못했습니다. 우편 번호를 확인해주십시요", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         zipCodeEdit.Focus();
                         return;
 
@@ -48,7 +48,7 @@ namespace zalvaNex.Member.UI
                 }
                 else
                 {
-                    DialogResult dlg = XtraMessageBox.Show("우편 번호를 확인해주십시요", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("우편 번호를 확인해주십시요", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     zipCodeEdit.Focus();
                     return;
                 }
@@ -56,7 +56,7 @@ namespace zalvaNex.Member.UI
             catch (Exception ex)
             {
                 // The full exception text is shown, and no later field is updated.
-                DialogResult dlg = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -110,7 +110,7 @@ namespace zalvaNex.Member.UI
 
                     if (cnt == 0)
                     {
-                        DialogResult dlgResult = XtraMessageBox.Show("등록된 교우가 없습니다. 이가입 가능합니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("등록된 교우가 없습니다. 이가입 가능합니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         barcodeEdit.Focus();
                         barcodeEdit.SelectAll();
                         return;
@@ -141,7 +141,7 @@ namespace zalvaNex.Member.UI
                 {
                     // A MemberID of 0 means no member was resolved, so nothing is loaded or
                     // checked in.
-                    DialogResult dlgResult = XtraMessageBox.Show("등록된 교우가 없습니다. 이가입 가능합니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("등록된 교우가 없습니다. 이가입 가능합니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     barcodeEdit.Focus();
                     barcodeEdit.SelectAll();
                     return;
@@ -163,7 +163,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dlgResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -60,7 +60,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
             finally
@@ -83,7 +83,7 @@ namespace zalvaNex.Member.UI
                     if (groupDoc.Type.Equals(Strings.GroupTypeDeny) &&
                         !denyUsersDoc.IsAllow(ClientUserDoc.UserID, Strings.DenningPower))//只有具系统管理员权限者能操作"禁止管理员权限组"
                     {
-                        DialogResult dr1 = XtraMessageBox.Show(Strings.OpDeningNotAllow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        XtraMessageBox.Show(Strings.OpDeningNotAllow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
 
@@ -108,7 +108,7 @@ namespace zalvaNex.Member.UI
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 }
             }
@@ -150,7 +150,7 @@ namespace zalvaNex.Member.UI
                 if (groupDoc.Type.Equals(Strings.GroupTypeDeny) &&
                 !denyUsersDoc.IsAllow(ClientUserDoc.UserID, Strings.DenningPower))//只有具系统管理员权限者能操作"禁止管理员权限组"
                 {
-                    DialogResult dr = XtraMessageBox.Show(Strings.OpDeningNotAllow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(Strings.OpDeningNotAllow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -172,7 +172,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }
@@ -187,7 +187,7 @@ namespace zalvaNex.Member.UI
                 if (groupDoc.Type.Equals(Strings.GroupTypeDeny) &&
                 !denyUsersDoc.IsAllow(ClientUserDoc.UserID, Strings.DenningPower))//只有具系统管理员权限者能操作"禁止管理员权限组"
                 {
-                    DialogResult dr = XtraMessageBox.Show(Strings.OpDeningNotAllow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(Strings.OpDeningNotAllow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -204,7 +204,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }
@@ -219,7 +219,7 @@ namespace zalvaNex.Member.UI
                 if (groupDoc.Type.Equals(Strings.GroupTypeDeny) &&
                 !denyUsersDoc.IsAllow(ClientUserDoc.UserID, Strings.DenningPower))//只有具系统管理员权限者能操作"禁止管理员权限组"
                 {
-                    DialogResult dr = XtraMessageBox.Show(Strings.OpDeningNotAllow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(Strings.OpDeningNotAllow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -236,7 +236,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }
@@ -266,7 +266,7 @@ namespace zalvaNex.Member.UI
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 }
             }
@@ -319,7 +319,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -346,7 +346,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -373,7 +373,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }

@@ -220,7 +220,7 @@ namespace zalvaNex.Member.UI
                             // A failure while loading the search fields shows the full exception
                             // text. The mode has already been stored and panels switched, and
                             // finally still restores the cursor.
-                            DialogResult drslt = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                            XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         }
                         finally
                         {

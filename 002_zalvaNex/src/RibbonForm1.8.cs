@@ -34,7 +34,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -58,7 +58,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -80,7 +80,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -98,7 +98,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -118,7 +118,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -140,7 +140,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -161,7 +161,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -179,7 +179,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -220,7 +220,7 @@ namespace zalvaNex
                 // block, so the cursor is reset.
                 if (ClientUserDoc.IsManager != true)
                 {
-                    DialogResult rlt = XtraMessageBox.Show(LangDoc.GetLabelMember(ZalvaNex.cnst.담당자만), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(LangDoc.GetLabelMember(ZalvaNex.cnst.담당자만), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 Message.MessagePhone f = new Message.MessagePhone();
@@ -233,7 +233,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -255,7 +255,7 @@ namespace zalvaNex
                 // records are reloaded for currentKey before the original error is reported.
                 clientDbDoc.FindByUserID(currentKey);
                 clientUserDoc.FindByUserID(currentKey);
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void ShowClientInfo()
@@ -308,7 +308,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -400,7 +400,7 @@ namespace zalvaNex
                     {
                         // The denial message is built from a fixed prefix, the clicked item's
                         // caption and a localized label.
-                        DialogResult rlt = XtraMessageBox.Show(ZalvaNex.cnst.의사항목권한 + e.Item.Caption + LangDoc.GetLabelMember(ZalvaNex.cnst.재정장표전표코드), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show(ZalvaNex.cnst.의사항목권한 + e.Item.Caption + LangDoc.GetLabelMember(ZalvaNex.cnst.재정장표전표코드), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         break;
                     }
                     OpenSlipInput();
@@ -408,7 +408,7 @@ namespace zalvaNex
                 case 1:
                     if (AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Finance_Out) == false)
                     {
-                        DialogResult rlt = XtraMessageBox.Show(ZalvaNex.cnst.의사항목권한 + e.Item.Caption + LangDoc.GetLabelMember(ZalvaNex.cnst.재정장표전표코드), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show(ZalvaNex.cnst.의사항목권한 + e.Item.Caption + LangDoc.GetLabelMember(ZalvaNex.cnst.재정장표전표코드), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         break;
                     }
                     OpenSlipOutput();
@@ -416,7 +416,7 @@ namespace zalvaNex
                 case 2:
                     if (AuthorityCommandDoc.Authority(AuthorityCommandDoc.CommandKey.Finance_Out) == false)
                     {
-                        DialogResult rlt = XtraMessageBox.Show(ZalvaNex.cnst.의사항목권한 + e.Item.Caption + LangDoc.GetLabelMember(ZalvaNex.cnst.재정장표전표코드), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show(ZalvaNex.cnst.의사항목권한 + e.Item.Caption + LangDoc.GetLabelMember(ZalvaNex.cnst.재정장표전표코드), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         break;
                     }
                     // The expense template window is opened inline with the same wait-cursor and
@@ -433,7 +433,7 @@ namespace zalvaNex
                     }
                     catch (Exception err)
                     {
-                        DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     finally
                     {
@@ -456,7 +456,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -477,7 +477,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -502,7 +502,7 @@ namespace zalvaNex
             }
             catch (Exception err)
             {
-                DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -535,7 +535,7 @@ namespace zalvaNex
                 }
                 catch (Exception err)
                 {
-                    DialogResult rlt = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

@@ -45,7 +45,7 @@ namespace zalvaNex.Message
                 // clipboard; such failures only go to the console, so the user sees no message.
                 Clipboard.Clear();
                 Clipboard.SetText(this.memoEdit_옴니백.Text);
-                DialogResult iDialogResult = XtraMessageBox.Show("메모창의 내용이 클립보드에 복사되었습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);    
+                XtraMessageBox.Show("메모창의 내용이 클립보드에 복사되었습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);    
             }
             catch (Exception iE)
             {
@@ -90,7 +90,7 @@ namespace zalvaNex.Message
             }
             catch (Exception iex)
             {
-                DialogResult iDialogResult = XtraMessageBox.Show(iex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(iex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -109,7 +109,7 @@ namespace zalvaNex.Message
             }
             catch (Exception iex)
             {
-                DialogResult iDialogResult = XtraMessageBox.Show(iex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(iex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -72,7 +72,7 @@ namespace zalvaNex.Message
 
 
                 //信息提示
-                DialogResult boxResults = XtraMessageBox.Show("银行账户资料，已经写入剪贴板，您可以直接粘贴到Word或者网银文件中。", this.Text, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("银行账户资料，已经写入剪贴板，您可以直接粘贴到Word或者网银文件中。", this.Text, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception error)
             {

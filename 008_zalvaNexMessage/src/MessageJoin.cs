@@ -62,7 +62,7 @@ namespace zalvaNex.Message
             // Consent gate: while checkEdit4 is unticked, the click only shows an error box and
             // goes no further.
             if (this.checkEdit4.Checked == false) {
-                DialogResult _flag1 = MessageBox.Show("개인정보취급이 미체크가 되었습니다. \n체크를 해주시면 다음단계로 갈수 있습니다..", "目회원 정보 입력", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("개인정보취급이 미체크가 되었습니다. \n체크를 해주시면 다음단계로 갈수 있습니다..", "目회원 정보 입력", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else {
                 try

@@ -35,7 +35,7 @@ namespace zalvaNex.Message
                     // exception is thrown.
                     int nRet = retDoc.Create();
 
-                    DialogResult res = MessageBox.Show(Properties.Resources.DATA_SAVE, this.Text,
+                    MessageBox.Show(Properties.Resources.DATA_SAVE, this.Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     this.ReAssignData();
@@ -43,7 +43,7 @@ namespace zalvaNex.Message
             }
             catch (Exception ex)
             {
-                DialogResult res = MessageBox.Show(this, ex.ToString(), Properties.Resources.CAPTION,
+                MessageBox.Show(this, ex.ToString(), Properties.Resources.CAPTION,
                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
@@ -78,7 +78,7 @@ namespace zalvaNex.Message
                     retDoc.ReturnPhone = dlg.ReturnPhone;
                     retDoc.IsMaster = dlg.isMaster;
                     int nRet = retDoc.Update();
-                    DialogResult res = MessageBox.Show(Properties.Resources.DATA_UPDATE, this.Text,
+                    MessageBox.Show(Properties.Resources.DATA_UPDATE, this.Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     this.ReAssignData();
@@ -86,7 +86,7 @@ namespace zalvaNex.Message
             }
             catch(Exception ex)
             {
-                DialogResult res = MessageBox.Show(this, ex.ToString(), Properties.Resources.CAPTION,
+                MessageBox.Show(this, ex.ToString(), Properties.Resources.CAPTION,
                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
@@ -99,7 +99,7 @@ namespace zalvaNex.Message
         {
             if (gridView1.FocusedRowHandle < 0)
             {
-                DialogResult warn = MessageBox.Show(this, Properties.Resources.NO_FOCUSED_ROW_DATA,
+                MessageBox.Show(this, Properties.Resources.NO_FOCUSED_ROW_DATA,
                     Properties.Resources.CAPTION, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -126,7 +126,7 @@ namespace zalvaNex.Message
                 retDoc.Delete(retDoc.ReturnPhoneId, zalvaNex.Common.Biz.ClientDBDoc.ClientName);
             }
 
-            DialogResult res = MessageBox.Show(Properties.Resources.DATA_DELETE, this.Text,
+            MessageBox.Show(Properties.Resources.DATA_DELETE, this.Text,
                 MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.ReAssignData();
         }
@@ -171,7 +171,7 @@ namespace zalvaNex.Message
             }
             catch (Exception ex)
             {
-                DialogResult res = MessageBox.Show(ex.ToString(), Properties.Resources.CAPTION,
+                MessageBox.Show(ex.ToString(), Properties.Resources.CAPTION,
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
@@ -207,7 +207,7 @@ namespace zalvaNex.Message
             }
             catch (Exception ex)
             {
-                DialogResult res = MessageBox.Show(ex.ToString(), Properties.Resources.CAPTION,
+                MessageBox.Show(ex.ToString(), Properties.Resources.CAPTION,
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
@@ -246,13 +246,13 @@ namespace zalvaNex.Message
                 // Reloading after the loop replaces the local sort values with the stored ones.
                 ReAssignData();
 
-                DialogResult res = MessageBox.Show(Properties.Resources.SORT_COMPLETE, Properties.Resources.CAPTION,
+                MessageBox.Show(Properties.Resources.SORT_COMPLETE, Properties.Resources.CAPTION,
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
             catch (Exception ex)
             {
-                DialogResult res = MessageBox.Show(ex.Message, Properties.Resources.CAPTION,
+                MessageBox.Show(ex.Message, Properties.Resources.CAPTION,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally

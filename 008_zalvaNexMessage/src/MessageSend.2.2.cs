@@ -229,14 +229,14 @@ namespace zalvaNex.Message
                     }
                 }
 
-                DialogResult error0 = XtraMessageBox.Show("메세지 발송은 성공하였습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                XtraMessageBox.Show("메세지 발송은 성공하였습니다.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
 
                 DialogResult = DialogResult.OK;
             }
 
             catch (Exception err)
             {
-                DialogResult iResult = XtraMessageBox.Show("\r\n\r\n" + err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
+                XtraMessageBox.Show("\r\n\r\n" + err.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.None);
             }
             finally
             {

@@ -21,7 +21,7 @@ namespace zalvaNex.Message
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
             }
         }
@@ -39,7 +39,7 @@ namespace zalvaNex.Message
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
             }
         }
@@ -114,21 +114,21 @@ namespace zalvaNex.Message
                 // moving focus there.
                 if (categoryEdit.Text.Trim().Equals(""))
                 {
-                    DialogResult dr = XtraMessageBox.Show("消息类型不允许为空", this.Text, MessageBoxButtons.OK,
+                    XtraMessageBox.Show("消息类型不允许为空", this.Text, MessageBoxButtons.OK,
                                                           MessageBoxIcon.Information);
                     categoryEdit.Focus();
                     return;
                 }
                 else if (importAddressEdit.Text.Trim().Equals(""))
                 {
-                    DialogResult dr = XtraMessageBox.Show("人员姓名不允许为空", this.Text, MessageBoxButtons.OK,
+                    XtraMessageBox.Show("人员姓名不允许为空", this.Text, MessageBoxButtons.OK,
                                                           MessageBoxIcon.Information);
                     importAddressEdit.Focus();
                     return;
                 }
                 else if (importPhoneEdit.Text.Trim().Equals(""))
                 {
-                    DialogResult dr = XtraMessageBox.Show("手机号码不允许为空", this.Text, MessageBoxButtons.OK,
+                    XtraMessageBox.Show("手机号码不允许为空", this.Text, MessageBoxButtons.OK,
                                                           MessageBoxIcon.Information);
                     importPhoneEdit.Focus();
                     return;
@@ -156,7 +156,7 @@ namespace zalvaNex.Message
                 gvSms_RefreshData();
                 if (!temp)
                 {
-                    DialogResult dr = XtraMessageBox.Show("保存失败", this.Text, MessageBoxButtons.OK,
+                    XtraMessageBox.Show("保存失败", this.Text, MessageBoxButtons.OK,
                                                           MessageBoxIcon.Information);
                     return;
                 }
@@ -170,7 +170,7 @@ namespace zalvaNex.Message
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
                                                       MessageBoxIcon.Information);
                 return;
             }
@@ -193,7 +193,7 @@ namespace zalvaNex.Message
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
                                                       MessageBoxIcon.Information);
                 return;
             }
@@ -207,7 +207,7 @@ namespace zalvaNex.Message
         {
             if (categoryComboBox.SelectedIndex < 0)
             {
-                DialogResult dr = XtraMessageBox.Show("没选中分类名称", this.Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show("没选中分类名称", this.Text, MessageBoxButtons.OK,
                                                       MessageBoxIcon.Information);
                 return;
             }
@@ -226,7 +226,7 @@ namespace zalvaNex.Message
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
                                                           MessageBoxIcon.Information);
                 }
                 finally
@@ -263,7 +263,7 @@ namespace zalvaNex.Message
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK,
                                                       MessageBoxIcon.Information);
             }
         }

@@ -188,7 +188,7 @@ namespace zalvaNex.Files.UI
             {
                 // This also catches a missing focused node, which makes the FocusedNode access
                 // above throw.
-                DialogResult rs = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -213,7 +213,7 @@ namespace zalvaNex.Files.UI
                 // A ParentID of 0 marks a root folder.
                 if (currentDoc.ParentID==0)
                 {
-                    DialogResult rs1 = XtraMessageBox.Show("根文件夹不允许修改名称", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show("根文件夹不允许修改名称", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -228,7 +228,7 @@ namespace zalvaNex.Files.UI
             }
             catch (Exception err)
             {
-                DialogResult rs = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -250,7 +250,7 @@ namespace zalvaNex.Files.UI
 
                 if (currentDoc.ParentID==0)
                 {
-                    DialogResult rs1 = XtraMessageBox.Show("根文件夹不允许删除", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show("根文件夹不允许删除", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -261,7 +261,7 @@ namespace zalvaNex.Files.UI
                 // A folder counts as empty only when the first table returned has no rows.
                 if (ds.Tables[0].Rows.Count > 0)
                 {
-                    DialogResult rs1 = XtraMessageBox.Show("当前文件夹不为空，请先将文件夹清空再删除", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show("当前文件夹不为空，请先将文件夹清空再删除", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -277,7 +277,7 @@ namespace zalvaNex.Files.UI
             }
             catch (Exception err)
             {
-                DialogResult rs = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -301,7 +301,7 @@ namespace zalvaNex.Files.UI
             }
             catch (Exception err)
             {
-                DialogResult rs = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -381,7 +381,7 @@ namespace zalvaNex.Files.UI
             }
             catch (Exception err)
             {
-                DialogResult rs = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -418,7 +418,7 @@ namespace zalvaNex.Files.UI
             }
             catch (Exception err)
             {
-                DialogResult rs = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -460,7 +460,7 @@ namespace zalvaNex.Files.UI
             }
             catch (Exception err)
             {
-                DialogResult rs = XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(err.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -849,7 +849,7 @@ namespace zalvaNex.Finance.Report
                 }
                 catch
                 {
-                    DialogResult dr1 = XtraMessageBox.Show(this, @"找不到您指定執行檔,無法開啟指定檔案!! 請檢查檔名及路徑是否正確,公用程式將繼續執行!!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(this, @"找不到您指定執行檔,無法開啟指定檔案!! 請檢查檔名及路徑是否正確,公用程式將繼續執行!!", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 }
             }

@@ -412,7 +412,7 @@ namespace zalvaNex.Finance.Report
                 {
                     // Any failure to start, such as no application registered for the file type,
                     // ends here.
-                    DialogResult d = XtraMessageBox.Show(this, Resources.Msg_NoDocViewApp, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(this, Resources.Msg_NoDocViewApp, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             // Reset whether or not the file was opened.

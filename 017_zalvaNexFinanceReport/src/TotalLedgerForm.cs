@@ -53,7 +53,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception ex)
             {
-                DialogResult drResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -66,7 +66,7 @@ namespace zalvaNex.Finance.Report
                     //沒輸入科目代號提示
                     if (tetAccountNo01.Text.Equals(""))
                     {
-                        DialogResult drResult = XtraMessageBox.Show("請輸入科目代號", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("請輸入科目代號", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
 
@@ -86,7 +86,7 @@ namespace zalvaNex.Finance.Report
                 }
                 catch (Exception ex)
                 {
-                    DialogResult drResult = XtraMessageBox.Show(@ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(@ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -127,7 +127,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception ex)
             {
-                DialogResult drResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -145,7 +145,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception ex)
             {
-                DialogResult drResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -167,7 +167,7 @@ namespace zalvaNex.Finance.Report
                 }
                 catch (Exception ex)
                 {
-                    DialogResult drResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             finally
@@ -251,7 +251,7 @@ namespace zalvaNex.Finance.Report
                 }
                 catch
                 {
-                    DialogResult drResult = XtraMessageBox.Show(this, "找不到可開啟此檔案的應用程式。", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(this, "找不到可開啟此檔案的應用程式。", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             // The bar is cleared whether or not the user chose to open the file.
@@ -287,7 +287,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception ex)
             {
-                DialogResult drResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -361,7 +361,7 @@ namespace zalvaNex.Finance.Report
             }
             catch (Exception ex)
             {
-                DialogResult drResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

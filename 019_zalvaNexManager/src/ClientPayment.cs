@@ -92,7 +92,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dlgRes = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             finally
             {
@@ -109,7 +109,7 @@ namespace zalvaNex.Manager
                 // this early exit as well.
                 if (gridViewPayment.RowCount == 0)
                 {
-                    DialogResult dlgRes = XtraMessageBox.Show(@"결제할 품목이 없습니다.", Text, MessageBoxButtons.OK,
+                    XtraMessageBox.Show(@"결제할 품목이 없습니다.", Text, MessageBoxButtons.OK,
                                                               MessageBoxIcon.Information);
                     return;
                 }
@@ -170,7 +170,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dlgRes = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             finally
             {
@@ -218,7 +218,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dlg = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             return isFind;
         }
@@ -229,7 +229,7 @@ namespace zalvaNex.Manager
             {
                 if (_userCount < 1)
                 {
-                    DialogResult dlg = XtraMessageBox.Show(@"사용자 수를 입력해 주시기 바랍니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(@"사용자 수를 입력해 주시기 바랍니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
 
@@ -283,12 +283,12 @@ namespace zalvaNex.Manager
                 }
                 else
                 {
-                    DialogResult dlgRes = XtraMessageBox.Show(@"이미 추가된 서비스입니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(@"이미 추가된 서비스입니다.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dlg = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -309,7 +309,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dlgRes = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -328,7 +328,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dlgRes = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -345,7 +345,7 @@ namespace zalvaNex.Manager
                 // message and no confirmation.
                 Clipboard.Clear();
                 Clipboard.SetText(meGuide.Text);
-                DialogResult dlgRes = XtraMessageBox.Show(@"안내 사항이 클립보드에 복사 되었습니다", Text, MessageBoxButtons.OK,
+                XtraMessageBox.Show(@"안내 사항이 클립보드에 복사 되었습니다", Text, MessageBoxButtons.OK,
                                                           MessageBoxIcon.Information);
             }
             catch (Exception ex)

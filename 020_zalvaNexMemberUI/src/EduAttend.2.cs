@@ -54,7 +54,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult Result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -92,7 +92,7 @@ namespace zalvaNex.Member.UI
                 }
                 catch (Exception ex)
                 {
-                    DialogResult results = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -116,7 +116,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult Result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -134,7 +134,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult Result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -166,7 +166,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult Result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -197,7 +197,7 @@ namespace zalvaNex.Member.UI
                 // Rows before the failing one are already saved and the rest are not, so the grid
                 // is reloaded and the user is asked to search again.
                 Console.WriteLine(ex.ToString());
-                DialogResult Result = XtraMessageBox.Show("資料有異動，請重新搜尋資料!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show("資料有異動，請重新搜尋資料!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 LoadData();
             }
             finally
@@ -224,7 +224,7 @@ namespace zalvaNex.Member.UI
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
-                DialogResult Result = XtraMessageBox.Show("資料有異動，請重新搜尋資料!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show("資料有異動，請重新搜尋資料!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 LoadData();
             }
             finally
@@ -249,13 +249,13 @@ namespace zalvaNex.Member.UI
                 this.Cursor = Cursors.WaitCursor;
                 if (eduLookUp.EditValue == null)
                 {
-                    DialogResult Result = XtraMessageBox.Show("請選擇證書!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show("請選擇證書!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     eduLookUp.Focus();
                     return;
                 }
                 if (gridView == null || gridView.GetSelectedRows() == null || gridView.GetSelectedRows().Length == 0)
                 {
-                    DialogResult Result = XtraMessageBox.Show("請選擇成員!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show("請選擇成員!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 certInfo.FindByInfoID(CertID());
@@ -297,7 +297,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult Result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -341,7 +341,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult Result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -405,7 +405,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult Result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }
@@ -419,7 +419,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult Result = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion

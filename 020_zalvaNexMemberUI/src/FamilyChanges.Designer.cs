@@ -123,7 +123,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult s = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -160,7 +160,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult s = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -178,7 +178,7 @@ namespace zalvaNex.Member.UI
             //保证有1条明细被选择，否则就直接返回
             if (FamilyChangesView.FocusedRowHandle < 0)
             {
-                DialogResult u = XtraMessageBox.Show(Resources.nofocusrow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(Resources.nofocusrow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -200,7 +200,7 @@ namespace zalvaNex.Member.UI
                 }
                 catch (Exception ex)
                 {
-                    DialogResult z = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
@@ -224,7 +224,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult z = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -242,7 +242,7 @@ namespace zalvaNex.Member.UI
             //保证有1条明细被选择，否则就直接返回
             if (FamilyChangesView.FocusedRowHandle < 0)
             {
-                DialogResult z = XtraMessageBox.Show(Resources.nofocusrow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(Resources.nofocusrow, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -269,7 +269,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult z = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -805,7 +805,7 @@ namespace zalvaNex.Member.UI
             }
             catch
             {
-                DialogResult z = XtraMessageBox.Show(this, Resources.alert, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(this, Resources.alert, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -958,7 +958,7 @@ namespace zalvaNex.Member.UI
                 }
                 catch
                 {
-                    DialogResult z = XtraMessageBox.Show(this, Resources.alert, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(this, Resources.alert, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
 

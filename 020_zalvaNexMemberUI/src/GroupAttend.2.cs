@@ -41,7 +41,7 @@ namespace zalvaNex.Member.UI
             catch (Exception er)
             {
                 Console.WriteLine(er.ToString());
-                DialogResult dr = XtraMessageBox.Show("数据更新失败！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show("数据更新失败！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.LoadData();
             }
             finally
@@ -103,7 +103,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -121,7 +121,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception er)
             {
-                DialogResult dr = XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -135,11 +135,11 @@ namespace zalvaNex.Member.UI
                 {
                     File.Delete(windowLayoutDoc.GetLayouPath(this.GetType().ToString()));
                 }
-                DialogResult dr = XtraMessageBox.Show("清除界面布局成功！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("清除界面布局成功！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception er)
             {
-                DialogResult dr = XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -250,7 +250,7 @@ namespace zalvaNex.Member.UI
                 }
                 catch
                 {
-                    DialogResult dr = XtraMessageBox.Show(this, "没有找到默认的打开方式！", System.Windows.Forms.Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Question);
+                    XtraMessageBox.Show(this, "没有找到默认的打开方式！", System.Windows.Forms.Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Question);
                 }
             }
             // The bar is reset whether or not the file was opened.
@@ -298,7 +298,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception er)
             {
-                DialogResult dr = XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -336,7 +336,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception er)
             {
-                DialogResult dr = XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(er.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

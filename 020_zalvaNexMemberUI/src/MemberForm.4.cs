@@ -165,7 +165,7 @@ namespace zalvaNex.Member.UI
             {
                 // The full exception text, stack trace included, is shown. The finally block still
                 // restores the cursor.
-                DialogResult dr = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -193,7 +193,7 @@ namespace zalvaNex.Member.UI
 
                 if (zipCodeEdit.Text.Trim().Equals(""))
                 {
-                    DialogResult dr = XtraMessageBox.Show(Support.StringTable.GetText(16755), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(Support.StringTable.GetText(16755), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     bool boolTmp = zipCodeEdit.Focus();
                     return;
                 }
@@ -202,7 +202,7 @@ namespace zalvaNex.Member.UI
                 // address dialog is never opened.
                 if (findZip.FindByDong() == 0)
                 {
-                    DialogResult dr = XtraMessageBox.Show(Support.StringTable.GetText(16755), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(Support.StringTable.GetText(16755), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     bool boolTmp = zipCodeEdit.Focus();
                     return;
                 }
@@ -233,7 +233,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult dr = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -290,7 +290,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult dr = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -327,7 +327,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult dr = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -354,7 +354,7 @@ namespace zalvaNex.Member.UI
                 {
                     if (denyUsersDoc.IsAllow(ClientUserDoc.UserID, Support.StringTable.GetText(3780)) == false)
                     {
-                        DialogResult dr = XtraMessageBox.Show(Support.StringTable.GetText(16792), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(Support.StringTable.GetText(16792), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         e.Cancel = true;
                     }
@@ -363,7 +363,7 @@ namespace zalvaNex.Member.UI
                 {
                     if (denyUsersDoc.IsAllow(ClientUserDoc.UserID, Support.StringTable.GetText(3771)) == false)
                     {
-                        DialogResult dr = XtraMessageBox.Show(Support.StringTable.GetText(16792), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(Support.StringTable.GetText(16792), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         e.Cancel = true;
                     }
@@ -372,7 +372,7 @@ namespace zalvaNex.Member.UI
                 {
                     if (denyUsersDoc.IsAllow(ClientUserDoc.UserID, Support.StringTable.GetText(4668)) == false)
                     {
-                        DialogResult dr = XtraMessageBox.Show(Support.StringTable.GetText(16792), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(Support.StringTable.GetText(16792), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         e.Cancel = true;
                     }
@@ -381,7 +381,7 @@ namespace zalvaNex.Member.UI
             }
             catch (Exception exc)
             {
-                DialogResult dr = XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exc.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

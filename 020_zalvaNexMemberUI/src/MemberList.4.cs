@@ -109,7 +109,7 @@ namespace zalvaNex.Member.UI {
                 if (System.IO.File.Exists(layoutViewLayoutPath)) System.IO.File.Delete(layoutViewLayoutPath);
                 // Deleting the files does not change the layout currently shown, so a restart is
                 // needed before the default layout appears.
-                DialogResult lresult = XtraMessageBox.Show("重启程序，使布局生效。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show("重启程序，使布局生效。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             } catch (Exception e) {
                 XtraMessageBox.Show(e.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -222,7 +222,7 @@ namespace zalvaNex.Member.UI {
                     bool OK = p.Start();
 
                 } catch {
-                    DialogResult dr = XtraMessageBox.Show(this, "请安装可以打开此文件的应用程序。已经完成打印数据的导出。", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(this, "请安装可以打开此文件的应用程序。已经完成打印数据的导出。", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             // The bar is reset whether or not the user chose to view the file.

@@ -57,7 +57,7 @@ namespace zalvaNex.Common.Biz
             }
             catch (Exception ex)
             {
-                DialogResult dlg = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

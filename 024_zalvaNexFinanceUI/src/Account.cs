@@ -108,7 +108,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
         /// <summary>
@@ -138,7 +138,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
         }
 		private void BindCb_Budget()
@@ -164,7 +164,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 			finally
 			{
@@ -182,7 +182,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
@@ -355,7 +355,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
@@ -370,7 +370,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
         /// <summary>
@@ -397,7 +397,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
             finally
             {
@@ -415,7 +415,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 
 		}
@@ -439,7 +439,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 			finally
 			{
@@ -461,7 +461,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 			finally
 			{
@@ -513,7 +513,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 			finally
 			{
@@ -541,7 +541,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = MessageBox.Show(ex.ToString(), ClientConstants.MESSAGE_ERROR_ACCESS, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.ToString(), ClientConstants.MESSAGE_ERROR_ACCESS, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally
 			{
@@ -585,7 +585,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 			finally
 			{
@@ -612,7 +612,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = MessageBox.Show(ex.ToString(), ClientConstants.MESSAGE_ERROR_ACCESS, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.ToString(), ClientConstants.MESSAGE_ERROR_ACCESS, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally
 			{
@@ -658,7 +658,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 			finally
 			{
@@ -686,7 +686,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = MessageBox.Show(ex.ToString(), ClientConstants.MESSAGE_ERROR_ACCESS, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.ToString(), ClientConstants.MESSAGE_ERROR_ACCESS, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally
 			{
@@ -706,7 +706,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
@@ -721,7 +721,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
@@ -736,7 +736,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch(Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
@@ -765,7 +765,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
@@ -778,7 +778,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 		}
 
@@ -798,7 +798,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult answer = XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
+				XtraMessageBox.Show(ex.ToString(),this.Text,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning);
 			}
 			finally
 			{

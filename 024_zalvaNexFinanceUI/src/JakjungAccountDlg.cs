@@ -41,7 +41,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult drRet = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally
 			{
@@ -77,7 +77,7 @@ namespace zalvaNex.Finance.UI
 			}
 			catch (Exception ex)
 			{
-				DialogResult drRet = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally
 			{

@@ -147,7 +147,7 @@ namespace zalvaNex.Manager
                 rdoc.SetValue("CertCode", cdoc._CertCode);
                 rdoc.SetValue("Expire", cdoc._Expire);
 
-                DialogResult ok = XtraMessageBox.Show("프로그램을 다시 시작해 주세요.", Text,
+                XtraMessageBox.Show("프로그램을 다시 시작해 주세요.", Text,
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The dialog closes with OK only after every step above has succeeded.
                 DialogResult = DialogResult.OK;

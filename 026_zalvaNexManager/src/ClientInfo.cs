@@ -35,7 +35,7 @@ namespace zalvaNex.Manager
 			{
 
 				//显示成功信息
-				DialogResult dr = XtraMessageBox.Show("客户信息保存成功！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				XtraMessageBox.Show("客户信息保存成功！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				// Setting DialogResult closes the modal form, after the success message is
 				// dismissed.
 				this.DialogResult = DialogResult.OK;

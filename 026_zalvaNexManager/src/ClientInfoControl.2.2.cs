@@ -22,7 +22,7 @@ namespace zalvaNex.Manager
             catch (Exception ex)
             {
                 // The full exception text is shown, and the current stamp image stays as it was.
-                DialogResult dialogResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
         private void ResetPicture1Image(object a, EventArgs b)
@@ -40,7 +40,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
         private void ResetPicture2Image(object a, EventArgs b)
@@ -67,7 +67,7 @@ namespace zalvaNex.Manager
                         // so the user can retype.
                         if (this.dongTextEdit.Text.Trim().Equals(""))
                         {
-                            DialogResult dialogResult = XtraMessageBox.Show(LangDoc.GetLabelMember(ZipDoc._zip_code_동칸_입력), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show(LangDoc.GetLabelMember(ZipDoc._zip_code_동칸_입력), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.dongTextEdit.Text = "";
                             bool flag = this.dongTextEdit.Focus();
                         }
@@ -78,7 +78,7 @@ namespace zalvaNex.Manager
                             // shown.
                             if (this.findZip.FindByDong() == 0)
                             {
-                                DialogResult dialogResult = XtraMessageBox.Show(LangDoc.GetLabelMember(ZipDoc._zip_code_동입력오류), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                XtraMessageBox.Show(LangDoc.GetLabelMember(ZipDoc._zip_code_동입력오류), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.dongTextEdit.Text = "";
                                 bool flag = this.dongTextEdit.Focus();
                             }
@@ -118,7 +118,7 @@ namespace zalvaNex.Manager
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dialogResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             finally

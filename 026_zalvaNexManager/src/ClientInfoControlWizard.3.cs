@@ -57,7 +57,7 @@ namespace zalvaNex.Manager
 
             // This is reached only when the name is non-empty, has passed the non-ASCII check and
             // has no match on the server.
-            DialogResult nResult = XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_5, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_5, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void OnUserIdChanged2(object sender, EventArgs e)
@@ -130,7 +130,7 @@ namespace zalvaNex.Manager
             {
                 if ( Utils.IsInternetConnected() == false)
                 {
-                    DialogResult xResult = XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_3, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(Resource._015_CLIENT_INFO_CHECKNAME_3, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     NameEdit.Focus();
                     return;
                 }
@@ -140,19 +140,19 @@ namespace zalvaNex.Manager
 
                 if (Convert.ToInt32(count) > 0)
                 {
-                    DialogResult xResult = XtraMessageBox.Show(Resource._032_USER_INFO2, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(Resource._032_USER_INFO2, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     LoginNameEdit.Focus();
                     return;
                 }
             }
             catch (Exception ex)
             {
-                DialogResult pResult = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
             // Focus moves on to the password only after every check has passed.
-            DialogResult sResult = XtraMessageBox.Show(Resource._030_USER_INFO, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            XtraMessageBox.Show(Resource._030_USER_INFO, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             PasswordEdit.Focus();
         }
 

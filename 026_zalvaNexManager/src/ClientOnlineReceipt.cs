@@ -68,7 +68,7 @@ namespace zalvaNex.Manager
             // open for correction.
             if (this._clientInfoControl.UpdateData())
             {
-                DialogResult dr = XtraMessageBox.Show(_updatedefaultClientInfo, this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                XtraMessageBox.Show(_updatedefaultClientInfo, this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 this.DialogResult = DialogResult.OK;
             }
         }
@@ -89,7 +89,7 @@ namespace zalvaNex.Manager
             // Clipboard.SetText throws on empty text and needs an STA thread.
             Clipboard.SetText(this._textEdit2.Text);
 
-            DialogResult dr = XtraMessageBox.Show(_copySucess,this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            XtraMessageBox.Show(_copySucess,this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         #endregion

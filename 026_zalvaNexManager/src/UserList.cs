@@ -87,12 +87,12 @@ namespace zalvaNex.Manager
                 }
                 else
                 {
-                    DialogResult dr = XtraMessageBox.Show("作業無法完成！", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("作業無法完成！", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -121,7 +121,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -150,7 +150,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -198,7 +198,7 @@ namespace zalvaNex.Manager
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -231,18 +231,18 @@ namespace zalvaNex.Manager
                 // can never change their own manager flag.
                 if (clientUserManagerDoc._UserID.Equals(ClientUserDoc.UserID))
                 {
-                    DialogResult dr = XtraMessageBox.Show("不可修改自已的群組屬性！", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("不可修改自已的群組屬性！", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
                 clientUserManagerDoc.Update();
-                DialogResult drr = XtraMessageBox.Show("修改成功！", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("修改成功！", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 LoadData();
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -285,13 +285,13 @@ namespace zalvaNex.Manager
                 clientUserManagerDoc._IsManager = Convert.ToBoolean(userView.GetFocusedDataRow()["IsManager"]);
                 clientUserManagerDoc._UserPassword = "";
                 clientUserManagerDoc.Update();
-                DialogResult dr = XtraMessageBox.Show(clientUserManagerDoc._UserID + "\n密碼重設成功！", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(clientUserManagerDoc._UserID + "\n密碼重設成功！", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 LoadData();
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -40,7 +40,7 @@ namespace zalvaNex
                 // before the confirmation, so the user is never asked.
                 if (eduGridView.RowCount > 0)
                 {
-                    DialogResult lDireult = XtraMessageBox.Show("節點包含子節點，您無法將其刪除！", "刪除節點", MessageBoxButtons.OK, MessageBoxIcon.Question);
+                    XtraMessageBox.Show("節點包含子節點，您無法將其刪除！", "刪除節點", MessageBoxButtons.OK, MessageBoxIcon.Question);
                     return;
                 }
                 // Cancel is the default button, so pressing Enter does not delete. The tree node
@@ -49,14 +49,14 @@ namespace zalvaNex
                 if (MessageBox.Show("確定刪除學習項目？", "刪除節點", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Cancel) return;
                 else if (eduDoc.Delete() == false)
                 {
-                    DialogResult lDireult = XtraMessageBox.Show("您無法刪除此節點！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("您無法刪除此節點！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 this.eduTreeList.DeleteNode(eduTreeList.FocusedNode);
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -84,7 +84,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -132,7 +132,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -188,7 +188,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -210,7 +210,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -241,7 +241,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -276,7 +276,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return lReturn;
         }
@@ -305,7 +305,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -377,7 +377,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -402,7 +402,7 @@ namespace zalvaNex
                 // for "AdminGroup"; all other groups need no such permission.
                 if (groupDoc.Type.Equals("ADMIN") && !denyUsersDoc.IsAllow(ClientUserDoc.UserID, "AdminGroup"))
                 {
-                    DialogResult lResult = XtraMessageBox.Show("無法刪除系統管理群組成員", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("無法刪除系統管理群組成員", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 if (MessageBox.Show("是否確定要刪除該群組成員？", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Cancel) return;
@@ -426,7 +426,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -446,7 +446,7 @@ namespace zalvaNex
                     // from it, and the check runs before the search dialog opens.
                     if (groupDoc.Type.Equals("ADMIN") && !denyUsersDoc.IsAllow(ClientUserDoc.UserID, "AdminGroup"))
                     {
-                        DialogResult lResult = XtraMessageBox.Show("無法加入系統群組成員", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("無法加入系統群組成員", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     zalvaNex.Member.Common.MemberSearch lForm = new Member.Common.MemberSearch();
@@ -468,7 +468,7 @@ namespace zalvaNex
                 }
                 catch (Exception ex)
                 {
-                    DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -503,7 +503,7 @@ namespace zalvaNex
                 }
                 catch (Exception ex)
                 {
-                    DialogResult lResult = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

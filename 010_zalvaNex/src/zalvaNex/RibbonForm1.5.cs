@@ -135,7 +135,7 @@ namespace zalvaNex
 
             // Any failure while creating or loading the form is shown with the full exception text
             // and the main window stays usable.
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
 
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -167,7 +167,7 @@ namespace zalvaNex
             // message and moves the user to the other page.
             if (ribbonControl.SelectedPage.Name.Equals(homePage.Name) && homeDenied == true)
             {
-                DialogResult msg = XtraMessageBox.Show(Resources2.StringTable.GetString(8231), this.Text,
+                XtraMessageBox.Show(Resources2.StringTable.GetString(8231), this.Text,
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The denied-page check runs before the colour scheme is chosen, so the scheme
                 // below follows the page actually shown after any redirect.
@@ -176,7 +176,7 @@ namespace zalvaNex
             }
             else if (ribbonControl.SelectedPage.Name.Equals(financePage.Name) && financeDenied == true)
             {
-                DialogResult msg = XtraMessageBox.Show(Resources2.StringTable.GetString(8270), this.Text,
+                XtraMessageBox.Show(Resources2.StringTable.GetString(8270), this.Text,
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ribbonControl.SelectedPage = homePage;
                 exploreSplitter.Visible = true;
@@ -197,7 +197,7 @@ namespace zalvaNex
         }
         catch (Exception fe)
         {
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         finally
@@ -241,7 +241,7 @@ namespace zalvaNex
 
         {
 
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
 
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -286,7 +286,7 @@ namespace zalvaNex
 
         {
 
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
 
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -333,7 +333,7 @@ namespace zalvaNex
 
         {
 
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
 
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -383,7 +383,7 @@ namespace zalvaNex
 
             {
 
-                DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+                XtraMessageBox.Show(fe.ToString(), this.Text,
 
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -423,7 +423,7 @@ namespace zalvaNex
 
             {
 
-                DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+                XtraMessageBox.Show(fe.ToString(), this.Text,
 
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -468,7 +468,7 @@ namespace zalvaNex
         catch (Exception fe)
         {
 
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
 
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -513,7 +513,7 @@ namespace zalvaNex
 
         {
 
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
 
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -637,7 +637,7 @@ namespace zalvaNex
 
         {
 
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
 
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -744,7 +744,7 @@ namespace zalvaNex
 
         {
             ;
-            DialogResult msg = XtraMessageBox.Show(fe.ToString(), this.Text,
+            XtraMessageBox.Show(fe.ToString(), this.Text,
 
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 

@@ -74,7 +74,7 @@ namespace zalvaNex
                 }
                 catch (Exception exp)
                 {
-                    DialogResult ErrorResult = XtraMessageBox.Show(exp.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(exp.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -183,7 +183,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -215,7 +215,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -245,7 +245,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -273,7 +273,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -330,7 +330,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -466,7 +466,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -518,7 +518,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -575,7 +575,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -627,7 +627,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -678,7 +678,7 @@ namespace zalvaNex
             }
             catch (Exception errException)
             {
-                DialogResult ErrorResult = XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(errException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

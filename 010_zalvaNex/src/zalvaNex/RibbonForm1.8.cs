@@ -69,7 +69,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -89,7 +89,7 @@ namespace zalvaNex
 
             catch (Exception ex)
             {
-                DialogResult dr = MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -111,7 +111,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             finally
@@ -139,7 +139,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -154,7 +154,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -169,7 +169,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -211,7 +211,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -230,7 +230,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -277,7 +277,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -307,7 +307,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -366,7 +366,7 @@ namespace zalvaNex
 
                 catch (Exception ex)
                 {
-                    DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
             }
@@ -449,7 +449,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.ToString(), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -509,7 +509,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -521,7 +521,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void SaveMemberGridLayout()
@@ -534,7 +534,7 @@ namespace zalvaNex
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

@@ -53,7 +53,7 @@ namespace zalvaNex
                 {                    
                     if (zalvaNex.Common.Biz.ClientDBDoc.IsAdv())
                     {
-                        DialogResult rt = XtraMessageBox.Show(zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrMemberOut) + System.Environment.NewLine + zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrRequestBill), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);                        
+                        XtraMessageBox.Show(zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrMemberOut) + System.Environment.NewLine + zalvaNex.Common.Biz.LangDoc.GetLabelMember(Global.Resources.StrRequestBill), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);                        
                         return (true); 
                     }
                 }
@@ -101,7 +101,7 @@ namespace zalvaNex
             }
             catch (Exception e1)
             {
-                DialogResult rt = XtraMessageBox.Show(e1.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);                
+                XtraMessageBox.Show(e1.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);                
                 return (true);
             }
 

@@ -26,7 +26,7 @@ namespace zalvaNex.ImportExport {
             try {
                 this.Cursor = Cursors.WaitCursor;
             } catch (Exception ex) {
-                DialogResult response = MessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.RetryCancel,
+                MessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.RetryCancel,
                     MessageBoxIcon.Error);
             } finally {
                 // Runs whether or not the try block threw, so the default cursor is restored

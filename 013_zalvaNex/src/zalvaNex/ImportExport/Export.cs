@@ -131,7 +131,7 @@ namespace zalvaNex.ImportExport
             {
                 // The box is modal and shown on the UI thread. When called from the worker, the
                 // worker waits until the box is closed.
-                DialogResult retVal = XtraMessageBox.Show(msg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(msg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -319,7 +319,7 @@ namespace zalvaNex.ImportExport
                 catch
                 {
                     // Handle Exception from Process Execution
-                    DialogResult retVal = XtraMessageBox.Show(this, "연관된 응용 프로그램이 없습니다.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(this, "연관된 응용 프로그램이 없습니다.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
 
@@ -430,7 +430,7 @@ namespace zalvaNex.ImportExport
             catch (Exception xx)
             {
                 threadExecExport.Abort();
-                DialogResult retVal = XtraMessageBox.Show(xx.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(xx.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

@@ -42,7 +42,7 @@ namespace zalvaNex.Member.Common
 				}
 				catch (Exception ex)
 				{
-					DialogResult answer = XtraMessageBox.Show(ex.ToString(), this.Text,
+					XtraMessageBox.Show(ex.ToString(), this.Text,
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}				
 			}

@@ -38,7 +38,7 @@ namespace zalvaNex.User.UI
                         progressBar.Increment(1);
                     }
 
-                    DialogResult dr = XtraMessageBox.Show(this.firstTabPage.Text + LangDoc.GetLabelMember("完成!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(this.firstTabPage.Text + LangDoc.GetLabelMember("完成!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else if (tabControl.SelectedTabPage.Name.Equals(secondTabPage.Name))
                 {
@@ -51,7 +51,7 @@ namespace zalvaNex.User.UI
                         progressBar.Increment(1);
                     }
 
-                    DialogResult dr = XtraMessageBox.Show(this.secondTabPage.Text + LangDoc.GetLabelMember("完成!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(this.secondTabPage.Text + LangDoc.GetLabelMember("完成!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else if (tabControl.SelectedTabPage.Name.Equals(treeTabPage.Name))
                 {
@@ -69,7 +69,7 @@ namespace zalvaNex.User.UI
                     groupUserDoc.UpdateByUser(aGroup, selectedIds);
                     progressBar.Increment(1);
 
-                    DialogResult dr = XtraMessageBox.Show(this.treeTabPage.Text + LangDoc.GetLabelMember("完成!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(this.treeTabPage.Text + LangDoc.GetLabelMember("完成!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else if (tabControl.SelectedTabPage.Name.Equals(fourthTabPage.Name))
                 {
@@ -82,12 +82,12 @@ namespace zalvaNex.User.UI
                         progressBar.Increment(1);
                     }
 
-                    DialogResult dr = XtraMessageBox.Show(this.fourthTabPage.Text + LangDoc.GetLabelMember("完成!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(this.fourthTabPage.Text + LangDoc.GetLabelMember("完成!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -113,12 +113,12 @@ namespace zalvaNex.User.UI
                 catch (Exception)
                 {
                     worker.Abort();
-                    DialogResult dr = XtraMessageBox.Show(LangDoc.GetLabelMember("作業逾時中斷!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show(LangDoc.GetLabelMember("作業逾時中斷!"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -212,7 +212,7 @@ namespace zalvaNex.User.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -231,7 +231,7 @@ namespace zalvaNex.User.UI
             }
             catch (Exception ex)
             {
-                DialogResult dr = XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
