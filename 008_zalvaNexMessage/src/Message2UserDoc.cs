@@ -66,16 +66,16 @@ namespace zalvaNex.Message
 	            OpenDB();
  
 	        	InitProcCommand("@insert_message2user");
-	            SqlParameter paraMessageID = Command.Parameters.AddWithValue("@MessageID",MessageID); 
-	            SqlParameter paraMessageUserID = Command.Parameters.AddWithValue("@MessageUserID",MessageUserID); 
-	            SqlParameter paraMembername = Command.Parameters.AddWithValue("@Membername",MemberName); 
-	            SqlParameter paraMobilephone = Command.Parameters.AddWithValue("@Mobilephone",MobilePhone); 
-	            SqlParameter paraMemberID = Command.Parameters.AddWithValue("@MemberID",MemberID); 
-	            SqlParameter paraCallName = Command.Parameters.AddWithValue("@Callname",CallName); 
-	            SqlParameter paraCost = Command.Parameters.AddWithValue("@Cost",Cost);
+	            Command.Parameters.AddWithValue("@MessageID",MessageID); 
+	            Command.Parameters.AddWithValue("@MessageUserID",MessageUserID); 
+	            Command.Parameters.AddWithValue("@Membername",MemberName); 
+	            Command.Parameters.AddWithValue("@Mobilephone",MobilePhone); 
+	            Command.Parameters.AddWithValue("@MemberID",MemberID); 
+	            Command.Parameters.AddWithValue("@Callname",CallName); 
+	            Command.Parameters.AddWithValue("@Cost",Cost);
 
 
-                int result = ExecuteNonQuery();
+                ExecuteNonQuery();
 			}
 			catch(Exception err)
 			{
@@ -102,7 +102,7 @@ namespace zalvaNex.Message
                 OpenDB();
 
                 InitProcCommand("@select_message2user_by_message2userid");
-		        SqlParameter paraMessage2UserID = Command.Parameters.AddWithValue("@Message2UserID",Message2UserID);
+		        Command.Parameters.AddWithValue("@Message2UserID",Message2UserID);
 
                 ds = ExecuteDataSet();
 
@@ -140,7 +140,7 @@ namespace zalvaNex.Message
 	            OpenDB();
  
 	        	InitProcCommand("@find_member_by_memberid");
-		        SqlParameter paraMemberID = Command.Parameters.AddWithValue("@MemberID",MemberID);
+		        Command.Parameters.AddWithValue("@MemberID",MemberID);
 
                 ds = ExecuteDataSet();
 
@@ -177,7 +177,7 @@ namespace zalvaNex.Message
                 OpenDB();
 
                 InitProcCommand("@select_message2user_by_messageid");
-                SqlParameter paraMessageID = Command.Parameters.AddWithValue("@MessageID", MessageID);
+                Command.Parameters.AddWithValue("@MessageID", MessageID);
 
                 ds = ExecuteDataSet();
 
@@ -207,10 +207,10 @@ namespace zalvaNex.Message
 	            OpenDB();
  
 	        	InitProcCommand("@select_result_by_message");
-	            SqlParameter paraMessageID = Command.Parameters.AddWithValue("@MessageID",MessageID); 
+	            Command.Parameters.AddWithValue("@MessageID",MessageID); 
 	            // sendMonth goes through as the send-month name unchanged, so its format must
 	            // match what the stored procedure expects.
-	            SqlParameter paraSendMonth = Command.Parameters.AddWithValue("@SendMonthName",sendMonth);
+	            Command.Parameters.AddWithValue("@SendMonthName",sendMonth);
 
                 ds = ExecuteDataSet();
                

@@ -148,13 +148,13 @@ namespace zalvaNex.Message
 		       this.InitProcCommand("Message_Charge_Confirm");
 		       // Confirm sends only the id, status, updating user and Tid; other fields on this
 		       // object are ignored.
-		       SqlParameter param_MessageChargeID = Command.Parameters.AddWithValue("@MessageChargeID", MessageChargeID);
-		       SqlParameter param_Status = Command.Parameters.AddWithValue("@Status", Status);
-		       SqlParameter param_UpUserID = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-		       SqlParameter param_Tid = Command.Parameters.AddWithValue("@Tid", Tid);
+		       Command.Parameters.AddWithValue("@MessageChargeID", MessageChargeID);
+		       Command.Parameters.AddWithValue("@Status", Status);
+		       Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+		       Command.Parameters.AddWithValue("@Tid", Tid);
 		       // The affected row count is not checked, so confirming an id that matches no row
 		       // does not raise an error here.
-		       int count = this.ExecuteNonQuery();
+		       this.ExecuteNonQuery();
 		   }
 		   catch (Exception ex)
 		   {
@@ -265,8 +265,8 @@ namespace zalvaNex.Message
 				this.InitProcCommand("Message_Charge_FindByChargeUserName");
 				// The parameter name here is @ChargeUserName, but the status parameter is
 				// lower-case @status as in FindByChargeDts.
-				SqlParameter param_chargeUserName = Command.Parameters.AddWithValue("@ChargeUserName", chargeUserName);
-				SqlParameter param_status = Command.Parameters.AddWithValue("@status", status);
+				Command.Parameters.AddWithValue("@ChargeUserName", chargeUserName);
+				Command.Parameters.AddWithValue("@status", status);
 
 		        dsRet = this.ExecuteDataSet();
 		    }

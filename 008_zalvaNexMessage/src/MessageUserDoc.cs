@@ -54,19 +54,19 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("SmsInsMessageUser_2014");
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientName);
-                SqlParameter pUserID = Command.Parameters.AddWithValue("@UserID", UserID);
-                SqlParameter pPasswd = Command.Parameters.AddWithValue("@Passwd", Passwd);
-                SqlParameter pCash = Command.Parameters.AddWithValue("@Cash", Cash);
-                SqlParameter pSentCnt = Command.Parameters.AddWithValue("@SentCnt", SentCnt);
-                SqlParameter pRemainCnt = Command.Parameters.AddWithValue("@RemainCnt", RemainCnt);
-                SqlParameter pAddress = Command.Parameters.AddWithValue("@Address", Address);
-                SqlParameter pPhone = Command.Parameters.AddWithValue("@Phone", Phone);
-                SqlParameter pMobile = Command.Parameters.AddWithValue("@Mobile", Mobile);
-                SqlParameter pUserName = Command.Parameters.AddWithValue("@UserName", UserName);
-                SqlParameter pCrUserID = Command.Parameters.AddWithValue("@CrUserID", CrUserID);
-                SqlParameter pUpUserID = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                SqlParameter pDeleted = Command.Parameters.AddWithValue("@Deleted", Deleted);
+                Command.Parameters.AddWithValue("@ClientName", ClientName);
+                Command.Parameters.AddWithValue("@UserID", UserID);
+                Command.Parameters.AddWithValue("@Passwd", Passwd);
+                Command.Parameters.AddWithValue("@Cash", Cash);
+                Command.Parameters.AddWithValue("@SentCnt", SentCnt);
+                Command.Parameters.AddWithValue("@RemainCnt", RemainCnt);
+                Command.Parameters.AddWithValue("@Address", Address);
+                Command.Parameters.AddWithValue("@Phone", Phone);
+                Command.Parameters.AddWithValue("@Mobile", Mobile);
+                Command.Parameters.AddWithValue("@UserName", UserName);
+                Command.Parameters.AddWithValue("@CrUserID", CrUserID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                Command.Parameters.AddWithValue("@Deleted", Deleted);
                 Object obj = ExecuteScalar();
                 if (obj != null && obj != DBNull.Value)
                     MessageUserID = Convert.ToInt32(obj);
@@ -90,19 +90,19 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("SmsUpdMessageUser_2014");
-                SqlParameter pMessageUserID = Command.Parameters.AddWithValue("@MessageUserID", MessageUserID);
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientName);
-                SqlParameter pUserID = Command.Parameters.AddWithValue("@UserID", UserID);
-                SqlParameter pPasswd = Command.Parameters.AddWithValue("@Passwd", Passwd);
-                SqlParameter pCash = Command.Parameters.AddWithValue("@Cash", Cash);
-                SqlParameter pSentCnt = Command.Parameters.AddWithValue("@SentCnt", SentCnt);
-                SqlParameter pRemainCnt = Command.Parameters.AddWithValue("@RemainCnt", RemainCnt);
-                SqlParameter pAddress = Command.Parameters.AddWithValue("@Address", Address);
-                SqlParameter pPhone = Command.Parameters.AddWithValue("@Phone", Phone);
-                SqlParameter pMobile = Command.Parameters.AddWithValue("@Mobile", Mobile);
-                SqlParameter pUserName = Command.Parameters.AddWithValue("@UserName", UserName);
-                SqlParameter pUpUserID = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                SqlParameter pDeleted = Command.Parameters.AddWithValue("@Deleted", Deleted);
+                Command.Parameters.AddWithValue("@MessageUserID", MessageUserID);
+                Command.Parameters.AddWithValue("@ClientName", ClientName);
+                Command.Parameters.AddWithValue("@UserID", UserID);
+                Command.Parameters.AddWithValue("@Passwd", Passwd);
+                Command.Parameters.AddWithValue("@Cash", Cash);
+                Command.Parameters.AddWithValue("@SentCnt", SentCnt);
+                Command.Parameters.AddWithValue("@RemainCnt", RemainCnt);
+                Command.Parameters.AddWithValue("@Address", Address);
+                Command.Parameters.AddWithValue("@Phone", Phone);
+                Command.Parameters.AddWithValue("@Mobile", Mobile);
+                Command.Parameters.AddWithValue("@UserName", UserName);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                Command.Parameters.AddWithValue("@Deleted", Deleted);
                 Object obj = ExecuteScalar();
             }
             catch (Exception e)
@@ -121,8 +121,8 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("SmsDelMessageUser_2014");
-                SqlParameter pMessageUserID = Command.Parameters.AddWithValue("@MessageUserID", MessageUserID);
-                SqlParameter pUpUserID = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                Command.Parameters.AddWithValue("@MessageUserID", MessageUserID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
                 Object obj = ExecuteScalar();
             }
             catch (Exception e)
@@ -142,7 +142,7 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("SmsSelMessageUser_2014");
-                SqlParameter pMessageUserID = Command.Parameters.AddWithValue("@MessageUserID", MessageUserID);
+                Command.Parameters.AddWithValue("@MessageUserID", MessageUserID);
                 ds = ExecuteDataSet();
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
@@ -167,8 +167,8 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("SmsSelMessageUser2_2014");
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientName);
-                SqlParameter pUserID = Command.Parameters.AddWithValue("@UserID", UserID);
+                Command.Parameters.AddWithValue("@ClientName", ClientName);
+                Command.Parameters.AddWithValue("@UserID", UserID);
                 ds = ExecuteDataSet();
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
@@ -193,7 +193,7 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("SmsSelMessageUser3_2014");
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientName);
+                Command.Parameters.AddWithValue("@ClientName", ClientName);
                 ds = ExecuteDataSet();
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
@@ -218,8 +218,8 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("MSG_CheckUserID_2014");
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientName);
-                SqlParameter pUserID = Command.Parameters.AddWithValue("@UserID", UserID);
+                Command.Parameters.AddWithValue("@ClientName", ClientName);
+                Command.Parameters.AddWithValue("@UserID", UserID);
                 Object obj = ExecuteScalar();
                 if (obj != null && obj != DBNull.Value && Convert.ToInt32(obj) > 0)
                     flag = true;

@@ -75,19 +75,19 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("dbo.PRC_SMS_RETURN_PHONE_CERT_INS");
-                SqlParameter param_Order_Idxx = Command.Parameters.AddWithValue("@P_ORDER_IDXX", Order_Idxx);
-                SqlParameter param_User_Name = Command.Parameters.AddWithValue("@P_USER_NAME", User_Name);
-                SqlParameter param_Birth_Day = Command.Parameters.AddWithValue("@P_BIRTH_DAY", Birth_Day);
-                SqlParameter param_Sex_Code = Command.Parameters.AddWithValue("@P_SEX_CODE", Sex_Code);
-                SqlParameter param_Local_Code = Command.Parameters.AddWithValue("@P_LOCAL_CODE", Local_Code);
-                SqlParameter param_Phone_No = Command.Parameters.AddWithValue("@P_PHONE_NO", Phone_No);
-                SqlParameter param_Res_Cd = Command.Parameters.AddWithValue("@P_RES_CD", Res_Cd);
-                SqlParameter param_Res_Msg = Command.Parameters.AddWithValue("@P_RES_MSG", Res_Msg);
-                SqlParameter param_CLIENTKEY = Command.Parameters.AddWithValue("@P_CLIENT_KEY", ClientDBDoc.ClientName);
-                SqlParameter param_REG = Command.Parameters.AddWithValue("@P_REG_USER", ClientUserDoc.UserID);
-                SqlParameter param_UserName = Command.Parameters.AddWithValue("@P_USER_NAME", ClientUserDoc.UserName);
-                SqlParameter param_MobilePhone = Command.Parameters.AddWithValue("@P_USER_MOBILEPHONE", ClientUserDoc.MobilePhone);
-                SqlParameter param_MOD = Command.Parameters.AddWithValue("@P_MOD_USER", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@P_ORDER_IDXX", Order_Idxx);
+                Command.Parameters.AddWithValue("@P_USER_NAME", User_Name);
+                Command.Parameters.AddWithValue("@P_BIRTH_DAY", Birth_Day);
+                Command.Parameters.AddWithValue("@P_SEX_CODE", Sex_Code);
+                Command.Parameters.AddWithValue("@P_LOCAL_CODE", Local_Code);
+                Command.Parameters.AddWithValue("@P_PHONE_NO", Phone_No);
+                Command.Parameters.AddWithValue("@P_RES_CD", Res_Cd);
+                Command.Parameters.AddWithValue("@P_RES_MSG", Res_Msg);
+                Command.Parameters.AddWithValue("@P_CLIENT_KEY", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@P_REG_USER", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@P_USER_NAME", ClientUserDoc.UserName);
+                Command.Parameters.AddWithValue("@P_USER_MOBILEPHONE", ClientUserDoc.MobilePhone);
+                Command.Parameters.AddWithValue("@P_MOD_USER", ClientUserDoc.UserID);
 
                 object retDBValue = ExecuteScalar();
                 if (retDBValue != null && retDBValue != DBNull.Value)
@@ -123,20 +123,20 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("dbo.PRC_SMS_RETURN_PHONE_CERT_UPD");
-                SqlParameter param_ReturnPhoneCertId = Command.Parameters.AddWithValue("@P_RETURN_PHONE_CERT_ID", ReturnPhoneCertId);
-                SqlParameter param_Order_Idxx = Command.Parameters.AddWithValue("@P_ORDER_IDXX", Order_Idxx);
-                SqlParameter param_User_Name = Command.Parameters.AddWithValue("@P_USER_NAME", User_Name);
-                SqlParameter param_Birth_Day = Command.Parameters.AddWithValue("@P_BIRTH_DAY", Birth_Day);
-                SqlParameter param_Sex_Code = Command.Parameters.AddWithValue("@P_SEX_CODE", Sex_Code);
-                SqlParameter param_Local_Code = Command.Parameters.AddWithValue("@P_LOCAL_CODE", Local_Code);
-                SqlParameter param_Phone_No = Command.Parameters.AddWithValue("@P_PHONE_NO", Phone_No);
-                SqlParameter param_Res_Cd = Command.Parameters.AddWithValue("@P_RES_CD", Res_Cd);
-                SqlParameter param_Res_Msg = Command.Parameters.AddWithValue("@P_RES_MSG", Res_Msg);
-                SqlParameter param_CLIENT = Command.Parameters.AddWithValue("@P_CLIENT_KEY", ClientDBDoc.ClientName);
-                SqlParameter param_REG = Command.Parameters.AddWithValue("@P_REG_USER", UserId);
-                SqlParameter param_UserName = Command.Parameters.AddWithValue("@P_USER_NAME", UserName);
-                SqlParameter param_MobilePhone = Command.Parameters.AddWithValue("@P_USER_MOBILEPHONE", UserMobilePhone);
-                SqlParameter param_MOD = Command.Parameters.AddWithValue("@P_MOD_USER", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@P_RETURN_PHONE_CERT_ID", ReturnPhoneCertId);
+                Command.Parameters.AddWithValue("@P_ORDER_IDXX", Order_Idxx);
+                Command.Parameters.AddWithValue("@P_USER_NAME", User_Name);
+                Command.Parameters.AddWithValue("@P_BIRTH_DAY", Birth_Day);
+                Command.Parameters.AddWithValue("@P_SEX_CODE", Sex_Code);
+                Command.Parameters.AddWithValue("@P_LOCAL_CODE", Local_Code);
+                Command.Parameters.AddWithValue("@P_PHONE_NO", Phone_No);
+                Command.Parameters.AddWithValue("@P_RES_CD", Res_Cd);
+                Command.Parameters.AddWithValue("@P_RES_MSG", Res_Msg);
+                Command.Parameters.AddWithValue("@P_CLIENT_KEY", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@P_REG_USER", UserId);
+                Command.Parameters.AddWithValue("@P_USER_NAME", UserName);
+                Command.Parameters.AddWithValue("@P_USER_MOBILEPHONE", UserMobilePhone);
+                Command.Parameters.AddWithValue("@P_MOD_USER", ClientUserDoc.UserID);
 
 
 
@@ -174,8 +174,8 @@ namespace zalvaNex.Message
             {
                 int rowaffected = 0;
                 InitProcCommand("dbo.PRC_SMS_RETURN_PHONE_CERT_DEL");
-                SqlParameter param_returnPhoneCertId = Command.Parameters.AddWithValue("@P_RETURN_PHONE_CERT_ID", returnPhoneCertId);
-                SqlParameter param_userId = Command.Parameters.AddWithValue("@P_USER_ID", userId);
+                Command.Parameters.AddWithValue("@P_RETURN_PHONE_CERT_ID", returnPhoneCertId);
+                Command.Parameters.AddWithValue("@P_USER_ID", userId);
                 rowaffected = ExecuteNonQuery();
             }
             catch (Exception err)
@@ -199,7 +199,7 @@ namespace zalvaNex.Message
             {
                 OpenDB();
                 InitProcCommand("dbo.PRC_SMS_RETURN_PHONE_CERT_SEL");
-                SqlParameter param_returnPhoneCertId = Command.Parameters.AddWithValue("@P_RETURN_PHONE_CERT_ID", returnPhoneCertId);
+                Command.Parameters.AddWithValue("@P_RETURN_PHONE_CERT_ID", returnPhoneCertId);
                 oDS = ExecuteDataSet();
                 if (oDS.Tables.Count > 0 && oDS.Tables[0].Rows.Count > 0)
                 {

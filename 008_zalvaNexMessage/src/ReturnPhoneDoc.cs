@@ -94,7 +94,7 @@ namespace zalvaNex.Message
                 InitProcCommand("ReturnPhone_FindIsMasterByCriteria");
 
 
-                SqlParameter userID = this.Command.Parameters.AddWithValue("@UserId", userId);
+                this.Command.Parameters.AddWithValue("@UserId", userId);
                 DataSet ds = this.ExecuteDataSet();
 
                 return ds;
@@ -236,7 +236,7 @@ namespace zalvaNex.Message
                 InitProcCommand("ReturnPhone_FindByUserIDCriteria");
 
 
-                SqlParameter userID = this.Command.Parameters.AddWithValue("@UserId", userId);
+                this.Command.Parameters.AddWithValue("@UserId", userId);
                 DataSet ds = this.ExecuteDataSet();
 
                 return ds;
@@ -267,7 +267,7 @@ namespace zalvaNex.Message
                 InitProcCommand("ReturnPhone_FindByClientName");
 
 
-                SqlParameter udName = this.Command.Parameters.AddWithValue("@UDName", clientName);
+                this.Command.Parameters.AddWithValue("@UDName", clientName);
                 DataSet ds = this.ExecuteDataSet();
 
                 return ds;
@@ -297,23 +297,23 @@ namespace zalvaNex.Message
                 InitProcCommand("ReturnPhone_Create");
 
 
-                SqlParameter userID = this.Command.Parameters.AddWithValue("@UserId", UserId);
-                SqlParameter status = this.Command.Parameters.AddWithValue("@Status", Status);
-                SqlParameter returnPhone = this.Command.Parameters.AddWithValue("@ReturnPhone", this.ReturnPhone);
-                SqlParameter sort = this.Command.Parameters.AddWithValue("@Sort", Sort);
+                this.Command.Parameters.AddWithValue("@UserId", UserId);
+                this.Command.Parameters.AddWithValue("@Status", Status);
+                this.Command.Parameters.AddWithValue("@ReturnPhone", this.ReturnPhone);
+                this.Command.Parameters.AddWithValue("@Sort", Sort);
 
-                SqlParameter ismaster = this.Command.Parameters.AddWithValue("@IsMaster", IsMaster);
+                this.Command.Parameters.AddWithValue("@IsMaster", IsMaster);
 
-                SqlParameter device = this.Command.Parameters.AddWithValue("@Device", Device);
-                SqlParameter phoneCert = this.Command.Parameters.AddWithValue("@IsPhoneCert", IsPhoneCert);
-                SqlParameter mobileCert = this.Command.Parameters.AddWithValue("@IsMobileCert", IsMobileCert);
+                this.Command.Parameters.AddWithValue("@Device", Device);
+                this.Command.Parameters.AddWithValue("@IsPhoneCert", IsPhoneCert);
+                this.Command.Parameters.AddWithValue("@IsMobileCert", IsMobileCert);
                 // These names are lower-case while the earlier ones are not. They must match the
                 // procedure's parameter names as written.
-                SqlParameter owner = this.Command.Parameters.AddWithValue("@owner", Owner);
-                SqlParameter isfinish = this.Command.Parameters.AddWithValue("@isfinish", IsFinish);
-                SqlParameter certdt = this.Command.Parameters.AddWithValue("@certdt", Certdt);
-                SqlParameter certFilePath = this.Command.Parameters.AddWithValue("@certFilePath", CertFilePath);
-                SqlParameter certFileName = this.Command.Parameters.AddWithValue("@certFileName", CertFileName);
+                this.Command.Parameters.AddWithValue("@owner", Owner);
+                this.Command.Parameters.AddWithValue("@isfinish", IsFinish);
+                this.Command.Parameters.AddWithValue("@certdt", Certdt);
+                this.Command.Parameters.AddWithValue("@certFilePath", CertFilePath);
+                this.Command.Parameters.AddWithValue("@certFileName", CertFileName);
 
                 // The procedure's first result column is read as the new id. If it returns nothing
                 // or DBNull, ReturnPhoneId becomes 0, so callers should treat 0 as "no row
@@ -352,20 +352,20 @@ namespace zalvaNex.Message
 
                 InitProcCommand("ReturnPhone_Update");
 
-                SqlParameter returnPhoneID = this.Command.Parameters.AddWithValue("@ReturnPhoneId", ReturnPhoneId);
-                SqlParameter userID = this.Command.Parameters.AddWithValue("@UserId", UserId);
-                SqlParameter status = this.Command.Parameters.AddWithValue("@Status", Status);
-                SqlParameter returnPhone = this.Command.Parameters.AddWithValue("@ReturnPhone", this.ReturnPhone);
-                SqlParameter sort = this.Command.Parameters.AddWithValue("@Sort", Sort);
-                SqlParameter ismaster = this.Command.Parameters.AddWithValue("@IsMaster", IsMaster);
-                SqlParameter device = this.Command.Parameters.AddWithValue("@Device", Device);
-                SqlParameter phoneCert = this.Command.Parameters.AddWithValue("@IsPhoneCert", IsPhoneCert);
-                SqlParameter mobileCert = this.Command.Parameters.AddWithValue("@IsMobileCert", IsMobileCert);
-                SqlParameter owner = this.Command.Parameters.AddWithValue("@owner", Owner);
-                SqlParameter isfinish = this.Command.Parameters.AddWithValue("@isfinish", IsFinish);
-                SqlParameter certdt = this.Command.Parameters.AddWithValue("@certdt", Certdt);
-                SqlParameter certFilePath = this.Command.Parameters.AddWithValue("@certFilePath", CertFilePath);
-                SqlParameter certFileName = this.Command.Parameters.AddWithValue("@certFileName", CertFileName);
+                this.Command.Parameters.AddWithValue("@ReturnPhoneId", ReturnPhoneId);
+                this.Command.Parameters.AddWithValue("@UserId", UserId);
+                this.Command.Parameters.AddWithValue("@Status", Status);
+                this.Command.Parameters.AddWithValue("@ReturnPhone", this.ReturnPhone);
+                this.Command.Parameters.AddWithValue("@Sort", Sort);
+                this.Command.Parameters.AddWithValue("@IsMaster", IsMaster);
+                this.Command.Parameters.AddWithValue("@Device", Device);
+                this.Command.Parameters.AddWithValue("@IsPhoneCert", IsPhoneCert);
+                this.Command.Parameters.AddWithValue("@IsMobileCert", IsMobileCert);
+                this.Command.Parameters.AddWithValue("@owner", Owner);
+                this.Command.Parameters.AddWithValue("@isfinish", IsFinish);
+                this.Command.Parameters.AddWithValue("@certdt", Certdt);
+                this.Command.Parameters.AddWithValue("@certFilePath", CertFilePath);
+                this.Command.Parameters.AddWithValue("@certFileName", CertFileName);
 
 
                 // The procedure's scalar result is returned as an int. A null or DBNull result
@@ -406,11 +406,11 @@ namespace zalvaNex.Message
             {
                 InitProcCommand("ReturnPhone_Delete");
 
-                SqlParameter id = this.Command.Parameters.AddWithValue("@ReturnPhoneId", returnPhoneId);
-                SqlParameter ownDoc = Command.Parameters.AddWithValue("@userID", userID);
+                this.Command.Parameters.AddWithValue("@ReturnPhoneId", returnPhoneId);
+                Command.Parameters.AddWithValue("@userID", userID);
 
 
-                int count = this.ExecuteNonQuery();
+                this.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -435,9 +435,9 @@ namespace zalvaNex.Message
                 OpenDB();
 
                 InitProcCommand("UpdReturnPhoneSortById_Save");
-                SqlParameter returnPhoneID = this.Command.Parameters.AddWithValue("@ReturnPhoneId", ReturnPhoneId);
-                SqlParameter sort = this.Command.Parameters.AddWithValue("@Sort", Sort);
-                SqlParameter userID = this.Command.Parameters.AddWithValue("@UserId", UserId);
+                this.Command.Parameters.AddWithValue("@ReturnPhoneId", ReturnPhoneId);
+                this.Command.Parameters.AddWithValue("@Sort", Sort);
+                this.Command.Parameters.AddWithValue("@UserId", UserId);
                 object resultNumberCount = this.ExecuteScalar();
             }
             catch (Exception ex)
@@ -461,7 +461,7 @@ namespace zalvaNex.Message
                 OpenDB();
 
                 InitProcCommand("ReturnPhone_UpdateByIsMaster");
-                SqlParameter returnPhoneID = this.Command.Parameters.AddWithValue("@ReturnPhoneId", returnPhoneId);
+                this.Command.Parameters.AddWithValue("@ReturnPhoneId", returnPhoneId);
 
 
                 object resultNumberCount = this.ExecuteScalar();

@@ -65,15 +65,15 @@ namespace zalvaNex.Message
                 InitProcCommand("isp_SmsAddressCreate");
 
                 //값셋팅
-                SqlParameter p1 = Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
                 // The client name comes from ClientDBDoc rather than this document's ClientName
                 // field, so a loaded row's ClientName is never sent back to the database.
-                SqlParameter p3 = Command.Parameters.AddWithValue("@vUserID", UserID);
+                Command.Parameters.AddWithValue("@vUserID", UserID);
 
-                SqlParameter p4 = Command.Parameters.AddWithValue("@vSmsCategory", SmsCategory);
-                SqlParameter p5 = Command.Parameters.AddWithValue("@vSmsName", SmsName);
-                SqlParameter p6 = Command.Parameters.AddWithValue("@vSmsMobilePhone", SmsMobilePhone);
-                SqlParameter p7 = Command.Parameters.AddWithValue("@vSmsDuty", SmsDuty);
+                Command.Parameters.AddWithValue("@vSmsCategory", SmsCategory);
+                Command.Parameters.AddWithValue("@vSmsName", SmsName);
+                Command.Parameters.AddWithValue("@vSmsMobilePhone", SmsMobilePhone);
+                Command.Parameters.AddWithValue("@vSmsDuty", SmsDuty);
 
                 //sp 실행
                 object objRet = ExecuteScalar();
@@ -122,14 +122,14 @@ namespace zalvaNex.Message
                 InitProcCommand("isp_SmsAddressUpdate");
 
                 //값셋팅
-                SqlParameter p1 = Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
                 // Update never sends UserID or Deleted, so those columns are left to the procedure
                 // to handle.
-                SqlParameter p2 = Command.Parameters.AddWithValue("@vSmsAddressID", SmsAddressID);
-                SqlParameter p4 = Command.Parameters.AddWithValue("@vSmsCategory", SmsCategory);
-                SqlParameter p5 = Command.Parameters.AddWithValue("@vSmsName", SmsName);
-                SqlParameter p6 = Command.Parameters.AddWithValue("@vSmsMobilePhone", SmsMobilePhone);
-                SqlParameter p7 = Command.Parameters.AddWithValue("@vSmsDuty", SmsDuty);
+                Command.Parameters.AddWithValue("@vSmsAddressID", SmsAddressID);
+                Command.Parameters.AddWithValue("@vSmsCategory", SmsCategory);
+                Command.Parameters.AddWithValue("@vSmsName", SmsName);
+                Command.Parameters.AddWithValue("@vSmsMobilePhone", SmsMobilePhone);
+                Command.Parameters.AddWithValue("@vSmsDuty", SmsDuty);
 
                 //sp 실행
                 object objRet = ExecuteScalar();
@@ -156,13 +156,13 @@ namespace zalvaNex.Message
                 InitProcCommand("isp_SmsAddressDelete");
 
                 //값셋팅
-                SqlParameter p1 = Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
                 // The deleting user is the current ClientUserDoc.UserID, not this document's
                 // UserID field.
-                SqlParameter p2 = Command.Parameters.AddWithValue("@vUserID", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@vUserID", ClientUserDoc.UserID);
                 // The key comes from the argument, not the SmsAddressID field, so one instance can
                 // soft-delete any row without being loaded first.
-                SqlParameter p3 = Command.Parameters.AddWithValue("@vSmsAddressID", smsAddressID);
+                Command.Parameters.AddWithValue("@vSmsAddressID", smsAddressID);
 
                 //sp 실행
                 object objRet = ExecuteScalar();
@@ -189,11 +189,11 @@ namespace zalvaNex.Message
                 InitProcCommand("isp_SmsAddressAllDeleteByCategory");
 
                 //값셋팅
-                SqlParameter p1 = Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
-                SqlParameter p2 = Command.Parameters.AddWithValue("@vUserID", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@vUserID", ClientUserDoc.UserID);
                 // Every entry in this category for the client is marked deleted in a single
                 // procedure call.
-                SqlParameter p3 = Command.Parameters.AddWithValue("@vSmsCategory", smsCategory);
+                Command.Parameters.AddWithValue("@vSmsCategory", smsCategory);
 
                 //sp 실행
                 object objRet = ExecuteScalar();
@@ -226,10 +226,10 @@ namespace zalvaNex.Message
                 InitProcCommand("isp_SmsAddressFindByAddress");
 
                 //값셋팅 
-                SqlParameter p1 = Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
                 // Unlike FindByCategory, this sends no user ID, so the result is filtered only by
                 // client and category.
-                SqlParameter p3 = Command.Parameters.AddWithValue("@vSmsCategory", smsCategory);
+                Command.Parameters.AddWithValue("@vSmsCategory", smsCategory);
 
                 //실행
                 ds = ExecuteDataSet();
@@ -277,8 +277,8 @@ namespace zalvaNex.Message
                 InitProcCommand("isp_SmsAddressFindByCategory");
 
                 //값셋팅 
-                SqlParameter p1 = Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
-                SqlParameter p3 = Command.Parameters.AddWithValue("@vUserID", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@vClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@vUserID", ClientUserDoc.UserID);
 
                 //실행
                 ds = ExecuteDataSet();

@@ -108,7 +108,7 @@ public class AccountDoc: Base
             OleDbParameter clientname = Command.Parameters.AddWithValue("clientname", ClientDBDoc.ClientName);
             OleDbParameter budgetyear = Command.Parameters.AddWithValue("budgetyear", BudgetYear);
             OleDbParameter name = Command.Parameters.AddWithValue("name", Name);
-            OleDbParameter parentid = Command.Parameters.AddWithValue("parentid", ParentID);
+            Command.Parameters.AddWithValue("parentid", ParentID);
 
             // A name already used under the same parent in the same client and year is refused.
             // AccountID is set to 0 and 0 is returned, so callers read 0 as "not created".
@@ -124,8 +124,8 @@ public class AccountDoc: Base
                                      " WHERE ClientName = ? AND BudgetYear = ? ";
 
             Command.Parameters.Clear();
-            OleDbParameter clientname2 = Command.Parameters.AddWithValue("clientname", ClientDBDoc.ClientName);
-            OleDbParameter budgetyear2 = Command.Parameters.AddWithValue("budgetyear", BudgetYear);
+            Command.Parameters.AddWithValue("clientname", ClientDBDoc.ClientName);
+            Command.Parameters.AddWithValue("budgetyear", BudgetYear);
 
             object o = ExecuteScalar();
 
@@ -141,21 +141,21 @@ public class AccountDoc: Base
                                     " ) VALUES ( ?,?,?,?,?, ?,?,?,?, ?,?,? ) ";
 
             Command.Parameters.Clear();
-            OleDbParameter c_client = Command.Parameters.AddWithValue("c_client", ClientDBDoc.ClientName);
-            OleDbParameter c_p_id = Command.Parameters.AddWithValue("c_p_id", ParentID);
-            OleDbParameter c_r_idx = Command.Parameters.AddWithValue("c_r_idx", rowindex);
-            OleDbParameter c_t_Type = Command.Parameters.AddWithValue("c_t_Type", TransType);
-            OleDbParameter c_name = Command.Parameters.AddWithValue("c_name", Name);
-            OleDbParameter c_b_year = Command.Parameters.AddWithValue("c_b_year", BudgetYear);
-            OleDbParameter c_t_Name = Command.Parameters.AddWithValue("c_t_Name", TypeName);
-            OleDbParameter c_i_idx = Command.Parameters.AddWithValue("c_i_idx", ImageIndex);
+            Command.Parameters.AddWithValue("c_client", ClientDBDoc.ClientName);
+            Command.Parameters.AddWithValue("c_p_id", ParentID);
+            Command.Parameters.AddWithValue("c_r_idx", rowindex);
+            Command.Parameters.AddWithValue("c_t_Type", TransType);
+            Command.Parameters.AddWithValue("c_name", Name);
+            Command.Parameters.AddWithValue("c_b_year", BudgetYear);
+            Command.Parameters.AddWithValue("c_t_Name", TypeName);
+            Command.Parameters.AddWithValue("c_i_idx", ImageIndex);
             // IndexClone is given the same starting position as RowIndex.
-            OleDbParameter c_i_idx_c = Command.Parameters.AddWithValue("c_i_idx_c", rowindex);
-            OleDbParameter c_hk = Command.Parameters.AddWithValue("c_hk", IsContribute);
-            OleDbParameter c_cr_id = Command.Parameters.AddWithValue("c_cr_id", CrUserID);
-            OleDbParameter c_up_id = Command.Parameters.AddWithValue("c_up_id", UpUserID);
+            Command.Parameters.AddWithValue("c_i_idx_c", rowindex);
+            Command.Parameters.AddWithValue("c_hk", IsContribute);
+            Command.Parameters.AddWithValue("c_cr_id", CrUserID);
+            Command.Parameters.AddWithValue("c_up_id", UpUserID);
 
-            int i = ExecuteNonQuery();
+            ExecuteNonQuery();
 
             // Takes the largest ID in the whole table, with no client or year filter, as the
             // number of the row just inserted. This value becomes AccountID and is the return
@@ -223,7 +223,7 @@ public class AccountDoc: Base
 			OleDbParameter up_up_id		= Command.Parameters.AddWithValue("up_up_id"	, UpUserID			);
 			OleDbParameter up_a_id		= Command.Parameters.AddWithValue("up_a_id"		, AccountID			);
 
-			int i = ExecuteNonQuery();
+			ExecuteNonQuery();
 
 			ret = ID;			// 고유번호를 보내주어야지 트리 갱신인지 신규 입력인지 구분 가능함.
         }
@@ -269,7 +269,7 @@ public class AccountDoc: Base
                                      " WHERE AccountID = ? ";
 
             Command.Parameters.Clear();
-            OleDbParameter accountid1 = Command.Parameters.AddWithValue("accountid", AccountID);
+            Command.Parameters.AddWithValue("accountid", AccountID);
             // The account's own stored year replaces the default of today's year. That year limits
             // the child removal below.
             budgetyear = Convert.ToInt32(ExecuteScalar());
@@ -297,10 +297,10 @@ public class AccountDoc: Base
                                 +	" WHERE AccountID = ? ";
 
 			Command.Parameters.Clear();
-			OleDbParameter up_up_id_deleted = Command.Parameters.AddWithValue("up_up_id_deleted", UpUserID);
+			Command.Parameters.AddWithValue("up_up_id_deleted", UpUserID);
 			OleDbParameter up_a_id_deleted	= Command.Parameters.AddWithValue("accountid", AccountID);
 
-			int i = ExecuteNonQuery();
+			ExecuteNonQuery();
 
 			ret = AccountID;			// 고유번호를 보내주어야지 트리 갱신인지 신규 입력인지 구분 가능함.
         }
@@ -352,7 +352,7 @@ public class AccountDoc: Base
 
 				// One UPDATE per ID runs on the same open connection. An exception part-way leaves
 				// the earlier rows already renumbered.
-				int i = Command.ExecuteNonQuery();
+				Command.ExecuteNonQuery();
 			}
 		}
 		catch (Exception ex)
@@ -503,7 +503,7 @@ public class AccountDoc: Base
 			OleDbParameter t_type2		= Command.Parameters.AddWithValue("transtype"		, transtype);
 			// slipdate is parsed with the current culture's date format. Text that cannot be
 			// parsed throws FormatException before the query runs.
-			OleDbParameter slipdate2 = Command.Parameters.AddWithValue("slipdate", Convert.ToDateTime(slipdate));
+			Command.Parameters.AddWithValue("slipdate", Convert.ToDateTime(slipdate));
 
 			ds = ExecuteDataSet();
         }
@@ -569,7 +569,7 @@ public class AccountDoc: Base
             InitSqlCommand();
 
             Command.CommandText = " SELECT * FROM Modu_Account_TB WHERE AccountID = ? ";
-            OleDbParameter accountid = Command.Parameters.AddWithValue("accountid", AccountID);
+            Command.Parameters.AddWithValue("accountid", AccountID);
             ds = ExecuteDataSet();
 
             // EnumImageIndex.Root is used here as the number 0. When no row matches, null is
@@ -654,7 +654,7 @@ public class AccountDoc: Base
 			OleDbParameter f_value		= Command.Parameters.AddWithValue("f_value"			, value);
 			OleDbParameter f_a_id		= Command.Parameters.AddWithValue("f_a_id"			, AccountID);
 			OleDbParameter up_up_id		= Command.Parameters.AddWithValue("up_up_id"		, UpUserID);
-			int i = ExecuteNonQuery();
+			ExecuteNonQuery();
         }
 		catch (Exception ex)
 		{

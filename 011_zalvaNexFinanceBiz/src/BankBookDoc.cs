@@ -153,7 +153,7 @@ namespace zalvaNex.Finance.Biz
 				Command.Parameters.AddWithValue("@Deleted", 1);
 				Command.Parameters.AddWithValue("@BankBookId", BankBookId);
 				Command.Parameters.AddWithValue("@UpdateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
-				int iRtn = ExecuteNonQuery();	
+				ExecuteNonQuery();	
 				iResult = BankBookId;
 			}
 			catch(Exception e)

@@ -74,15 +74,15 @@ namespace zalvaNex.Finance.Biz
 
                 // OLE DB binds parameters by position, not name. These AddWithValue calls must
                 // stay in the same order as the placeholders in the SQL above.
-                OleDbParameter bankBookIdParam = Command.Parameters.AddWithValue("@BankBookId", BankBookId);
-                OleDbParameter inAmountParam = Command.Parameters.AddWithValue("@InAmount", InAmount);
-                OleDbParameter outAmountParam = Command.Parameters.AddWithValue("@OutAmount", OutAmount);
-                OleDbParameter transdtParam = Command.Parameters.AddWithValue("@Transdt", Transdt);
-                OleDbParameter commentParam = Command.Parameters.AddWithValue("@Comment", Comment);
-                OleDbParameter clientNameParam = Command.Parameters.AddWithValue("@ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
-                OleDbParameter creataUserParam = Command.Parameters.AddWithValue("@CreateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@BankBookId", BankBookId);
+                Command.Parameters.AddWithValue("@InAmount", InAmount);
+                Command.Parameters.AddWithValue("@OutAmount", OutAmount);
+                Command.Parameters.AddWithValue("@Transdt", Transdt);
+                Command.Parameters.AddWithValue("@Comment", Comment);
+                Command.Parameters.AddWithValue("@ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@CreateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
 
-                int E = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 // @@IDENTITY gives the last identity generated on this connection. It has to run
                 // before CloseDB, on the same open connection as the insert, or it won't return
@@ -122,17 +122,17 @@ namespace zalvaNex.Finance.Biz
                 // Positional binding again. The value added as "@CreateUser" fills the @UpdateUser
                 // slot because it is seventh in the list, and @BankTransId must stay last to match
                 // the Where clause.
-                OleDbParameter bankBookIdParam = Command.Parameters.AddWithValue("@BankBookId", BankBookId);
-                OleDbParameter inAmountParam = Command.Parameters.AddWithValue("@InAmount", InAmount);
-                OleDbParameter outAmountParam = Command.Parameters.AddWithValue("@OutAmount", OutAmount);
-                OleDbParameter transdtParam = Command.Parameters.AddWithValue("@Transdt", Transdt);
-                OleDbParameter commentParam = Command.Parameters.AddWithValue("@Comment", Comment);
-                OleDbParameter clientNameParam = Command.Parameters.AddWithValue("@ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
-                OleDbParameter creataUserParam = Command.Parameters.AddWithValue("@CreateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@BankBookId", BankBookId);
+                Command.Parameters.AddWithValue("@InAmount", InAmount);
+                Command.Parameters.AddWithValue("@OutAmount", OutAmount);
+                Command.Parameters.AddWithValue("@Transdt", Transdt);
+                Command.Parameters.AddWithValue("@Comment", Comment);
+                Command.Parameters.AddWithValue("@ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@CreateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
 
-                OleDbParameter BankTransIdParam = Command.Parameters.AddWithValue("@BankTransId", BankTransId);
+                Command.Parameters.AddWithValue("@BankTransId", BankTransId);
 
-                int E = ExecuteNonQuery();
+                ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -166,9 +166,9 @@ namespace zalvaNex.Finance.Biz
 
                 // The single user value binds positionally to @UpdateUser, the first placeholder,
                 // whatever name it is added under. BankTransId must follow it.
-                OleDbParameter creataUserParam = Command.Parameters.AddWithValue("@CreateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
-                OleDbParameter BankTransIdParam = Command.Parameters.AddWithValue("@BankTransId", BankTransId);
-                int E = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@CreateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@BankTransId", BankTransId);
+                ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -199,7 +199,7 @@ namespace zalvaNex.Finance.Biz
                 Command.CommandText += " Select * From BankTrans ";
                 Command.CommandText += "Where ClientName=@ClientName ";
 
-                OleDbParameter clientNameParam = Command.Parameters.AddWithValue("@ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
 
                 result = ExecuteDataSet();
 
@@ -234,7 +234,7 @@ namespace zalvaNex.Finance.Biz
                 Command.CommandText += " Select * From BankTrans ";
                 Command.CommandText += "Where BankBookId=@BankBookId ";
 
-                OleDbParameter bankBookIdParam = Command.Parameters.AddWithValue("@BankBookId", bankBookId);
+                Command.Parameters.AddWithValue("@BankBookId", bankBookId);
 
                 result = ExecuteDataSet();
 
@@ -270,7 +270,7 @@ namespace zalvaNex.Finance.Biz
                 Command.CommandText += " Select * From BankTrans ";
                 Command.CommandText += "Where BankTransId=@BankTransId ";
 
-                OleDbParameter myIdntifyParam = Command.Parameters.AddWithValue("@BankTransId", id);
+                Command.Parameters.AddWithValue("@BankTransId", id);
 
                 ds = ExecuteDataSet();
 

@@ -116,20 +116,20 @@ namespace zalvaNex.Finance.Biz
                 // Formatting to a short date string and parsing it back removes the time of day.
                 // For example, 14:30 on a given day is stored as midnight of that day, so equality
                 // matches on SlipDate in the Find methods compare whole days.
-                OleDbParameter _escSlipDate = Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(SlipDate.ToShortDateString()));
+                Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(SlipDate.ToShortDateString()));
                 OleDbParameter _Comment = Command.Parameters.AddWithValue("_Comment", Comment);
-                OleDbParameter _escBudgetYear = Command.Parameters.AddWithValue("_escBudgetYear", BudgetYear);
-                OleDbParameter _escTransType = Command.Parameters.AddWithValue("_escTransType", TransType);
-                OleDbParameter _escAccountID = Command.Parameters.AddWithValue("_escAccountID", AccountID);
-                OleDbParameter _escGwan = Command.Parameters.AddWithValue("_escGwan", gwan);
-                OleDbParameter _escHang = Command.Parameters.AddWithValue("_escHang", hang);
-                OleDbParameter _escMok = Command.Parameters.AddWithValue("_escMok", mok);
-                OleDbParameter _escAmount = Command.Parameters.AddWithValue("_escAmount", Amount);
-                OleDbParameter _escSlipMethod = Command.Parameters.AddWithValue("_escSlipMethod", SlipMethod);
+                Command.Parameters.AddWithValue("_escBudgetYear", BudgetYear);
+                Command.Parameters.AddWithValue("_escTransType", TransType);
+                Command.Parameters.AddWithValue("_escAccountID", AccountID);
+                Command.Parameters.AddWithValue("_escGwan", gwan);
+                Command.Parameters.AddWithValue("_escHang", hang);
+                Command.Parameters.AddWithValue("_escMok", mok);
+                Command.Parameters.AddWithValue("_escAmount", Amount);
+                Command.Parameters.AddWithValue("_escSlipMethod", SlipMethod);
                 OleDbParameter _escCrUserID = Command.Parameters.AddWithValue("_escCrUserID", CrUserID);
                 OleDbParameter _escUpUserID = Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
 
-                int ret = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 // 기명관리
                 Command.CommandText = "select @@identity";
@@ -147,24 +147,24 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _ClientName1 = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", MemberID);
-                OleDbParameter _escSpouseMemberID = Command.Parameters.AddWithValue("_escSpouseMemberID", SpouseMemberID);
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", MemberName);
-                OleDbParameter _escSpouseName = Command.Parameters.AddWithValue("_escSpouseName", SpouseName);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_escMemberID", MemberID);
+                Command.Parameters.AddWithValue("_escSpouseMemberID", SpouseMemberID);
+                Command.Parameters.AddWithValue("_escMemberName", MemberName);
+                Command.Parameters.AddWithValue("_escSpouseName", SpouseName);
                 // The Contributor row is tied to its slip through the identity just read, not
                 // through the SlipID field. The field is set to the same value.
-                OleDbParameter _escSlipID = Command.Parameters.AddWithValue("_escSlipID", identity);
-                OleDbParameter _escBirthDate = Command.Parameters.AddWithValue("_escBirthDate", BirthDate);
-                OleDbParameter _escFamilyPhone = Command.Parameters.AddWithValue("_escFamilyPhone", FamilyPhone);
-                OleDbParameter _escMobilePhone = Command.Parameters.AddWithValue("_escMobilePhone", MobilePhone);
-                OleDbParameter _escMemberNo = Command.Parameters.AddWithValue("_escMemberNo", MemberNo);
-                OleDbParameter _Comment1 = Command.Parameters.AddWithValue("_Comment", Comment);
-                OleDbParameter _escCrUserID1 = Command.Parameters.AddWithValue("_escCrUserID", CrUserID);
-                OleDbParameter _escUpUserID1 = Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
-                OleDbParameter _escMemberNameWith = Command.Parameters.AddWithValue("_escMemberNameWith", MemberNameWith);
+                Command.Parameters.AddWithValue("_escSlipID", identity);
+                Command.Parameters.AddWithValue("_escBirthDate", BirthDate);
+                Command.Parameters.AddWithValue("_escFamilyPhone", FamilyPhone);
+                Command.Parameters.AddWithValue("_escMobilePhone", MobilePhone);
+                Command.Parameters.AddWithValue("_escMemberNo", MemberNo);
+                Command.Parameters.AddWithValue("_Comment", Comment);
+                Command.Parameters.AddWithValue("_escCrUserID", CrUserID);
+                Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
+                Command.Parameters.AddWithValue("_escMemberNameWith", MemberNameWith);
 
-                int ret1 = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 Command.CommandText = "select @@identity";
                 // A second @@identity read picks up the key of the Contributor row that was just
@@ -222,20 +222,20 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escSlipDate = Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(SlipDate.ToShortDateString()));
+                Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(SlipDate.ToShortDateString()));
                 OleDbParameter _Comment = Command.Parameters.AddWithValue("_Comment", Comment);
-                OleDbParameter _escBudgetYear = Command.Parameters.AddWithValue("_escBudgetYear", BudgetYear);
-                OleDbParameter _escTransType = Command.Parameters.AddWithValue("_escTransType", TransType);
-                OleDbParameter _escAccountID = Command.Parameters.AddWithValue("_escAccountID", AccountID);
-                OleDbParameter _escGwan = Command.Parameters.AddWithValue("_escGwan", gwan);
-                OleDbParameter _escHang = Command.Parameters.AddWithValue("_escHang", hang);
-                OleDbParameter _escMok = Command.Parameters.AddWithValue("_escMok", mok);
-                OleDbParameter _escAmount = Command.Parameters.AddWithValue("_escAmount", Amount);
-                OleDbParameter _escSlipMethod = Command.Parameters.AddWithValue("_escSlipMethod", SlipMethod);
+                Command.Parameters.AddWithValue("_escBudgetYear", BudgetYear);
+                Command.Parameters.AddWithValue("_escTransType", TransType);
+                Command.Parameters.AddWithValue("_escAccountID", AccountID);
+                Command.Parameters.AddWithValue("_escGwan", gwan);
+                Command.Parameters.AddWithValue("_escHang", hang);
+                Command.Parameters.AddWithValue("_escMok", mok);
+                Command.Parameters.AddWithValue("_escAmount", Amount);
+                Command.Parameters.AddWithValue("_escSlipMethod", SlipMethod);
                 OleDbParameter _escUpUserID = Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
                 OleDbParameter _escSlipID = Command.Parameters.AddWithValue("_escSlipID", SlipID);
 
-                int ret = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 // 기명관리
                 Command.CommandText = @"Update Contributor Set 
@@ -250,23 +250,23 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", MemberID);
-                OleDbParameter _escSpouseMemberID = Command.Parameters.AddWithValue("_escSpouseMemberID", SpouseMemberID);
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", MemberName);
-                OleDbParameter _escSpouseName = Command.Parameters.AddWithValue("_escSpouseName", SpouseName);
+                Command.Parameters.AddWithValue("_escMemberID", MemberID);
+                Command.Parameters.AddWithValue("_escSpouseMemberID", SpouseMemberID);
+                Command.Parameters.AddWithValue("_escMemberName", MemberName);
+                Command.Parameters.AddWithValue("_escSpouseName", SpouseName);
                 // The donor row is re-pointed at the current SlipID, so SlipID and ContributorID
                 // must belong to the same donation.
-                OleDbParameter _escSlipID1 = Command.Parameters.AddWithValue("_escSlipID", SlipID);
-                OleDbParameter _escBirthDate = Command.Parameters.AddWithValue("_escBirthDate", BirthDate);
-                OleDbParameter _escFamilyPhone = Command.Parameters.AddWithValue("_escFamilyPhone", FamilyPhone);
-                OleDbParameter _escMobilePhone = Command.Parameters.AddWithValue("_escMobilePhone", MobilePhone);
-                OleDbParameter _escMemberNo = Command.Parameters.AddWithValue("_escMemberNo", MemberNo);
-                OleDbParameter _Comment1 = Command.Parameters.AddWithValue("_Comment", Comment);
-                OleDbParameter _escUpUserID1 = Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
-                OleDbParameter _escMemberNameWith = Command.Parameters.AddWithValue("_escMemberNameWith", MemberNameWith);
-                OleDbParameter _escContributorID = Command.Parameters.AddWithValue("_escContributorID", ContributorID);
+                Command.Parameters.AddWithValue("_escSlipID", SlipID);
+                Command.Parameters.AddWithValue("_escBirthDate", BirthDate);
+                Command.Parameters.AddWithValue("_escFamilyPhone", FamilyPhone);
+                Command.Parameters.AddWithValue("_escMobilePhone", MobilePhone);
+                Command.Parameters.AddWithValue("_escMemberNo", MemberNo);
+                Command.Parameters.AddWithValue("_Comment", Comment);
+                Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
+                Command.Parameters.AddWithValue("_escMemberNameWith", MemberNameWith);
+                Command.Parameters.AddWithValue("_escContributorID", ContributorID);
 
-                int ret1 = ExecuteNonQuery();
+                ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -299,18 +299,18 @@ namespace zalvaNex.Finance.Biz
                 Command.Parameters.Clear();
 
                 OleDbParameter _escUpUserID = Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
-                OleDbParameter _escSlipID = Command.Parameters.AddWithValue("_escSlipID", SlipID);
+                Command.Parameters.AddWithValue("_escSlipID", SlipID);
 
-                int ret2 = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 Command.CommandText = @"Update Contributor set deleted=1, UpUserID=@_escUpUserID Where ContributorID=@_escContributorID";
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escUpUserID1 = Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
-                OleDbParameter _escContributorID = Command.Parameters.AddWithValue("_escContributorID", ContributorID);
+                Command.Parameters.AddWithValue("_escUpUserID", UpUserID);
+                Command.Parameters.AddWithValue("_escContributorID", ContributorID);
 
-                int ret1 = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -350,7 +350,7 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escContributorID = Command.Parameters.AddWithValue("_escContributorID", ContributorID);
+                Command.Parameters.AddWithValue("_escContributorID", ContributorID);
 
                 dataset = ExecuteDataSet();
             }
@@ -393,7 +393,7 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escContributorID = Command.Parameters.AddWithValue("_escContributorID", ContributorID);
+                Command.Parameters.AddWithValue("_escContributorID", ContributorID);
 
                 ds = ExecuteDataSet();
 
@@ -451,8 +451,8 @@ namespace zalvaNex.Finance.Biz
 
                     Command.Parameters.Clear();
 
-                    OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter _escSlipDate = Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
+                    Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
                 }
                 else
                 {
@@ -472,9 +472,9 @@ namespace zalvaNex.Finance.Biz
 
                     Command.Parameters.Clear();
 
-                    OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter _escSlipDate = Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
-                    OleDbParameter _escAccountID = Command.Parameters.AddWithValue("_escAccountID", accountID);
+                    Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
+                    Command.Parameters.AddWithValue("_escAccountID", accountID);
                 }
 
                 dataset = ExecuteDataSet();
@@ -530,8 +530,8 @@ namespace zalvaNex.Finance.Biz
 
                     Command.Parameters.Clear();
 
-                    OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter _escSlipDate = Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
+                    Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
                 }
                 else
                 {
@@ -553,9 +553,9 @@ namespace zalvaNex.Finance.Biz
 
                     Command.Parameters.Clear();
 
-                    OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter _escSlipDate = Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
-                    OleDbParameter _escAccountID = Command.Parameters.AddWithValue("_escAccountID", accountID);
+                    Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("_escSlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
+                    Command.Parameters.AddWithValue("_escAccountID", accountID);
                 }
 
                 dataset = ExecuteDataSet();
@@ -598,11 +598,11 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
                 // A null argument falls back to the MemberName field. The value is used as a LIKE
                 // pattern, so the caller supplies any % wildcards. Without them the match is exact
                 // apart from _ and % characters inside the name.
-                OleDbParameter _MemberName = Command.Parameters.AddWithValue("_MemberName", memberName ?? MemberName);
+                Command.Parameters.AddWithValue("_MemberName", memberName ?? MemberName);
 
                 DataSet ds = ExecuteDataSet();
 
@@ -648,11 +648,11 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
 
-                OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName);
+                Command.Parameters.AddWithValue("_escMemberID", memberid);
+                Command.Parameters.AddWithValue("_escMemberName", memberName);
 
                 dataset = ExecuteDataSet();
             }
@@ -690,11 +690,11 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
 
-                OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName);
+                Command.Parameters.AddWithValue("_escMemberID", memberid);
+                Command.Parameters.AddWithValue("_escMemberName", memberName);
 
                 Object obj = ExecuteScalar();
                 if (obj != null && obj != DBNull.Value) result = Convert.ToDecimal(obj);
@@ -735,10 +735,10 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
 
-                OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
+                Command.Parameters.AddWithValue("_escMemberID", memberid);
 
                 dataset = ExecuteDataSet();
             }
@@ -780,10 +780,10 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
 
-                OleDbParameter _familyInfoID = Command.Parameters.AddWithValue("_familyInfoID", familyInfoID);
+                Command.Parameters.AddWithValue("_familyInfoID", familyInfoID);
 
                 dataset = ExecuteDataSet();
                 for (int i = 0; i < dataset.Tables[0].Rows.Count; i += 1)
@@ -832,11 +832,11 @@ namespace zalvaNex.Finance.Biz
                 ";
 
                 Command.Parameters.Clear();
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                OleDbParameter _escBudgetYear = Command.Parameters.AddWithValue("_escBudgetYear", budgetYear);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_escBudgetYear", budgetYear);
                 // A null name becomes an empty string, which matches only rows whose MemberName is
                 // exactly empty.
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
 
 
                 dataset = ExecuteDataSet();
@@ -883,8 +883,8 @@ namespace zalvaNex.Finance.Biz
 
 
                 Command.Parameters.Clear();
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
 
                 dataset = ExecuteDataSet();
                 // Rows with no SpouseName are given an empty string, so callers can read the
@@ -941,11 +941,11 @@ namespace zalvaNex.Finance.Biz
 
                     Command.Parameters.Clear();
 
-                    OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                    OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
-                    OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
-                    OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
+                    Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                    Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                    Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                    Command.Parameters.AddWithValue("_escMemberID", memberid);
                 }
                 else if (isFamily == true)
                 {
@@ -975,10 +975,10 @@ namespace zalvaNex.Finance.Biz
 
                     Command.Parameters.Clear();
 
-                    OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                    OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
-                    OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
+                    Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                    Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                    Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("_escMemberID", memberid);
                 }
 
                 dataset = ExecuteDataSet();
@@ -1030,10 +1030,10 @@ namespace zalvaNex.Finance.Biz
                     Order by SlipDate desc  ";
 
                     Command.Parameters.Clear();
-                    OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter _escBudgetYear = Command.Parameters.AddWithValue("_escBudgetYear", budgetYear);
-                    OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
-                    OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
+                    Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("_escBudgetYear", budgetYear);
+                    Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                    Command.Parameters.AddWithValue("_escMemberID", memberid);
                 }
                 else
                 {
@@ -1057,9 +1057,9 @@ namespace zalvaNex.Finance.Biz
                     Order by SlipDate desc ";
 
                     Command.Parameters.Clear();
-                    OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter _escBudgetYear = Command.Parameters.AddWithValue("_escBudgetYear", budgetYear);
-                    OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
+                    Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("_escBudgetYear", budgetYear);
+                    Command.Parameters.AddWithValue("_escMemberID", memberid);
                 }
 
                 dataset = ExecuteDataSet();
@@ -1110,10 +1110,10 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
 
                 dataset = ExecuteDataSet();
                 for (int i = 0; i < dataset.Tables[0].Rows.Count; i += 1)
@@ -1192,12 +1192,12 @@ namespace zalvaNex.Finance.Biz
                 }
 
                 Command.Parameters.Clear();
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
                 // The name parameter is added only for the non-family query, because only that
                 // text contains the name placeholder.
                 if (isFamily == false)
                 {
-                    OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                    Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
                 }
 
                 dataset = ExecuteDataSet();
@@ -1269,10 +1269,10 @@ namespace zalvaNex.Finance.Biz
                 }
 
                 Command.Parameters.Clear();
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
                 if (isFamily == false)
                 {
-                    OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                    Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
                 }
 
                 dataset = ExecuteDataSet();
@@ -1309,10 +1309,10 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
                 // The term is wrapped in % on both sides, so "kim" becomes "%kim%". A null term
                 // becomes "%%", which matches every non-null value.
-                OleDbParameter _search = Command.Parameters.AddWithValue("_search", "%" + search + "%");
+                Command.Parameters.AddWithValue("_search", "%" + search + "%");
 
                 dataset = ExecuteDataSet();
 
@@ -1349,8 +1349,8 @@ namespace zalvaNex.Finance.Biz
                 select ContributorSlip.*  from ContributorSlip where datepart(year,indt)=@_escSlipYear order by indt desc";
                 Command.Parameters.Clear();
 
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                OleDbParameter _escSlipYear = Command.Parameters.AddWithValue("_escSlipYear", slipYear);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_escSlipYear", slipYear);
 
                 dataset = ExecuteDataSet();
             }
@@ -1381,11 +1381,11 @@ namespace zalvaNex.Finance.Biz
                 ";
                 Command.Parameters.Clear();
 
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
-                OleDbParameter _search = Command.Parameters.AddWithValue("_search", "%" + search + "%");
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
+                Command.Parameters.AddWithValue("_search", "%" + search + "%");
 
                 dataset = ExecuteDataSet();
 
@@ -1428,9 +1428,9 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
-                OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_escMemberID", memberid);
 
 
                 Object obj = ExecuteScalar();
@@ -1474,8 +1474,8 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
 
 
                 obj = ExecuteScalar();
@@ -1516,9 +1516,9 @@ namespace zalvaNex.Finance.Biz
                 Command.Parameters.Clear();
 
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
-                OleDbParameter _familyInfoID = Command.Parameters.AddWithValue("_familyInfoID", familyInfoID);
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_familyInfoID", familyInfoID);
 
                 Object obj = ExecuteScalar();
                 if (obj != null && obj != DBNull.Value) result = Convert.ToDecimal(obj);
@@ -1563,9 +1563,9 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", startdt ?? "");
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", enddt ?? "");
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                Command.Parameters.AddWithValue("_escStartDate", startdt ?? "");
+                Command.Parameters.AddWithValue("_escEndDate", enddt ?? "");
+                Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
 
                 dataSet = ExecuteDataSet();
             }
@@ -1610,11 +1610,11 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
-                OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberId);
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                OleDbParameter _memberName = Command.Parameters.AddWithValue("_memberName", memberName ?? "");
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
+                Command.Parameters.AddWithValue("_escMemberID", memberId);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_memberName", memberName ?? "");
 
                 dataset = ExecuteDataSet();
 
@@ -1664,10 +1664,10 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
-                OleDbParameter _escFamilyInfoID = Command.Parameters.AddWithValue("_escFamilyInfoID", familyInfoId);
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
+                Command.Parameters.AddWithValue("_escFamilyInfoID", familyInfoId);
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
 
                 dataset = ExecuteDataSet();
 
@@ -1717,10 +1717,10 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                OleDbParameter _escMemberName = Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_escMemberName", memberName ?? "");
 
                 dataset = ExecuteDataSet();
 
@@ -1771,13 +1771,13 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
-                OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
-                OleDbParameter _escStartDate2 = Command.Parameters.AddWithValue("_escStartDate2", Utils.ToSmallDateTime(startdate));
-                OleDbParameter _escEndDate2 = Command.Parameters.AddWithValue("_escEndDate2", Utils.ToSmallDateTime(enddate));
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdate));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddate));
+                Command.Parameters.AddWithValue("_escStartDate2", Utils.ToSmallDateTime(startdate));
+                Command.Parameters.AddWithValue("_escEndDate2", Utils.ToSmallDateTime(enddate));
 
-                OleDbParameter _ClientName = Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
-                OleDbParameter _memberName = Command.Parameters.AddWithValue("_memberName", memberName ?? "");
+                Command.Parameters.AddWithValue("_ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("_memberName", memberName ?? "");
 
                 dataset = ExecuteDataSet();
 
@@ -1817,7 +1817,7 @@ namespace zalvaNex.Finance.Biz
 
                 // The spouse lookup needs its own parameter list. It is cleared before the two sum
                 // queries because each query declares its parameters again.
-                OleDbParameter _escMemberID1 = Command.Parameters.AddWithValue("_escMemberID", memberid);
+                Command.Parameters.AddWithValue("_escMemberID", memberid);
                 int coupleID = 0;
                 Object obj = ExecuteScalar();
                 if (obj != null && obj != DBNull.Value) coupleID = Convert.ToInt32(obj);
@@ -1832,7 +1832,7 @@ namespace zalvaNex.Finance.Biz
 
                 OleDbParameter _escStartDate = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
                 OleDbParameter _escEndDate = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
-                OleDbParameter _escMemberID = Command.Parameters.AddWithValue("_escMemberID", memberid);
+                Command.Parameters.AddWithValue("_escMemberID", memberid);
 
                 decimal contribute1 = 0;
                 obj = ExecuteScalar();
@@ -1847,9 +1847,9 @@ namespace zalvaNex.Finance.Biz
 
                 Command.Parameters.Clear();
 
-                OleDbParameter _escStartDate1 = Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
-                OleDbParameter _escEndDate1 = Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
-                OleDbParameter _escSpouseMemberID = Command.Parameters.AddWithValue("_escSpouseMemberID", coupleID);
+                Command.Parameters.AddWithValue("_escStartDate", Utils.ToSmallDateTime(startdt));
+                Command.Parameters.AddWithValue("_escEndDate", Utils.ToSmallDateTime(enddt));
+                Command.Parameters.AddWithValue("_escSpouseMemberID", coupleID);
 
                 decimal contribute2 = 0;
                 obj = ExecuteScalar();

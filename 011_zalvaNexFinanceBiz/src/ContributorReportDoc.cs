@@ -159,7 +159,7 @@ public class ContributorReportDoc : zalvaNex.Common.Biz.Base
             Command.Parameters.AddWithValue(Resources.Resource.ch_CrUserID_Column, CrUserID);
             Command.Parameters.AddWithValue(Resources.Resource.ch_UpUserID_Column, UpUserID);
 
-            int returnValue = ExecuteNonQuery();
+            ExecuteNonQuery();
 
             Command.CommandText = Resources.Resource.ch_SQL_IdentityFunction;
             // Reads the identity of the row just inserted on the same open connection. It must
@@ -215,7 +215,7 @@ public class ContributorReportDoc : zalvaNex.Common.Biz.Base
             // The id parameter is added last. OleDb binds parameters by position, not by name, so
             // this order must match the placeholders in the SQL text.
             Command.Parameters.AddWithValue(Resources.Resource.ch_ContributorReportID_Column, ContributorReportID);
-            int returnValue = ExecuteNonQuery();
+            ExecuteNonQuery();
         }
         catch (Exception ex)
         {
@@ -241,7 +241,7 @@ public class ContributorReportDoc : zalvaNex.Common.Biz.Base
             Command.Parameters.Clear();
             Command.Parameters.AddWithValue(Resources.Resource.ch_PublishNo_Column, publishNo);
             Command.Parameters.AddWithValue(Resources.Resource.ch_ContributorReportID_Column, contributorReportID);
-            int returnValue = ExecuteNonQuery();
+            ExecuteNonQuery();
         }
         catch (Exception ex)
         {

@@ -104,23 +104,23 @@ namespace zalvaNex.Finance.Biz
                 // in the SQL text.
                 Command.CommandText = SqlQuery.BUDGET_EXPENSE_SLIP_INSERT;
                 Command.Parameters.Clear();
-                OleDbParameter p1 = Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
                 // The date is formatted to a short string and parsed back, which drops the time of
                 // day. For example, 2:30 PM on a given day becomes midnight of that day. Both
                 // steps use the current culture, so they agree with each other.
-                OleDbParameter p2 = Command.Parameters.AddWithValue(ParamName.SLIP_DATE, Convert.ToDateTime(SlipDate.ToShortDateString()));
-                OleDbParameter p3 = Command.Parameters.AddWithValue(ParamName.COMMENT, Comment);
-                OleDbParameter p4 = Command.Parameters.AddWithValue(ParamName.BUDGETYEAR, BudgetYear);
-                OleDbParameter p5 = Command.Parameters.AddWithValue(ParamName.TRANSTYPE, TransType);
-                OleDbParameter p6 = Command.Parameters.AddWithValue(ParamName.ACCOUNT_ID, AccountID);
-                OleDbParameter p7 = Command.Parameters.AddWithValue(ParamName.WONA_CODE, wonA_CODE);
-                OleDbParameter p8 = Command.Parameters.AddWithValue(ParamName.POJANGR_CODE, pojangR_CODE);
-                OleDbParameter p9 = Command.Parameters.AddWithValue(ParamName.POJANGC_CODE, pojangC_CODE);
-                OleDbParameter p10 = Command.Parameters.AddWithValue(ParamName.AMOUT, Amount);
-                OleDbParameter p11 = Command.Parameters.AddWithValue(ParamName.SLIP_METHOD, SlipMethod);
-                OleDbParameter p12 = Command.Parameters.AddWithValue(ParamName.CR_USER_ID, CrUserID);
-                OleDbParameter p13 = Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
-                Int32 retVal = ExecuteNonQuery();
+                Command.Parameters.AddWithValue(ParamName.SLIP_DATE, Convert.ToDateTime(SlipDate.ToShortDateString()));
+                Command.Parameters.AddWithValue(ParamName.COMMENT, Comment);
+                Command.Parameters.AddWithValue(ParamName.BUDGETYEAR, BudgetYear);
+                Command.Parameters.AddWithValue(ParamName.TRANSTYPE, TransType);
+                Command.Parameters.AddWithValue(ParamName.ACCOUNT_ID, AccountID);
+                Command.Parameters.AddWithValue(ParamName.WONA_CODE, wonA_CODE);
+                Command.Parameters.AddWithValue(ParamName.POJANGR_CODE, pojangR_CODE);
+                Command.Parameters.AddWithValue(ParamName.POJANGC_CODE, pojangC_CODE);
+                Command.Parameters.AddWithValue(ParamName.AMOUT, Amount);
+                Command.Parameters.AddWithValue(ParamName.SLIP_METHOD, SlipMethod);
+                Command.Parameters.AddWithValue(ParamName.CR_USER_ID, CrUserID);
+                Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
+                ExecuteNonQuery();
 
                 // This must run right after the slip insert on the same open connection. That way
                 // the identity it reads belongs to that slip row, and the expense row inserted
@@ -133,19 +133,19 @@ namespace zalvaNex.Finance.Biz
                 // slip's new identity as SLIP_ID.
                 Command.CommandText = SqlQuery.BUDGET_EXPENSE_INSERT;
                 Command.Parameters.Clear();
-                OleDbParameter p14 = Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
-                OleDbParameter p15 = Command.Parameters.AddWithValue(ParamName.SLIP_ID, retValScope);
-                OleDbParameter p16 = Command.Parameters.AddWithValue(ParamName.POST, Post);
-                OleDbParameter p17 = Command.Parameters.AddWithValue(ParamName.OFFICE, Office);
-                OleDbParameter p18 = Command.Parameters.AddWithValue(ParamName.OFFICE_MANAGER, OfficeManager);
-                OleDbParameter p19 = Command.Parameters.AddWithValue(ParamName.OFFICE_PHONE, OfficePhone);
-                OleDbParameter p20 = Command.Parameters.AddWithValue(ParamName.BANK, Bank);
-                OleDbParameter p21 = Command.Parameters.AddWithValue(ParamName.BANK_MEMBER, BankMember);
-                OleDbParameter p22 = Command.Parameters.AddWithValue(ParamName.BANK_NUMBER, BankNumber);
-                OleDbParameter p23 = Command.Parameters.AddWithValue(ParamName.COMMENT, Comment);
-                OleDbParameter p24 = Command.Parameters.AddWithValue(ParamName.CR_USER_ID, CrUserID);
-                OleDbParameter p25 = Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
-                Int32 retVal2 = ExecuteNonQuery();
+                Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(ParamName.SLIP_ID, retValScope);
+                Command.Parameters.AddWithValue(ParamName.POST, Post);
+                Command.Parameters.AddWithValue(ParamName.OFFICE, Office);
+                Command.Parameters.AddWithValue(ParamName.OFFICE_MANAGER, OfficeManager);
+                Command.Parameters.AddWithValue(ParamName.OFFICE_PHONE, OfficePhone);
+                Command.Parameters.AddWithValue(ParamName.BANK, Bank);
+                Command.Parameters.AddWithValue(ParamName.BANK_MEMBER, BankMember);
+                Command.Parameters.AddWithValue(ParamName.BANK_NUMBER, BankNumber);
+                Command.Parameters.AddWithValue(ParamName.COMMENT, Comment);
+                Command.Parameters.AddWithValue(ParamName.CR_USER_ID, CrUserID);
+                Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
+                ExecuteNonQuery();
 
                 Command.CommandText = SqlQuery.SELECT_SCOPE_IDENTITY;
                 // ExpenseID is read from the identity produced by the expense insert. SlipID on
@@ -192,35 +192,35 @@ namespace zalvaNex.Finance.Biz
                 // must already be loaded, for example through Row2Doc, before calling Update.
                 Command.CommandText = SqlQuery.BUDGET_EXPENSE_SLIP_UPDATE;
                 Command.Parameters.Clear();
-                OleDbParameter p1 = Command.Parameters.AddWithValue(ParamName.SLIP_DATE, Convert.ToDateTime(SlipDate.ToShortDateString()));
-                OleDbParameter p2 = Command.Parameters.AddWithValue(ParamName.COMMENT, Comment);
-                OleDbParameter p3 = Command.Parameters.AddWithValue(ParamName.BUDGETYEAR, BudgetYear);
-                OleDbParameter p4 = Command.Parameters.AddWithValue(ParamName.TRANSTYPE, TransType);
-                OleDbParameter p5 = Command.Parameters.AddWithValue(ParamName.ACCOUNT_ID, AccountID);
-                OleDbParameter p6 = Command.Parameters.AddWithValue(ParamName.WONA_CODE, wonA_CODE);
-                OleDbParameter p7 = Command.Parameters.AddWithValue(ParamName.POJANGR_CODE, pojangR_CODE);
-                OleDbParameter p8 = Command.Parameters.AddWithValue(ParamName.POJANGC_CODE, pojangC_CODE);
-                OleDbParameter p9 = Command.Parameters.AddWithValue(ParamName.AMOUT, Amount);
-                OleDbParameter p10 = Command.Parameters.AddWithValue(ParamName.SLIP_METHOD, SlipMethod);
+                Command.Parameters.AddWithValue(ParamName.SLIP_DATE, Convert.ToDateTime(SlipDate.ToShortDateString()));
+                Command.Parameters.AddWithValue(ParamName.COMMENT, Comment);
+                Command.Parameters.AddWithValue(ParamName.BUDGETYEAR, BudgetYear);
+                Command.Parameters.AddWithValue(ParamName.TRANSTYPE, TransType);
+                Command.Parameters.AddWithValue(ParamName.ACCOUNT_ID, AccountID);
+                Command.Parameters.AddWithValue(ParamName.WONA_CODE, wonA_CODE);
+                Command.Parameters.AddWithValue(ParamName.POJANGR_CODE, pojangR_CODE);
+                Command.Parameters.AddWithValue(ParamName.POJANGC_CODE, pojangC_CODE);
+                Command.Parameters.AddWithValue(ParamName.AMOUT, Amount);
+                Command.Parameters.AddWithValue(ParamName.SLIP_METHOD, SlipMethod);
                 // Only the updater is written here. The creator and creation time stay as they
                 // were.
-                OleDbParameter p11 = Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
-                OleDbParameter p12 = Command.Parameters.AddWithValue(ParamName.SLIP_ID, SlipID);
-                Int32 retVal = ExecuteNonQuery();
+                Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
+                Command.Parameters.AddWithValue(ParamName.SLIP_ID, SlipID);
+                ExecuteNonQuery();
 
                 Command.CommandText = SqlQuery.BUDGET_EXPENSE_UPDATE;
                 Command.Parameters.Clear();
-                OleDbParameter p13 = Command.Parameters.AddWithValue(ParamName.POST, Post);
-                OleDbParameter p14 = Command.Parameters.AddWithValue(ParamName.OFFICE, Office);
-                OleDbParameter p15 = Command.Parameters.AddWithValue(ParamName.OFFICE_MANAGER, OfficeManager);
-                OleDbParameter p16 = Command.Parameters.AddWithValue(ParamName.OFFICE_PHONE, OfficePhone);
-                OleDbParameter p17 = Command.Parameters.AddWithValue(ParamName.BANK, Bank);
-                OleDbParameter p18 = Command.Parameters.AddWithValue(ParamName.BANK_MEMBER, BankMember);
-                OleDbParameter p19 = Command.Parameters.AddWithValue(ParamName.BANK_NUMBER, BankNumber);
-                OleDbParameter p20 = Command.Parameters.AddWithValue(ParamName.COMMENT, Comment);
-                OleDbParameter p21 = Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
-                OleDbParameter p22 = Command.Parameters.AddWithValue(ParamName.EXPENSE_ID, ExpenseID);
-                Int32 retVal2 = ExecuteNonQuery();
+                Command.Parameters.AddWithValue(ParamName.POST, Post);
+                Command.Parameters.AddWithValue(ParamName.OFFICE, Office);
+                Command.Parameters.AddWithValue(ParamName.OFFICE_MANAGER, OfficeManager);
+                Command.Parameters.AddWithValue(ParamName.OFFICE_PHONE, OfficePhone);
+                Command.Parameters.AddWithValue(ParamName.BANK, Bank);
+                Command.Parameters.AddWithValue(ParamName.BANK_MEMBER, BankMember);
+                Command.Parameters.AddWithValue(ParamName.BANK_NUMBER, BankNumber);
+                Command.Parameters.AddWithValue(ParamName.COMMENT, Comment);
+                Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
+                Command.Parameters.AddWithValue(ParamName.EXPENSE_ID, ExpenseID);
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -247,15 +247,15 @@ namespace zalvaNex.Finance.Biz
                 // statement.
                 Command.CommandText = SqlQuery.BUDGET_EXPENSE_SLIP_SET_TO_DELETE;
                 Command.Parameters.Clear();
-                OleDbParameter p1 = Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
-                OleDbParameter p2 = Command.Parameters.AddWithValue(ParamName.SLIP_ID, SlipID);
-                Int32 retVal = ExecuteNonQuery();
+                Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
+                Command.Parameters.AddWithValue(ParamName.SLIP_ID, SlipID);
+                ExecuteNonQuery();
 
                 Command.CommandText = SqlQuery.BUDGET_EXPENSE_SET_TO_DELETE;
                 Command.Parameters.Clear();
-                OleDbParameter p3 = Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
-                OleDbParameter p4 = Command.Parameters.AddWithValue(ParamName.EXPENSE_ID, ExpenseID);
-                Int32 retVal2 = ExecuteNonQuery();
+                Command.Parameters.AddWithValue(ParamName.UP_USER_ID, UpUserID);
+                Command.Parameters.AddWithValue(ParamName.EXPENSE_ID, ExpenseID);
+                ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -288,8 +288,8 @@ namespace zalvaNex.Finance.Biz
 
                     Command.Parameters.Clear();
 
-                    OleDbParameter p1 = Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
-                    OleDbParameter p2 = Command.Parameters.AddWithValue(ParamName.SLIP_DATE, Convert.ToDateTime(slipDate.ToShortDateString()));
+                    Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue(ParamName.SLIP_DATE, Convert.ToDateTime(slipDate.ToShortDateString()));
                 }
                 else
                 {
@@ -298,11 +298,11 @@ namespace zalvaNex.Finance.Biz
                 
                     Command.Parameters.Clear();
 
-                    OleDbParameter p3 = Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
                     // In this query the account placeholder comes before the date, so this
                     // parameter order must stay as it is.
-                    OleDbParameter p4 = Command.Parameters.AddWithValue(ParamName.ACCOUNT_ID, accountID);
-                    OleDbParameter p5 = Command.Parameters.AddWithValue(ParamName.SLIP_DATE, Convert.ToDateTime(slipDate.ToShortDateString()));
+                    Command.Parameters.AddWithValue(ParamName.ACCOUNT_ID, accountID);
+                    Command.Parameters.AddWithValue(ParamName.SLIP_DATE, Convert.ToDateTime(slipDate.ToShortDateString()));
                 }
 
                 returnDS = ExecuteDataSet();
@@ -352,7 +352,7 @@ namespace zalvaNex.Finance.Biz
                     + " ORDER BY BANK,OFFICE ASC";
 
                 Command.Parameters.Clear();
-                OleDbParameter p1 = Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
                 // The search text is wrapped in wildcards so it matches anywhere in a column. For
                 // example, "bank" becomes "%bank%". An empty search turns into "%%", which matches
                 // every non-null value.
@@ -406,15 +406,15 @@ namespace zalvaNex.Finance.Biz
                     + "   AND (CreateDt BETWEEN ? AND ? ) "
                     + " ORDER BY BANK,OFFICE ASC";
 
-                OleDbParameter p1 = Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
                 String searchPattern = "%" + search + "%";
                 for (int i = 0; i < 11; i++)
                     Command.Parameters.AddWithValue("@SEARCH", searchPattern);
                 // The dates are passed as strings, and the database converts them. BETWEEN
                 // includes both ends. An end date with no time part therefore stops at midnight at
                 // the start of that day.
-                OleDbParameter p2 = Command.Parameters.AddWithValue(ParamName.START_DATE, startdate);
-                OleDbParameter p3 = Command.Parameters.AddWithValue(ParamName.END_DATE, enddate);
+                Command.Parameters.AddWithValue(ParamName.START_DATE, startdate);
+                Command.Parameters.AddWithValue(ParamName.END_DATE, enddate);
 
                 // Unlike the other searches, these rows are not numbered in CurrentCount.
                 returnDS = ExecuteDataSet();
@@ -444,8 +444,8 @@ namespace zalvaNex.Finance.Biz
                     + "SELECT SE.* FROM BUDGET_EXPENSE_SLIP SE "
                     + " WHERE CLIENT_NAME=? AND OFFICE = ?";
                 Command.Parameters.Clear();
-                OleDbParameter p1 = Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
-                OleDbParameter p2 = Command.Parameters.AddWithValue(ParamName.OFFICE, office);
+                Command.Parameters.AddWithValue(ParamName.CLIENT_NAME, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(ParamName.OFFICE, office);
                 DataSet ds = ExecuteDataSet();
                 if ((ds.Tables.Count > 0) && (ds.Tables[0].Rows.Count > 0))
                 {

@@ -131,7 +131,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@SlipMethod", this.SlipMethod);
 				this.Command.Parameters.AddWithValue("@CrUserID", this.CrUserID);
 				this.Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
-				int retIns = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				// Reads the new key on the same open connection straight after the insert, before
 				// any other insert can change the last identity value.
@@ -158,7 +158,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@AddCnt", this.AddCnt);
 				this.Command.Parameters.AddWithValue("@CrUserID", this.CrUserID);
 				this.Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
-				int retIns2 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				this.Command.CommandText = "select @@IDENTITY"; 
 				this.ExpenseID = Convert.ToInt32(this.ExecuteScalar());
@@ -212,14 +212,14 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.Clear();
 				this.Command.Parameters.AddWithValue("@BudgetYear", (int)nextBudgetYear);
 				this.Command.Parameters.AddWithValue("@ChurchCode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
-				int retExpense = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				this.Command.CommandText = String.Format( 
 					@"Delete From Expense where BudgetYear = @BudgetYear and ChurchCode = @ChurchCode"); 
 				this.Command.Parameters.Clear();
 				this.Command.Parameters.AddWithValue("@BudgetYear", (int)nextBudgetYear);
 				this.Command.Parameters.AddWithValue("@ChurchCode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
-				int retExpense2 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				// nextBudgetYear is placed into the select list as a literal, so every copied row
 				// already carries the target year. For example, copying 2023 to 2024 reads the
@@ -264,7 +264,7 @@ namespace zalvaNex.Finance.Biz
 					this.Command.Parameters.AddWithValue("@Mok", doc.Mok);
 					this.Command.Parameters.AddWithValue("@SlipMethod", doc.SlipMethod);
 					this.Command.Parameters.AddWithValue("@Createdt", "");
-					int retIns = this.ExecuteNonQuery();
+					this.ExecuteNonQuery();
 
 					//slipsubID를 가져온다.
 					this.Command.CommandText = "select @@IDENTITY"; 
@@ -297,7 +297,7 @@ namespace zalvaNex.Finance.Biz
 					// RowIndex is copied as it is, so the display order in the new year matches
 					// the old year.
 					this.Command.Parameters.AddWithValue("@RowIndex", doc.RowIndex);
-					int retIns2 = this.ExecuteNonQuery();
+					this.ExecuteNonQuery();
 				}
 
 				this.Command.CommandText = String.Format( 
@@ -376,7 +376,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@SlipMethod", this.SlipMethod);
 				this.Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
 				this.Command.Parameters.AddWithValue("@SlipID", this.SlipID);
-				int retUpd1 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				//지출예산서에 기록
 				this.Command.CommandText = String.Format( 
@@ -406,7 +406,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@Comment", this.Comment);
 				this.Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
 				this.Command.Parameters.AddWithValue("@ExpenseID", this.ExpenseID);
-				int retUpd2 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 			}
 			catch(Exception e) 
 			{
@@ -437,7 +437,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.Clear();
 				this.Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
 				this.Command.Parameters.AddWithValue("@SlipID", this.SlipID);
-				int retUpd = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 
 				this.Command.CommandText = String.Format( 
@@ -445,7 +445,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.Clear();
 				this.Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
 				this.Command.Parameters.AddWithValue("@ExpenseID", this.ExpenseID);
-				int ret2 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 			}
 			catch(Exception e) 
 			{
@@ -573,7 +573,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@SlipTemplateID", slipTemplateID);
 				this.Command.Parameters.AddWithValue("@ChurchCode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
 				// The new slip identity is read here so the Expense insert below can point to it.
-				int retIns = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				this.Command.CommandText = "select @@IDENTITY"; 
 				int slipSubID = Convert.ToInt32(this.ExecuteScalar());
@@ -588,7 +588,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@UpUserID", zalvaNex.Common.Biz.ClientUserDoc.UserID);
 				this.Command.Parameters.AddWithValue("@ExpenseTempateID", expenseTempateID);
 				this.Command.Parameters.AddWithValue("@ChurchCode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
-				int retIns2 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 			}
 			catch(Exception e) 
 			{
@@ -630,7 +630,7 @@ namespace zalvaNex.Finance.Biz
 						@"Update Expense Set RowIndex = {0}  Where ExpenseID = {1}", i, sData[i]);
 					this.Command.Parameters.Clear();
 					this.Command.Parameters.AddWithValue("@ChurchCode", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
-					int ret = this.ExecuteNonQuery();
+					this.ExecuteNonQuery();
 				}
 
 			}
@@ -664,7 +664,7 @@ namespace zalvaNex.Finance.Biz
 				// gets the date at midnight.
 				this.Command.Parameters.AddWithValue("@SlipDate", System.Convert.ToDateTime(slipDate.ToShortDateString()));
 				this.Command.Parameters.AddWithValue("@UpUserID", zalvaNex.Common.Biz.ClientUserDoc.UserID);
-				int ret3 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 			}
 			catch(Exception e) 
 			{
@@ -710,7 +710,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@Hang", strHang);
 				this.Command.Parameters.AddWithValue("@Mok", strMok);
 				this.Command.Parameters.AddWithValue("@UpUserID", zalvaNex.Common.Biz.ClientUserDoc.UserID);
-				int ret3 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 			}
 			catch(Exception e) 
 			{
@@ -739,7 +739,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.Clear();
 				this.Command.Parameters.AddWithValue("@SlipMethod", slipmethod);
 				this.Command.Parameters.AddWithValue("@UpUserID", zalvaNex.Common.Biz.ClientUserDoc.UserID);
-				int ret3 = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 			}
 			catch(Exception e) 
 			{

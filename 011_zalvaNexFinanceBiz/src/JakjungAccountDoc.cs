@@ -79,7 +79,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@Comment", this.Comment);
 				this.Command.Parameters.AddWithValue("@The_ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
 				this.Command.Parameters.AddWithValue("@UpdateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
-				int ret = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 				
 				// @@IDENTITY is read on the same open connection right after the insert. CloseDB
 				// must therefore stay after this query, or the identity value of the insert is
@@ -126,7 +126,7 @@ namespace zalvaNex.Finance.Biz
 				this.Command.Parameters.AddWithValue("@The_ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
 				this.Command.Parameters.AddWithValue("@UpdateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
 				this.Command.Parameters.AddWithValue("@JakjungAccountId", this.JakjungAccountId);
-				int ret = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 				
 			} catch (Exception ex) {
 				throw ex;
@@ -170,7 +170,7 @@ namespace zalvaNex.Finance.Biz
 									 WHERE JakjungAccountId = @JakjungAccountId";
 				this.Command.Parameters.AddWithValue("@JakjungAccountId", this.JakjungAccountId);
 				this.Command.Parameters.AddWithValue("@UpdateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
-				int ret = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 				
 			} catch (Exception ex) {
 				throw ex;

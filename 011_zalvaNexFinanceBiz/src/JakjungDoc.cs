@@ -95,7 +95,7 @@ namespace zalvaNex.Finance.Biz
                 Command.Parameters.AddWithValue("@Comment", this.Comment);
                 Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
                 Command.Parameters.AddWithValue("@UpdateUser", Common.Biz.ClientUserDoc.UserID);
-                int i = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 // SELECT @@IDENTITY is sent on the same open connection right after the insert; it
                 // must run before CloseDB, because the identity value is kept per connection and a
@@ -182,7 +182,7 @@ namespace zalvaNex.Finance.Biz
                 Command.Parameters.AddWithValue("@UpdateUser", Common.Biz.ClientUserDoc.UserID);
                 Command.Parameters.AddWithValue("@JakjungId", this.JakjungId);
 
-                int n = ExecuteNonQuery();
+                ExecuteNonQuery();
                 // Like Update, this returns the id and not the number of rows changed, so an id
                 // with no match still comes back as if it succeeded.
                 i = JakjungId;

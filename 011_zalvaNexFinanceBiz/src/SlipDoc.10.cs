@@ -22,8 +22,8 @@ namespace zalvaNex.Finance.Biz
                 this.Command.CommandText = @"SELECT TransDocId AS Id, MIN(PayDt) AS StartDt, MAX(PayDt) AS EndDt FROM FAccountTransDoc 
 WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY TransDocId";
                 this.Command.Parameters.Clear();
-                OleDbParameter pClientIdSub = this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
-                OleDbParameter pBudgetYear = this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
+                this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
+                this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
 
                 int dataCount = 12;
 
@@ -68,8 +68,8 @@ WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY TransDocId";
                 this.Command.CommandText = @"SELECT TransDocId AS Id, MIN(PayDt) AS StartDt, MAX(PayDt) AS EndDt FROM FAccountTransDoc 
 WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY TransDocId";
                 this.Command.Parameters.Clear();
-                OleDbParameter pClientIdSub = this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
-                OleDbParameter pBudgetYear = this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
+                this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
+                this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
 
                 int dataCount = 12;
 
@@ -189,13 +189,13 @@ DROP TABLE #Root";
             DROP TABLE #AccSlip";
 
                 this.Command.Parameters.Clear();
-                OleDbParameter pStartDt = this.Command.Parameters.AddWithValue("@StartDt", Utils.ToSmallDateTime(startDt));
-                OleDbParameter pEndDt = this.Command.Parameters.AddWithValue("@EndDt", Utils.ToSmallDateTime(endDt));
-                OleDbParameter pPrevStartDt = this.Command.Parameters.AddWithValue("@PrevStartDt", Utils.ToSmallDateTime(prevStartdt));
-                OleDbParameter pPrevEndDt = this.Command.Parameters.AddWithValue("@PrevEndDt", Utils.ToSmallDateTime(prevEndDt));
-                OleDbParameter pClientIdTrans = this.Command.Parameters.AddWithValue("@ClientIdTrans", ClientDBDoc.ClientName);
-                OleDbParameter pClientIdSub = this.Command.Parameters.AddWithValue("@ClientIdSub", ClientDBDoc.ClientName);
-                OleDbParameter pClientId = this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
+                this.Command.Parameters.AddWithValue("@StartDt", Utils.ToSmallDateTime(startDt));
+                this.Command.Parameters.AddWithValue("@EndDt", Utils.ToSmallDateTime(endDt));
+                this.Command.Parameters.AddWithValue("@PrevStartDt", Utils.ToSmallDateTime(prevStartdt));
+                this.Command.Parameters.AddWithValue("@PrevEndDt", Utils.ToSmallDateTime(prevEndDt));
+                this.Command.Parameters.AddWithValue("@ClientIdTrans", ClientDBDoc.ClientName);
+                this.Command.Parameters.AddWithValue("@ClientIdSub", ClientDBDoc.ClientName);
+                this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
 
                 return this.ExecuteDataSet();
 
@@ -248,15 +248,15 @@ ORDER BY Title
 DROP TABLE #Root
 DROP TABLE #AccSlip";
 
-                OleDbParameter pClientIdSub = this.Command.Parameters.AddWithValue("@ClientIdSub", ClientDBDoc.ClientName);
-                OleDbParameter pStartDt = this.Command.Parameters.AddWithValue("@StartDt", Utils.ToSmallDateTime(startDt));
-                OleDbParameter pEndDt = this.Command.Parameters.AddWithValue("@EndDt", Utils.ToSmallDateTime(endDt));
-                OleDbParameter pBudgetYearSub = this.Command.Parameters.AddWithValue("@BudgetYearSub", budgetYear);
-                OleDbParameter pClientId = this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
-                OleDbParameter pPrevStartDt = this.Command.Parameters.AddWithValue("@PrevStartDt", Utils.ToSmallDateTime(prevStartdt));
-                OleDbParameter pPrevEndDt = this.Command.Parameters.AddWithValue("@PrevEndDt", Utils.ToSmallDateTime(prevEndDt));
-                OleDbParameter pBudgetYear = this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
-                OleDbParameter pClientIdMain = this.Command.Parameters.AddWithValue("@ClientIdMain", ClientDBDoc.ClientName);
+                this.Command.Parameters.AddWithValue("@ClientIdSub", ClientDBDoc.ClientName);
+                this.Command.Parameters.AddWithValue("@StartDt", Utils.ToSmallDateTime(startDt));
+                this.Command.Parameters.AddWithValue("@EndDt", Utils.ToSmallDateTime(endDt));
+                this.Command.Parameters.AddWithValue("@BudgetYearSub", budgetYear);
+                this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
+                this.Command.Parameters.AddWithValue("@PrevStartDt", Utils.ToSmallDateTime(prevStartdt));
+                this.Command.Parameters.AddWithValue("@PrevEndDt", Utils.ToSmallDateTime(prevEndDt));
+                this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
+                this.Command.Parameters.AddWithValue("@ClientIdMain", ClientDBDoc.ClientName);
 
                 return this.ExecuteDataSet();
             }

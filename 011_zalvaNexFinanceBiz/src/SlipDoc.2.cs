@@ -24,10 +24,10 @@ namespace zalvaNex.Finance.Biz
                                 + "WHERE REGIDATE>=@STARTDATE AND REGIDATE <= @ENDDATE AND ORG_CD=" + ClientDBDoc.ClientName+ " AND NOT EXISTS (SELECT * FROM VIEW_CONTRIBUTE_DATESNAMESUM_TOTAL t2 WHERE t2.REGIDATE>=@STARTDATE AND t2.REGIDATE <@ENDDATE AND t1.NAME=t2.NAME AND t2.ORG_CD=" + ClientDBDoc.ClientName+ ")"
                                 + ") as outBox ORDER BY REGIDATE";
                 Command.Parameters.Clear();
-                OleDbParameter param = Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
-                OleDbParameter param3 = Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -64,10 +64,10 @@ namespace zalvaNex.Finance.Biz
                                 + ") as outBox ORDER BY " + sort;
 
                 Command.Parameters.Clear();
-                OleDbParameter param = Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
-                OleDbParameter param3 = Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@STARTDATE", startdate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@ENDDATE", enddate.ToSmallDateTime());
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -109,10 +109,10 @@ namespace zalvaNex.Finance.Biz
                                 + ") as outBox ORDER BY " + sort; 
 
                 Command.Parameters.Clear();
-                OleDbParameter param = Command.Parameters.AddWithValue("@STARTDATE", startDate.ToShortDateString());
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@ENDDATE", endDate.ToShortDateString());
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@STARTDATE", startDate.ToShortDateString());
-                OleDbParameter param3 = Command.Parameters.AddWithValue("@ENDDATE", endDate.ToShortDateString());
+                Command.Parameters.AddWithValue("@STARTDATE", startDate.ToShortDateString());
+                Command.Parameters.AddWithValue("@ENDDATE", endDate.ToShortDateString());
+                Command.Parameters.AddWithValue("@STARTDATE", startDate.ToShortDateString());
+                Command.Parameters.AddWithValue("@ENDDATE", endDate.ToShortDateString());
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -150,7 +150,7 @@ namespace zalvaNex.Finance.Biz
                                 + ") as outBox ORDER BY " + sort;
 
                 Command.Parameters.Clear();
-                OleDbParameter param = Command.Parameters.AddWithValue("@REGIDATE", date);
+                Command.Parameters.AddWithValue("@REGIDATE", date);
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -174,7 +174,7 @@ namespace zalvaNex.Finance.Biz
                 InitSqlCommand();
                 Command.CommandText = "SELECT NAME, SUM(TOTALCASH) TOTALCASH, SUM(TOTALCHECK) TOTALCHECK, SUM(TOTAL) TOTAL FROM VIEW_REGIDATE_NAMESUM t1 WHERE REGIDATE=@REGIDATE AND ORG_CD=" + ClientDBDoc.ClientName + " AND NOT EXISTS (SELECT * FROM VIEW_CONTRIBUTE_DATESNAMESUM_TOTAL t2 WHERE t2.REGIDATE=t1.REGIDATE AND t1.NAME=t2.NAME AND t2.ORG_CD=" + ClientDBDoc.ClientName + ") GROUP BY NAME ORDER BY " + sort + "";
                 Command.Parameters.Clear();
-                OleDbParameter param = Command.Parameters.AddWithValue("@REGIDATE", Convert.ToDateTime(slipdate.ToShortDateString()));
+                Command.Parameters.AddWithValue("@REGIDATE", Convert.ToDateTime(slipdate.ToShortDateString()));
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -219,12 +219,12 @@ namespace zalvaNex.Finance.Biz
                                         + " WHERE t2.課目 >= @transType AND t2.課目 < @transType + 500"
                                         + " AND t3.內訳課目 = @ClientName + '-000'";
                     Command.Parameters.Clear();
-                    OleDbParameter param3 = Command.Parameters.AddWithValue("@budgetYear", budgetYear);
-                    OleDbParameter param = Command.Parameters.AddWithValue("@startDate", startDate.ToSmallDateTime());
-                    OleDbParameter param1 = Command.Parameters.AddWithValue("@endDate", endDate.ToSmallDateTime());
-                    OleDbParameter param4 = Command.Parameters.AddWithValue("@transType", transType);
-                    OleDbParameter param5 = Command.Parameters.AddWithValue("@transType", transType);
-                    OleDbParameter param2 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("@budgetYear", budgetYear);
+                    Command.Parameters.AddWithValue("@startDate", startDate.ToSmallDateTime());
+                    Command.Parameters.AddWithValue("@endDate", endDate.ToSmallDateTime());
+                    Command.Parameters.AddWithValue("@transType", transType);
+                    Command.Parameters.AddWithValue("@transType", transType);
+                    Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                 }
                 else
                 {
@@ -246,12 +246,12 @@ namespace zalvaNex.Finance.Biz
                                         + " WHERE t2.課目 >= @transType AND t2.課目 < @transType + 500"
                                         + " AND t2.內訳課目 = @gwan ";
                     Command.Parameters.Clear();
-                    OleDbParameter param3 = Command.Parameters.AddWithValue("@budgetYear", budgetYear);
-                    OleDbParameter param = Command.Parameters.AddWithValue("@startDate", startDate.ToSmallDateTime());
-                    OleDbParameter param1 = Command.Parameters.AddWithValue("@endDate", endDate.ToSmallDateTime());
-                    OleDbParameter param4 = Command.Parameters.AddWithValue("@transType", transType);
-                    OleDbParameter param2 = Command.Parameters.AddWithValue("@transType", transType);
-                    OleDbParameter param5 = Command.Parameters.AddWithValue("@gwan", gwan);
+                    Command.Parameters.AddWithValue("@budgetYear", budgetYear);
+                    Command.Parameters.AddWithValue("@startDate", startDate.ToSmallDateTime());
+                    Command.Parameters.AddWithValue("@endDate", endDate.ToSmallDateTime());
+                    Command.Parameters.AddWithValue("@transType", transType);
+                    Command.Parameters.AddWithValue("@transType", transType);
+                    Command.Parameters.AddWithValue("@gwan", gwan);
                 }
 
                 ds = ExecuteDataSet();
@@ -298,8 +298,8 @@ namespace zalvaNex.Finance.Biz
                                     + " AND t2.課目 - " + transType + " BETWEEN 0 AND 499"
                                     + " AND t2.內訳課目 = " + Utils.WrapQuot(gwan) + "";
                 Command.Parameters.Clear();
-                OleDbParameter param = Command.Parameters.AddWithValue("@startDate", startDate.ToSmallDateTime());
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@endDate", endDate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@startDate", startDate.ToSmallDateTime());
+                Command.Parameters.AddWithValue("@endDate", endDate.ToSmallDateTime());
 
                 ds = ExecuteDataSet();
             }

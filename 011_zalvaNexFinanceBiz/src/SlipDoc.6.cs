@@ -43,11 +43,11 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = "select sum(大貸額) As 入金学校見込み借方残高 from 起票入力 left join " + gwanInTableName + " on 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.関於 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
 
-                    OleDbParameter pm12_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter pm12_11 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
                     {
@@ -58,8 +58,8 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = @"Select sum( 大貸額 ) As 入金科目見込み借方残高 from   起票入力 left join " + gwanInTableName + @" on 起票入力.入金科目 = " + gwanInTableName + @".科目ID where (" + gwanInTableName + @".ClientName IS NULL  OR " + gwanInTableName + @".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName ) and 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
 
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
@@ -72,10 +72,10 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " on 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
-                    OleDbParameter pm12_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter pm12_11 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
                     {
@@ -86,8 +86,8 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = @"Select sum( 大借額 ) As 出金科目見込み借方残高 from   起票入力 left join " + gwanInTableName + @" on 起票入力.入金科目 = " + gwanInTableName + @".科目ID where (" + gwanInTableName + @".ClientName IS NULL  OR " + gwanInTableName + @".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName ) and 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate";
                     Command.Parameters.Clear();
-                    OleDbParameter pm12_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter pm12_11 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
 
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
@@ -103,10 +103,10 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = "select sum(大貸額) As 入金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " ON  起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
 
-                    OleDbParameter pm12_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
                     {
@@ -117,7 +117,7 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = @"Select sum( 大貸額 ) As 入金科目見込み借方残高 from   起票入力 left join " + gwanInTableName + @" ON  起票入力.入金科目 = " + gwanInTableName + @".科目ID where (" + gwanInTableName + @".ClientName IS NULL  OR " + gwanInTableName + @".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName ) and 立てる日Date >= '1900-01-01' and 立てる日Date < @PassDate";
                     Command.Parameters.Clear();
-                    OleDbParameter pm13_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
 
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
@@ -130,10 +130,10 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
 
-                    OleDbParameter pm12_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
                     {
@@ -144,7 +144,7 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = @"Select sum( 大借額 ) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + @" ON 起票入力.入金科目 = " + gwanInTableName + @".科目ID where (" + gwanInTableName + @".ClientName IS NULL  OR " + gwanInTableName + @".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName ) and 立てる日Date >= '1900-01-01' and 立てる日Date < @PassDate";
                     Command.Parameters.Clear();
-                    OleDbParameter pm13_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_PASSDATE"), Utils.ToSmallDateTime(endDate));
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
                     {
@@ -158,10 +158,10 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = "select sum(大貸額) As 入金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= @StartDate and 立てる日Date <= @EndDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
 
-                    OleDbParameter pm14_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
                     {
@@ -172,9 +172,9 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = @"Select sum( 大貸額 ) As 入金科目見込み借方残高 from   起票入力 left join " + gwanInTableName + @" ON 起票入力.入金科目 = " + gwanInTableName + @".科目ID where (" + gwanInTableName + @".ClientName IS NULL  OR " + gwanInTableName + @".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName ) and 立てる日Date >= @StartDate and 立てる日Date <= @EndDate";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
-                    OleDbParameter pm14_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
 
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
@@ -187,10 +187,10 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= @StartDate and 立てる日Date <= @EndDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
 
-                    OleDbParameter pm14_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
                     {
@@ -201,9 +201,9 @@ namespace zalvaNex.Finance.Biz
                 {
                     Command.CommandText = @"Select sum( 大借額 ) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + @" ON 起票入力.入金科目 = " + gwanInTableName + @".科目ID where (" + gwanInTableName + @".ClientName IS NULL  OR " + gwanInTableName + @".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName ) and 立てる日Date >= @StartDate and 立てる日Date <= @EndDate";
                     Command.Parameters.Clear();
-                    OleDbParameter para7_3 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
-                    OleDbParameter para7_4 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
-                    OleDbParameter pm14_10 = Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
+                    Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_RIRETEKIATUKAIKIJUN"), Utils.ToSmallDateTime(startDate));
                     object result1 = this.ExecuteScalar();
                     if (result1 != null && result1 != DBNull.Value)
                     {

@@ -97,7 +97,7 @@ namespace zalvaNex.Finance.Biz
                // Every update records the current user as Modifier, together with now() as
                // ModifyDate.
                Command.Parameters.AddWithValue("Modifier", ClientUserDoc.UserID);
-               int result = ExecuteNonQuery(); 
+               ExecuteNonQuery(); 
                
            }
            catch (Exception ex)
@@ -125,7 +125,7 @@ namespace zalvaNex.Finance.Biz
                Command.Parameters.Clear();
                Command.Parameters.AddWithValue("SlipDate", Convert.ToDateTime(slipDate.ToShortDateString()));
                Command.Parameters.AddWithValue("Modifier", ClientUserDoc.UserID);
-               int result = ExecuteNonQuery(); 
+               ExecuteNonQuery(); 
                
            }
            catch (Exception ex)
@@ -148,7 +148,7 @@ namespace zalvaNex.Finance.Biz
                Command.Parameters.Clear();
                Command.Parameters.AddWithValue("SlipMethod", slipmethod);
                Command.Parameters.AddWithValue("Modifier", ClientUserDoc.UserID);
-               int result = ExecuteNonQuery(); 
+               ExecuteNonQuery(); 
 
            }
            catch (Exception ex)

@@ -20,8 +20,8 @@ namespace zalvaNex.Finance.Biz {
 					FROM egov.dbo.ChFnBudget_yearly TB1
 					WHERE ChurchCode = @ChurchCode AND BudgetYear = @BudgetYear";
 				this.Command.Parameters.Clear();
-				OleDbParameter prm0 = this.Command.Parameters.AddWithValue("@ChurchCode", ClientDBDoc.ClientName);
-				OleDbParameter prm1 = this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
+				this.Command.Parameters.AddWithValue("@ChurchCode", ClientDBDoc.ClientName);
+				this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
 				DataSet datasetYear = ExecuteDataSet();
 				if (datasetYear.Tables.Count > 0 && datasetYear.Tables[0].Rows.Count > 0
 					&& datasetYear.Tables[0].Rows[0]["MinDate"] != DBNull.Value && datasetYear.Tables[0].Rows[0]["MaxDate"] != DBNull.Value) {
@@ -39,7 +39,7 @@ namespace zalvaNex.Finance.Biz {
 							ON TB1.DEBIT_ACCNT = TBA.KJG_CODE
 						WHERE TB1.SLIP_DATE < @startDate";
 					this.Command.Parameters.Clear();
-					OleDbParameter prm1_1 = this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
+					this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
 					object debitSum = ExecuteScalar();
 					if (debitSum != null && debitSum != DBNull.Value) {
 						debitPrev = Convert.ToDecimal(debitSum);
@@ -51,7 +51,7 @@ namespace zalvaNex.Finance.Biz {
 							ON TB1.CREDIT_ACCNT = TBA.KJG_CODE
 						WHERE TB1.SLIP_DATE < @startDate";
 					this.Command.Parameters.Clear();
-					OleDbParameter prm1_2 = this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
+					this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
 					object creditSum = ExecuteScalar();
 					if (creditSum != null && creditSum != DBNull.Value) {
 						creditPrev = Convert.ToDecimal(creditSum);
@@ -66,8 +66,8 @@ namespace zalvaNex.Finance.Biz {
 						INNER JOIN " + ClientDBDoc.ClientName + @".dbo.ChFnAccount TBA
 							ON TB1.DEBIT_ACCNT = TBA.KJG_CODE";
 					this.Command.Parameters.Clear();
-					OleDbParameter prm0_1 = this.Command.Parameters.AddWithValue("@baljaStartDate", Utils.ToSmallDateTime(ysd));
-					OleDbParameter prm1_1 = this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
+					this.Command.Parameters.AddWithValue("@baljaStartDate", Utils.ToSmallDateTime(ysd));
+					this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
 					object debitSum = ExecuteScalar();
 					if (debitSum != null && debitSum != DBNull.Value) {
 						debitPrev = Convert.ToDecimal(debitSum);
@@ -79,8 +79,8 @@ namespace zalvaNex.Finance.Biz {
 						INNER JOIN " + ClientDBDoc.ClientName + @".dbo.ChFnAccount TBA
 							ON TB1.CREDIT_ACCNT = TBA.KJG_CODE";
 					this.Command.Parameters.Clear();
-					OleDbParameter prm0_2 = this.Command.Parameters.AddWithValue("@baljaStartDate", Utils.ToSmallDateTime(ysd));
-					OleDbParameter prm1_2 = this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
+					this.Command.Parameters.AddWithValue("@baljaStartDate", Utils.ToSmallDateTime(ysd));
+					this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
 					object creditSum = ExecuteScalar();
 					if (creditSum != null && creditSum != DBNull.Value) {
 						creditPrev = Convert.ToDecimal(creditSum);
@@ -116,10 +116,10 @@ namespace zalvaNex.Finance.Biz {
 						GROUP BY TB1.SLIP_DATE
 						ORDER BY TB1.SLIP_DATE";
 					this.Command.Parameters.Clear();
-					OleDbParameter prm10 = this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
-					OleDbParameter prm11 = this.Command.Parameters.AddWithValue("@endDate", Utils.ToSmallDateTime(endDate));
+					this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
+					this.Command.Parameters.AddWithValue("@endDate", Utils.ToSmallDateTime(endDate));
 					if (prevIgnore == false) {
-						OleDbParameter prm12 = this.Command.Parameters.AddWithValue("@baljaStartDate", Utils.ToSmallDateTime(ysd));
+						this.Command.Parameters.AddWithValue("@baljaStartDate", Utils.ToSmallDateTime(ysd));
 					}
 				} else {
 					this.Command.CommandText = @"SELECT CONVERT(CHAR(10), TB1.SLIP_DATE, 121) AS SLIP_DATE
@@ -141,8 +141,8 @@ namespace zalvaNex.Finance.Biz {
 						,TB1.CREDIT_ACCNT, TB1.REMARK_JP, TB1.DEBIT_AMT, TB1.CASH_AMT
 						ORDER BY TB1.SLIP_DATE";
 					this.Command.Parameters.Clear();
-					OleDbParameter prm10 = this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
-					OleDbParameter prm11 = this.Command.Parameters.AddWithValue("@endDate", Utils.ToSmallDateTime(endDate));
+					this.Command.Parameters.AddWithValue("@startDate", Utils.ToSmallDateTime(startDate));
+					this.Command.Parameters.AddWithValue("@endDate", Utils.ToSmallDateTime(endDate));
 				}
 
 				DataSet dataset10 = ExecuteDataSet();

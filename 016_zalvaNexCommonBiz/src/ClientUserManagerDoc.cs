@@ -78,18 +78,18 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_Insert]");
 
-                SqlParameter p_ClientName = Command.Parameters.AddWithValue("@ClientName", clientName);
-                SqlParameter p_UserID = Command.Parameters.AddWithValue("@UserID", _UserID);
-                SqlParameter p_UserPassword = Command.Parameters.AddWithValue("@UserPassword", _UserPassword);
-                SqlParameter p_UserName = Command.Parameters.AddWithValue("@UserName", _UserName);
-                SqlParameter p_AddrZip = Command.Parameters.AddWithValue("@AddrZip", _AddrZip);
-                SqlParameter p_AddrDong = Command.Parameters.AddWithValue("@AddrDong", _AddrDong);
-                SqlParameter p_AddrBunji = Command.Parameters.AddWithValue("@AddrBunji", _AddrBunji);
-                SqlParameter p_MobilePhone = Command.Parameters.AddWithValue("@MobilePhone", _MobilePhone);
-                SqlParameter p_Resno = Command.Parameters.AddWithValue("@Resno", _Resno);
-                SqlParameter p_Email = Command.Parameters.AddWithValue("@Email", _Email);
-                SqlParameter p_IsManager = Command.Parameters.AddWithValue("@IsManager", _IsManager);
-                SqlParameter p_UseProgram = Command.Parameters.AddWithValue("@UseProgram", _UseProgram);
+                Command.Parameters.AddWithValue("@ClientName", clientName);
+                Command.Parameters.AddWithValue("@UserID", _UserID);
+                Command.Parameters.AddWithValue("@UserPassword", _UserPassword);
+                Command.Parameters.AddWithValue("@UserName", _UserName);
+                Command.Parameters.AddWithValue("@AddrZip", _AddrZip);
+                Command.Parameters.AddWithValue("@AddrDong", _AddrDong);
+                Command.Parameters.AddWithValue("@AddrBunji", _AddrBunji);
+                Command.Parameters.AddWithValue("@MobilePhone", _MobilePhone);
+                Command.Parameters.AddWithValue("@Resno", _Resno);
+                Command.Parameters.AddWithValue("@Email", _Email);
+                Command.Parameters.AddWithValue("@IsManager", _IsManager);
+                Command.Parameters.AddWithValue("@UseProgram", _UseProgram);
 
                 _ClientUserID = Convert.ToInt32(ExecuteScalar());
             }
@@ -109,17 +109,17 @@ namespace zalvaNex.Common.Biz
             {
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_Update]");
-                SqlParameter p_ClientName = Command.Parameters.AddWithValue("@ClientName", _ClientName);
-                SqlParameter p_UserID = Command.Parameters.AddWithValue("@UserID", _UserID);
-                SqlParameter p_UserPassword = Command.Parameters.AddWithValue("@UserPassword", _UserPassword);
-                SqlParameter p_UserName = Command.Parameters.AddWithValue("@UserName", _UserName);
-                SqlParameter p_AddrZip = Command.Parameters.AddWithValue("@AddrZip", _AddrZip);
-                SqlParameter p_AddrDong = Command.Parameters.AddWithValue("@AddrDong", _AddrDong);
-                SqlParameter p_AddrBunji = Command.Parameters.AddWithValue("@AddrBunji", _AddrBunji);
-                SqlParameter p_MobilePhone = Command.Parameters.AddWithValue("@MobilePhone", _MobilePhone);
-                SqlParameter p_Resno = Command.Parameters.AddWithValue("@Resno", _Resno);
-                SqlParameter p_Email = Command.Parameters.AddWithValue("@Email", _Email);
-                SqlParameter p_IsManager = Command.Parameters.AddWithValue("@IsManager", _IsManager);
+                Command.Parameters.AddWithValue("@ClientName", _ClientName);
+                Command.Parameters.AddWithValue("@UserID", _UserID);
+                Command.Parameters.AddWithValue("@UserPassword", _UserPassword);
+                Command.Parameters.AddWithValue("@UserName", _UserName);
+                Command.Parameters.AddWithValue("@AddrZip", _AddrZip);
+                Command.Parameters.AddWithValue("@AddrDong", _AddrDong);
+                Command.Parameters.AddWithValue("@AddrBunji", _AddrBunji);
+                Command.Parameters.AddWithValue("@MobilePhone", _MobilePhone);
+                Command.Parameters.AddWithValue("@Resno", _Resno);
+                Command.Parameters.AddWithValue("@Email", _Email);
+                Command.Parameters.AddWithValue("@IsManager", _IsManager);
                  
                int nReturn =  ExecuteNonQuery();
             }
@@ -139,7 +139,7 @@ namespace zalvaNex.Common.Biz
             {
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_SelectByID]");
-                SqlParameter p_UserID = Command.Parameters.AddWithValue("@UserID", userid);
+                Command.Parameters.AddWithValue("@UserID", userid);
 
                 DataSet ds = ExecuteDataSet();
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -174,11 +174,11 @@ namespace zalvaNex.Common.Biz
 
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_CheckLogin]");
-                SqlParameter p_UserID = Command.Parameters.AddWithValue("@UserID", userid);
-                SqlParameter p_UserPassword = Command.Parameters.AddWithValue("@UserPassword", userpassword);
+                Command.Parameters.AddWithValue("@UserID", userid);
+                Command.Parameters.AddWithValue("@UserPassword", userpassword);
 
-                SqlParameter p_OutExternalIp = Command.Parameters.AddWithValue("@OutExternalIp", externalIp);
-                SqlParameter p_OutLocalIp = Command.Parameters.AddWithValue("@OutLocalIp", internalIp);
+                Command.Parameters.AddWithValue("@OutExternalIp", externalIp);
+                Command.Parameters.AddWithValue("@OutLocalIp", internalIp);
 
                 bReturn = Convert.ToBoolean(ExecuteScalar());
             }
@@ -202,7 +202,7 @@ namespace zalvaNex.Common.Biz
             {
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_CheckID]");
-                SqlParameter p_UserID = Command.Parameters.AddWithValue("@UserID", userid);
+                Command.Parameters.AddWithValue("@UserID", userid);
                 bReturn = Convert.ToBoolean(ExecuteScalar());
             }
             catch (Exception ex)
@@ -226,7 +226,7 @@ namespace zalvaNex.Common.Biz
             {
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_SelectByClient]");
-                SqlParameter p_ClientName = Command.Parameters.AddWithValue("@ClientName", clientName);
+                Command.Parameters.AddWithValue("@ClientName", clientName);
 
                 ds = ExecuteDataSet();
 
@@ -260,8 +260,8 @@ namespace zalvaNex.Common.Biz
             {
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_SelectIsStopByClient]");
-                SqlParameter p_ClientName = Command.Parameters.AddWithValue("@ClientName", clientName);
-                SqlParameter p_IsStop = Command.Parameters.AddWithValue("@IsStop", isStop);
+                Command.Parameters.AddWithValue("@ClientName", clientName);
+                Command.Parameters.AddWithValue("@IsStop", isStop);
                 ds = ExecuteDataSet();
 
             }
@@ -287,7 +287,7 @@ namespace zalvaNex.Common.Biz
             {
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_SelectById]");
-                SqlParameter p_ClientUserId = Command.Parameters.AddWithValue("@ClientUserId", clientUserId);
+                Command.Parameters.AddWithValue("@ClientUserId", clientUserId);
                 ds = ExecuteDataSet();
 
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -315,9 +315,9 @@ namespace zalvaNex.Common.Biz
             {
                 OpenDB();
                 InitProcCommand("[Common].[prClientUser_UpdatePasswdDt]");
-                SqlParameter p_UserID = Command.Parameters.AddWithValue("@UserId", userId);
-                SqlParameter p_UserPassword = Command.Parameters.AddWithValue("@UserPassword", userPasword);
-                int nResult = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@UserId", userId);
+                Command.Parameters.AddWithValue("@UserPassword", userPasword);
+                ExecuteNonQuery();
 
             }
             catch (Exception ex)

@@ -73,7 +73,7 @@ namespace zalvaNex.Common.Biz
                 Command.Parameters.AddWithValue("@CONFIGVALUE", ConfigValue);
                 Command.Parameters.AddWithValue("@USERID", ClientUserDoc.UserID);
 
-                int res = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {

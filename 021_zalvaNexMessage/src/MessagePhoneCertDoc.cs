@@ -113,9 +113,9 @@ namespace zalvaNex.Message
 
                 // Only the client name, action and user are sent here. The provider's reply is
                 // stored later by UpdateByOrdrIdxx.
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter pAction = Command.Parameters.AddWithValue("@Action", "I");
-                SqlParameter pUpdateUser = Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@Action", "I");
+                Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
 
                 // The procedure's single result is the new order number. It is kept on this object
                 // so a later UpdateByOrdrIdxx writes to the same record. A null result makes
@@ -144,19 +144,19 @@ namespace zalvaNex.Message
 
                 InitProcCommand("ic_sp_messagePhoneCert_iud_by_OrdrIdxx");
 
-                SqlParameter pResCd = Command.Parameters.AddWithValue("@ResCd", ResCd);
-                SqlParameter pResMsg = Command.Parameters.AddWithValue("@ResMsg", ResMsg);
+                Command.Parameters.AddWithValue("@ResCd", ResCd);
+                Command.Parameters.AddWithValue("@ResMsg", ResMsg);
                 // The order number is the only key sent, so it must already hold the value from
                 // Create or FindByOrdrIdxx.
-                SqlParameter pOrdrIdxx = Command.Parameters.AddWithValue("@OrdrIdxx", OrdrIdxx);
-                SqlParameter pUserName = Command.Parameters.AddWithValue("@UserName", UserName);
-                SqlParameter pBirthDay = Command.Parameters.AddWithValue("@BirthDay", BirthDay);
-                SqlParameter pSexCode = Command.Parameters.AddWithValue("@SexCode", SexCode);
-                SqlParameter pLocalCode = Command.Parameters.AddWithValue("@LocalCode", LocalCode);
-                SqlParameter pPhoneNo = Command.Parameters.AddWithValue("@PhoneNo", PhoneNo);
-                SqlParameter pCommId = Command.Parameters.AddWithValue("@CommId", CommId);
+                Command.Parameters.AddWithValue("@OrdrIdxx", OrdrIdxx);
+                Command.Parameters.AddWithValue("@UserName", UserName);
+                Command.Parameters.AddWithValue("@BirthDay", BirthDay);
+                Command.Parameters.AddWithValue("@SexCode", SexCode);
+                Command.Parameters.AddWithValue("@LocalCode", LocalCode);
+                Command.Parameters.AddWithValue("@PhoneNo", PhoneNo);
+                Command.Parameters.AddWithValue("@CommId", CommId);
                 // The editor is taken from the signed-in user, not from the UpdateUser field.
-                SqlParameter pUpdateUser = Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
 
                 Object returnValue = ExecuteScalar();
             }
@@ -178,7 +178,7 @@ namespace zalvaNex.Message
                 OpenDB();
 
                 InitProcCommand("ic_sp_messagePhoneCert_s_by_OrdrIdxx");
-                SqlParameter pOrdrIdxx = Command.Parameters.AddWithValue("@OrdrIdxx", ordrIdxx);
+                Command.Parameters.AddWithValue("@OrdrIdxx", ordrIdxx);
                 ds = ExecuteDataSet();
 
                 // With no matching row, every field keeps its previous value, so a reused object

@@ -87,7 +87,7 @@ namespace zalvaNex.Common.Biz
                     Command.Parameters.AddWithValue("@UpdateOperatorID", ClientUserDoc.ClientUserID);
                 }
 
-                int rows = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {

@@ -54,17 +54,17 @@ namespace zalvaNex.Common.Biz
 
                 // Only these seven values go to the procedure; Buyer, Suite, Deleted, CertKeyId
                 // and the dates are not passed by this call.
-                SqlParameter paraCertCode = Command.Parameters.AddWithValue("@CertCode", CertCode);
-                SqlParameter paraIsSell = Command.Parameters.AddWithValue("@IsSell", IsSell);
-                SqlParameter paraSeller = Command.Parameters.AddWithValue("@Seller", Seller);
-                SqlParameter paraSellInfo = Command.Parameters.AddWithValue("@SellInfo", SellInfo);
+                Command.Parameters.AddWithValue("@CertCode", CertCode);
+                Command.Parameters.AddWithValue("@IsSell", IsSell);
+                Command.Parameters.AddWithValue("@Seller", Seller);
+                Command.Parameters.AddWithValue("@SellInfo", SellInfo);
                 // ClientName is sent and read with the other fields, though it is not declared
                 // among them here.
-                SqlParameter paraClientName = Command.Parameters.AddWithValue("@ClientName", ClientName);
-                SqlParameter paraPrice = Command.Parameters.AddWithValue("@Price", Price);
-                SqlParameter paraUpdateUser = Command.Parameters.AddWithValue("@UpdateUser", UpdateUser);
+                Command.Parameters.AddWithValue("@ClientName", ClientName);
+                Command.Parameters.AddWithValue("@Price", Price);
+                Command.Parameters.AddWithValue("@UpdateUser", UpdateUser);
 
-                int execCode = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -85,7 +85,7 @@ namespace zalvaNex.Common.Biz
 
                 InitProcCommand("ma_findCertKeyDocByCertCode");
 
-                SqlParameter paraCertCode = Command.Parameters.AddWithValue("@CertCode", certCode);
+                Command.Parameters.AddWithValue("@CertCode", certCode);
                 DataSet dataset = ExecuteDataSet();
 
                 // When no table or no row comes back, nothing is assigned, so every field keeps

@@ -250,7 +250,7 @@ namespace zalvaNex.Common.Biz
                 // With no WHERE clause every row is reset. The affected-row count is not checked.
                 Command.CommandText = "UPDATE ClientDB SET DenominationID=0";
 
-                int iRowNum = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (System.Exception e)
             {

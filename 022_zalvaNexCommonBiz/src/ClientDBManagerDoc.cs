@@ -227,7 +227,7 @@ namespace zalvaNex.Common.Biz
 
                 this.Command.CommandText = "SELECT * FROM CLIENTDBMANAGER WHERE UserID=@UserID";
 
-                OleDbParameter op = this.Command.Parameters.AddWithValue("@UserID", userid);
+                this.Command.Parameters.AddWithValue("@UserID", userid);
 
                 System.Data.DataSet ds = this.ExecuteDataSet();
                 if ((ds.Tables.Count > 0) && (ds.Tables[0].Rows.Count > 0))
@@ -264,7 +264,7 @@ namespace zalvaNex.Common.Biz
 
                 this.Command.CommandText = "SELECT COUNT(*) FROM CLIENTDBMANAGER WHERE CLIENTNAME=@ClientName";
 
-                OleDbParameter op = this.Command.Parameters.AddWithValue("@ClientName", clientName);
+                this.Command.Parameters.AddWithValue("@ClientName", clientName);
 
                 ret = (Convert.ToInt32(this.ExecuteScalar()) > 0);
 

@@ -113,7 +113,7 @@ namespace zalvaNex.Common.Biz
                 Command.Parameters.AddWithValue("@Notice", Notice);
                 Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
                 Command.Parameters.AddWithValue("@ClientNoticeId", ClientNoticeId);
-                int cnt = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -141,7 +141,7 @@ namespace zalvaNex.Common.Biz
                                     + "where ClientNoticeId = @ClientNoticeId";
                 Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
                 Command.Parameters.AddWithValue("@ClientNoticeId", ClientNoticeId);
-                int cnt = ExecuteNonQuery();
+                ExecuteNonQuery();
             }  // of try
             catch (Exception ex)
             {

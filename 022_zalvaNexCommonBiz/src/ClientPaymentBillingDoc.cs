@@ -77,13 +77,13 @@ namespace zalvaNex.Common.Biz
 
                 // Only these fields are sent. RequestDt, ConfirmDt, Status, BillingKey, Tid,
                 // MobilePhone and ClientFirmName are not part of the insert.
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", this.ClientName);
-                SqlParameter pAmount = Command.Parameters.AddWithValue("@Amount", this.Amount);
-                SqlParameter pCrUserID = Command.Parameters.AddWithValue("@CrUserID", this.CrUserID);
-                SqlParameter pUpUserID = Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
-                SqlParameter pDeleted = Command.Parameters.AddWithValue("@Deleted", Deleted);
-                SqlParameter pPaymentMethod = Command.Parameters.AddWithValue("@PaymentMethod", this.PaymentMethod);
-                SqlParameter pPaymentUserName = Command.Parameters.AddWithValue("@PaymentUserName", this.PaymentUserName);
+                Command.Parameters.AddWithValue("@ClientName", this.ClientName);
+                Command.Parameters.AddWithValue("@Amount", this.Amount);
+                Command.Parameters.AddWithValue("@CrUserID", this.CrUserID);
+                Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
+                Command.Parameters.AddWithValue("@Deleted", Deleted);
+                Command.Parameters.AddWithValue("@PaymentMethod", this.PaymentMethod);
+                Command.Parameters.AddWithValue("@PaymentUserName", this.PaymentUserName);
 
                 object o = ExecuteScalar();
 
@@ -115,15 +115,15 @@ namespace zalvaNex.Common.Biz
 
                 // ConfirmDt, Tid, BillingKey and CrUserID are not sent, so Update does not change
                 // the confirmation data passed by Confirm.
-                SqlParameter pClientPaymentBillingID = Command.Parameters.AddWithValue("@ClientPaymentBillingID", this.ClientPaymentBillingID);
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", this.ClientName);
-                SqlParameter pRequestDt = Command.Parameters.AddWithValue("@RequestDt", this.RequestDt);
-                SqlParameter pAmount = Command.Parameters.AddWithValue("@Amount", this.Amount);
-                SqlParameter pStatus = Command.Parameters.AddWithValue("@Status", this.Status);
-                SqlParameter pUpUserID = Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
-                SqlParameter pDeleted = Command.Parameters.AddWithValue("@Deleted", Deleted);
-                SqlParameter pPaymentMethod = Command.Parameters.AddWithValue("@PaymentMethod", this.PaymentMethod);
-                SqlParameter pPaymentUserName = Command.Parameters.AddWithValue("@PaymentUserName", this.PaymentUserName);
+                Command.Parameters.AddWithValue("@ClientPaymentBillingID", this.ClientPaymentBillingID);
+                Command.Parameters.AddWithValue("@ClientName", this.ClientName);
+                Command.Parameters.AddWithValue("@RequestDt", this.RequestDt);
+                Command.Parameters.AddWithValue("@Amount", this.Amount);
+                Command.Parameters.AddWithValue("@Status", this.Status);
+                Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
+                Command.Parameters.AddWithValue("@Deleted", Deleted);
+                Command.Parameters.AddWithValue("@PaymentMethod", this.PaymentMethod);
+                Command.Parameters.AddWithValue("@PaymentUserName", this.PaymentUserName);
 
                 object o = ExecuteScalar();
             }
@@ -146,14 +146,14 @@ namespace zalvaNex.Common.Biz
                 InitProcCommand("dbo.CONFIRM_ClientPaymentBilling");
 
                 // Sends the current Status and Tid, so set both before calling.
-                SqlParameter pClientPaymentBillingID = Command.Parameters.AddWithValue("@ClientPaymentBillingID", this.ClientPaymentBillingID);
-                SqlParameter pStatus = Command.Parameters.AddWithValue("@Status", this.Status);
-                SqlParameter pUpUserID = Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
-                SqlParameter pTid = Command.Parameters.AddWithValue("@Tid", this.Tid);
+                Command.Parameters.AddWithValue("@ClientPaymentBillingID", this.ClientPaymentBillingID);
+                Command.Parameters.AddWithValue("@Status", this.Status);
+                Command.Parameters.AddWithValue("@UpUserID", this.UpUserID);
+                Command.Parameters.AddWithValue("@Tid", this.Tid);
 
                 // The affected row count is not checked, so an ID that matches no row raises
                 // nothing here.
-                int n = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -174,7 +174,7 @@ namespace zalvaNex.Common.Biz
 
                 InitProcCommand("dbo.SELECT_ClientPaymentBillingByClientPaymentBillingID");
 
-                SqlParameter pClientPaymentBillingID = Command.Parameters.AddWithValue("@ClientPaymentBillingID", this.ClientPaymentBillingID);
+                Command.Parameters.AddWithValue("@ClientPaymentBillingID", this.ClientPaymentBillingID);
 
                 ds = ExecuteDataSet();
                 // With no matching row the fields stay unchanged, so ClientPaymentBillingID keeps
@@ -205,7 +205,7 @@ namespace zalvaNex.Common.Biz
 
                 InitProcCommand("dbo.SELECT_ClientPaymentBillingByClientName");
 
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", this.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", this.ClientName);
 
                 ds = ExecuteDataSet();
             }
@@ -233,9 +233,9 @@ namespace zalvaNex.Common.Biz
 
                 // Dates are passed as strings, so their format must be one the procedure's
                 // parameters accept.
-                SqlParameter pStartdt = Command.Parameters.AddWithValue("@StartDt", startdt);
-                SqlParameter pEnddt = Command.Parameters.AddWithValue("@EndDt", enddt);
-                SqlParameter pStatus = Command.Parameters.AddWithValue("@Status", status);
+                Command.Parameters.AddWithValue("@StartDt", startdt);
+                Command.Parameters.AddWithValue("@EndDt", enddt);
+                Command.Parameters.AddWithValue("@Status", status);
 
                 ds = ExecuteDataSet();
             }
@@ -261,8 +261,8 @@ namespace zalvaNex.Common.Biz
 
                 InitProcCommand("dbo.SELECT_ClientPaymentBillingByPaymentUserName");
 
-                SqlParameter pPaymentUserName = Command.Parameters.AddWithValue("@PaymentUserName", paymentUserName);
-                SqlParameter pStatus = Command.Parameters.AddWithValue("@Status", status);
+                Command.Parameters.AddWithValue("@PaymentUserName", paymentUserName);
+                Command.Parameters.AddWithValue("@Status", status);
 
                 ds = ExecuteDataSet();
             }

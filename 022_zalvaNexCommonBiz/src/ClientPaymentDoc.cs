@@ -122,7 +122,7 @@ namespace zalvaNex.Common.Biz
 				OpenDB();
 				this.InitProcCommand("[zalvaNex].[PAYMENT_ClientPayment_HistoryFindByUserID]");
 
-				SqlParameter par1 = Command.Parameters.AddWithValue("@UserID", userid);
+				Command.Parameters.AddWithValue("@UserID", userid);
 
 				ds = ExecuteDataSet();
 			}
@@ -147,7 +147,7 @@ namespace zalvaNex.Common.Biz
 				OpenDB();
 				this.InitProcCommand("[zalvaNex].[PAYMENT_ClientPayment_HistoryFindByClientName]");
 
-				SqlParameter par1 = Command.Parameters.AddWithValue("@ClientName", clientName);
+				Command.Parameters.AddWithValue("@ClientName", clientName);
 
 				ds = ExecuteDataSet();
 			}
@@ -172,7 +172,7 @@ namespace zalvaNex.Common.Biz
 				OpenDB();
 				this.InitProcCommand("[zalvaNex].[PAYMENT_ClientPayment_FindByClientName]");
 
-				SqlParameter par1 = Command.Parameters.AddWithValue("@ClientName", clientName);
+				Command.Parameters.AddWithValue("@ClientName", clientName);
 
 				ds = ExecuteDataSet();
 			}
@@ -196,8 +196,8 @@ namespace zalvaNex.Common.Biz
 				OpenDB();
 				this.InitProcCommand("[zalvaNex].[PAYMENT_ClientPayment_FindByStatus]");
 				
-				SqlParameter par1 = Command.Parameters.AddWithValue("@ClientName", clientName);
-				SqlParameter par2 = Command.Parameters.AddWithValue("@AppNames", appNames);
+				Command.Parameters.AddWithValue("@ClientName", clientName);
+				Command.Parameters.AddWithValue("@AppNames", appNames);
 				
 				DataSet ds = ExecuteDataSet();
 				
@@ -226,8 +226,8 @@ namespace zalvaNex.Common.Biz
 				OpenDB();
 				this.InitProcCommand("[zalvaNex].[PAYMENT_ClientPayment_FindByAppName]");
 				
-				SqlParameter par1 = Command.Parameters.AddWithValue("@UserID", userID);
-				SqlParameter par2 = Command.Parameters.AddWithValue("@AppName", appName);
+				Command.Parameters.AddWithValue("@UserID", userID);
+				Command.Parameters.AddWithValue("@AppName", appName);
 				
 				DataSet ds = ExecuteDataSet();
 				
@@ -255,7 +255,7 @@ namespace zalvaNex.Common.Biz
 
 				// The id is taken from the ClientPaymentID field, not a parameter, so it must be
 				// set before this call. The matching row then overwrites it.
-				SqlParameter par1 = Command.Parameters.AddWithValue("@ClientPaymentID", ClientPaymentID);				
+				Command.Parameters.AddWithValue("@ClientPaymentID", ClientPaymentID);				
 
 				DataSet ds = ExecuteDataSet();
 
@@ -285,10 +285,10 @@ namespace zalvaNex.Common.Biz
 
 				// The client name and acting login user come from ClientDBDoc and ClientUserDoc,
 				// not from the arguments.
-				SqlParameter par1 = Command.Parameters.AddWithValue("@ClientName"		, ClientDBDoc.ClientName);
-				SqlParameter par2 = Command.Parameters.AddWithValue("@UserID"			, userid);
-				SqlParameter par3 = Command.Parameters.AddWithValue("@AppName"			, appname);
-				SqlParameter par4 = Command.Parameters.AddWithValue("@LoginUserID"		, ClientUserDoc.UserID);
+				Command.Parameters.AddWithValue("@ClientName"		, ClientDBDoc.ClientName);
+				Command.Parameters.AddWithValue("@UserID"			, userid);
+				Command.Parameters.AddWithValue("@AppName"			, appname);
+				Command.Parameters.AddWithValue("@LoginUserID"		, ClientUserDoc.UserID);
 				
 				// The scalar becomes the return value; a null scalar converts to false.
 				result = Convert.ToBoolean(ExecuteScalar());
@@ -313,11 +313,11 @@ namespace zalvaNex.Common.Biz
 
 				// Unlike stopping, no client name is sent here. The affected row count is not
 				// passed back to the caller.
-				SqlParameter par1 = Command.Parameters.AddWithValue("@UserID"			, userid);
-				SqlParameter par2 = Command.Parameters.AddWithValue("@AppName"			, appname);
-				SqlParameter par3 = Command.Parameters.AddWithValue("@LoginUserID"		, ClientUserDoc.UserID);
+				Command.Parameters.AddWithValue("@UserID"			, userid);
+				Command.Parameters.AddWithValue("@AppName"			, appname);
+				Command.Parameters.AddWithValue("@LoginUserID"		, ClientUserDoc.UserID);
 				
-				int cnt = ExecuteNonQuery();
+				ExecuteNonQuery();
 			}
 			catch (Exception e)
 			{

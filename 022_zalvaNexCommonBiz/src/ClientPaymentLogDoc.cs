@@ -47,13 +47,13 @@ namespace zalvaNex.Common.Biz
                 InitProcCommand("up_ClientPaymentLog_Create");
              
 
-                SqlParameter pClientPaymentBillingID = Command.Parameters.AddWithValue("@ClientPaymentBillingID", ClientPaymentBillingID);
-                SqlParameter pUserID = Command.Parameters.AddWithValue("@UserID", UserID);
-                SqlParameter pPaymentAmount = Command.Parameters.AddWithValue("@PaymentAmount", PaymentAmount);
-                SqlParameter pPaymentMonth = Command.Parameters.AddWithValue("@PaymentMonth", PaymentMonth);
-                SqlParameter pAppName = Command.Parameters.AddWithValue("@AppName", AppName);
-                SqlParameter pCreateDT = Command.Parameters.AddWithValue("@CreateDT", ClientUserDoc.UserID);
-                SqlParameter pUpUserID = Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@ClientPaymentBillingID", ClientPaymentBillingID);
+                Command.Parameters.AddWithValue("@UserID", UserID);
+                Command.Parameters.AddWithValue("@PaymentAmount", PaymentAmount);
+                Command.Parameters.AddWithValue("@PaymentMonth", PaymentMonth);
+                Command.Parameters.AddWithValue("@AppName", AppName);
+                Command.Parameters.AddWithValue("@CreateDT", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
                
                 // The procedure's scalar result becomes the new billing id. A null result gives 0,
                 // while a DBNull result makes Convert throw.

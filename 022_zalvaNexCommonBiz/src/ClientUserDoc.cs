@@ -66,7 +66,7 @@ namespace zalvaNex.Common.Biz
                 InitSqlCommand();
 
                 Command.CommandText = "SELECT TOP 1 * FROM SY_ClientUser WHERE UserID=@userId";
-                OleDbParameter paramUserId = Command.Parameters.AddWithValue("@userId", userid);
+                Command.Parameters.AddWithValue("@userId", userid);
 
 
                 DataSet ds = ExecuteDataSet();
@@ -108,12 +108,12 @@ namespace zalvaNex.Common.Biz
                 // The row is chosen by the static UserID, so a user must be loaded first or the
                 // default UserID is used.
                 Command.CommandText = "update SY_ClientUser set UUID=@uid , UserIP=@userIp , Localhost=@local , DeviceID=@deviceid where UserID=@userId";
-                OleDbParameter paramUserId = Command.Parameters.AddWithValue("@userId", UserID);
-                OleDbParameter paramUserUip = Command.Parameters.AddWithValue("@uid", uip);
-                OleDbParameter paramUserIp = Command.Parameters.AddWithValue("@userIp", ip);
-                OleDbParameter paramUserDevice = Command.Parameters.AddWithValue("@deviceid", deviceid);
-                OleDbParameter paramLocal = Command.Parameters.AddWithValue("@local", Environment.MachineName);
-                int result = this.ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@userId", UserID);
+                Command.Parameters.AddWithValue("@uid", uip);
+                Command.Parameters.AddWithValue("@userIp", ip);
+                Command.Parameters.AddWithValue("@deviceid", deviceid);
+                Command.Parameters.AddWithValue("@local", Environment.MachineName);
+                this.ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -138,12 +138,12 @@ namespace zalvaNex.Common.Biz
                 // Unlike LogIn, this does not change DeviceID. It writes the current addresses
                 // again rather than clearing them.
                 Command.CommandText = "update SY_ClientUser set UUID=@uid,UserIP=@userIp,Localhost=@local where UserID=@userId";
-                OleDbParameter paramUserId = Command.Parameters.AddWithValue("@userId", UserID);
-                OleDbParameter paramUserUip = Command.Parameters.AddWithValue("@uid", uip);
-                OleDbParameter paramUserIp = Command.Parameters.AddWithValue("@userIp", ip);
-                OleDbParameter paramLocal = Command.Parameters.AddWithValue("@local", Environment.MachineName);
+                Command.Parameters.AddWithValue("@userId", UserID);
+                Command.Parameters.AddWithValue("@uid", uip);
+                Command.Parameters.AddWithValue("@userIp", ip);
+                Command.Parameters.AddWithValue("@local", Environment.MachineName);
 
-                int result = this.ExecuteNonQuery();
+                this.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -168,7 +168,7 @@ namespace zalvaNex.Common.Biz
                 // The command object is reused, so earlier parameters are cleared before each new
                 // statement.
                 Command.Parameters.Clear();
-                OleDbParameter paramServerName01 = Command.Parameters.AddWithValue("@servername", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@servername", ClientDBDoc.ClientName);
                 // Convert.ToInt32 turns a null scalar into 0, so a missing option row also returns
                 // false with no user changed.
                 if (Convert.ToInt32(this.ExecuteScalar()) == 0)
@@ -180,10 +180,10 @@ namespace zalvaNex.Common.Biz
                 // the one who made the change.
                 Command.CommandText = "update SY_ClientUser set Deleted=1,UpdateUser=@updateUser,Updatedt=getdate() from SY_ClientUser where UserId!=@userId";
                 Command.Parameters.Clear();
-                OleDbParameter paramOptionValue02 = Command.Parameters.AddWithValue("@updateUser", UserID);
-                OleDbParameter paramUserId = Command.Parameters.AddWithValue("@userId", userid);
+                Command.Parameters.AddWithValue("@updateUser", UserID);
+                Command.Parameters.AddWithValue("@userId", userid);
                
-                int returnResult = this.ExecuteNonQuery();
+                this.ExecuteNonQuery();
                 #endregion
 
             }
@@ -209,10 +209,10 @@ namespace zalvaNex.Common.Biz
                 // Only rows that pass the currentDay bound are restored. The loaded user is
                 // recorded as UpdateUser.
                 Command.CommandText = "update SY_ClientUser set Deleted=0,UpdateUser=@updateUser,Updatedt=getdate() from SY_ClientUser where currentDay<='2099-12-31' AND UserId=@userId";
-                OleDbParameter paramOptionValue02 = Command.Parameters.AddWithValue("@updateUser", UserID);
-                OleDbParameter paramUserId = Command.Parameters.AddWithValue("@userId", userid);
+                Command.Parameters.AddWithValue("@updateUser", UserID);
+                Command.Parameters.AddWithValue("@userId", userid);
 
-                int result = this.ExecuteNonQuery();
+                this.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -251,7 +251,7 @@ namespace zalvaNex.Common.Biz
                      + " IsNull(PowerClientUserID,0)<>0 and Compcd=@pserverName and Deleted=0 and HSwitch=0 and UserID<>''"
                     ;
 
-                OleDbParameter paramserverName = Command.Parameters.AddWithValue("@pserverName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@pserverName", ClientDBDoc.ClientName);
 
                 // Exceptions propagate, so ds is always assigned when the method returns. An empty
                 // table means no blocked or restricted user was found.

@@ -107,15 +107,15 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_Insert");
 
-                SqlParameter pLocale = Command.Parameters.AddWithValue("@Locale", Locale);
-                SqlParameter pLabel = Command.Parameters.AddWithValue("@DefLabel", DefLabel);
-                SqlParameter pLabelUser = Command.Parameters.AddWithValue("@UserLabel", UserLabel);
-                SqlParameter pProgram = Command.Parameters.AddWithValue("@Program", Program);
-                SqlParameter pKind = Command.Parameters.AddWithValue("@Kind", Kind);
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter pCreateUser = Command.Parameters.AddWithValue("@CreateUser", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@Locale", Locale);
+                Command.Parameters.AddWithValue("@DefLabel", DefLabel);
+                Command.Parameters.AddWithValue("@UserLabel", UserLabel);
+                Command.Parameters.AddWithValue("@Program", Program);
+                Command.Parameters.AddWithValue("@Kind", Kind);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@CreateUser", ClientUserDoc.UserID);
 
-                int iReturn = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -138,10 +138,10 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_AllClear");
 
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter pCreateUser = Command.Parameters.AddWithValue("@CreateUser", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@CreateUser", ClientUserDoc.UserID);
 
-                int iReturn = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -160,11 +160,11 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_CreateByLocale");
 
-                SqlParameter pLocale = Command.Parameters.AddWithValue("@Locale", locale);
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter pCreateUser = Command.Parameters.AddWithValue("@CreateUser", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@Locale", locale);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@CreateUser", ClientUserDoc.UserID);
 
-                int iReturn = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -187,16 +187,16 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_Update");
 
-                SqlParameter pLangId = Command.Parameters.AddWithValue("@LangId", LangId);
-                SqlParameter pLocale = Command.Parameters.AddWithValue("@Locale", Locale);
-                SqlParameter pLabel = Command.Parameters.AddWithValue("@DefLabel", DefLabel);
-                SqlParameter pLabelUser = Command.Parameters.AddWithValue("@UserLabel", UserLabel);
-                SqlParameter pProgram = Command.Parameters.AddWithValue("@Program", Program);
-                SqlParameter pKind = Command.Parameters.AddWithValue("@Kind", Kind);
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter pUpdateUser = Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@LangId", LangId);
+                Command.Parameters.AddWithValue("@Locale", Locale);
+                Command.Parameters.AddWithValue("@DefLabel", DefLabel);
+                Command.Parameters.AddWithValue("@UserLabel", UserLabel);
+                Command.Parameters.AddWithValue("@Program", Program);
+                Command.Parameters.AddWithValue("@Kind", Kind);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
 
-                int iReturn = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -218,10 +218,10 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_Delete");
 
-                SqlParameter pLangId = Command.Parameters.AddWithValue("@LangId", LangId);
-                SqlParameter pUpdateUser = Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@LangId", LangId);
+                Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
 
-                int iReturn = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -245,8 +245,8 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_FindByProgramDefine");
 
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter pProgram = Command.Parameters.AddWithValue("@Program", program);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@Program", program);
 
                 dsReturn = ExecuteDataSet();
             }
@@ -289,8 +289,8 @@ namespace zalvaNex.Common.Biz
                     OpenDB();
                     InitProcCommand("LangText_FindByProgram");
 
-                    SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                    SqlParameter pProgram = Command.Parameters.AddWithValue("@Program", program);
+                    Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("@Program", program);
 
                     DataSet ds = ExecuteDataSet();
 
@@ -359,7 +359,7 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_FindByID");
 
-                SqlParameter pLangId = Command.Parameters.AddWithValue("@LangId", langId);
+                Command.Parameters.AddWithValue("@LangId", langId);
 
                 DataSet ds = ExecuteDataSet();
 
@@ -387,8 +387,8 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_FindByDefLabel");
 
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter pDefLabel = Command.Parameters.AddWithValue("@DefLabel", defLabel);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@DefLabel", defLabel);
 
                 DataSet ds = ExecuteDataSet();
 
@@ -422,8 +422,8 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangText_FindByLocale");
 
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", clientName);
-                SqlParameter pLocale = Command.Parameters.AddWithValue("@Locale", locale);
+                Command.Parameters.AddWithValue("@ClientName", clientName);
+                Command.Parameters.AddWithValue("@Locale", locale);
 
                 ds = ExecuteDataSet();
 
@@ -495,12 +495,12 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LangNo_Save");
 
-                SqlParameter pLabel = Command.Parameters.AddWithValue("@Label", label);
-                SqlParameter pProgram = Command.Parameters.AddWithValue("@Program", program);
-                SqlParameter pForm = Command.Parameters.AddWithValue("@Form", form);
-                SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@Label", label);
+                Command.Parameters.AddWithValue("@Program", program);
+                Command.Parameters.AddWithValue("@Form", form);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 
-                int iReturn = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {

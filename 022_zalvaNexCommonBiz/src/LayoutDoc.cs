@@ -95,7 +95,7 @@ namespace zalvaNex.Common.Biz
                     Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                     Command.Parameters.AddWithValue("@UpdateUser", ClientUserDoc.UserID);
                 }
-                int cnt = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -119,7 +119,7 @@ namespace zalvaNex.Common.Biz
                 Command.CommandText = "delete from Layout "
                                     + "where LayoutID = @LayoutID";
                 Command.Parameters.AddWithValue("@LayoutID", LayoutID);
-                int cnt = ExecuteNonQuery();
+                ExecuteNonQuery();
             }   
             catch (Exception ex)
             {

@@ -32,15 +32,15 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LoginLog_LogIn");
 
-                SqlParameter PClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter PUserID = Command.Parameters.AddWithValue("@UserID", ClientUserDoc.UserID);
-                SqlParameter PExternalIp = Command.Parameters.AddWithValue("@ExternalIp", externalIp);
-                SqlParameter PInternalIp = Command.Parameters.AddWithValue("@InternalIp", internalIp);
-                SqlParameter PSuite = Command.Parameters.AddWithValue("@Suite", suite);
-                SqlParameter PMemberCnt = Command.Parameters.AddWithValue("@MemberCnt", memberCnt);
-                SqlParameter PIpMode = Command.Parameters.AddWithValue("@IpMode", "S");
-                SqlParameter PCertCode = Command.Parameters.AddWithValue("@CertCode", certCode);
-                SqlParameter PClientExpire = Command.Parameters.AddWithValue("@ClientExpire", clientExpire);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@UserID", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@ExternalIp", externalIp);
+                Command.Parameters.AddWithValue("@InternalIp", internalIp);
+                Command.Parameters.AddWithValue("@Suite", suite);
+                Command.Parameters.AddWithValue("@MemberCnt", memberCnt);
+                Command.Parameters.AddWithValue("@IpMode", "S");
+                Command.Parameters.AddWithValue("@CertCode", certCode);
+                Command.Parameters.AddWithValue("@ClientExpire", clientExpire);
 
                 object oLogindt = ExecuteScalar();
                 // ExecuteScalar gives null when the procedure returns no row and DBNull when the
@@ -83,12 +83,12 @@ namespace zalvaNex.Common.Biz
                 OpenDB();
                 InitProcCommand("LoginLog_LogOff");
 
-                SqlParameter PClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter PUserID = Command.Parameters.AddWithValue("@UserID", ClientUserDoc.UserID);
-                SqlParameter PExternalIp = Command.Parameters.AddWithValue("@ExternalIp", externalIp);
-                SqlParameter PInternalIp = Command.Parameters.AddWithValue("@InternalIp", internalIp);
-                SqlParameter PSuite = Command.Parameters.AddWithValue("@Suite", suite);
-                SqlParameter PIpMode = Command.Parameters.AddWithValue("@IpMode", "S");
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@UserID", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@ExternalIp", externalIp);
+                Command.Parameters.AddWithValue("@InternalIp", internalIp);
+                Command.Parameters.AddWithValue("@Suite", suite);
+                Command.Parameters.AddWithValue("@IpMode", "S");
 
                 object oLoginOffdt = ExecuteScalar();
                 if (oLoginOffdt != null && oLoginOffdt != DBNull.Value)

@@ -62,7 +62,7 @@ namespace zalvaNex.Common.Biz
 					this.Command.Parameters.AddWithValue("ClientStamp", ClientStamp);
 				}
 
-				int rowAffected = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 			}
 			catch (Exception ex)
 			{
@@ -84,7 +84,7 @@ namespace zalvaNex.Common.Biz
 				this.Command.CommandText = "delete from mstClientStamp where (ClientName=?)";
 				this.Command.Parameters.AddWithValue("ClientName", ClientName);
 
-				int rowAffected = ExecuteNonQuery();
+				ExecuteNonQuery();
 			}
 			catch (Exception ex)
 			{

@@ -60,7 +60,7 @@ namespace zalvaNex.Common.Biz
 					this.Command.Parameters.AddWithValue("MasterStamp", MasterStamp);
 				}
 
-				int rowAffected = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 			}
 			catch (Exception ex)
 			{
@@ -82,7 +82,7 @@ namespace zalvaNex.Common.Biz
 				this.Command.CommandText = "delete from mstMasterStamp where (ClientName=?)";
 				this.Command.Parameters.AddWithValue("ClientName", ClientName);
 
-				int rowAffected = ExecuteNonQuery();
+				ExecuteNonQuery();
 			}
 			catch (Exception ex)
 			{

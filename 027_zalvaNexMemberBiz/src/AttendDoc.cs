@@ -185,7 +185,7 @@ namespace zalvaNex.Member.Biz
 					this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 					this.Command.Parameters.AddWithValue("@AttendGroupID", groupID);
 					this.Command.Parameters.AddWithValue("@Chk", Chk);
-					int result = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 
 				// For every member of the group named by Category, this returns the group ID, the
@@ -215,7 +215,7 @@ namespace zalvaNex.Member.Biz
 						+ ", [ChkRate] = " + chkRate
 						+ " WHERE [AttendCategory] = '" + SqlQuote(Category)
 						+ "' AND [MemberID] = " + memberID;
-					int result1 = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 
 				// The second pass recomputes age only for rows on this check date. It is joined
@@ -239,7 +239,7 @@ namespace zalvaNex.Member.Biz
 						+ " WHERE [AttendCategory] = '" + SqlQuote(Category)
 						+ "' AND [ChkDate] = '" + yymmdd
 						+ "' AND [MemberID] = " + memberID;
-					int result1 = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 			}
 			catch (Exception err)
@@ -288,7 +288,7 @@ namespace zalvaNex.Member.Biz
 				// Exactly one row is addressed by AttendChkID. If the ID is 0 or unknown, nothing
 				// changes and no error is raised.
 				this.Command.Parameters.AddWithValue("@AttendChkID", this.AttendChkID);
-				int result = ExecuteNonQuery();
+				ExecuteNonQuery();
 			}
 			catch (Exception err)
 			{
@@ -819,7 +819,7 @@ namespace zalvaNex.Member.Biz
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = false WHERE [MemberID] = " + memberId
 						+ " AND [ChkDate] <> #" + cmprDate
 						+ "# AND [AttendCategory] = '" + SqlQuote(category) + "'";
-					int result = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 
 				// Same positional binding rule as in Creates: the Add order must follow the VALUES
@@ -842,7 +842,7 @@ namespace zalvaNex.Member.Biz
 				this.Command.Parameters.AddWithValue("@UpUserID", UpUserID);
 				this.Command.Parameters.AddWithValue("@CreateDate", cmprDate);
 				this.Command.Parameters.AddWithValue("@UpdateDate", yymmdd);
-				int result1 = ExecuteNonQuery();
+				ExecuteNonQuery();
 
 				this.Command.CommandText = "SELECT COUNT(*) FROM [MemberAttendChk] WHERE [MemberID] = " + memberId
 					+ " AND [AttendCategory] = '" + SqlQuote(category) + "'";
@@ -850,7 +850,7 @@ namespace zalvaNex.Member.Biz
 				{
 					this.Command.CommandText = "INSERT INTO [MemberAttendChk] ([MemberID], [AttendCategory], [Chk], [UserChecked]) VALUES (" + memberId
 							  + ", '" + SqlQuote(category) + "', false, false)";
-					int result2 = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 
 				this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk, [UserChecked] = @UserChecked WHERE [AttendGroupID] = @AttendGroupID AND [ChkDate] = @ChkDate AND [AttendCategory] = @AttendCategory AND [MemberID] = 0";
@@ -870,7 +870,7 @@ namespace zalvaNex.Member.Biz
 					this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 					this.Command.Parameters.AddWithValue("@Chk", Chk);
 					this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
-					int result3 = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 
 				this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk WHERE [ChkDate] = @ChkDate AND [AttendGroupID] = @AttendGroupID AND [AttendCategory] = @AttendCategory AND [MemberID] = 0 AND [UserChecked] = 0";
@@ -889,7 +889,7 @@ namespace zalvaNex.Member.Biz
 					this.Command.Parameters.AddWithValue("@AttendCategory", category);
 					this.Command.Parameters.AddWithValue("@AttendGroupID", groupId);
 					this.Command.Parameters.AddWithValue("@Chk", Chk);
-					int result4 = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 
 				// The single-member variant of the stamping query. The status filters here use
@@ -914,7 +914,7 @@ namespace zalvaNex.Member.Biz
 						+ ", [ChkRate] = " + chkRate
 						+ " WHERE [AttendCategory] = '" + SqlQuote(category)
 						+ "' AND [MemberID] = " + memberId;
-					int result5 = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 
 				// The age is refreshed only on this member's row for the dashed ChkDate field
@@ -937,7 +937,7 @@ namespace zalvaNex.Member.Biz
 						+ " WHERE [AttendCategory] = '" + SqlQuote(category)
 						+ "' AND [ChkDate] = '" + yymmdd
 						+ "' AND [MemberID] = " + memberId;
-					int result6 = ExecuteNonQuery();
+					ExecuteNonQuery();
 				}
 			}
 			catch (Exception err)

@@ -95,33 +95,33 @@ namespace zalvaNex.Member.Biz
                 InitProcCommand(Consts.csp_ClientQnaCreate);
                 // Parameter names come from Consts and must match the stored procedure's parameter
                 // names exactly. Adding or renaming a field means changing both places.
-                SqlParameter pParentID = Command.Parameters.AddWithValue(Consts.FLD_ParentID, this.ParentID);
+                Command.Parameters.AddWithValue(Consts.FLD_ParentID, this.ParentID);
                 // The congregation comes from ClientDBDoc, not from this object, so a post is
                 // always filed under the current congregation's name.
-                SqlParameter pClientName = Command.Parameters.AddWithValue(Consts.FLD_ClientName, ClientDBDoc.ClientName);
-                SqlParameter pUserId = Command.Parameters.AddWithValue(Consts.FLD_UserId, this.UserId);
-                SqlParameter pUserName = Command.Parameters.AddWithValue(Consts.FLD_UserName, this.UserName);
-                SqlParameter pPhone = Command.Parameters.AddWithValue(Consts.FLD_Phone, this.Phone);
-                SqlParameter pEmail = Command.Parameters.AddWithValue(Consts.FLD_Email, this.Email);
-                SqlParameter pReplyClientName = Command.Parameters.AddWithValue(Consts.FLD_ReplyClientName, this.ReplyClientName);
-                SqlParameter pIsCheck = Command.Parameters.AddWithValue(Consts.FLD_IsCheck, this.IsCheck);
-                SqlParameter pSubject = Command.Parameters.AddWithValue(Consts.FLD_Subject, this.Subject);
-                SqlParameter pComment = Command.Parameters.AddWithValue(Consts.FLD_Comment, this.Comment);
-                SqlParameter pImage1Path = Command.Parameters.AddWithValue(Consts.FLD_Image1Path, this.Image1Path);
-                SqlParameter pImage2Path = Command.Parameters.AddWithValue(Consts.FLD_Image2Path, this.Image2Path);
-                SqlParameter pAttach1Path = Command.Parameters.AddWithValue(Consts.FLD_Attach1Path, this.Attach1Path);
-                SqlParameter pAttach2Path = Command.Parameters.AddWithValue(Consts.FLD_Attach2Path, this.Attach2Path);
-                SqlParameter pImage1Url = Command.Parameters.AddWithValue(Consts.FLD_Image1Url, this.Image1Url);
-                SqlParameter pImage2Url = Command.Parameters.AddWithValue(Consts.FLD_Image2Url, this.Image2Url);
-                SqlParameter pAttach1Url = Command.Parameters.AddWithValue(Consts.FLD_Attach1Url, this.Attach1Url);
-                SqlParameter pAttach2Url = Command.Parameters.AddWithValue(Consts.FLD_Attach2Url, this.Attach2Url);
-                SqlParameter pImage1Name = Command.Parameters.AddWithValue(Consts.FLD_Image1Name, this.Image1Name);
-                SqlParameter pImage2Name = Command.Parameters.AddWithValue(Consts.FLD_Image2Name, this.Image2Name);
-                SqlParameter pAttach1Name = Command.Parameters.AddWithValue(Consts.FLD_Attach1Name, this.Attach1Name);
-                SqlParameter pAttach2Name = Command.Parameters.AddWithValue(Consts.FLD_Attach2Name, this.Attach2Name);
+                Command.Parameters.AddWithValue(Consts.FLD_ClientName, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(Consts.FLD_UserId, this.UserId);
+                Command.Parameters.AddWithValue(Consts.FLD_UserName, this.UserName);
+                Command.Parameters.AddWithValue(Consts.FLD_Phone, this.Phone);
+                Command.Parameters.AddWithValue(Consts.FLD_Email, this.Email);
+                Command.Parameters.AddWithValue(Consts.FLD_ReplyClientName, this.ReplyClientName);
+                Command.Parameters.AddWithValue(Consts.FLD_IsCheck, this.IsCheck);
+                Command.Parameters.AddWithValue(Consts.FLD_Subject, this.Subject);
+                Command.Parameters.AddWithValue(Consts.FLD_Comment, this.Comment);
+                Command.Parameters.AddWithValue(Consts.FLD_Image1Path, this.Image1Path);
+                Command.Parameters.AddWithValue(Consts.FLD_Image2Path, this.Image2Path);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach1Path, this.Attach1Path);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach2Path, this.Attach2Path);
+                Command.Parameters.AddWithValue(Consts.FLD_Image1Url, this.Image1Url);
+                Command.Parameters.AddWithValue(Consts.FLD_Image2Url, this.Image2Url);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach1Url, this.Attach1Url);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach2Url, this.Attach2Url);
+                Command.Parameters.AddWithValue(Consts.FLD_Image1Name, this.Image1Name);
+                Command.Parameters.AddWithValue(Consts.FLD_Image2Name, this.Image2Name);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach1Name, this.Attach1Name);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach2Name, this.Attach2Name);
                 // The acting user comes from ClientUserDoc.UserID, not from UserId. The author
                 // fields and the recorded creator can therefore differ.
-                SqlParameter pUser = Command.Parameters.AddWithValue(Consts.FLD_User, ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue(Consts.FLD_User, ClientUserDoc.UserID);
 
                 // The procedure is expected to return the new post's key as a scalar. A null or
                 // DBNull result leaves ID at 0, which callers treat as an unsaved post, so check
@@ -153,30 +153,30 @@ namespace zalvaNex.Member.Biz
                 InitProcCommand(Consts.csp_ClientQnaUpdate);
                 // Update keys on this.ID. A 0 here means the post was never created or loaded, so
                 // the procedure will find no post to change.
-                SqlParameter pID = Command.Parameters.AddWithValue(Consts.FLD_ID, this.ID);
-                SqlParameter pParentID = Command.Parameters.AddWithValue(Consts.FLD_ParentID, this.ParentID);
-                SqlParameter pClientName = Command.Parameters.AddWithValue(Consts.FLD_ClientName, ClientDBDoc.ClientName);
-                SqlParameter pUserId = Command.Parameters.AddWithValue(Consts.FLD_UserId, this.UserId);
-                SqlParameter pUserName = Command.Parameters.AddWithValue(Consts.FLD_UserName, this.UserName);
-                SqlParameter pPhone = Command.Parameters.AddWithValue(Consts.FLD_Phone, this.Phone);
-                SqlParameter pEmail = Command.Parameters.AddWithValue(Consts.FLD_Email, this.Email);
-                SqlParameter pReplyClientName = Command.Parameters.AddWithValue(Consts.FLD_ReplyClientName, this.ReplyClientName);
-                SqlParameter pIsCheck = Command.Parameters.AddWithValue(Consts.FLD_IsCheck, this.IsCheck);
-                SqlParameter pSubject = Command.Parameters.AddWithValue(Consts.FLD_Subject, this.Subject);
-                SqlParameter pComment = Command.Parameters.AddWithValue(Consts.FLD_Comment, this.Comment);
-                SqlParameter pImage1Path = Command.Parameters.AddWithValue(Consts.FLD_Image1Path, this.Image1Path);
-                SqlParameter pImage2Path = Command.Parameters.AddWithValue(Consts.FLD_Image2Path, this.Image2Path);
-                SqlParameter pAttach1Path = Command.Parameters.AddWithValue(Consts.FLD_Attach1Path, this.Attach1Path);
-                SqlParameter pAttach2Path = Command.Parameters.AddWithValue(Consts.FLD_Attach2Path, this.Attach2Path);
-                SqlParameter pImage1Url = Command.Parameters.AddWithValue(Consts.FLD_Image1Url, this.Image1Url);
-                SqlParameter pImage2Url = Command.Parameters.AddWithValue(Consts.FLD_Image2Url, this.Image2Url);
-                SqlParameter pAttach1Url = Command.Parameters.AddWithValue(Consts.FLD_Attach1Url, this.Attach1Url);
-                SqlParameter pAttach2Url = Command.Parameters.AddWithValue(Consts.FLD_Attach2Url, this.Attach2Url);
-                SqlParameter pImage1Name = Command.Parameters.AddWithValue(Consts.FLD_Image1Name, this.Image1Name);
-                SqlParameter pImage2Name = Command.Parameters.AddWithValue(Consts.FLD_Image2Name, this.Image2Name);
-                SqlParameter pAttach1Name = Command.Parameters.AddWithValue(Consts.FLD_Attach1Name, this.Attach1Name);
-                SqlParameter pAttach2Name = Command.Parameters.AddWithValue(Consts.FLD_Attach2Name, this.Attach2Name);
-                SqlParameter pUser = Command.Parameters.AddWithValue(Consts.FLD_User, ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue(Consts.FLD_ID, this.ID);
+                Command.Parameters.AddWithValue(Consts.FLD_ParentID, this.ParentID);
+                Command.Parameters.AddWithValue(Consts.FLD_ClientName, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(Consts.FLD_UserId, this.UserId);
+                Command.Parameters.AddWithValue(Consts.FLD_UserName, this.UserName);
+                Command.Parameters.AddWithValue(Consts.FLD_Phone, this.Phone);
+                Command.Parameters.AddWithValue(Consts.FLD_Email, this.Email);
+                Command.Parameters.AddWithValue(Consts.FLD_ReplyClientName, this.ReplyClientName);
+                Command.Parameters.AddWithValue(Consts.FLD_IsCheck, this.IsCheck);
+                Command.Parameters.AddWithValue(Consts.FLD_Subject, this.Subject);
+                Command.Parameters.AddWithValue(Consts.FLD_Comment, this.Comment);
+                Command.Parameters.AddWithValue(Consts.FLD_Image1Path, this.Image1Path);
+                Command.Parameters.AddWithValue(Consts.FLD_Image2Path, this.Image2Path);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach1Path, this.Attach1Path);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach2Path, this.Attach2Path);
+                Command.Parameters.AddWithValue(Consts.FLD_Image1Url, this.Image1Url);
+                Command.Parameters.AddWithValue(Consts.FLD_Image2Url, this.Image2Url);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach1Url, this.Attach1Url);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach2Url, this.Attach2Url);
+                Command.Parameters.AddWithValue(Consts.FLD_Image1Name, this.Image1Name);
+                Command.Parameters.AddWithValue(Consts.FLD_Image2Name, this.Image2Name);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach1Name, this.Attach1Name);
+                Command.Parameters.AddWithValue(Consts.FLD_Attach2Name, this.Attach2Name);
+                Command.Parameters.AddWithValue(Consts.FLD_User, ClientUserDoc.UserID);
 
                 // Nothing is read back, so ID and the dates on this object stay as they were.
                 ExecuteNonQuery();
@@ -201,8 +201,8 @@ namespace zalvaNex.Member.Biz
             {
                 OpenDB();
                 InitProcCommand(Consts.csp_ClientQnaDelete);
-                SqlParameter pID = Command.Parameters.AddWithValue(Consts.FLD_ID, id);
-                SqlParameter pUser = Command.Parameters.AddWithValue(Consts.FLD_User, ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue(Consts.FLD_ID, id);
+                Command.Parameters.AddWithValue(Consts.FLD_User, ClientUserDoc.UserID);
 
                 // The procedure's scalar result is returned as is. A null result converts to 0,
                 // but DBNull makes Convert.ToInt32 throw, so the procedure must always select a
@@ -230,7 +230,7 @@ namespace zalvaNex.Member.Biz
             {
                 OpenDB();
                 InitProcCommand(Consts.csp_ClientQnaFindByClientName);
-                SqlParameter pClientName = Command.Parameters.AddWithValue(Consts.FLD_ClientName, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(Consts.FLD_ClientName, ClientDBDoc.ClientName);
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -279,7 +279,7 @@ namespace zalvaNex.Member.Biz
             {
                 OpenDB();
                 InitProcCommand(Consts.csp_ClientQnaFindByID);
-                SqlParameter pID = Command.Parameters.AddWithValue(Consts.FLD_ID, id);
+                Command.Parameters.AddWithValue(Consts.FLD_ID, id);
                 ds = ExecuteDataSet();
                 // An empty result leaves every field untouched and returns null. Callers must test
                 // the returned row for null rather than test ID, because ID may still hold an

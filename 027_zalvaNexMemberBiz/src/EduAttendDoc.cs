@@ -130,9 +130,9 @@ namespace zalvaNex.Member.Biz
 
                     // OLE DB binds parameters by position, not by name. The order MemberID,
                     // ChkDate, EduID must match the order of the placeholders inside S1107.
-                    OleDbParameter parameter3 = Command.Parameters.AddWithValue("@MemberID", memberID);
-                    OleDbParameter parameter1 = Command.Parameters.AddWithValue("@ChkDate", ChkDate);
-                    OleDbParameter parameter2 = Command.Parameters.AddWithValue("@EduID", EduID);
+                    Command.Parameters.AddWithValue("@MemberID", memberID);
+                    Command.Parameters.AddWithValue("@ChkDate", ChkDate);
+                    Command.Parameters.AddWithValue("@EduID", EduID);
 
                     // A zero count from S1107 means this member has no row yet for ChkDate in this
                     // class. Rows that already exist are left as they are, so running this again
@@ -145,21 +145,21 @@ namespace zalvaNex.Member.Biz
                         // Positional binding again: these eleven values must follow the column
                         // order that S1108 expects. We is filled from WeekthOfYear, not from the
                         // We field.
-                        OleDbParameter param1 = Command.Parameters.AddWithValue("@ChkDate", ChkDate);
-                        OleDbParameter param2 = Command.Parameters.AddWithValue("@Yr", ChkDate.Year);
-                        OleDbParameter param3 = Command.Parameters.AddWithValue("@Mo", ChkDate.Month);
-                        OleDbParameter param4 = Command.Parameters.AddWithValue("@We", this.WeekthOfYear(ChkDate));
-                        OleDbParameter param5 = Command.Parameters.AddWithValue("@Dy", ChkDate.Day);
+                        Command.Parameters.AddWithValue("@ChkDate", ChkDate);
+                        Command.Parameters.AddWithValue("@Yr", ChkDate.Year);
+                        Command.Parameters.AddWithValue("@Mo", ChkDate.Month);
+                        Command.Parameters.AddWithValue("@We", this.WeekthOfYear(ChkDate));
+                        Command.Parameters.AddWithValue("@Dy", ChkDate.Day);
 
-                        OleDbParameter param6 = Command.Parameters.AddWithValue("@EduID", EduID);
-                        OleDbParameter param7 = Command.Parameters.AddWithValue("@MemberID", memberID);
+                        Command.Parameters.AddWithValue("@EduID", EduID);
+                        Command.Parameters.AddWithValue("@MemberID", memberID);
 
-                        OleDbParameter param8 = Command.Parameters.AddWithValue("@CrWorkerMemberID", CrWorkerMemberID);
-                        OleDbParameter param9 = Command.Parameters.AddWithValue("@CrUserID", CrUserID);
-                        OleDbParameter param10 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                        OleDbParameter param11 = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                        Command.Parameters.AddWithValue("@CrWorkerMemberID", CrWorkerMemberID);
+                        Command.Parameters.AddWithValue("@CrUserID", CrUserID);
+                        Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                        Command.Parameters.AddWithValue("@UpUserID", UpUserID);
 
-                        int affects1 = ExecuteNonQuery();
+                        ExecuteNonQuery();
 
                         // Counts the member only while still enrolled in this class. A null or
                         // empty OutRegDt counts as 2999-12-31, so a member with no leave date
@@ -175,10 +175,10 @@ namespace zalvaNex.Member.Biz
                             Command.CommandText = "UPDATE tEduAttendChk SET Chk=False WHERE MemberID=@MemberID and EduID=@EduID";
                             Command.Parameters.Clear();
 
-                            OleDbParameter param18 = Command.Parameters.AddWithValue("@MemberID", memberID);
-                            OleDbParameter param19 = Command.Parameters.AddWithValue("@EduID", EduID);
+                            Command.Parameters.AddWithValue("@MemberID", memberID);
+                            Command.Parameters.AddWithValue("@EduID", EduID);
 
-                            int affects2 = ExecuteNonQuery();
+                            ExecuteNonQuery();
                         }
                     }
                 }
@@ -193,11 +193,11 @@ select count(*)
    and EduID      = @EduID
 ";
                 Command.Parameters.Clear();
-                OleDbParameter param12 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                OleDbParameter param13 = Command.Parameters.AddWithValue("@ChkDate", ChkDate);
-                OleDbParameter param14 = Command.Parameters.AddWithValue("@EduID", EduID);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ChkDate", ChkDate);
+                Command.Parameters.AddWithValue("@EduID", EduID);
 
-                int affects3 = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 if (Convert.ToInt32(ExecuteScalar()) == 0)
                 {
@@ -206,11 +206,11 @@ insert into tEduAttendRate (ClientName, ChkDate, EduID)
                     values (@ClientName, @ChkDate, @EduID)
 ";
                     Command.Parameters.Clear();
-                    OleDbParameter param15 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                    OleDbParameter param16 = Command.Parameters.AddWithValue("@ChkDate", ChkDate);
-                    OleDbParameter param17 = Command.Parameters.AddWithValue("@EduID", EduID);
+                    Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("@ChkDate", ChkDate);
+                    Command.Parameters.AddWithValue("@EduID", EduID);
 
-                    int affects4 = ExecuteNonQuery();
+                    ExecuteNonQuery();
                 }
 
                 // S1104 returns the date's totals (MemberID 0) with MemberCnt, ChkCnt and ChkRate. The
@@ -239,7 +239,7 @@ update tEduAttendRate
    and ChkDate    = @ChkDate 
    and EduID      = " + EduID + @"
    and MemberID   = " + wMemberID;
-                    int aff2 = ExecuteNonQuery();
+                    ExecuteNonQuery();
                 }
 
              }
@@ -285,23 +285,23 @@ UPDATE tEduAttendChk
                 // Positional binding: parameters are added in the same order as the SET list, with
                 // EduAttendChkID last to match the WHERE clause. Reordering either side writes
                 // values into the wrong columns.
-                OleDbParameter parameter1 = Command.Parameters.AddWithValue("@ChkDate", ChkDate);
-                OleDbParameter parameter2 = Command.Parameters.AddWithValue("@Yr", ChkDate.Year);
-                OleDbParameter parameter3 = Command.Parameters.AddWithValue("@Mo", ChkDate.Month);
-                OleDbParameter parameter4 = Command.Parameters.AddWithValue("@We", this.WeekthOfYear(ChkDate) );
-                OleDbParameter parameter5 = Command.Parameters.AddWithValue("@Dy", ChkDate.Day);
+                Command.Parameters.AddWithValue("@ChkDate", ChkDate);
+                Command.Parameters.AddWithValue("@Yr", ChkDate.Year);
+                Command.Parameters.AddWithValue("@Mo", ChkDate.Month);
+                Command.Parameters.AddWithValue("@We", this.WeekthOfYear(ChkDate) );
+                Command.Parameters.AddWithValue("@Dy", ChkDate.Day);
 
-                OleDbParameter parameter6 = Command.Parameters.AddWithValue("@EduID", EduID);
-                OleDbParameter parameter7 = Command.Parameters.AddWithValue("@MemberID", MemberID);
-                OleDbParameter parameter8 = Command.Parameters.AddWithValue("@Chk", Chk);
-                OleDbParameter parameter9 = Command.Parameters.AddWithValue("@Comment", Comment);
+                Command.Parameters.AddWithValue("@EduID", EduID);
+                Command.Parameters.AddWithValue("@MemberID", MemberID);
+                Command.Parameters.AddWithValue("@Chk", Chk);
+                Command.Parameters.AddWithValue("@Comment", Comment);
 
-                OleDbParameter parameter10 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter parameter11 = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
 
-                OleDbParameter parameter12 = Command.Parameters.AddWithValue("@EduAttendChkID", EduAttendChkID);
+                Command.Parameters.AddWithValue("@EduAttendChkID", EduAttendChkID);
 
-                int affects1 = ExecuteNonQuery();
+                ExecuteNonQuery();
                 #endregion
             }
             catch (Exception er)
@@ -333,10 +333,10 @@ UPDATE tEduAttendChk
 DELETE FROM tEduAttendChk WHERE ChkDate=@ChkDate and EduID=@EduID
 ";
 
-                OleDbParameter parameter13 = Command.Parameters.AddWithValue("@ChkDate", ChkDate);
-                OleDbParameter parameter14 = Command.Parameters.AddWithValue("@EduID", EduID);
+                Command.Parameters.AddWithValue("@ChkDate", ChkDate);
+                Command.Parameters.AddWithValue("@EduID", EduID);
 
-                int affects1 = ExecuteNonQuery();
+                ExecuteNonQuery();
                 #endregion
             }
             catch (Exception er)
@@ -452,7 +452,7 @@ order by EduAttendChkID desc
 
                 // The only bound parameter, used by t.ChkDate<=@ChkDate in the member half. The
                 // rate half has no date limit apart from needing check rows for the class.
-                OleDbParameter parameter15 = Command.Parameters.AddWithValue("@ChkDate", ChkDate);
+                Command.Parameters.AddWithValue("@ChkDate", ChkDate);
                 #endregion
 
                 ds = ExecuteDataSet();
@@ -524,9 +524,9 @@ order by r.EduAttendRateMaxChkID asc
 ";
                 // Bound by position: EduID first, then ClientName, the same order they appear in
                 // the WHERE clause.
-                OleDbParameter parameter16 = Command.Parameters.AddWithValue("@EduID", EduID);
+                Command.Parameters.AddWithValue("@EduID", EduID);
 
-                OleDbParameter parameter17 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                 
                 #endregion
 
@@ -625,7 +625,7 @@ INSERT INTO tEduAttendWeekChk (We,EduID,MemberID,Yr,Chk)
 ";
                 }
 
-                int ret2 = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 // S1109 receives the date wrapped in # marks, the date literal form of the Access
                 // SQL used here.
@@ -651,7 +651,7 @@ update tEduAttendWeekRate
       ,ChkRate = " + ChkRate + @"
  WHERE EduID    = " + eduId + @"
    AND MemberID = " + memberId;
-                    int ret5 = ExecuteNonQuery();
+                    ExecuteNonQuery();
                 }
             }
             catch (Exception er)

@@ -34,8 +34,8 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
 
                 InitProcCommand("Proc_Man_Evrirel_List_ByPastor");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter param02 = Command.Parameters.AddWithValue("@memberID", memberID);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@memberID", memberID);
 
                 // ExecuteScalar reads the first column of the first row. Both no row (null) and a
                 // SQL NULL (DBNull) leave the result as "".
@@ -64,8 +64,8 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
 
                 InitProcCommand("Proc_Man_Evrirel_List_ByMemberID");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter param02 = Command.Parameters.AddWithValue("@memberID", memberID);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@memberID", memberID);
 
                 ds = ExecuteDataSet();
             }
@@ -91,8 +91,8 @@ namespace zalvaNex.Member.Biz
                 // This uses the same procedure as MyEvrirelPhones, but returns the whole result
                 // set instead of a single scalar.
                 InitProcCommand("Proc_Man_Evrirel_List_ByPastor");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-                SqlParameter param02 = Command.Parameters.AddWithValue("@memberID", memberID);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@memberID", memberID);
 
                 ds = ExecuteDataSet();
             }
@@ -117,10 +117,10 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
 
                 InitProcCommand("Proc_Man_Evrirel_Stat_ByWeek");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                 // AddWithValue infers the SQL type from the DateTime value, so the procedure
                 // receives a date-time parameter.
-                SqlParameter param02 = Command.Parameters.AddWithValue("@enddayofmonth", enddayofmonth);
+                Command.Parameters.AddWithValue("@enddayofmonth", enddayofmonth);
 
 
                 ds = ExecuteDataSet();
@@ -145,9 +145,9 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
 
                 InitProcCommand("Proc_Man_Evrirel_Stat2_ByWeek");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                 // This takes the same parameters as StatByWeek; only the procedure name differs.
-                SqlParameter param02 = Command.Parameters.AddWithValue("@enddayofmonth", enddayofmonth);
+                Command.Parameters.AddWithValue("@enddayofmonth", enddayofmonth);
 
 
                 ds = ExecuteDataSet();
@@ -171,9 +171,9 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
 
                 InitProcCommand("Proc_Man_Evrirel_TreeByMemberID");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
                 // Unlike the other member lookups, this parameter is spelled "@MemberID".
-                SqlParameter param02 = Command.Parameters.AddWithValue("@MemberID", memberID);
+                Command.Parameters.AddWithValue("@MemberID", memberID);
 
                 ds = ExecuteDataSet();
             }
@@ -196,7 +196,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
 
                 InitProcCommand("Proc_Man_Evrirel_Manager_Find");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 
                 DataSet ds = ExecuteDataSet();
                 // Only the first table is read, with one new EvrirelDoc per row. An empty table
@@ -227,7 +227,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
 
                 InitProcCommand("Proc_Man_Evrirel_Leader_Find");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 
                 DataSet ds = ExecuteDataSet();
                 for (int i = 0; i < ds.Tables[0].Rows.Count; ++i)
@@ -257,7 +257,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
 
                 InitProcCommand("Proc_Man_Evrirel_All_Find");
-                SqlParameter param01 = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 
                 ds = ExecuteDataSet();
             }

@@ -67,15 +67,15 @@ namespace zalvaNex.Member.Biz
 				Command.CommandText = (@"INSERT INTO 家庭变更记录(ChurchName, FamilyInfoID, MemberID, 变更种类, 变更详情, 变更日期, CrUserID, UpUserID) 
                 VALUES (?CHURCHNAME?, ?FamilyInfoID?, ?MemberID?, ?CATEGORY?, ?COMMENT?, ?CHANGEDATE?, ?CRUSERID?, ?UPUSERID?)");
 
-				OleDbParameter para1 = Command.Parameters.AddWithValue("?CHURCHNAME?", ClientDBDoc.ClientName);
-				OleDbParameter para2 = Command.Parameters.AddWithValue("?FamilyInfoID?", this.FamilyInfoID);
-				OleDbParameter para3 = Command.Parameters.AddWithValue("?MemberID?", this.MemberID);
-				OleDbParameter para4 = Command.Parameters.AddWithValue("?CATEGORY?", this.Category);
-				OleDbParameter para7 = Command.Parameters.AddWithValue("?COMMENT?", this.Comment);
-				OleDbParameter para8 = Command.Parameters.AddWithValue("?CHANGEDATE?", this.ChangeDate);
-				OleDbParameter para10 = Command.Parameters.AddWithValue("?CRUSERID?", ClientUserDoc.UserID);
+				Command.Parameters.AddWithValue("?CHURCHNAME?", ClientDBDoc.ClientName);
+				Command.Parameters.AddWithValue("?FamilyInfoID?", this.FamilyInfoID);
+				Command.Parameters.AddWithValue("?MemberID?", this.MemberID);
+				Command.Parameters.AddWithValue("?CATEGORY?", this.Category);
+				Command.Parameters.AddWithValue("?COMMENT?", this.Comment);
+				Command.Parameters.AddWithValue("?CHANGEDATE?", this.ChangeDate);
+				Command.Parameters.AddWithValue("?CRUSERID?", ClientUserDoc.UserID);
 
-				OleDbParameter para15 = Command.Parameters.AddWithValue("?UPUSERID? ", ClientUserDoc.UserID);
+				Command.Parameters.AddWithValue("?UPUSERID? ", ClientUserDoc.UserID);
 				int result = ExecuteNonQuery();
 				// @@identity gives the last autonumber on this connection, so it must run before
 				// CloseDB. A null result leaves FamilyChangesID at 0.
@@ -114,17 +114,17 @@ namespace zalvaNex.Member.Biz
 				Command.CommandText = (@"UPDATE 家庭变更记录 SET ChurchName = ?CHURCHNAME?,  FamilyInfoID = ?FamilyInfoID?, MemberID = ?MemberID?, 
          变更种类 = ?CATEGORY?, 变更详情 = ?COMMENT?, 变更日期 = ?CHANGEDATE?, UpUserID = ?UPUSERID?  WHERE FamilyChangesID = ?FamilyChangesID?");
 
-				OleDbParameter para1 = Command.Parameters.AddWithValue("?CHURCHNAME?", ClientDBDoc.ClientName);
-				OleDbParameter para2 = Command.Parameters.AddWithValue("?FamilyInfoID?", this.FamilyInfoID);
-				OleDbParameter para3 = Command.Parameters.AddWithValue("?MemberID?", this.MemberID);
-				OleDbParameter para4 = Command.Parameters.AddWithValue("?CATEGORY?", this.Category);
-				OleDbParameter para7 = Command.Parameters.AddWithValue("?COMMENT?", this.Comment);
-				OleDbParameter para8 = Command.Parameters.AddWithValue("?CHANGEDATE?", this.ChangeDate);
+				Command.Parameters.AddWithValue("?CHURCHNAME?", ClientDBDoc.ClientName);
+				Command.Parameters.AddWithValue("?FamilyInfoID?", this.FamilyInfoID);
+				Command.Parameters.AddWithValue("?MemberID?", this.MemberID);
+				Command.Parameters.AddWithValue("?CATEGORY?", this.Category);
+				Command.Parameters.AddWithValue("?COMMENT?", this.Comment);
+				Command.Parameters.AddWithValue("?CHANGEDATE?", this.ChangeDate);
 
-				OleDbParameter para15 = Command.Parameters.AddWithValue("?UPUSERID? ", ClientUserDoc.UserID);
+				Command.Parameters.AddWithValue("?UPUSERID? ", ClientUserDoc.UserID);
 				// This is added last because the WHERE placeholder is last in the statement.
-				OleDbParameter para100 = Command.Parameters.AddWithValue("?FamilyChangesID? ", this.FamilyChangesID);
-				int result = ExecuteNonQuery();
+				Command.Parameters.AddWithValue("?FamilyChangesID? ", this.FamilyChangesID);
+				ExecuteNonQuery();
 
 				#endregion
 
@@ -154,8 +154,8 @@ namespace zalvaNex.Member.Biz
 
 				Command.CommandText = (@"DELETE * FROM 家庭变更记录 WHERE FamilyChangesID = ?FamilyChangesID?");
 
-				OleDbParameter para100 = Command.Parameters.AddWithValue("?FamilyChangesID? ", this.FamilyChangesID);
-				int result = ExecuteNonQuery();
+				Command.Parameters.AddWithValue("?FamilyChangesID? ", this.FamilyChangesID);
+				ExecuteNonQuery();
 
 				#endregion
 
@@ -181,7 +181,7 @@ namespace zalvaNex.Member.Biz
 				#region SQL语句
 
 				Command.CommandText = (@"SELECT 家庭变更记录.* FROM 家庭变更记录 WHERE FamilyInfoID=?FamilyInfoID? Order by Changedate Desc");
-				OleDbParameter para1 = Command.Parameters.AddWithValue("?FamilyInfoID?", familyInfoID);
+				Command.Parameters.AddWithValue("?FamilyInfoID?", familyInfoID);
 
 				ds = ExecuteDataSet();
 				#endregion
@@ -215,7 +215,7 @@ namespace zalvaNex.Member.Biz
 
 				Command.CommandText = (@"SELECT * FROM 家庭变更记录 WHERE FamilyChangesID = ?FamilyChangesID? ");
 
-				OleDbParameter para100 = Command.Parameters.AddWithValue("?FamilyChangesID? ", familyChangesID);
+				Command.Parameters.AddWithValue("?FamilyChangesID? ", familyChangesID);
 				ds = ExecuteDataSet();
 				if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 				{

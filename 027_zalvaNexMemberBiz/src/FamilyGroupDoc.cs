@@ -71,17 +71,17 @@ namespace zalvaNex.Member.Biz {
                     ")";
                 // OLE DB binds "?" by position, not by name, so these six AddWithValue calls must
                 // stay in the same order as the column list above.
-                OleDbParameter prFamilyInfoId1 = Command.Parameters.AddWithValue("?", FamilyInfoId1);
-                OleDbParameter prFamilyInfoId2 = Command.Parameters.AddWithValue("?", FamilyInfoId2);
-                OleDbParameter prFamilyRelation = Command.Parameters.AddWithValue("?", FamilyRelation);
-                OleDbParameter prComment = Command.Parameters.AddWithValue("?", Comment);
+                Command.Parameters.AddWithValue("?", FamilyInfoId1);
+                Command.Parameters.AddWithValue("?", FamilyInfoId2);
+                Command.Parameters.AddWithValue("?", FamilyRelation);
+                Command.Parameters.AddWithValue("?", Comment);
                 // ClientName and CreateUser come from the current client and user, not from the
                 // fields of this object, so setting ClientName or CreateUser here has no effect on
                 // the stored row.
-                OleDbParameter prClientName = Command.Parameters.AddWithValue("?", ClientDBDoc.ClientName);
-                OleDbParameter prCreateUser = Command.Parameters.AddWithValue("?", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("?", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("?", ClientUserDoc.UserID);
 
-                int insRow = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 // 取得剛儲存的 FamilyGroupId
                 Command.CommandText =
@@ -134,17 +134,17 @@ namespace zalvaNex.Member.Biz {
                     "WHERE Deleted=0 " +
                     "AND FamilyGroupId=?";
                 // Step03-06 新增參數
-                OleDbParameter prFamilyInfoId1 = Command.Parameters.AddWithValue("?", FamilyInfoId1);
-                OleDbParameter prFamilyInfoId2 = Command.Parameters.AddWithValue("?", FamilyInfoId2);
-                OleDbParameter prFamilyRelation = Command.Parameters.AddWithValue("?", FamilyRelation);
-                OleDbParameter prComment = Command.Parameters.AddWithValue("?", Comment);
-                OleDbParameter prClientName = Command.Parameters.AddWithValue("?", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("?", FamilyInfoId1);
+                Command.Parameters.AddWithValue("?", FamilyInfoId2);
+                Command.Parameters.AddWithValue("?", FamilyRelation);
+                Command.Parameters.AddWithValue("?", Comment);
+                Command.Parameters.AddWithValue("?", ClientDBDoc.ClientName);
                 // This is the sixth "?", which fills UpdateUser. FamilyGroupId must stay last to
                 // match the WHERE clause.
-                OleDbParameter prCreateUser = Command.Parameters.AddWithValue("?", ClientUserDoc.UserID);
-                OleDbParameter prFamilyGroupId = Command.Parameters.AddWithValue("?", FamilyGroupId);
+                Command.Parameters.AddWithValue("?", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("?", FamilyGroupId);
 
-                int insRow = ExecuteNonQuery();
+                ExecuteNonQuery();
                 retVal = FamilyGroupId;
             } catch (Exception ex) {
                 throw ex;
@@ -169,10 +169,10 @@ namespace zalvaNex.Member.Biz {
                     "SET Deleted=1, " +
                     "UpdateUser=? " +
                     "WHERE FamilyGroupId=?";
-                OleDbParameter prCreateUser = Command.Parameters.AddWithValue("?", ClientUserDoc.UserID);
-                OleDbParameter prFamilyGroupId = Command.Parameters.AddWithValue("?", familyGroupId);
+                Command.Parameters.AddWithValue("?", ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("?", familyGroupId);
 
-                int delRow = ExecuteNonQuery();
+                ExecuteNonQuery();
 
             } catch (Exception ex) {
                 throw ex;
@@ -196,7 +196,7 @@ namespace zalvaNex.Member.Biz {
                     "FROM FamilyGroup " +
                     "WHERE Deleted=0 " +
                     "AND FamilyGroupId=?";
-                OleDbParameter prFamilyGroupId = Command.Parameters.AddWithValue("?", familyGroupId);
+                Command.Parameters.AddWithValue("?", familyGroupId);
 
                 oDS = ExecuteDataSet();
 
@@ -257,8 +257,8 @@ namespace zalvaNex.Member.Biz {
                 }
                 // Two "?" with the same value, filled in order: first the subquery's ClientName,
                 // then the join's.
-                OleDbParameter prClientName = Command.Parameters.AddWithValue("?", ClientDBDoc.ClientName);
-                OleDbParameter prInfoClientName = Command.Parameters.AddWithValue("?", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("?", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("?", ClientDBDoc.ClientName);
                 oDS = ExecuteDataSet();
             } catch (Exception ex) {
                 throw ex;
@@ -358,11 +358,11 @@ namespace zalvaNex.Member.Biz {
                     "WHERE D.FamilyInfoId=" + familyInfoId + " " +
                     "AND D.Deleted=0" +
                     ") AS F";
-                OleDbParameter prName1 = Command.Parameters.AddWithValue("?", FamilyInfoId1_Name);
-                OleDbParameter prName2 = Command.Parameters.AddWithValue("?", FamilyInfoId2_Name);
+                Command.Parameters.AddWithValue("?", FamilyInfoId1_Name);
+                Command.Parameters.AddWithValue("?", FamilyInfoId2_Name);
                 // The third "?" fills FamilyInfoId2_Name1, so that column carries the same
                 // FamilyRelation value as the FamilyRelation column.
-                OleDbParameter prName3 = Command.Parameters.AddWithValue("?", FamilyInfoId1_Name);
+                Command.Parameters.AddWithValue("?", FamilyInfoId1_Name);
                 oDS = ExecuteDataSet();
             } catch (Exception ex) {
                 throw ex;

@@ -93,26 +93,26 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText += "@ClientName, @FamilyHolderID, @FamilyPhone, @Country, @AddrZip, @AddrCity, @AddrGu, @AddrDong, @AddrBunji, @FamilyComment, @Lat, @Lon, Now(), Now(), @CrWorkerMemberID, @CrUserID, @UpWorkerMemberID, @UpUserID ";
                 Command.CommandText += ")";
 
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@FamilyHolderID", FamilyHolderID);
-                OleDbParameter param3 = Command.Parameters.AddWithValue("@FamilyPhone", FamilyPhone);
-                OleDbParameter param4 = Command.Parameters.AddWithValue("@Country", Country);
-                OleDbParameter param5 = Command.Parameters.AddWithValue("@AddrZip", AddrZip);
-                OleDbParameter param6 = Command.Parameters.AddWithValue("@AddrCity", AddrCity);
-                OleDbParameter param7 = Command.Parameters.AddWithValue("@AddrGu", AddrGu);
-                OleDbParameter param8 = Command.Parameters.AddWithValue("@AddrDong", AddrDong);
-                OleDbParameter param9 = Command.Parameters.AddWithValue("@AddrBunji", AddrBunji);
-                OleDbParameter param10 = Command.Parameters.AddWithValue("@FamilyComment", FamilyComment);
-                OleDbParameter param11 = Command.Parameters.AddWithValue("@Lat", Lat);
-                OleDbParameter param12 = Command.Parameters.AddWithValue("@Lon", Lon);
-                OleDbParameter param13 = Command.Parameters.AddWithValue("@CrWorkerMemberID", CrWorkerMemberID);
+                Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@FamilyHolderID", FamilyHolderID);
+                Command.Parameters.AddWithValue("@FamilyPhone", FamilyPhone);
+                Command.Parameters.AddWithValue("@Country", Country);
+                Command.Parameters.AddWithValue("@AddrZip", AddrZip);
+                Command.Parameters.AddWithValue("@AddrCity", AddrCity);
+                Command.Parameters.AddWithValue("@AddrGu", AddrGu);
+                Command.Parameters.AddWithValue("@AddrDong", AddrDong);
+                Command.Parameters.AddWithValue("@AddrBunji", AddrBunji);
+                Command.Parameters.AddWithValue("@FamilyComment", FamilyComment);
+                Command.Parameters.AddWithValue("@Lat", Lat);
+                Command.Parameters.AddWithValue("@Lon", Lon);
+                Command.Parameters.AddWithValue("@CrWorkerMemberID", CrWorkerMemberID);
                 // Both the creator and updater user IDs come from the logged-in user, not from the
                 // CrUserID and UpUserID fields of this object.
-                OleDbParameter param14 = Command.Parameters.AddWithValue("@CrUserID", Common.Biz.ClientUserDoc.UserID);
-                OleDbParameter param15 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter param16 = Command.Parameters.AddWithValue("@UpUserID", Common.Biz.ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@CrUserID", Common.Biz.ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", Common.Biz.ClientUserDoc.UserID);
 
-                int nRows = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 // This must run on the same open connection, before CloseDB, because @@identity
                 // reports the last identity made on the current connection.
@@ -194,29 +194,29 @@ namespace zalvaNex.Member.Biz
 
                 // The order must follow the SET list and then the WHERE clause: UpUserID before
                 // FamilyInfoID. The unnumbered Updatedt uses Now() and takes no slot.
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@FamilyHolderID", FamilyHolderID);
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@FamilyPhone", FamilyPhone);
-                OleDbParameter param3 = Command.Parameters.AddWithValue("@Country", Country);
-                OleDbParameter param4 = Command.Parameters.AddWithValue("@AddrZip", AddrZip);
-                OleDbParameter param5 = Command.Parameters.AddWithValue("@AddrCity", AddrCity);
-                OleDbParameter param6 = Command.Parameters.AddWithValue("@AddrGu", AddrGu);
-                OleDbParameter param7 = Command.Parameters.AddWithValue("@AddrDong", AddrDong);
-                OleDbParameter param8 = Command.Parameters.AddWithValue("@AddrBunji", AddrBunji);
-                OleDbParameter param9 = Command.Parameters.AddWithValue("@FamilyComment", FamilyComment);
-                OleDbParameter param10 = Command.Parameters.AddWithValue("@Lat", Lat);
-                OleDbParameter param11 = Command.Parameters.AddWithValue("@Lon", Lon);
-                OleDbParameter param13 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter param14 = Command.Parameters.AddWithValue("@UpUserID", Common.Biz.ClientUserDoc.UserID);
-                OleDbParameter param15 = Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
+                Command.Parameters.AddWithValue("@FamilyHolderID", FamilyHolderID);
+                Command.Parameters.AddWithValue("@FamilyPhone", FamilyPhone);
+                Command.Parameters.AddWithValue("@Country", Country);
+                Command.Parameters.AddWithValue("@AddrZip", AddrZip);
+                Command.Parameters.AddWithValue("@AddrCity", AddrCity);
+                Command.Parameters.AddWithValue("@AddrGu", AddrGu);
+                Command.Parameters.AddWithValue("@AddrDong", AddrDong);
+                Command.Parameters.AddWithValue("@AddrBunji", AddrBunji);
+                Command.Parameters.AddWithValue("@FamilyComment", FamilyComment);
+                Command.Parameters.AddWithValue("@Lat", Lat);
+                Command.Parameters.AddWithValue("@Lon", Lon);
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", Common.Biz.ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
 
-                int nRows = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 String PrevUpdatedtOnlyDate = PrevUpdatedt.Replace("00:00:00", "");
                 String CurrUpdatedt = String.Concat(AddrCity, "00:00:00", AddrGu, "00:00:00", AddrDong, "00:00:00", AddrBunji);
                 if (PrevUpdatedtOnlyDate.Equals(CurrUpdatedt.Replace("00:00:00", "")))
                 {
                     Command.CommandText = String.Format("UPDATE FamilyInfo SET Updatedt = Now() WHERE FamilyInfoID = {0}", FamilyInfoID);
-                    int nRows2 = ExecuteNonQuery();
+                    ExecuteNonQuery();
                 }
             }
             catch (Exception e)
@@ -255,10 +255,10 @@ namespace zalvaNex.Member.Biz
                 // -1 is the database's true value. Row2Doc turns it back into Deleted = true
                 // through Convert.ToBoolean, since any nonzero number gives true.
                 Command.CommandText = "UPDATE FamilyInfo SET Deleted = -1, UpWorkerMemberID = @UpWorkerMemberID, UpUserID = @UpUserID WHERE FamilyInfoID = @FamilyInfoID";
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@UpUserID", Common.Biz.ClientUserDoc.UserID);
-                OleDbParameter param3 = Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
-                int nRows = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", Common.Biz.ClientUserDoc.UserID);
+                Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
+                ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -301,7 +301,7 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = "SELECT *, (SELECT Name FROM Worker WHERE Worker.WorkerMemberID = Family_Info.FamilyHolderID) As FamilyHolderName  FROM Family_Info";
                 Command.CommandText += " WHERE FamilyInfoID = @FamilyInfoID ";
 
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);  
+                Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);  
 
                 ds = ExecuteDataSet();
 
@@ -344,7 +344,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
 
                 Command.CommandText = "SELECT C_Year1, C_Year2 FROM Client WHERE FamilyInfoID = @FamilyInfoID";
-                OleDbParameter param = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);  
+                Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);  
 
                 ds = ExecuteDataSet();
 
@@ -399,15 +399,15 @@ namespace zalvaNex.Member.Biz
 
                 // The value parameters come first and ClientName and FamilyInfoID last, matching
                 // the positions of the SET list and the WHERE clause.
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@FamilyMembersAge", FamilyMembersAge);
-                OleDbParameter param3 = Command.Parameters.AddWithValue("@FamilyChildAge", FamilyChildAge);
-                OleDbParameter param4 = Command.Parameters.AddWithValue("@FamilyMembers", FamilyMembers);
-                OleDbParameter param5 = Command.Parameters.AddWithValue("@FamilyChild", FamilyChild);
-                OleDbParameter param6 = Command.Parameters.AddWithValue("@FamilyMembersMy", FamilyMembersMy);
-                OleDbParameter param0 = Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
+                Command.Parameters.AddWithValue("@FamilyMembersAge", FamilyMembersAge);
+                Command.Parameters.AddWithValue("@FamilyChildAge", FamilyChildAge);
+                Command.Parameters.AddWithValue("@FamilyMembers", FamilyMembers);
+                Command.Parameters.AddWithValue("@FamilyChild", FamilyChild);
+                Command.Parameters.AddWithValue("@FamilyMembersMy", FamilyMembersMy);
+                Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
 
-                int nRows = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -446,7 +446,7 @@ namespace zalvaNex.Member.Biz
 
                 InitSqlCommand();
                 Command.CommandText = "SELECT ConcurrentAge FROM Family WHERE FamilyInfoID = @FamilyInfoID AND FamilyGodChechk = 'N'";
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
+                Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
 
                 DataSet ds = ExecuteDataSet();
 
@@ -492,8 +492,8 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText += "INNER JOIN Worker W ON (CU.ClientName = W.ClientName) AND (CU.UserPID = W.WorkerMemberID) ";
                 Command.CommandText += "WHERE C.ClientName = @ClientName ";
                 Command.CommandText += "AND W.WorkerMemberID = @WorkerMemberID ";
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@WorkerMemberID", familyHolderId);
+                Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@WorkerMemberID", familyHolderId);
 
                 // Cutoff is M_StartBirthYear plus 4, for example 2010 gives 2014. It stays 0 when
                 // no settings row or a null value comes back.
@@ -518,10 +518,10 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText += "AND (((RelationShipId = @FamilyHolderId) OR (RelationShipId = @SpouseMemberId)) ";
                 Command.CommandText += "OR ((GraduationYear(IDATE(SOCNO)) >= @Year1) AND (Concurrent = 'Y') AND (Life = 'Y'))) ";
 
-                OleDbParameter param11 = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);								// 가족
-                OleDbParameter param12 = Command.Parameters.AddWithValue("@FamilyHolderId", familyHolderId);							// 세대주
-                OleDbParameter param13 = Command.Parameters.AddWithValue("@SpouseMemberId", spouseMemberId);							// 배우자
-                OleDbParameter param14 = Command.Parameters.AddWithValue("@Year1", year1);
+                Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);								// 가족
+                Command.Parameters.AddWithValue("@FamilyHolderId", familyHolderId);							// 세대주
+                Command.Parameters.AddWithValue("@SpouseMemberId", spouseMemberId);							// 배우자
+                Command.Parameters.AddWithValue("@Year1", year1);
 
                 DataSet ds = ExecuteDataSet();
 
@@ -563,7 +563,7 @@ namespace zalvaNex.Member.Biz
 
                 Command.CommandText = "SELECT ConcurrentAge FROM Family ";
                 Command.CommandText += "WHERE FamilyInfoID = @FamilyInfoID AND (FamilyGodChechk = 'N') ";
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
+                Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
 
                 DataSet ds = ExecuteDataSet();
 
@@ -607,8 +607,8 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText += "INNER JOIN Worker W ON (CU.ClientName = W.ClientName) AND (CU.UserPID = W.WorkerMemberID) ";
                 Command.CommandText += "WHERE C.ClientName = @ClientName ";
                 Command.CommandText += "AND W.WorkerMemberID = @WorkerMemberID ";
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@WorkerMemberID", familyHolderId);
+                Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@WorkerMemberID", familyHolderId);
 
                 int year1 = 0;
                 object retObj1 = ExecuteScalar();
@@ -632,10 +632,10 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText += "AND (((RelationShipId = @FamilyHolderId) OR (RelationShipId = @SpouseMemberId)) ";
                 Command.CommandText += "OR ((GraduationYear(IDATE(SOCNO)) >= @Year1) AND (Concurrent = 'Y') AND (Life = 'Y'))) ";
 
-                OleDbParameter param11 = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);								// 가족
-                OleDbParameter param12 = Command.Parameters.AddWithValue("@FamilyHolderId", familyHolderId);							// 세대주
-                OleDbParameter param13 = Command.Parameters.AddWithValue("@SpouseMemberId", spouseMemberId);							// 배우자
-                OleDbParameter param14 = Command.Parameters.AddWithValue("@Year1", year1);
+                Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);								// 가족
+                Command.Parameters.AddWithValue("@FamilyHolderId", familyHolderId);							// 세대주
+                Command.Parameters.AddWithValue("@SpouseMemberId", spouseMemberId);							// 배우자
+                Command.Parameters.AddWithValue("@Year1", year1);
 
                 DataSet ds = ExecuteDataSet();
 
@@ -676,8 +676,8 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
 
                 Command.CommandText = "SELECT Name FROM Family WHERE FamilyInfoID = @FamilyInfoID AND RelationShipId = @MyMemberId";
-                OleDbParameter param1 = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
-                OleDbParameter param2 = Command.Parameters.AddWithValue("@MyMemberId", myMemberId);
+                Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
+                Command.Parameters.AddWithValue("@MyMemberId", myMemberId);
 
                 DataSet ds = ExecuteDataSet();
 
@@ -749,7 +749,7 @@ namespace zalvaNex.Member.Biz
 
                 Command.CommandText = "UPDATE FamilyInfo SET Modify = '' ";
 
-                int nRows = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception e)
             {

@@ -92,7 +92,7 @@ namespace zalvaNex.Member.Biz
                 Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
                 Command.Parameters.AddWithValue("@Type", Type);
                 Command.Parameters.AddWithValue("@JsTreeName", pathString + "/" + Name);
-                int iRowsAffect = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 //Take the new ID
                 Command.CommandText = "Select @@IDENTITY from Member_Group";
@@ -104,7 +104,7 @@ namespace zalvaNex.Member.Biz
                     Command.Parameters.Clear();
                     Command.CommandText = "Update Member_Group Set RootID =" + ID + ", Path = @Path Where ID=" + ID;
                     Command.Parameters.AddWithValue("@Path", Name);
-                    int irowaff = ExecuteNonQuery();
+                    ExecuteNonQuery();
                 }
                 else
                 {
@@ -115,7 +115,7 @@ namespace zalvaNex.Member.Biz
                         Command.Parameters.Clear();
                         Command.CommandText = "Update Member_Group Set RootID =" + ds.Tables[0].Rows[0]["RootID"] + ", Path = @Path Where ID=" + ID;
                         Command.Parameters.AddWithValue("@Path", ds.Tables[0].Rows[0]["Path"] + "/" + Name);
-                        int irowaff = ExecuteNonQuery();
+                        ExecuteNonQuery();
                     }
                 }
 
@@ -218,7 +218,7 @@ namespace zalvaNex.Member.Biz
                 Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
                 Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
                 Command.Parameters.AddWithValue("@JsTreeName", pathString + "/" + Name);
-                int irowaff = ExecuteNonQuery();
+                ExecuteNonQuery();
                 UpdateDetails();
                 //update sub
 
@@ -241,7 +241,7 @@ namespace zalvaNex.Member.Biz
                                               " WHERE ID = @ID";
                         Command.Parameters.AddWithValue("@JsTreeName", llPath);
                         Command.Parameters.AddWithValue("@ID", lowLevelID);
-                        int lowLevelAff = ExecuteNonQuery();
+                        ExecuteNonQuery();
                     }
                 }
             }
@@ -278,7 +278,7 @@ namespace zalvaNex.Member.Biz
                 Command.Parameters.AddWithValue("@UserID", ClientUserDoc.UserID);
                 Command.Parameters.AddWithValue("@ID", ID);
                 Command.Parameters.AddWithValue("@UniqueName", ClientDBDoc.ClientName);
-                int irowaff = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -380,7 +380,7 @@ namespace zalvaNex.Member.Biz
                         break;
                     }
                     Command.CommandText = "Update Member_Group Set RowIndex = " + i + " Where ID=" + Convert.ToInt32(rows[i]);
-                    int irowaff = ExecuteNonQuery();
+                    ExecuteNonQuery();
                 }
             }
             catch (Exception e)
@@ -429,7 +429,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = "Delete From Member_Group WHERE ((ID>99) OR (ID=99 and UniqueName<>'ic1'))";
-                int rows = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception e)
             {

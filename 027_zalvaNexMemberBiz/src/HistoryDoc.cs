@@ -45,15 +45,15 @@ namespace zalvaNex.Member.Biz
 										(ChurchName, MemberID, FamilyInfoID, PrevFamilyInfoID, PrevFamilyRelation, PrevFamilyHolder, ChangeComment, PrevFamilyName,CrUserID_ID ) 
 										VALUES (?CHURCHNAME?, ?MEMBERID?, ?FAMILYINFOID?, ?PREVFAMILYINFOID?, ?PREVFAMILYRELATION?, ?PREVFAMILYHOLDER?, ?COMMENT?, ?PREVFAMILYNAME?, ?CRUSERID? )");
 
-				OleDbParameter para1 = Command.Parameters.AddWithValue("?CHURCHNAME?", ClientDBDoc.ClientName);
-				OleDbParameter para2 = Command.Parameters.AddWithValue("?MEMBERID?", memberID);
-				OleDbParameter para3 = Command.Parameters.AddWithValue("?FAMILYINFOID?", familyInfoId);
-				OleDbParameter para4 = Command.Parameters.AddWithValue("?PREVFAMILYINFOID?", prevFamilyInfoID);
-				OleDbParameter para5 = Command.Parameters.AddWithValue("?PREVFAMILYRELATION?", prevFamilyRelation);
-				OleDbParameter para6 = Command.Parameters.AddWithValue("?PREVFAMILYHOLDER?", prevFamilyHolder);
-				OleDbParameter para7 = Command.Parameters.AddWithValue("?COMMENT?", comment);
-				OleDbParameter para10 = Command.Parameters.AddWithValue("?CRUSERID?", ClientUserDoc.UserID);
-				OleDbParameter para100 = Command.Parameters.AddWithValue("?PREVFAMILYNAME?", prevFamilyName);
+				Command.Parameters.AddWithValue("?CHURCHNAME?", ClientDBDoc.ClientName);
+				Command.Parameters.AddWithValue("?MEMBERID?", memberID);
+				Command.Parameters.AddWithValue("?FAMILYINFOID?", familyInfoId);
+				Command.Parameters.AddWithValue("?PREVFAMILYINFOID?", prevFamilyInfoID);
+				Command.Parameters.AddWithValue("?PREVFAMILYRELATION?", prevFamilyRelation);
+				Command.Parameters.AddWithValue("?PREVFAMILYHOLDER?", prevFamilyHolder);
+				Command.Parameters.AddWithValue("?COMMENT?", comment);
+				Command.Parameters.AddWithValue("?CRUSERID?", ClientUserDoc.UserID);
+				Command.Parameters.AddWithValue("?PREVFAMILYNAME?", prevFamilyName);
 
 				ExecuteScalar();
 			}
@@ -88,8 +88,8 @@ namespace zalvaNex.Member.Biz
 
 				// The same value is added twice because the statement has two placeholders, one in
 				// the subquery and one in WHERE. The names are ignored.
-				OleDbParameter para1 = Command.Parameters.AddWithValue("?MEMBERID?", memberID);
-				OleDbParameter para2 = Command.Parameters.AddWithValue("?MEMBERID?", memberID);
+				Command.Parameters.AddWithValue("?MEMBERID?", memberID);
+				Command.Parameters.AddWithValue("?MEMBERID?", memberID);
 
 				ds = ExecuteDataSet();
 			}
@@ -121,7 +121,7 @@ namespace zalvaNex.Member.Biz
                                                 家庭历史记录.PrevOfficePhone1, 家庭历史记录.ChurchName 
                                                 FROM 家庭历史记录 WHERE 家庭历史记录.FamilyInfoID = ?FamilyInfoID? ORDER BY ChangeDate Desc ";
 
-				OleDbParameter para1 = Command.Parameters.AddWithValue("?FamilyInfoID?", familyInfoID);
+				Command.Parameters.AddWithValue("?FamilyInfoID?", familyInfoID);
 
 				ds = ExecuteDataSet();
 			}
@@ -145,7 +145,7 @@ namespace zalvaNex.Member.Biz
 				InitSqlCommand();
 
 				Command.CommandText = (@"SELECT * FROM 家庭历史记录 WHERE ID=?FAMILYINFOID? ORDER BY ChangeDate Desc");
-				OleDbParameter para1 = Command.Parameters.AddWithValue("?FAMILYINFOID?", familyinfoID);
+				Command.Parameters.AddWithValue("?FAMILYINFOID?", familyinfoID);
 
 				ds = ExecuteDataSet();
 			}

@@ -203,7 +203,7 @@ namespace zalvaNex.Member.Biz{
                              " {1},'{2}',{3},'{2}' from 교적원.교적교인Table"+
                              " where MemberID not in (select MemberID from 컨테이너.전도인Table where EduID={0} and DeletedYN=0)"+
                              " and MemberID in ({4}) and DeletedYN=0",doc1.ID,this.CrWorkerMemberID,(ClientUserDoc.UserID ?? "").Replace("'", "''"),this.UpWorkerMemberID,inkey);
-                Int32 result = this.ExecuteNonQuery();
+                this.ExecuteNonQuery();
             }catch(Exception ex){
                 throw ex;
             }finally{
@@ -226,7 +226,7 @@ namespace zalvaNex.Member.Biz{
 				this.Command.Parameters.AddWithValue("UpUserID",this.UpUserID);
 				this.Command.Parameters.AddWithValue("EduID",this.EduID);
 				this.Command.Parameters.AddWithValue("MemberID",this.MemberID);
-				Int32 result = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
             }catch(Exception ex){
                 throw ex;
             }finally{
@@ -267,7 +267,7 @@ namespace zalvaNex.Member.Biz{
 				this.Command.Parameters.AddWithValue("UpUserID",this.UpUserID);
 				this.Command.Parameters.AddWithValue("MemberID",this.MemberID);
 				this.Command.Parameters.AddWithValue("EduID",this.EduID);
-				Int32 result = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
             }catch(Exception ex){
                 throw ex;
             }finally{
@@ -292,7 +292,7 @@ namespace zalvaNex.Member.Biz{
                     // RowIndex values keep their gaps.
                     if (!int.TryParse(arry[i], out memberID)) { continue; }
                     this.Command.CommandText = String.Format("update 컨테이너.전도인Table set RowIndex={0} where MemberID={1} and EduID={2}",i,memberID,eduID);
-                    Int32 result = this.ExecuteNonQuery();
+                    this.ExecuteNonQuery();
                  }
             }catch(Exception ex){
                 throw ex;
@@ -314,7 +314,7 @@ namespace zalvaNex.Member.Biz{
 				this.Command.Parameters.AddWithValue("UpUserID",ClientUserDoc.UserID);
 				this.Command.Parameters.AddWithValue("MemberID",memberId);
 				this.Command.Parameters.AddWithValue("EduID",eduID);
-				Int32 result = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
             }catch(Exception ex){
                 throw ex;
             }finally{
@@ -352,7 +352,7 @@ namespace zalvaNex.Member.Biz{
                 this.OpenDB();
                 this.InitSqlCommand();
                 this.Command.CommandText = "전도사역팀.전도인Table_ClearBySmart";
-                Int32 result = this.ExecuteNonQuery();
+                this.ExecuteNonQuery();
             } catch (Exception ex)
             {
                 throw ex;

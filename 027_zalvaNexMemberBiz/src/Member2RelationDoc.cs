@@ -102,7 +102,7 @@ namespace zalvaNex.Member.Biz
                 Command.Parameters.AddWithValue("UpUserID", UpUserID);
                 Command.Parameters.AddWithValue("Member2RelationID", Member2RelationID);
 
-                int affectedRows = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -128,7 +128,7 @@ namespace zalvaNex.Member.Biz
                 
                 Command.Parameters.AddWithValue("UpUserID", UpUserID);
                 Command.Parameters.AddWithValue("RelationKey", RelationKey);
-                int affectedRows = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {

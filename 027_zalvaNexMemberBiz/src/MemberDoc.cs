@@ -135,8 +135,8 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = @"SELECT dbo.B060_getGyoguName(mm.Gyogu) AS GYGName " +
                                         "FROM dbo.B023_Member_Gyogu AS mm " +
                                         "WHERE mm.ChurchSeq = ? AND mm.MemberID = ?";
-                OleDbParameter p = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
-                OleDbParameter p1 = Command.Parameters.AddWithValue("@MemberID", memberId);
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@MemberID", memberId);
                 DataSet ds = ExecuteDataSet();
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
@@ -179,7 +179,7 @@ namespace zalvaNex.Member.Biz
                               "AND " +
                              "FamilyInfoID = " + FamilyInfoID + "";
 
-                OleDbParameter p = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                 int newMemberID = 1;
                 object nextMID = ExecuteScalar();
                 if (nextMID != null && nextMID != DBNull.Value)
@@ -241,7 +241,7 @@ namespace zalvaNex.Member.Biz
                 Command.Parameters.AddWithValue("@Lat", Lat);
                 Command.Parameters.AddWithValue("@Lon", Lon);
 
-                int affectedRow = ExecuteNonQuery();
+                ExecuteNonQuery();
 
 
 
@@ -290,12 +290,12 @@ namespace zalvaNex.Member.Biz
                                             "Deleted = ?, DeletedComment = ?, DeletedDate = getdate()" +
                                             ", Updatedt = getdate(), UpWorkerMemberID = ?, UpUserID = ? " +
                                         "WHERE MemberID = ?";
-                OleDbParameter p = Command.Parameters.AddWithValue("@Deleted", Deleted);
-                OleDbParameter p4 = Command.Parameters.AddWithValue("@DeletedComment", DeletedComment);
-                OleDbParameter p1 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                OleDbParameter p3 = Command.Parameters.AddWithValue("@MemberID", MemberID);
-                int affectedRow = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@Deleted", Deleted);
+                Command.Parameters.AddWithValue("@DeletedComment", DeletedComment);
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                Command.Parameters.AddWithValue("@MemberID", MemberID);
+                ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -330,7 +330,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = "UPDATE B003_Member SET FamilyInfoID = MemberID WHERE MemberID =" + MemberID + "";
-                int affectedRow = ExecuteNonQuery();
+                ExecuteNonQuery();
 
             }
             catch (Exception e)
@@ -352,10 +352,10 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = "UPDATE B003_Member SET Deleted = 1 ," +
                                         "DeletedComment = ?, Updatedt = getdate(), UpWorkerMemberID =? ,UpUserID = ? " +
                                         "WHERE FamilyInfoID = " + FamilyInfoID + "";
-                OleDbParameter p1 = Command.Parameters.AddWithValue("@DeletedComment", DeletedComment);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter p3 = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                int affectedRow = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@DeletedComment", DeletedComment);
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                ExecuteNonQuery();
 
             }
             catch (Exception e)
@@ -392,10 +392,10 @@ namespace zalvaNex.Member.Biz
                                         ",UpUserID =? " +
                                         "WHERE MemberID in " +
                                         "(" + memberids + ")";
-                OleDbParameter p = Command.Parameters.AddWithValue("@Value", value);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter p3 = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                int affectedRow = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@Value", value);
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -423,7 +423,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = @"select Count(*) as CNT from dbo.B003_Member Where ChurchSeq = ?";
-                OleDbParameter p = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                 cnt = Convert.ToInt32(ExecuteScalar());
             }
             catch (Exception e)
@@ -449,7 +449,7 @@ namespace zalvaNex.Member.Biz
                               "AND " +
                              "FamilyInfoID = " + familyInfoId + "";
 
-                OleDbParameter p = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                 int newMemberID = 1;
                 object nextMID = ExecuteScalar();
                 if (nextMID != null && nextMID!= DBNull.Value )
@@ -462,9 +462,9 @@ namespace zalvaNex.Member.Biz
                                         "SELECT CHURCHSEQ, " + familyInfoId + ", B003.MemberID + " + newMemberID + ", ?, ? " +
                                         "FROM B003_Member B003 WHERE B003.MEMBERID IN" +
                                         "(" + memberids + ")";
-                OleDbParameter p2 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter p3 = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                int affectRow = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                ExecuteNonQuery();
 
 
 
@@ -502,9 +502,9 @@ namespace zalvaNex.Member.Biz
                                         ",UpUserID =? " +
                                         "WHERE MemberID in " +
                                         "(" + memberids + ")";
-                OleDbParameter p2 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter p3 = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                int affectedRow = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -541,10 +541,10 @@ namespace zalvaNex.Member.Biz
                                         ",UpUserID =? " +
                                         "WHERE MemberID in " +
                                         "(" + memberids + ")";
-                OleDbParameter p = Command.Parameters.AddWithValue("@Value", value);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
-                OleDbParameter p3 = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                int affectedRow = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("@Value", value);
+                Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+                Command.Parameters.AddWithValue("@UpUserID", UpUserID);
+                ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -712,7 +712,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
                 Command.CommandText = @"SELECT * FROM B003_Member WHERE " +
                                         "MemberID in (" + memberids.TrimEnd(',') + ")";
-                int affectRow = ExecuteNonQuery();
+                ExecuteNonQuery();
                 ds = ExecuteDataSet();
             }
             catch (Exception e)
@@ -745,7 +745,7 @@ namespace zalvaNex.Member.Biz
                                             "M.MemberID = P.MemberID WHERE M.FamilyInfoID = ? ORDER BY M.MemberName";
                 }
 
-                OleDbParameter p = Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
+                Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
                 ds = ExecuteDataSet();
             }
             catch (Exception e)
@@ -767,7 +767,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = "SELECT M.* FROM B003_Member M WHERE M.FamilyInfoID = ? AND M.Deleted = 0 ORDER BY M.MemberName";
-                OleDbParameter p = Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
+                Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
                 ds = ExecuteDataSet();
             }
             catch (Exception e)
@@ -831,7 +831,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = "DELETE FROM dbo.MemberForSmart";
-                int count = ExecuteNonQuery();
+                ExecuteNonQuery();
 
             }
             catch (Exception e)
@@ -854,7 +854,7 @@ namespace zalvaNex.Member.Biz
 
                 Command.CommandText = "SELECT M.* FROM B003_Member M " + 
                                         "WHERE M.FamilyInfoID = ? ORDER BY M.MemberName";
-                OleDbParameter p = Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
+                Command.Parameters.AddWithValue("@FamilyInfoID", FamilyInfoID);
                 ds = ExecuteDataSet("FamilyInfo");
             }
             catch (Exception e)
@@ -886,7 +886,7 @@ namespace zalvaNex.Member.Biz
                 }
 
                 
-                OleDbParameter p = Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoID);
+                Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoID);
                 ds = ExecuteDataSet();
             }
             catch (Exception e)
@@ -908,8 +908,8 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
                 Command.CommandText = "SELECT M.* FROM B003_Member M WHERE M.MemberName LIKE ? " +
                                         "AND M.ChurchSeq = ? ORDER BY M.MemberName";
-                OleDbParameter p = Command.Parameters.AddWithValue("@MemberName", "%" + MemberName + "%");
-                OleDbParameter p1 = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@MemberName", "%" + MemberName + "%");
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                 ds = ExecuteDataSet();
             }
             catch (Exception e)
@@ -932,7 +932,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
                 Command.CommandText = "SELECT M.* FROM B003_Member M WHERE M.Deleted = 1 " +
                                         "AND M.ChurchSeq = ? ORDER BY M.MemberName";
-                OleDbParameter p = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                 ds = ExecuteDataSet();
             }
             catch (Exception e)
@@ -1056,11 +1056,11 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
                 Command.CommandText = cmdtext;
 
-                OleDbParameter p2 = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                 foreach (object v in WhereValues) Command.Parameters.AddWithValue("@Where", v);
                 if (noGroup == true && string.IsNullOrWhiteSpace(childNodes) == false)
                 {
-                    OleDbParameter p3 = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                     foreach (object v in WhereValues) Command.Parameters.AddWithValue("@Where", v);
                 }
                 ds = ExecuteDataSet();
@@ -1106,13 +1106,13 @@ namespace zalvaNex.Member.Biz
                                         "WHERE m.ChurchSeq = ? " +
                                         "AND m.BirthDate BETWEEN ? AND ? " + findCommand + "ORDER BY 1";
 
-                OleDbParameter p = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
-                OleDbParameter p1 = Command.Parameters.AddWithValue("@Date1", startdate);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("@Date2", enddate.AddDays(0));
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@Date1", startdate);
+                Command.Parameters.AddWithValue("@Date2", enddate.AddDays(0));
 
                 if (string.IsNullOrWhiteSpace(childNodes) == false)
                 {
-                    OleDbParameter p3 = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                 }
                 ds = ExecuteDataSet();
             }
@@ -1221,7 +1221,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
                 Command.CommandText = @"SELECT * FROM B003_Member " +
                                         "WHERE ChurchSeq = ? AND BarCode=" + barcode + "";
-                OleDbParameter p = Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue("@ChurchSeq", ClientDBDoc.ClientName);
                 ds = ExecuteDataSet();
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {

@@ -62,7 +62,7 @@ namespace zalvaNex.Member.Biz
                         Sql.MemberPhoto.Photo, photo
                     );
                 }
-                int iRec = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -91,14 +91,14 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
 
                 Command.CommandText = Sql.MemberPhoto_Delete_MemberPhoto;
-                OleDbParameter pMemberId = Command.Parameters.AddWithValue(Sql.MemberPhoto.MemberID, memberid);
-                int iRec = ExecuteNonQuery();
+                Command.Parameters.AddWithValue(Sql.MemberPhoto.MemberID, memberid);
+                ExecuteNonQuery();
 
                 Command.CommandText = string.Format(
                     Sql.MemberPhoto_Delete_InsertMemberPhoto_Deleted,
                     memberid, Sql.MemberPhoto.TableName
                 );
-                int iInsert = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -129,7 +129,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
 
                 Command.CommandText = Sql.MemberPhoto_Select_MemberPhoto_By_MemberId_ServerDesc;
-                OleDbParameter pMemberId = Command.Parameters.AddWithValue(Sql.MemberPhoto.MemberID, MemberID);
+                Command.Parameters.AddWithValue(Sql.MemberPhoto.MemberID, MemberID);
                 DS = ExecuteDataSet();
                 if (DS.Tables.Count > 0 && DS.Tables[0].Rows.Count > 0)
                 {
@@ -180,7 +180,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
 
                 Command.CommandText = Sql.SmartUtils_Delete_SmartModify_TableName_NotFlag;
-                int iRec = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -223,7 +223,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
 
                 Command.CommandText = Sql.SmartUtils_Delete_SmartModify_Deleted;
-                int iRec = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {

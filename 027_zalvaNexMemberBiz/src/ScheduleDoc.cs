@@ -69,28 +69,28 @@ namespace zalvaNex.Member.Biz
                 // below must stay in the same order as the columns and ? marks here. The names
                 // p1..p19 are only labels.
                 Command.CommandText = "INSERT INTO tbScheduleDoc (UserID,Status,Subject,Description,Label,StartTime,EndTime,Location,AllDay,EventType,RecurrenceInfo,ReminderInfo,Price,ContactInfo,Users,IsOpen,AlertTime,AlertMsg,ClientUserID) VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
-                OleDbParameter p1 = Command.Parameters.AddWithValue("p1", UserID);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("p2", Status);
-                OleDbParameter p3 = Command.Parameters.AddWithValue("p3", Subject);
-                OleDbParameter p4 = Command.Parameters.AddWithValue("p4", Description);
-                OleDbParameter p5 = Command.Parameters.AddWithValue("p5", Label);
-                OleDbParameter p6 = Command.Parameters.AddWithValue("p6", StartTime);
-                OleDbParameter p7 = Command.Parameters.AddWithValue("p7", EndTime);
-                OleDbParameter p8 = Command.Parameters.AddWithValue("p8", Location);
-                OleDbParameter p9 = Command.Parameters.AddWithValue("p9", AllDay);
-                OleDbParameter p10 = Command.Parameters.AddWithValue("p10", EventType);
-                OleDbParameter p11 = Command.Parameters.AddWithValue("p11", RecurrenceInfo);
-                OleDbParameter p12 = Command.Parameters.AddWithValue("p12", ReminderInfo);
-                OleDbParameter p13 = Command.Parameters.AddWithValue("p13", Price);
-                OleDbParameter p14 = Command.Parameters.AddWithValue("p14", ContactInfo);
-                OleDbParameter p15 = Command.Parameters.AddWithValue("p15", Users);
-                OleDbParameter p16 = Command.Parameters.AddWithValue("p16", IsOpen);
-                OleDbParameter p17 = Command.Parameters.AddWithValue("p17", AlertTime);
-                OleDbParameter p18 = Command.Parameters.AddWithValue("p18", AlertMsg);
-                OleDbParameter p19 = Command.Parameters.AddWithValue("p19", ClientUserID);
+                Command.Parameters.AddWithValue("p1", UserID);
+                Command.Parameters.AddWithValue("p2", Status);
+                Command.Parameters.AddWithValue("p3", Subject);
+                Command.Parameters.AddWithValue("p4", Description);
+                Command.Parameters.AddWithValue("p5", Label);
+                Command.Parameters.AddWithValue("p6", StartTime);
+                Command.Parameters.AddWithValue("p7", EndTime);
+                Command.Parameters.AddWithValue("p8", Location);
+                Command.Parameters.AddWithValue("p9", AllDay);
+                Command.Parameters.AddWithValue("p10", EventType);
+                Command.Parameters.AddWithValue("p11", RecurrenceInfo);
+                Command.Parameters.AddWithValue("p12", ReminderInfo);
+                Command.Parameters.AddWithValue("p13", Price);
+                Command.Parameters.AddWithValue("p14", ContactInfo);
+                Command.Parameters.AddWithValue("p15", Users);
+                Command.Parameters.AddWithValue("p16", IsOpen);
+                Command.Parameters.AddWithValue("p17", AlertTime);
+                Command.Parameters.AddWithValue("p18", AlertMsg);
+                Command.Parameters.AddWithValue("p19", ClientUserID);
                 // The row count is not checked, and any failure surfaces as an exception from the
                 // catch below.
-                int rowCount = ExecuteNonQuery();
+                ExecuteNonQuery();
                 // This runs on the same open connection right after the insert, before CloseDB, so
                 // that @@IDENTITY returns the key of the row just added. Moving it after CloseDB
                 // or onto another connection would lose that value.
@@ -126,28 +126,28 @@ namespace zalvaNex.Member.Biz
                 // The placeholders are positional, so the eighteen SET values must be added in
                 // this order and the ID for WHERE must be added last.
                 Command.CommandText = "UPDATE tbScheduleDoc SET UserID=?,Status=?,Subject=?,Description=?,Label=?,StartTime=?,EndTime=?,Location=?,AllDay=?,EventType=?,RecurrenceInfo=?,ReminderInfo=?,Price=?,ContactInfo=?,Users=?,IsOpen=?,AlertTime=?,AlertMsg=? WHERE ID=?";
-                OleDbParameter p1 = Command.Parameters.AddWithValue("p1", UserID);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("p2", Status);
-                OleDbParameter p3 = Command.Parameters.AddWithValue("p3", Subject);
-                OleDbParameter p4 = Command.Parameters.AddWithValue("p4", Description);
-                OleDbParameter p5 = Command.Parameters.AddWithValue("p5", Label);
-                OleDbParameter p6 = Command.Parameters.AddWithValue("p6", StartTime);
-                OleDbParameter p7 = Command.Parameters.AddWithValue("p7", EndTime);
-                OleDbParameter p8 = Command.Parameters.AddWithValue("p8", Location);
-                OleDbParameter p9 = Command.Parameters.AddWithValue("p9", AllDay);
-                OleDbParameter p10 = Command.Parameters.AddWithValue("p10", EventType);
-                OleDbParameter p11 = Command.Parameters.AddWithValue("p11", RecurrenceInfo);
-                OleDbParameter p12 = Command.Parameters.AddWithValue("p12", ReminderInfo);
-                OleDbParameter p13 = Command.Parameters.AddWithValue("p13", Price);
-                OleDbParameter p14 = Command.Parameters.AddWithValue("p14", ContactInfo);
-                OleDbParameter p15 = Command.Parameters.AddWithValue("p15", Users);
-                OleDbParameter p16 = Command.Parameters.AddWithValue("p16", IsOpen);
-                OleDbParameter p17 = Command.Parameters.AddWithValue("p17", AlertTime);
-                OleDbParameter p18 = Command.Parameters.AddWithValue("p18", AlertMsg);
+                Command.Parameters.AddWithValue("p1", UserID);
+                Command.Parameters.AddWithValue("p2", Status);
+                Command.Parameters.AddWithValue("p3", Subject);
+                Command.Parameters.AddWithValue("p4", Description);
+                Command.Parameters.AddWithValue("p5", Label);
+                Command.Parameters.AddWithValue("p6", StartTime);
+                Command.Parameters.AddWithValue("p7", EndTime);
+                Command.Parameters.AddWithValue("p8", Location);
+                Command.Parameters.AddWithValue("p9", AllDay);
+                Command.Parameters.AddWithValue("p10", EventType);
+                Command.Parameters.AddWithValue("p11", RecurrenceInfo);
+                Command.Parameters.AddWithValue("p12", ReminderInfo);
+                Command.Parameters.AddWithValue("p13", Price);
+                Command.Parameters.AddWithValue("p14", ContactInfo);
+                Command.Parameters.AddWithValue("p15", Users);
+                Command.Parameters.AddWithValue("p16", IsOpen);
+                Command.Parameters.AddWithValue("p17", AlertTime);
+                Command.Parameters.AddWithValue("p18", AlertMsg);
                 // This is added last because WHERE ID=? is the last placeholder in the statement.
                 // Moving it up would shift every value into the wrong column.
-                OleDbParameter pWhere = Command.Parameters.AddWithValue("pWhere", ID);
-                int rowCount = ExecuteNonQuery();
+                Command.Parameters.AddWithValue("pWhere", ID);
+                ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -171,7 +171,7 @@ namespace zalvaNex.Member.Biz
                 // The row is chosen only by the current ID. When ID is 0, as on a new instance, no
                 // row with that key is expected to match.
                 Command.CommandText = "DELETE FROM tbScheduleDoc WHERE ID=?";
-                OleDbParameter pWhere = Command.Parameters.AddWithValue("pWhere", ID);
+                Command.Parameters.AddWithValue("pWhere", ID);
                 int rows = ExecuteNonQuery();
                 exeStatus = rows > 0;
             }
@@ -201,7 +201,7 @@ namespace zalvaNex.Member.Biz
                 // the fields of the same object after the call. If no row matches, every field
                 // keeps its current value.
                 Command.CommandText = "SELECT * FROM tbScheduleDoc WHERE ID=?";
-                OleDbParameter pWhere = Command.Parameters.AddWithValue("pWhere", ID);
+                Command.Parameters.AddWithValue("pWhere", ID);
                 ds = ExecuteDataSet();
                 if (ds.Tables.Count > 0)
                 {
@@ -241,8 +241,8 @@ namespace zalvaNex.Member.Biz
                                         + "tbScheduleDoc ON tbUser.ClientName = tbScheduleDoc.ClientUserID "
                                         + "WHERE (tbScheduleDoc.ClientUserID = ?) AND (tbScheduleDoc.UserID = ?) "
                                         + "ORDER BY tbScheduleDoc.StartTime";
-                OleDbParameter p1 = Command.Parameters.AddWithValue("p1", clientName);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("p2", userid);
+                Command.Parameters.AddWithValue("p1", clientName);
+                Command.Parameters.AddWithValue("p2", userid);
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -269,7 +269,7 @@ namespace zalvaNex.Member.Biz
                 // Unlike FindByAll, this does not join tbUser, so entries are returned even when
                 // no user carries that client name.
                 Command.CommandText = "SELECT * FROM tbScheduleDoc WHERE ClientUserID=?  ORDER BY StartTime";
-                OleDbParameter p1 = Command.Parameters.AddWithValue("p1", clientName);
+                Command.Parameters.AddWithValue("p1", clientName);
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -295,8 +295,8 @@ namespace zalvaNex.Member.Biz
 
                 // Both filters must match. Entries are sorted by StartTime, earliest first.
                 Command.CommandText = "SELECT * FROM tbScheduleDoc WHERE ClientUserID=? AND UserID=? ORDER BY StartTime";
-                OleDbParameter p1 = Command.Parameters.AddWithValue("p1", clientName);
-                OleDbParameter p2 = Command.Parameters.AddWithValue("p2", userid);
+                Command.Parameters.AddWithValue("p1", clientName);
+                Command.Parameters.AddWithValue("p2", userid);
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
@@ -324,7 +324,7 @@ namespace zalvaNex.Member.Biz
                 // Bookings with no matching login are left out, and a LoginID that appears more
                 // than once repeats the booking.
                 Command.CommandText = "SELECT Subject, StartTime,EndTime,ClientUserID,UserID, tbUser.UserName, tbUser.ContactAddress, tbUser.ContactEMail,tbUser.ContactPhone FROM tbScheduleDoc INNER JOIN tbUser ON tbScheduleDoc.UserID=tbUser.LoginID WHERE ClientUserID=? ORDER BY tbScheduleDoc.StartTime";
-                OleDbParameter p1 = Command.Parameters.AddWithValue("p1", clientName);
+                Command.Parameters.AddWithValue("p1", clientName);
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)

@@ -104,8 +104,8 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = sSql;
-                OleDbParameter pDeleted = Command.Parameters.AddWithValue(Sql.Member.Deleted, deleted);
-                OleDbParameter pClientName = Command.Parameters.AddWithValue(Sql.Member.ClientName, ClientDBDoc.ClientName);
+                Command.Parameters.AddWithValue(Sql.Member.Deleted, deleted);
+                Command.Parameters.AddWithValue(Sql.Member.ClientName, ClientDBDoc.ClientName);
                 DS = ExecuteDataSet();
             }
             catch (System.Exception ex)

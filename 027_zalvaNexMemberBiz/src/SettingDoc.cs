@@ -96,7 +96,7 @@ namespace zalvaNex.Member.Biz
                 OleDb.OleDbParameter paramRowIndex = Command.Parameters.AddWithValue("@RowIndex", rowIndex);
                 OleDb.OleDbParameter paramCrUserID = Command.Parameters.AddWithValue("@CrUserID", CrUserID);
                 OleDb.OleDbParameter paramUpUserID = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
-                int result = ExecuteNonQuery();
+                ExecuteNonQuery();
 
                 // SettingID is read as the highest SettingID in the whole table right after the
                 // insert. When the table is empty, it falls back to 1.
@@ -130,7 +130,7 @@ namespace zalvaNex.Member.Biz
                 OleDb.OleDbParameter paramRowIndex = Command.Parameters.AddWithValue("@RowIndex", RowIndex);
                 OleDb.OleDbParameter paramUpUserID = Command.Parameters.AddWithValue("@UpUserID", UpUserID);
                 OleDb.OleDbParameter paramSettingID = Command.Parameters.AddWithValue("@SettingID", SettingID);
-                int result = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             finally
             {
@@ -160,7 +160,7 @@ namespace zalvaNex.Member.Biz
                 Command.CommandText = "Delete From ClientSetting Where SettingID = ?";
 
                 OleDb.OleDbParameter paramSettingID = Command.Parameters.AddWithValue("@SettingID", SettingID);
-                int result = ExecuteNonQuery();
+                ExecuteNonQuery();
             }
             finally
             {
@@ -302,7 +302,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
 
                 Command.CommandText = "Delete From ClientSetting_Smart";
-                int result = ExecuteNonQuery();
+                ExecuteNonQuery();
 
             }
             finally

@@ -75,7 +75,7 @@ public class VisitDoc : Base
             Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
             Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
 
-            int ret = ExecuteNonQuery();
+            ExecuteNonQuery();
 
             // DB에 Visit INSERT 후 VisitID 값 읽기
             string sql = "select @@identity as VisitID";
@@ -139,7 +139,7 @@ public class VisitDoc : Base
             Command.Parameters.AddWithValue("@UpUserID", UpWorkerMemberID);
             Command.Parameters.AddWithValue("@VisitID", VisitID);
 
-            int ret = ExecuteNonQuery();
+            ExecuteNonQuery();
         }
         catch(Exception ex)
         {
@@ -179,7 +179,7 @@ public class VisitDoc : Base
             Command.Parameters.AddWithValue("@Deleted", Deleted);
             Command.Parameters.AddWithValue("@VisitID", VisitID);
 
-            int ret = ExecuteNonQuery();
+            ExecuteNonQuery();
         }
         catch(Exception ex)
         {
@@ -508,7 +508,7 @@ order by v.Visitdt desc, v.Category, v.VisitID desc
 
             Command.CommandText = "delete from dbo.VisitSmart";
 
-            int result = ExecuteNonQuery();
+            ExecuteNonQuery();
         }
         catch(Exception ex)
         {

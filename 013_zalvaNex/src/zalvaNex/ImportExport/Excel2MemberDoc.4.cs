@@ -46,7 +46,7 @@ namespace zalvaNex.ImportExport
 
                     // Corp comes from the current client rather than the spreadsheet, which ties
                     // every imported row to that client. ClearData later deletes by this value.
-                    OleDbParameter _Corp = Command.Parameters.AddWithValue("@Corp", ClientDBDoc.ClientName);
+                    Command.Parameters.AddWithValue("@Corp", ClientDBDoc.ClientName);
 
                     OleDbParameter _번호 = Command.Parameters.AddWithValue("@번호", doc.번호);
                     OleDbParameter _이름 = Command.Parameters.AddWithValue("@이름", doc.이름);
@@ -142,7 +142,7 @@ namespace zalvaNex.ImportExport
 
                     OleDbParameter _가족메모 = Command.Parameters.AddWithValue("@가족메모", doc.가족메모);
 
-                    int r = Command.ExecuteNonQuery();
+                    Command.ExecuteNonQuery();
                 }
             }
             catch (Exception ex)

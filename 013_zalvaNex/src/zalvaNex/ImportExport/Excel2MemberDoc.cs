@@ -85,64 +85,64 @@ namespace zalvaNex.ImportExport
 			{
 				this.InitProcCommand("P_MemberInfoAuto_Ins1");
 
-				OleDbParameter p1 = this.Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
-				OleDbParameter p2 = this.Command.Parameters.AddWithValue("@번호", 번호);
-				OleDbParameter p3 = this.Command.Parameters.AddWithValue("@이름", 이름);
-				OleDbParameter p4 = this.Command.Parameters.AddWithValue("@동명이인구분", 동명이인구분);
-				OleDbParameter p5 = this.Command.Parameters.AddWithValue("@세대주", 세대주);
-				OleDbParameter p6 = this.Command.Parameters.AddWithValue("@배우자", 배우자);
-				OleDbParameter p7 = this.Command.Parameters.AddWithValue("@호칭", 호칭);
-				OleDbParameter p8 = this.Command.Parameters.AddWithValue("@성별", 성별);
-				OleDbParameter p9 = this.Command.Parameters.AddWithValue("@가족관계", 가족관계);
+				this.Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
+				this.Command.Parameters.AddWithValue("@번호", 번호);
+				this.Command.Parameters.AddWithValue("@이름", 이름);
+				this.Command.Parameters.AddWithValue("@동명이인구분", 동명이인구분);
+				this.Command.Parameters.AddWithValue("@세대주", 세대주);
+				this.Command.Parameters.AddWithValue("@배우자", 배우자);
+				this.Command.Parameters.AddWithValue("@호칭", 호칭);
+				this.Command.Parameters.AddWithValue("@성별", 성별);
+				this.Command.Parameters.AddWithValue("@가족관계", 가족관계);
 				// Date fields are passed through ToSmallDateTimeString before they reach the
 				// procedure.
-				OleDbParameter p10 = this.Command.Parameters.AddWithValue("@생년월일", Common.Biz.Utils.ToSmallDateTimeString(생년월일));
-				OleDbParameter p11 = this.Command.Parameters.AddWithValue("@음양", 음양);
-				OleDbParameter p12 = this.Command.Parameters.AddWithValue("@휴대폰", 휴대폰);
-				OleDbParameter p13 = this.Command.Parameters.AddWithValue("@결혼", 결혼);
-				OleDbParameter p14 = this.Command.Parameters.AddWithValue("@결혼기념일", Common.Biz.Utils.ToSmallDateTimeString(결혼기념일));
-				OleDbParameter p15 = this.Command.Parameters.AddWithValue("@담당교역자", 담당교역자);
-				OleDbParameter p16 = this.Command.Parameters.AddWithValue("@교인번호", 교인번호);
-				OleDbParameter p17 = this.Command.Parameters.AddWithValue("@등록일", Common.Biz.Utils.ToSmallDateTimeString(등록일));
-				OleDbParameter p18 = this.Command.Parameters.AddWithValue("@등록구분", 등록구분);
-				OleDbParameter p19 = this.Command.Parameters.AddWithValue("@성도구분", 성도구분);
-				OleDbParameter p20 = this.Command.Parameters.AddWithValue("@직분", 직분);
-				OleDbParameter p21 = this.Command.Parameters.AddWithValue("@임직일", Common.Biz.Utils.ToSmallDateTimeString(임직일));
-				OleDbParameter p22 = this.Command.Parameters.AddWithValue("@신급", 신급);
-				OleDbParameter p23 = this.Command.Parameters.AddWithValue("@집례일", Common.Biz.Utils.ToSmallDateTimeString(집례일));
-				OleDbParameter p24 = this.Command.Parameters.AddWithValue("@집례자", 집례자);
-				OleDbParameter p25 = this.Command.Parameters.AddWithValue("@직업", 직업);
-				OleDbParameter p26 = this.Command.Parameters.AddWithValue("@학력", 학력);
-				OleDbParameter p27 = this.Command.Parameters.AddWithValue("@자동차", 자동차);
-				OleDbParameter p28 = this.Command.Parameters.AddWithValue("@이메일", 이메일);
-				OleDbParameter p29 = this.Command.Parameters.AddWithValue("@개인메모", 개인메모);
-				OleDbParameter p30 = this.Command.Parameters.AddWithValue("@인도자", 인도자);
-				OleDbParameter p31 = this.Command.Parameters.AddWithValue("@제적여부", 제적여부);
-				OleDbParameter p32 = this.Command.Parameters.AddWithValue("@제적사유", 제적사유);
-				OleDbParameter p33 = this.Command.Parameters.AddWithValue("@제적일", Common.Biz.Utils.ToSmallDateTimeString(제적일));
-				OleDbParameter p34 = this.Command.Parameters.AddWithValue("@가족정렬", 가족정렬);
-				OleDbParameter p35 = this.Command.Parameters.AddWithValue("@이전교회", 이전교회);
-				OleDbParameter p36 = this.Command.Parameters.AddWithValue("@직장명", 직장명);
-				OleDbParameter p37 = this.Command.Parameters.AddWithValue("@직장주소", 직장주소);
-				OleDbParameter p38 = this.Command.Parameters.AddWithValue("@직장전화", 직장전화);
-				OleDbParameter p39 = this.Command.Parameters.AddWithValue("@직장직위", 직장직위);
-				OleDbParameter p40 = this.Command.Parameters.AddWithValue("@직장우편번호", 직장우편번호);
-				OleDbParameter p41 = this.Command.Parameters.AddWithValue("@사진파일명", 사진파일명);
-				OleDbParameter p42 = this.Command.Parameters.AddWithValue("@신앙시작시기", 신앙시작시기);
-				OleDbParameter p43 = this.Command.Parameters.AddWithValue("@기본교육", 기본교육);
-				OleDbParameter p44 = this.Command.Parameters.AddWithValue("@임시1", 임시1);
-				OleDbParameter p45 = this.Command.Parameters.AddWithValue("@임시2", 임시2);
-				OleDbParameter p46 = this.Command.Parameters.AddWithValue("@임시3", 임시3);
-				OleDbParameter p47 = this.Command.Parameters.AddWithValue("@임시4", 임시4);
-				OleDbParameter p48 = this.Command.Parameters.AddWithValue("@임시5", 임시5);
-				OleDbParameter p49 = this.Command.Parameters.AddWithValue("@자택전화", 자택전화);
-				OleDbParameter p50 = this.Command.Parameters.AddWithValue("@국가", 국가);
-				OleDbParameter p51 = this.Command.Parameters.AddWithValue("@우편번호", 우편번호);
-				OleDbParameter p52 = this.Command.Parameters.AddWithValue("@시", 시);
-				OleDbParameter p53 = this.Command.Parameters.AddWithValue("@구", 구);
-				OleDbParameter p54 = this.Command.Parameters.AddWithValue("@동", 동);
-				OleDbParameter p55 = this.Command.Parameters.AddWithValue("@번지", 번지);
-				OleDbParameter p56 = this.Command.Parameters.AddWithValue("@가족메모", 가족메모);
+				this.Command.Parameters.AddWithValue("@생년월일", Common.Biz.Utils.ToSmallDateTimeString(생년월일));
+				this.Command.Parameters.AddWithValue("@음양", 음양);
+				this.Command.Parameters.AddWithValue("@휴대폰", 휴대폰);
+				this.Command.Parameters.AddWithValue("@결혼", 결혼);
+				this.Command.Parameters.AddWithValue("@결혼기념일", Common.Biz.Utils.ToSmallDateTimeString(결혼기념일));
+				this.Command.Parameters.AddWithValue("@담당교역자", 담당교역자);
+				this.Command.Parameters.AddWithValue("@교인번호", 교인번호);
+				this.Command.Parameters.AddWithValue("@등록일", Common.Biz.Utils.ToSmallDateTimeString(등록일));
+				this.Command.Parameters.AddWithValue("@등록구분", 등록구분);
+				this.Command.Parameters.AddWithValue("@성도구분", 성도구분);
+				this.Command.Parameters.AddWithValue("@직분", 직분);
+				this.Command.Parameters.AddWithValue("@임직일", Common.Biz.Utils.ToSmallDateTimeString(임직일));
+				this.Command.Parameters.AddWithValue("@신급", 신급);
+				this.Command.Parameters.AddWithValue("@집례일", Common.Biz.Utils.ToSmallDateTimeString(집례일));
+				this.Command.Parameters.AddWithValue("@집례자", 집례자);
+				this.Command.Parameters.AddWithValue("@직업", 직업);
+				this.Command.Parameters.AddWithValue("@학력", 학력);
+				this.Command.Parameters.AddWithValue("@자동차", 자동차);
+				this.Command.Parameters.AddWithValue("@이메일", 이메일);
+				this.Command.Parameters.AddWithValue("@개인메모", 개인메모);
+				this.Command.Parameters.AddWithValue("@인도자", 인도자);
+				this.Command.Parameters.AddWithValue("@제적여부", 제적여부);
+				this.Command.Parameters.AddWithValue("@제적사유", 제적사유);
+				this.Command.Parameters.AddWithValue("@제적일", Common.Biz.Utils.ToSmallDateTimeString(제적일));
+				this.Command.Parameters.AddWithValue("@가족정렬", 가족정렬);
+				this.Command.Parameters.AddWithValue("@이전교회", 이전교회);
+				this.Command.Parameters.AddWithValue("@직장명", 직장명);
+				this.Command.Parameters.AddWithValue("@직장주소", 직장주소);
+				this.Command.Parameters.AddWithValue("@직장전화", 직장전화);
+				this.Command.Parameters.AddWithValue("@직장직위", 직장직위);
+				this.Command.Parameters.AddWithValue("@직장우편번호", 직장우편번호);
+				this.Command.Parameters.AddWithValue("@사진파일명", 사진파일명);
+				this.Command.Parameters.AddWithValue("@신앙시작시기", 신앙시작시기);
+				this.Command.Parameters.AddWithValue("@기본교육", 기본교육);
+				this.Command.Parameters.AddWithValue("@임시1", 임시1);
+				this.Command.Parameters.AddWithValue("@임시2", 임시2);
+				this.Command.Parameters.AddWithValue("@임시3", 임시3);
+				this.Command.Parameters.AddWithValue("@임시4", 임시4);
+				this.Command.Parameters.AddWithValue("@임시5", 임시5);
+				this.Command.Parameters.AddWithValue("@자택전화", 자택전화);
+				this.Command.Parameters.AddWithValue("@국가", 국가);
+				this.Command.Parameters.AddWithValue("@우편번호", 우편번호);
+				this.Command.Parameters.AddWithValue("@시", 시);
+				this.Command.Parameters.AddWithValue("@구", 구);
+				this.Command.Parameters.AddWithValue("@동", 동);
+				this.Command.Parameters.AddWithValue("@번지", 번지);
+				this.Command.Parameters.AddWithValue("@가족메모", 가족메모);
 
 				this.ExecuteNonQuery();
 			}
@@ -179,7 +179,7 @@ namespace zalvaNex.ImportExport
 				// touches only the e-mail column.
 				this.Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
 				this.Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
-				int i = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				// Parameters must be cleared before each new statement, or leftover values would
 				// bind to the next statement's markers.
@@ -187,7 +187,7 @@ namespace zalvaNex.ImportExport
 				// BirthDay holds its own copy of e-mail and gets the same clearing rule.
 				this.Command.CommandText = "update BirthDay set 이메일 = '' where 이메일 in (select 메일 from AddrBook where ClientName = ?)";
 				this.Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
-				int j = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				// 세대주, 배우자를 ID에서 이름으로 바꾸어준다.
 				this.Command.Parameters.Clear();
@@ -208,7 +208,7 @@ namespace zalvaNex.ImportExport
 				}
 				// Household head and spouse are resolved before the staff columns, but both
 				// statements read only 이름 and ID, so their order does not change the result.
-				int familyResult = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				// 집례자, 인도자, 담당교역자를 ID에서 이름으로 바꾸어준다.
 				this.Command.Parameters.Clear();
@@ -223,7 +223,7 @@ namespace zalvaNex.ImportExport
 				{
 					this.Command.Parameters.AddWithValue("@ClientName", Common.Biz.ClientDBDoc.ClientName);
 				}
-				int staffResult = this.ExecuteNonQuery();
+				this.ExecuteNonQuery();
 
 				this.Command.Parameters.Clear();
 				// Looks up the placeholder family row by its fixed name; if none exists

@@ -52,12 +52,12 @@ public class ConfigDoc : Base
       InitProcCommand("up_Set_ConfigDoc");
 
       // Every procedure here is scoped by ClientDBDoc.ClientName, so settings are kept per client.
-      SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-      SqlParameter pConfigName = Command.Parameters.AddWithValue("@ConfigName", ConfigName);
-      SqlParameter pConfigValue = Command.Parameters.AddWithValue("@ConfigValue", ConfigValue);      
-      SqlParameter pUser = Command.Parameters.AddWithValue("@UserID", ClientUserDoc.UserID);
+      Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+      Command.Parameters.AddWithValue("@ConfigName", ConfigName);
+      Command.Parameters.AddWithValue("@ConfigValue", ConfigValue);      
+      Command.Parameters.AddWithValue("@UserID", ClientUserDoc.UserID);
 
-      int result = ExecuteNonQuery();       
+      ExecuteNonQuery();       
    }
    catch(Exception e)
    {
@@ -113,8 +113,8 @@ public class ConfigDoc : Base
 
       InitProcCommand("up_Get_ConfigDoc");
 
-      SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-      SqlParameter pConfigName = Command.Parameters.AddWithValue("@ConfigName", configName);
+      Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+      Command.Parameters.AddWithValue("@ConfigName", configName);
 
       Ds = ExecuteDataSet();
 
@@ -147,7 +147,7 @@ public class ConfigDoc : Base
 
       InitProcCommand("up_Get_ConfigDocListByClientName");
 
-      SqlParameter pClientName = Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+      Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
       
       Ds = ExecuteDataSet();
        
