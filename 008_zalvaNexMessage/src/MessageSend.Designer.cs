@@ -1,7 +1,7 @@
 namespace zalvaNex.Message
 {
     // The designer part of MessageSend was not in the checkout: written in plainest form with the controls
-    // MessageSend.5.cs, .2.2.cs and .3.2.cs use. Its fields stand in the order of MessageMmsSend's, whose
+    // MessageSend.Recipients.cs, MessageSend.Sending.cs and MessageSend.AddressBook.cs use. Its fields stand in the order of MessageMmsSend's, whose
     // designer is given, and each button does the job of its counterpart there: resetButton sends,
     // contactButton and cancelButton insert the call name and the recipient, nameEdit searches members.
     partial class MessageSend

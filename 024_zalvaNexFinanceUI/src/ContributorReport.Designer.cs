@@ -1,4 +1,4 @@
-// Plainest-form designer piece of ContributorReport (기부금 영수증), written from what ContributorReport.2.cs
+// Plainest-form designer piece of ContributorReport (기부금 영수증), written from what ContributorReport.Handlers.cs
 // uses (the original designer file is not in the checkout).
 using System.Data;
 using System.Drawing;

@@ -34,7 +34,7 @@ namespace zalvaNex
         }
 
         // CheckLicenseAndPayment as written in 002_zalvaNex/src/RibbonForm1.cs. That file stays out
-        // of the build (its constructor and HandleFormLoad stand in 010 RibbonForm1.2.cs).
+        // of the build (its constructor and HandleFormLoad stand in 010 RibbonForm1.Login.cs).
 
         /// <summary>
         /// Returns true when the user must sign in again. That happens for the Bless user when

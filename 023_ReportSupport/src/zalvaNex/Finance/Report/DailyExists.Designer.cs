@@ -176,7 +176,7 @@ namespace zalvaNex.Finance.Report
             this.Bands.Add(this.groupFooterOne);
             this.Bands.Add(this.groupFooterTwo);
             this.Bands.Add(this.groupFooterThree);
-            // The six ratio summaries of DailyExists.2.cs (current, then earlier support, over the
+            // The six ratio summaries of DailyExists.Bindings.cs (current, then earlier support, over the
             // support sum), on the cells no binding fills: the group, the page and the report.
             Summary(this.groupTwoCell1, SummaryRunning.Group, ResetFirstSummary, AccumulateFirstSummary, ComputeFirstSummaryResult);
             Summary(this.groupTwoCell2, SummaryRunning.Group, ResetSecondSummary, AccumulateSecondSummary, ComputeSecondSummaryResult);

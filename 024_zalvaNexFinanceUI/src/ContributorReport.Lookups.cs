@@ -8,7 +8,7 @@ using zalvaNex.Member.Biz;
 namespace zalvaNex.Finance.UI
 {
     /// <summary>
-    /// The parts of 기부금 영수증 that ContributorReport.2.cs calls and no kept piece declares:
+    /// The parts of 기부금 영수증 that ContributorReport.Handlers.cs calls and no kept piece declares:
     /// finding the member, the member's and family's donations of the receipt period, the
     /// receipts of the year, editing one, and the print pages.
     /// </summary>

@@ -7,7 +7,7 @@ using zalvaNex.Finance.Biz;
 namespace zalvaNex.Finance.UI
 {
 	/// <summary>
-	/// The parts of 지출 전표 (expense slips) that its designer piece (SlipOutput.4.cs) wires and
+	/// The parts of 지출 전표 (expense slips) that its designer piece (SlipOutput.Controls.Designer.cs) wires and
 	/// its other kept pieces call, and no copy declares: the accounts (listGrid), the slips of the
 	/// slip date (slipGrid), the inputs of one slip, and its save, delete, copy, print and export.
 	/// </summary>

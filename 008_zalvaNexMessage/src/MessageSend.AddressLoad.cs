@@ -4,7 +4,7 @@ using zalvaNex.Common.Biz;
 
 namespace zalvaNex.Message
 {
-    // Members MessageSend.2.2.cs and .3.2.cs call that were in no file of the checkout.
+    // Members MessageSend.Sending.cs and MessageSend.AddressBook.cs call that were in no file of the checkout.
     public partial class MessageSend
     {
         /// <summary>
