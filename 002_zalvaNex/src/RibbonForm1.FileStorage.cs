@@ -185,7 +185,7 @@ namespace zalvaNex
         private void ShowDenyUsersList(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DenyUsers users = new DenyUsers();
-            users.LoadData("Server=.;Database=church;USER ID=ministry;Password=<password>");
+            users.LoadData("교인권한");
             // The list opens modally after its data has loaded.
             System.Windows.Forms.DialogResult result = users.ShowDialog();
         }
@@ -193,7 +193,7 @@ namespace zalvaNex
         private void ShowDenyUsersSecondary(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DenyUsers users = new DenyUsers();
-            users.LoadData("src=203.0.113.10,2305;uid=appuser;pwd=<password>;database=church_db");
+            users.LoadData("관리자초기화");
             System.Windows.Forms.DialogResult result = users.ShowDialog();
         }
 
