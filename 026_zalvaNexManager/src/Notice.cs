@@ -131,13 +131,13 @@ namespace zalvaNex.Manager
         {
             try
             {
-                LoadData(0);
-
-                // These run after LoadData. If loading throws, they are skipped and the buttons
-                // keep their designer state.
+                // These run before LoadData, so the buttons follow the role even when loading
+                // throws.
                 biNew.Enabled = ClientUserDoc.IsManager;
                 biModify.Enabled = ClientUserDoc.IsManager;
                 biDelete.Enabled = ClientUserDoc.IsManager;
+
+                LoadData(0);
             }
             catch (Exception ex)
             {

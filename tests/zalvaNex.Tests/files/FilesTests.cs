@@ -261,6 +261,35 @@ namespace zalvaNex.Tests.Files
             Assert.True(new ClientUserManagerDoc().CheckLogin(me._UserID, "pw"));
         }
 
+        // S5: the notice board opened by a non-manager keeps New, Modify and Delete off, also when
+        // its first load fails (here: an unknown database).
+        [Fact]
+        public void NoticeBoard_ForANonManager_KeepsItsButtonsOff_WhenTheLoadFails()
+        {
+            string source = Base.DataSource;
+            ClientUserDoc.IsManager = false;
+            Base.DataSource = source.Replace("Initial Catalog=", "Initial Catalog=missing");
+            try
+            {
+                List<string> boxes = Ui.Run(() =>
+                {
+                    Form form = new Form();
+                    Notice notice = new Notice();
+                    form.Controls.Add(notice);
+                    form.Show();
+                    foreach (string button in new[] { "biNew", "biModify", "biDelete" })
+                        Assert.False(Ui.Field<DevExpress.XtraBars.BarButtonItem>(notice, button).Enabled);
+                    form.Close();
+                });
+                Assert.Single(boxes);
+            }
+            finally
+            {
+                Base.DataSource = source;
+                ClientUserDoc.IsManager = true;
+            }
+        }
+
         // D4: "Make A Web Payment" opens the licence payment form (as the code joins the buttons).
         [Fact]
         public void PaymentSelect_WebPayment_OpensThePaymentForm()
