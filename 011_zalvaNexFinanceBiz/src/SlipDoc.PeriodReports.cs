@@ -19,8 +19,8 @@ namespace zalvaNex.Finance.Biz
 
                 DateTime stardDt = DateTime.Today;
 
-                this.Command.CommandText = @"SELECT TransDocId AS Id, MIN(PayDt) AS StartDt, MAX(PayDt) AS EndDt FROM FAccountTransDoc 
-WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY TransDocId";
+                this.Command.CommandText = @"SELECT DATEDIFF(MONTH, MIN(PayDt), MAX(PayDt)) + 1 AS MonthCount, MIN(PayDt) AS StartDt, MAX(PayDt) AS EndDt FROM FAccountTransDoc 
+WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY ClientId";
                 this.Command.Parameters.Clear();
                 this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
                 this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
@@ -31,7 +31,7 @@ WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY TransDocId";
 
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
-                    dataCount = Convert.ToInt32(ds.Tables[0].Rows[0]["Id"]);
+                    dataCount = Convert.ToInt32(ds.Tables[0].Rows[0]["MonthCount"]);
                     stardDt = Convert.ToDateTime(ds.Tables[0].Rows[0]["StartDt"]);
                 }
 
@@ -65,8 +65,8 @@ WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY TransDocId";
 
                 DateTime stardDt = DateTime.Today;
 
-                this.Command.CommandText = @"SELECT TransDocId AS Id, MIN(PayDt) AS StartDt, MAX(PayDt) AS EndDt FROM FAccountTransDoc 
-WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY TransDocId";
+                this.Command.CommandText = @"SELECT DATEDIFF(MONTH, MIN(PayDt), MAX(PayDt)) + 1 AS MonthCount, MIN(PayDt) AS StartDt, MAX(PayDt) AS EndDt FROM FAccountTransDoc 
+WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY ClientId";
                 this.Command.Parameters.Clear();
                 this.Command.Parameters.AddWithValue("@ClientId", ClientDBDoc.ClientName);
                 this.Command.Parameters.AddWithValue("@BudgetYear", budgetYear);
@@ -77,7 +77,7 @@ WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY TransDocId";
 
                 if (ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count > 0)
                 {
-                    dataCount = Convert.ToInt32(ds1.Tables[0].Rows[0]["Id"]);
+                    dataCount = Convert.ToInt32(ds1.Tables[0].Rows[0]["MonthCount"]);
                     stardDt = Convert.ToDateTime(ds1.Tables[0].Rows[0]["StartDt"]);
                 }
 
