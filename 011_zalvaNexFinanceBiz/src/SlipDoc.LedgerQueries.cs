@@ -91,11 +91,10 @@ namespace zalvaNex.Finance.Biz {
 
                 decimal jaecho = 0;
                 base.Command.CommandText = " SELECT SUM(" + zalvaNex.Common.Biz.ClientDBDoc.ClientName + ".dbo.SlipDetail.Amt) FROM " + zalvaNex.Common.Biz.ClientDBDoc.ClientName + ".dbo.SlipDetail "
-                                         + " WHERE (SlipDate = @startDate) AND (AccountID = 18)";
+                                         + " WHERE (SlipDate = @endDate) AND (AccountID = 18)";
                 base.Command.Parameters.Clear();
-                // This reads the same day before startDate as the previous query, not endDate.
-                // Only the account differs.
-                OleDbParameter paramEndDateBal = base.Command.Parameters.AddWithValue("@startDate", Common.Biz.Utils.ToSmallDateTime(startDate).AddDays(-1));
+                // The closing balance is read for endDate, the last day of the range.
+                OleDbParameter paramEndDateBal = base.Command.Parameters.AddWithValue("@endDate", Common.Biz.Utils.ToSmallDateTime(endDate));
 
                 _endBalance = base.ExecuteScalar();
 
