@@ -207,7 +207,7 @@ namespace zalvaNex.Finance.UI
             // 
             // simpleButtonOK
             // 
-            simpleButtonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            simpleButtonOK.DialogResult = System.Windows.Forms.DialogResult.None;
             simpleButtonOK.Location = new System.Drawing.Point(83, 220);
             simpleButtonOK.Name = "simpleButtonOK";
             simpleButtonOK.Size = new System.Drawing.Size(75, 23);
