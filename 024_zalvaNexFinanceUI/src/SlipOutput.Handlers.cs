@@ -156,11 +156,11 @@ namespace zalvaNex.Finance.UI
         var dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(e1.ToString(), Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
-    private void OnPreviousDayClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    private void OnNextDayClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
       slipDateItem.EditValue = Convert.ToDateTime(slipDateItem.EditValue).AddDays(1);
     }
-    private void OnNextDayClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    private void OnPreviousDayClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
       DateTime curDate = Convert.ToDateTime(slipDateItem.EditValue);
       if (curDate.Date > DateTime.MinValue)

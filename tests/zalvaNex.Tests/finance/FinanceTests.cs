@@ -233,6 +233,28 @@ namespace zalvaNex.Tests.Finance
             Assert.Equal(typed, filled);
         }
 
+        // F1 지출 전표: the previous-day step moves the slip date a day back, the next-day step a day on.
+        [Fact]
+        public void ExpenseSlip_DayStepsGoBackAndOn()
+        {
+            DateTime day = new DateTime(FinanceFixture.Year, 9, 10);
+            object back = null, on = null;
+            OnUi(() =>
+            {
+                RibbonForm1 main = new RibbonForm1();
+                SlipOutput form = Open<SlipOutput>(main, "ConfirmFinanceOut");
+                DevExpress.XtraBars.BarEditItem date = Field<DevExpress.XtraBars.BarEditItem>(form, "slipDateItem");
+                date.EditValue = day;
+                Call(form, "OnPreviousDayClick", null, null);
+                back = date.EditValue;
+                date.EditValue = day;
+                Call(form, "OnNextDayClick", null, null);
+                on = date.EditValue;
+                main.Dispose();
+            });
+            Assert.Equal(new object[] { day.AddDays(-1), day.AddDays(1) }, new[] { back, on });
+        }
+
         // F1 지출 전표: its print square, on a machine with no printer, says why in a box and the program goes on
         [Fact]
         public void ExpenseSlip_PrintWithNoPrinterIsShownInABox()
@@ -418,6 +440,28 @@ namespace zalvaNex.Tests.Finance
             });
             Assert.Equal(new[] { "500.00:0.00", "0.00:200.00" },
                 listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["InAmount"]).ToString("0.00") + ":" + Convert.ToDecimal(r["OutAmount"]).ToString("0.00")));
+        }
+
+        // A deposit whose save fails (the date box emptied) shows the error and leaves the dialog open,
+        // not answered OK, so the list does not take it as saved.
+        [Fact]
+        public void BankTrans_FailedSaveIsNotAnsweredOK()
+        {
+            BankBookDoc book = new BankBookDoc { BankBookName = "실패 통장" };
+            book.Create();
+            DialogResult result = DialogResult.None;
+            List<string> boxes = OnUi(() =>
+            {
+                BankTransDlg dlg = new BankTransDlg();
+                dlg.LoadData(book.BankBookId, 0);
+                Field<SpinEdit>(dlg, "spinEditAmount").Value = 100m;
+                Field<DateEdit>(dlg, "dateEditTransDt").EditValue = null;
+                Click(dlg, "simpleButtonOK");
+                result = dlg.DialogResult;
+                dlg.Dispose();
+            });
+            Assert.NotEmpty(boxes);
+            Assert.NotEqual(DialogResult.OK, result);
         }
 
         // F3 재정 검색: each search of the list finds a contributor's slips and sums them by month,
