@@ -99,7 +99,8 @@ namespace zalvaNex.Finance.UI
 
 					}
 				}
-				c7012b528d96ed336f064ab0c6d0b7d79.Text = caabbf306d8947ad4a0eaf8ea57e5f444.ToString("#,#");
+				if (count < 12)
+					c7012b528d96ed336f064ab0c6d0b7d79.Text = caabbf306d8947ad4a0eaf8ea57e5f444.ToString("#,#");
 
 				if (count == 2)
 				{
