@@ -80,8 +80,8 @@ namespace zalvaNex.Finance.UI
         }
 
         /// <summary>
-        /// Looks up the giver typed in textEdit1 and fills in phone, spouse and birth date. Guests
-        /// get no lookup at all.
+        /// Looks up the giver (the member search of GetMemberDoc, else the name typed in textEdit1
+        /// as a non-member) and fills in phone, spouse and birth date. Guests get no lookup at all.
         /// </summary>
         private void mask()
         {
@@ -91,7 +91,7 @@ namespace zalvaNex.Finance.UI
                     return;
                 memberDoc = new Member.Biz.MemberDoc();
                 if (checkBoxContributorGuest.Checked == false)
-                    memberDoc = memberDoc.New();
+                    memberDoc = GetMemberDoc();
 
                 // A MemberID of 0 means no member record came back. The typed text is then looked
                 // up as a non-member contributor instead.
@@ -252,7 +252,7 @@ namespace zalvaNex.Finance.UI
                 memberDoc = new Member.Biz.MemberDoc();
 
                 if (checkBoxContributorGuest.Checked == false)
-                    memberDoc = memberDoc.New();
+                    memberDoc = GetMemberDoc();
 
                 if (memberDoc.MemberID == 0)
                 {
