@@ -171,9 +171,9 @@ namespace zalvaNex.Message
                         string requestStrUrl = this.Commit_MessageInterface.aspx_cancelreserve + "?clientname=" + this.Commit_MessageInterface.ClientName + "&username=" + this.Commit_MessageInterface.UserID + "&passwd=" + this.Commit_MessageInterface.MD5Passwd + "&messageid=" + this._MessageDoc.MessageID;
                         string str2 = this.Commit_MessageInterface.SendRequest(requestStrUrl);
                         // The gateway reply is read as text. A leading "##" marks a message to
-                        // show without those two characters. "notfound" maps to error code 03. Any
-                        // other reply shows code 02, deletes the local record and reloads the
-                        // list.
+                        // show without those two characters. "notfound" maps to error code 03.
+                        // "OK" (cancelled) deletes the local record and reloads the list. Any
+                        // other reply shows code 02 and keeps the record.
                         if (str2.StartsWith("##"))
                         {
                             MessageBox.Show(str2.Substring(2), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -182,11 +182,14 @@ namespace zalvaNex.Message
                         {
                             MessageBox.Show("服务器发生错误，请与接口供应商联系，错误代码03。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
+                        else if (str2.Equals("OK"))
+                        {
+                            this._MessageDoc.Delete();
+                            this.LoadDataMessage();
+                        }
                         else
                         {
                             MessageBox.Show("服务器发生错误，请与接口供应商联系，错误代码02。", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            this._MessageDoc.Delete();
-                            this.LoadDataMessage();
                         }
                     }
                 }

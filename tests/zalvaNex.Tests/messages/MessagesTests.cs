@@ -205,6 +205,39 @@ namespace zalvaNex.Tests.Messages
             Assert.Empty(db.Rows("select 1 from message where clientname = @c", "church-g1r"));
         }
 
+        // A reserved message cancelled in the result list (MessageResult): the gateway's OK is no error,
+        // and the message leaves the list.
+        [Fact]
+        public void G1_ReservedMessageCancelledIsNoError()
+        {
+            db.SignIn("church-g1x");
+            db.SenderNumber("02-123-4567");
+            db.PaidAccount(10);
+            // the account of the user's own password, which the gateway checks
+            db.Rows("update messageuser set passwd = 'pw' where clientname = @c", "church-g1x");
+            int left = -1;
+            List<string> boxes = Ui.Run(b =>
+            {
+                MessageSend f = new MessageSend();
+                f.DataSource = Members(new[] { "1", "Kim", "Kim", "010-1111-2222" });
+                f.Show();
+                Field<DevExpress.XtraEditors.MemoEdit>(f, "messageMemo").Text = "Later";
+                Field<DevExpress.XtraEditors.CheckEdit>(f, "reserveCheck").Checked = true;
+                Field<DevExpress.XtraEditors.DateEdit>(f, "reserveDateEdit").DateTime = DateTime.Today.AddDays(2);
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "resetButton").PerformClick();
+                f.Close();
+                MessageResult r = new MessageResult();
+                r.Show();
+                Field<DevExpress.XtraEditors.SimpleButton>(r, "btnSearch").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(r, "btnSendedCount").PerformClick();
+                left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(r, "gridView2").RowCount;
+                r.Close();
+            });
+            Assert.Contains("메세지 발송은 성공하였습니다.", boxes);
+            Assert.DoesNotContain(boxes, x => x.Contains("错误代码"));
+            Assert.Equal(0, left);
+        }
+
         [Fact]
         public void G1_WithoutCashTheMessageIsNotSent()
         {
