@@ -1021,6 +1021,7 @@ namespace AutoUpdate
                                 {
                                     File.Copy(PathFile, PathFile.Replace(".Tmp", ""), true);
                                     File.Delete(PathFile);
+                                    PathFile = PathFile.Replace(".Tmp", "");
                                 }
                                 break;
                         }

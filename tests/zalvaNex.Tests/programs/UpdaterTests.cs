@@ -19,7 +19,8 @@ namespace zalvaNex.Tests.Programs
 
         // Runs frmUpdate's update over the program folder dir, as AutoUpdateStart does after the dialog, for the
         // main program mainPathFile (by default one that no process runs); returns the message boxes it shows.
-        static List<string> Update(string dir, string mainPathFile = null)
+        // edit changes the file list before the update; ran gets the file the update names to run after it.
+        static List<string> Update(string dir, string mainPathFile = null, Func<string, string> edit = null, string[] ran = null)
         {
             return Ui.Run(() =>
             {
@@ -33,7 +34,9 @@ namespace zalvaNex.Tests.Programs
                     object[] args = { null };
                     string toc = (string)typeof(frmUpdate).GetMethod("GetTocFromUrl", flags).Invoke(form, args);
                     typeof(frmUpdate).GetField("UpdateUrl", flags).SetValue(form, args[0]);
-                    typeof(frmUpdate).GetMethod("UpdateFile", flags).Invoke(form, new object[] { toc, null });
+                    object[] update = { edit == null ? toc : edit(toc), null };
+                    typeof(frmUpdate).GetMethod("UpdateFile", flags).Invoke(form, update);
+                    if (ran != null) ran[0] = (string)update[1];
                 }
             });
         }
@@ -69,6 +72,37 @@ namespace zalvaNex.Tests.Programs
                 Update(dir);
                 Assert.Equal("new version", File.ReadAllText(local));
                 Assert.Equal(File.GetLastWriteTime(published).ToString("yyyyMMddHHmm"), File.GetLastWriteTime(local).ToString("yyyyMMddHHmm"));
+            }
+            finally
+            {
+                File.Delete(published);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // A file compared by version and run after the update: the file named to run is the one put in place,
+        // not the download's temporary copy.
+        [Fact]
+        public void Update_ByVersionRunsTheReplacedFile()
+        {
+            string published = Publish("");
+            File.Copy(typeof(frmUpdate).Assembly.Location, published, true);
+            string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string[] ran = { null };
+            try
+            {
+                Update(dir, null, toc =>
+                {
+                    System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                    doc.LoadXml(toc);
+                    System.Xml.XmlElement file = (System.Xml.XmlElement)doc.SelectSingleNode("//file[@filename='" + Path.GetFileName(published) + "']");
+                    file.SetAttribute("overwriteby", "version");
+                    file.SetAttribute("version", "99.0.0.0");
+                    file.SetAttribute("runafter", "1");
+                    return doc.OuterXml;
+                }, ran);
+                Assert.True(File.Exists(ran[0]), ran[0]);
             }
             finally
             {
