@@ -99,7 +99,8 @@ namespace zalvaNex.Member.UI
                 MemberDoc oDoc = new MemberDoc();
 
                 int _MemberType = 0;
-                if (int.TryParse(_strSrarch, out _MemberType) == true) //등록번호로 검색
+                // A scan left as a number after the church's name is the member's barcode number.
+                if (int.TryParse(_strSrarch, out _MemberType) == false) //등록번호로 검색
                 {
                     MemberSearch oDlg = new MemberSearch();
                     oDlg.SearchField = "RegisterNo";

@@ -145,6 +145,25 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M8_ABarcodeScannedInTheMemberFormShowsItsMemberAndChecksThemIn()
+        {
+            MemberDoc m = NewMember("바코드인", "1980-01-01");
+            db.Execute("update b003_member set barcode = 4321 where memberid = @p0", m.MemberID);
+            string shown = null;
+            List<string> boxes = OnUi(() =>
+            {
+                MemberForm form = new MemberForm();
+                // the scanned text: the church's name, then the member's barcode number
+                Field<DevExpress.XtraEditors.TextEdit>(form, "barcodeEdit").Text = "attendtest4321";
+                form.GetType().GetMethod("SearchAndAttend", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, null);
+                shown = Field<DevExpress.XtraEditors.ButtonEdit>(form, "browseButtonEdit").Text;
+            });
+            Assert.Empty(boxes);
+            Assert.Equal("바코드인", shown);
+            Assert.Equal(1L, db.Scalar("select count(*) from memberattendchk where memberid = @p0", m.MemberID));
+        }
+
+        [Fact]
         public void M8_CourseAbsenceEnteredInTheCourseListIsSavedAndShownAgain()
         {
             MemberDoc present = NewMember("참석자", "1991-01-01");
