@@ -353,7 +353,7 @@ namespace zalvaNex.Member.UI
                 rs = doc.SettingValues(SettingDoc.SettingName_Gender);
                 for (int i = 0; i < rs.Length; i++)
                 {
-                    int added = this.cboMemberKind.Properties.Items.Add(doc.Row2Doc(rs[i]).SettingValue);
+                    int added = this.cboGender.Properties.Items.Add(doc.Row2Doc(rs[i]).SettingValue);
                 }
 
                 rs = doc.SettingValues(SettingDoc.SettingName_Merrage);
@@ -365,7 +365,7 @@ namespace zalvaNex.Member.UI
                 rs = doc.SettingValues(SettingDoc.SettingName_MemberKind);
                 for (int i = 0; i < rs.Length; i++)
                 {
-                    int added = this.cboGender.Properties.Items.Add(doc.Row2Doc(rs[i]).SettingValue);
+                    int added = this.cboMemberKind.Properties.Items.Add(doc.Row2Doc(rs[i]).SettingValue);
                 }
 
                 rs = doc.SettingValues(SettingDoc.SettingName_Shin);

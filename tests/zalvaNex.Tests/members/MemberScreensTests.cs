@@ -312,6 +312,32 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M3_TheSearchWindowsGenderAndMemberKindListsOfferTheirOwnSettingValues()
+        {
+            SettingDoc setting = new SettingDoc();
+            setting.SettingName = SettingDoc.SettingName_Gender;
+            setting.SettingValue = "여";
+            setting.Create();
+            setting.SettingName = SettingDoc.SettingName_MemberKind;
+            setting.SettingValue = "세례교인";
+            setting.Create();
+            setting.FindByClientName();
+            object[] genders = null, kinds = null;
+            OnUi(() =>
+            {
+                MemberSearchsByGroup search = new MemberSearchsByGroup();
+                search.Show();
+                genders = Field<DevExpress.XtraEditors.ComboBoxEdit>(search, "cboGender").Properties.Items.Cast<object>().ToArray();
+                kinds = Field<DevExpress.XtraEditors.ComboBoxEdit>(search, "cboMemberKind").Properties.Items.Cast<object>().ToArray();
+                search.Close();
+            });
+            Assert.Contains("여", genders);
+            Assert.DoesNotContain("세례교인", genders);
+            Assert.Contains("세례교인", kinds);
+            Assert.DoesNotContain("여", kinds);
+        }
+
+        [Fact]
         public void M10_MemberCardsOfTheMemberListShowTheSelectedMembers()
         {
             NewMember("인쇄교인", "1966-06-06");
