@@ -150,7 +150,10 @@ namespace zalvaNex.Finance.Biz
                                 + ") as outBox ORDER BY " + sort;
 
                 Command.Parameters.Clear();
-                Command.Parameters.AddWithValue("@REGIDATE", date);
+                Command.Parameters.AddWithValue("@STARTDATE", date);
+                Command.Parameters.AddWithValue("@ENDDATE", date);
+                Command.Parameters.AddWithValue("@STARTDATE", date);
+                Command.Parameters.AddWithValue("@ENDDATE", date);
                 ds = ExecuteDataSet();
             }
             catch (Exception ex)
