@@ -168,8 +168,9 @@ namespace zalvaNex.Finance.Biz
 										 UpdateUser = @UpdateUser,
 									  	 Deleted = 1
 									 WHERE JakjungAccountId = @JakjungAccountId";
-				this.Command.Parameters.AddWithValue("@JakjungAccountId", this.JakjungAccountId);
+				this.Command.Parameters.Clear();
 				this.Command.Parameters.AddWithValue("@UpdateUser", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+				this.Command.Parameters.AddWithValue("@JakjungAccountId", this.JakjungAccountId);
 				this.ExecuteNonQuery();
 				
 			} catch (Exception ex) {
