@@ -232,6 +232,25 @@ namespace zalvaNex.Tests.Files
             Assert.False(new ClientUserManagerDoc().CheckLogin(id, "pw1"));
         }
 
+        // D3: a manager opening an existing user in the user dialog is shown the manager row with
+        // its box, so he can set the flag.
+        [Fact]
+        public void UserDialog_OfAnExistingUser_ShowsAManagerTheManagerBox()
+        {
+            ClientUserManagerDoc clerk = new ClientUserManagerDoc { _UserID = "mgr" + Guid.NewGuid().ToString("N").Substring(0, 6), _UserPassword = "pw", _UserName = "서기" };
+            clerk.Create(ClientDBDoc.ClientName);
+            List<string> boxes = Ui.Run(() =>
+            {
+                zalvaNex.User.UI.User dlg = new zalvaNex.User.UI.User();
+                dlg.LoadData(clerk._UserID);
+                dlg.Show();
+                Assert.True(Ui.Field<DevExpress.XtraLayout.LayoutControlItem>(dlg, "layoutControlItemIsManager").Visible);
+                Assert.True(Ui.Field<DevExpress.XtraEditors.CheckEdit>(dlg, "checkEditIsManager").Visible);
+                dlg.Close();
+            });
+            Assert.Empty(boxes);
+        }
+
         // S5: my user info saves what I change; two different passwords are refused with its
         // message, and a password box typed in and cleared again keeps the stored password.
         [Fact]

@@ -80,12 +80,12 @@ namespace zalvaNex.User.UI
                 // manager.
                 if (zalvaNex.Common.Biz.ClientUserDoc.IsManager)
                 {
-                    this.layoutControlItemIsManager.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    this.layoutControlItemIsManager.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                     this.checkEditIsManager.Visible = true;
                 }
                 else
                 {
-                    this.layoutControlItemIsManager.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    this.layoutControlItemIsManager.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     this.checkEditIsManager.Visible = false;
                 }
 
