@@ -251,6 +251,34 @@ namespace zalvaNex.Tests.Files
             Assert.Empty(boxes);
         }
 
+        // D3: ticking a right whose value is Ignore on the users screen warns first, and answering
+        // the warning with Cancel keeps the cell as it was.
+        [Fact]
+        public void IgnoreRightTicked_OnUsersScreen_IsKeptWhenTheWarningIsCancelled()
+        {
+            ClientUserManagerDoc clerk = new ClientUserManagerDoc { _UserID = "ign" + Guid.NewGuid().ToString("N").Substring(0, 6), _UserPassword = "pw", _UserName = "서기" };
+            clerk.Create(ClientDBDoc.ClientName);
+            DevExpress.XtraEditors.Controls.ChangingEventArgs tick = new DevExpress.XtraEditors.Controls.ChangingEventArgs(zalvaNex.User.Biz.Command2UserDoc.CheckValue.Ignore, zalvaNex.User.Biz.Command2UserDoc.CheckValue.Allow);
+            zalvaNex.Tests.Members.MemberScreenHelpers.OnUi(() =>
+            {
+                zalvaNex.User.UI.Users users = new zalvaNex.User.UI.Users();
+                users.Show();
+                var list = Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(users, "focusedGrid");
+                list.FocusedRowHandle = list.LocateByValue("Acct", clerk._UserID);
+                Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(users, "firstGrid").GetFocusedDataRow()["Use_Re"] = zalvaNex.User.Biz.Command2UserDoc.CheckValue.Ignore;
+                Ui.Call(users, "readRepoCheck_EditValueChanging", null, tick);
+                users.Close();
+            }, f =>
+            {
+                // The user backs out: Cancel where the box offers it, else its only button.
+                Button[] buttons = f.Controls.OfType<Button>().ToArray();
+                if (buttons.Length == 0) return false;
+                (buttons.FirstOrDefault(b => b.Text == "Cancel") ?? buttons[0]).PerformClick();
+                return true;
+            });
+            Assert.True(tick.Cancel);
+        }
+
         // S5: my user info saves what I change; two different passwords are refused with its
         // message, and a password box typed in and cleared again keeps the stored password.
         [Fact]

@@ -256,7 +256,7 @@ namespace zalvaNex.User.UI
         /// </summary>
         private void GridView5_ChangingControl(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Re"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Re"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans."), this.Text, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -267,7 +267,7 @@ namespace zalvaNex.User.UI
         /// </summary>
         private void GridView5_ChangingControl_1(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Up"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Up"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans."), this.Text, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -278,7 +278,7 @@ namespace zalvaNex.User.UI
         /// </summary>
         private void GridView5_ChangingControl_2(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_De"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_De"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans."), this.Text, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -289,7 +289,7 @@ namespace zalvaNex.User.UI
         /// </summary>
         private void GridView5_ChangingControl_3(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Cr"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView5.GetFocusedDataRow()["Use_Cr"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans."), this.Text, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -301,7 +301,7 @@ namespace zalvaNex.User.UI
         /// </summary>
         private void GridView7_ChangingControl(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Re"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Re"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans."), this.Text, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -309,7 +309,7 @@ namespace zalvaNex.User.UI
 
         private void GridView7_ChangingControl_1(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Up"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Up"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans."), this.Text, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -317,7 +317,7 @@ namespace zalvaNex.User.UI
 
         private void GridView7_ChangingControl_2(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_De"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_De"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans."), this.Text, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
@@ -325,7 +325,7 @@ namespace zalvaNex.User.UI
 
         private void GridView7_ChangingControl_3(object sender, ChangingEventArgs e)
         {
-            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Cr"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans.")) == DialogResult.Cancel)
+            if (Convert.ToInt32(this.GridView6.GetFocusedDataRow()["Use_Cr"]) == Command2UserDoc.CheckValue.Ignore && MessageBox.Show(LangDoc.GetLabelMember("Attention cette opération peut engendrer le changement de plusieurs écrans."), this.Text, MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 e.Cancel = true;
             }
