@@ -260,7 +260,16 @@ namespace zalvaNex.Manager
                         }
 
                         WebInterface webInterface = new WebInterface();
+                        // As in CreateData, a non-zero result counts as a failed update and stops
+                        // before the local record is written.
                         String result = webInterface.ClientUserUpdate(this.theClientUserManagerDoc);
+                        if (Convert.ToInt32(result) != 0)
+                        {
+                            DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(Messages.Confirm_6, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            this.textUserName.Focus();
+
+                            return false;
+                        }
                     }
 
                     this.theClientUserManagerDoc.Update();
