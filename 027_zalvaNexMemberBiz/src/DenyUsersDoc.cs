@@ -84,8 +84,8 @@ namespace zalvaNex.Member.Biz
                 // @CrUserID           [varchar](12)              
 
                 base.Command.Parameters.AddWithValue("@ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
-                base.Command.Parameters.AddWithValue("@CommandName", CommandName);
                 base.Command.Parameters.AddWithValue("@DenyUserID", DenyUserID);
+                base.Command.Parameters.AddWithValue("@CommandName", CommandName);
                 base.Command.Parameters.AddWithValue("@Createdt", Createdt);
                 // The creator is taken from the signed-in user, not from the CrUserID field.
                 base.Command.Parameters.AddWithValue("@CrUserID", zalvaNex.Common.Biz.ClientUserDoc.UserID);
@@ -115,6 +115,7 @@ namespace zalvaNex.Member.Biz
             try
             {
                 base.OpenDB();
+                base.InitSqlCommand();
 
                 // Updatedt is set by the database clock, not from the Updatedt field, and UpUserID
                 // comes from the signed-in user.
@@ -127,9 +128,9 @@ namespace zalvaNex.Member.Biz
                                            "WHERE (DenyUsersID = @DenyUsersID)";
                 base.Command.Parameters.AddWithValue("@ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
                 base.Command.Parameters.AddWithValue("@CommandName", CommandName);
-                base.Command.Parameters.AddWithValue("@DenyUsersID", DenyUsersID);
-                base.Command.Parameters.AddWithValue("@UpUserID", zalvaNex.Common.Biz.ClientUserDoc.UserID);
                 base.Command.Parameters.AddWithValue("@DenyUserID", DenyUserID);
+                base.Command.Parameters.AddWithValue("@UpUserID", zalvaNex.Common.Biz.ClientUserDoc.UserID);
+                base.Command.Parameters.AddWithValue("@DenyUsersID", DenyUsersID);
 
                 int rowAffect = base.ExecuteNonQuery();
             }

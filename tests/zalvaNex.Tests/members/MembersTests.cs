@@ -202,6 +202,23 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M9_AStoredBarUpdatedToAnotherUserBarsThatUserInstead()
+        {
+            DenyUsersDoc d = new DenyUsersDoc();
+            d.DenyUserID = "usher";
+            d.CommandName = DenyUsersDoc.CommandName_Etc;
+            d.Create();
+            // as the bars list gives it back (Row2Doc), then moved to another user
+            DenyUsersDoc stored = new DenyUsersDoc();
+            stored.DenyUsersID = d.DenyUsersID;
+            stored.CommandName = DenyUsersDoc.CommandName_Etc;
+            stored.DenyUserID = "deacon";
+            stored.Update();
+            Assert.True(d.IsAllow("usher", DenyUsersDoc.CommandName_Etc));
+            Assert.False(d.IsAllow("deacon", DenyUsersDoc.CommandName_Etc));
+        }
+
+        [Fact]
         public void Settings_ValuesOfOneNameInOrder()
         {
             SettingDoc s = new SettingDoc();
