@@ -405,7 +405,7 @@ and t.MemberID=m.MemberID
 and t.EduID=s.EduID 
 and t.ChkDate=c.CalendarDt 
 and t.ChkDate<=@ChkDate 
-and t.EduID=" + EduID + @" and IsNull(m.OutRegDt,'') NOT IN ('Identify','Duplicate') and (iif(t.ChkDate>=m.IniRegDt and t.ChkDate<=m.OutRegDt or m.OutRegYn=FALSE, True,False) OR (t.ChkDate>=m.IniRegDt and m.MemberNoLeaveDt=m.IniRegDt))
+and t.EduID=" + EduID + @" and iif(IsNull(m.OutRegDt),'',m.OutRegDt) NOT IN ('Identify','Duplicate') and (iif(t.ChkDate>=m.IniRegDt and t.ChkDate<=m.OutRegDt or m.OutRegYn=FALSE, True,False) OR (t.ChkDate>=m.IniRegDt and m.MemberNoLeaveDt=m.IniRegDt))
 and t.Chk=True
 union all
 Select " + @"
@@ -578,7 +578,6 @@ order by r.EduAttendRateMaxChkID asc
 
 
                 string varCurDate = chkDate.ToString("yyyy-MM-dd");
-                string varC = "true";
                 string varW = "출석";
 
                 // chk 0 selects the absent label ("결석"). Any other value keeps the present label
@@ -608,8 +607,8 @@ from tEduAttendWeekChk
 @"
 UPDATE tEduAttendWeekChk t  
    SET t.Deleted = false 
-      ,t.We = " + varC + week + @" 
-      ,t.Chk = " + varW + @" 
+      ,t.We = " + week + @" 
+      ,t.Chk = '" + varW + @"' 
       ,t.UpdateDt = Now 
 WHERE t.EduID    = " + eduId + @" 
   and t.MemberID = " + memberId  + @" 
@@ -621,7 +620,7 @@ WHERE t.EduID    = " + eduId + @"
                     Command.CommandText = 
 @"
 INSERT INTO tEduAttendWeekChk (We,EduID,MemberID,Yr,Chk)
-                       VALUES (" + varC + week + @"," + eduId + @"," + memberId + @"," + year + @"," + varW + @");
+                       VALUES (" + week + @"," + eduId + @"," + memberId + @"," + year + @",'" + varW + @"');
 ";
                 }
 
