@@ -35,11 +35,9 @@ namespace zalvaNex.Member.UI
 		private DataSet reportDataSet = new DataSet();
 		private EduOpenCertificate certificateReport = new EduOpenCertificate();
 		private WindowLayoutDoc layoutDoc = new WindowLayoutDoc();
-        private String[,] captionTable = new string[11, 2] { {"FamilyCode",			"CheIn"} ,
-		  {"FamilyName",		"CheInTime"} , {"GivenName",		"CheOut"} ,  {"SexCode",		"CheOutTime"} , 
-		  {"Art",			"RegStart"} , {"MobileTel",		"RegFinish"} , {"CheckCount",	"TrvStart"} ,    
-		  {"GroupCode",		"TrvFinish"} , {"Stage1",		"SeatNo"} ,  {"Stage2",		"SeatRow"} ,    
-		  {"Etc1",		"SiteCode"} };
+        private String[,] captionTable = new string[7, 2] { {"xls",		"Excel文件|*.xls"} ,
+		  {"xlsx",		"Excel文件|*.xlsx"} , {"htm",		"Html文件|*.htm"} ,  {"mht",		"Mht文件|*.mht"} , 
+		  {"rtf",			"Rtf文件|*.rtf"} , {"txt",		"Txt文件|*.txt"} , {"xml",		"Xml文件|*.xml"} };
 
 		private System.ComponentModel.IContainer components;
 

@@ -195,6 +195,34 @@ namespace zalvaNex.Tests.Members
             Assert.Equal(0L, db.Scalar("select count(*) from teduattendchk where eduid = @p0 and memberid = @p1 and chk = 1", edu.ID, absent.MemberID));
         }
 
+        // 내보내기's first entry asks for a file and saves the attendance grid there
+        [Fact]
+        public void M8_TheCourseAttendanceExportListsFirstEntrySavesTheGridToThePickedFile()
+        {
+            EduDoc edu = Course("내보내기반", NewMember("내보낼이", "1996-06-06"));
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "eduattend-" + Guid.NewGuid().ToString("N") + ".xls");
+            List<string> boxes = OnUi(() =>
+            {
+                EduList list = new EduList();
+                list.setEduDoc = edu;
+                list.Show();
+                EduAttend attend = Field<EduAttend>(list, "eduAttend");
+                DevExpress.XtraBars.BarListItem export = Field<DevExpress.XtraBars.BarListItem>(attend, "exportList");
+                Call(attend, "OnExportItemClick", export, new DevExpress.XtraBars.ListItemClickEventArgs(export, 0));
+                list.Close();
+            }, f =>
+            {
+                System.Reflection.FieldInfo owner = f.GetType().GetField("owner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                if (!(owner?.GetValue(f) is System.Windows.Forms.SaveFileDialog dialog)) return false;
+                Field<System.Windows.Forms.ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Field<System.Windows.Forms.Button>(dialog, "openSaveButton").PerformClick();
+                return true;
+            });
+            Assert.True(System.IO.File.Exists(path));
+            Assert.Equal(new[] { "文件已经导出成功" }, boxes);
+            System.IO.File.Delete(path);
+        }
+
         // M8: the course attendance panel, which the course list docks by a hidden value, fills its tab, so the
         // certificate panel at its foot shows; a click on its empty date box takes the date it shows and makes that day's rows
         [Fact]
