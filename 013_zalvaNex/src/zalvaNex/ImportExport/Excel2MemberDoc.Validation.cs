@@ -46,14 +46,14 @@ namespace zalvaNex.ImportExport
                 DataSet set = base.ExecuteDataSet();
                 foreach (DataRow current in set.Tables[0].Rows)
                 {
-                    string str = System.Convert.ToString(current["cm_seq"]);
+                    string str = System.Convert.ToString(current["cm_group_id"]);
                     // Convert.ToInt32 throws on a DBNull, so a flagged member whose plant id or
                     // head is null stops the whole run.
                     int plantId = System.Convert.ToInt32(current["cm_plant_id"]);
                     int head = System.Convert.ToInt32(current["cm_head"]);
                     OleDbCommand command2 = base.Command;
-                    // The member's sequence value is bound as the group_id parameter, so a faulty
-                    // member marks the group whose id equals that sequence.
+                    // The member's group id is bound as the group_id parameter, so a faulty member
+                    // marks its own group.
                     object[] values = new object[] { "update t_group set explain = '職割' where plant_id = ", plantId, " and group_id=?" };
                     command2.CommandText = string.Concat(values);
                     command2.Parameters.AddWithValue("group_id", str);
