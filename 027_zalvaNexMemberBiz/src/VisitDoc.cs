@@ -135,8 +135,8 @@ public class VisitDoc : Base
             Command.Parameters.AddWithValue("@Visitdt", Visitdt);
             Command.Parameters.AddWithValue("@Subject", Subject);
             Command.Parameters.AddWithValue("@Comment", Comment);
-            Command.Parameters.AddWithValue("@UpWorkerMemberID", ClientUserDoc.UserID);
-            Command.Parameters.AddWithValue("@UpUserID", UpWorkerMemberID);
+            Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+            Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
             Command.Parameters.AddWithValue("@VisitID", VisitID);
 
             ExecuteNonQuery();
@@ -174,8 +174,8 @@ public class VisitDoc : Base
                 "                 Deleted=@Deleted " +
                 "Where VisitID = @VisitID";
 
-            Command.Parameters.AddWithValue("@UpWorkerMemberID", ClientUserDoc.UserID);
-            Command.Parameters.AddWithValue("@UpUserID", UpWorkerMemberID);
+            Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
+            Command.Parameters.AddWithValue("@UpUserID", ClientUserDoc.UserID);
             Command.Parameters.AddWithValue("@Deleted", Deleted);
             Command.Parameters.AddWithValue("@VisitID", VisitID);
 

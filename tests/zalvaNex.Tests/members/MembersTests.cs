@@ -94,6 +94,23 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M4_VisitUpdateAndDeleteStoreTheWorkerAndTheUserInTheirOwnColumns()
+        {
+            MemberDoc m = NewMember("유심방", "1956-04-04");
+            VisitDoc v = new VisitDoc { MemberID = m.MemberID, Visitor = "전도사", Category = "A", Subject = "심방" };
+            v.Create();
+            v.UpWorkerMemberID = 7;
+            v.Subject = "재심방";
+            v.Update();
+            Assert.Equal("재심방", db.Scalar("select subject from visit where visitid = @p0", v.VisitID));
+            v.UpWorkerMemberID = 8;
+            v.Deleted = true;
+            v.Delete();
+            Assert.Equal(8, db.Scalar("select upworkermemberid from visit where visitid = @p0", v.VisitID));
+            Assert.Equal("tester", db.Scalar("select upuserid from visit where visitid = @p0", v.VisitID));
+        }
+
+        [Fact]
         public void M6_SermonIsSavedForItsUser()
         {
             PreachDoc p = new PreachDoc();
