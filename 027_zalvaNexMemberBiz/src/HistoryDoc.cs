@@ -144,7 +144,7 @@ namespace zalvaNex.Member.Biz
 				OpenDB();
 				InitSqlCommand();
 
-				Command.CommandText = (@"SELECT * FROM 家庭历史记录 WHERE ID=?FAMILYINFOID? ORDER BY ChangeDate Desc");
+				Command.CommandText = (@"SELECT * FROM 家庭历史记录 WHERE FamilyInfoID=?FAMILYINFOID? ORDER BY ChangeDate Desc");
 				Command.Parameters.AddWithValue("?FAMILYINFOID?", familyinfoID);
 
 				ds = ExecuteDataSet();

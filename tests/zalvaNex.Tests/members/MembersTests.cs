@@ -57,6 +57,18 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M1_AddressHistoryOfAHouseholdListsTheRowsOfThatHousehold()
+        {
+            FamilyInfoDoc family = new FamilyInfoDoc();
+            family.Create();
+            MemberDoc m = NewMember("임이사", "1960-01-01");
+            HistoryDoc history = new HistoryDoc();
+            history.CreateByFamilyInfo(family.FamilyInfoID, m.FamilyInfoID, "본인", "임이사", m.MemberID, "이사");
+            history.CreateByFamilyInfo(family.FamilyInfoID, m.FamilyInfoID, "본인", "임이사", m.MemberID, "재이사");
+            Assert.Equal(2, history.FindByAddress(family.FamilyInfoID).Tables[0].Rows.Count);
+        }
+
+        [Fact]
         public void M2_FindMemberByNameAndByAnyField()
         {
             MemberDoc m = NewMember("박찾기", "1990-02-03");
