@@ -52,8 +52,8 @@ namespace zalvaNex.Member.Biz
 				Command.Parameters.AddWithValue("?PREVFAMILYRELATION?", prevFamilyRelation);
 				Command.Parameters.AddWithValue("?PREVFAMILYHOLDER?", prevFamilyHolder);
 				Command.Parameters.AddWithValue("?COMMENT?", comment);
-				Command.Parameters.AddWithValue("?CRUSERID?", ClientUserDoc.UserID);
 				Command.Parameters.AddWithValue("?PREVFAMILYNAME?", prevFamilyName);
+				Command.Parameters.AddWithValue("?CRUSERID?", ClientUserDoc.UserID);
 
 				ExecuteScalar();
 			}
