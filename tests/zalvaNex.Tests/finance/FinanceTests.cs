@@ -470,8 +470,8 @@ namespace zalvaNex.Tests.Finance
         public void Searches_FindAndSumAContributorsSlips()
         {
             DateTime day = new DateTime(FinanceFixture.Year, 5, 3);
-            db.Income(day, 40m, 21, "박검색");
-            db.Income(day.AddDays(7), 60m, 21, "박검색");
+            db.Income(day, 40m, 90021, "박검색");
+            db.Income(day.AddDays(7), 60m, 90021, "박검색");
             DataTable found = null, contributors = null, year = null, account = null, sums = null;
             OnUi(() =>
             {
@@ -515,7 +515,7 @@ namespace zalvaNex.Tests.Finance
         [Fact]
         public void IncomeSlip_ChangedAfterSavingKeepsTheNewAmount()
         {
-            ContributorDoc doc = db.Income(new DateTime(FinanceFixture.Year, 11, 20), 10m, 41, "최수정");
+            ContributorDoc doc = db.Income(new DateTime(FinanceFixture.Year, 11, 20), 10m, 90041, "최수정");
             doc.Amount = 15m;
             doc.Update();
             Assert.Equal(15m, Convert.ToDecimal(db.Scalar(
@@ -529,7 +529,7 @@ namespace zalvaNex.Tests.Finance
         public void IncomeAndExpenseOfADate_AreInTheFinanceReports()
         {
             DateTime day = new DateTime(FinanceFixture.Year, 10, 5);
-            db.Income(day, 100m, 61, "한일계");
+            db.Income(day, 100m, 90061, "한일계");
             ExpenseDoc expense = new ExpenseDoc();
             expense.SlipDate = day;
             expense.BudgetYear = FinanceFixture.Year;
