@@ -699,8 +699,8 @@ namespace AutoUpdate
                                 FileVersion = FileVersionInfo.GetVersionInfo(PathFile).FileVersion;
 
 
-                            _cnFileVer = version.Replace(",", "").Replace(" ", "");
-                            _cnNonUpdateVer = FileVersion.Replace(",", "").Replace(" ", "");
+                            _cnFileVer = version.Replace(",", ".").Replace(" ", "");
+                            _cnNonUpdateVer = FileVersion.Replace(",", ".").Replace(" ", "");
 
                             _cnArrFileVer = _cnFileVer.Split('.');
                             _cnArrNonUpdateVer = _cnNonUpdateVer.Split('.');
@@ -862,8 +862,8 @@ namespace AutoUpdate
                             else
                                 FileVersion2 = FileVersionInfo.GetVersionInfo(PathFile).FileVersion;
 
-                            _cnFileVer2 = version.Replace(",", "").Replace(" ", "");
-                            _cnNonUpdateVer2 = FileVersion2.Replace(",", "").Replace(" ", "");
+                            _cnFileVer2 = version.Replace(",", ".").Replace(" ", "");
+                            _cnNonUpdateVer2 = FileVersion2.Replace(",", ".").Replace(" ", "");
 
                             _cnArrFileVer2 = _cnFileVer2.Split('.');
                             _cnArrNonUpdateVer2 = _cnNonUpdateVer2.Split('.');

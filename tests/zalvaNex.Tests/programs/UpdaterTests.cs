@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Text;
 using AutoUpdate;
 using Xunit;
 
@@ -103,6 +104,36 @@ namespace zalvaNex.Tests.Programs
                     return doc.OuterXml;
                 }, ran);
                 Assert.True(File.Exists(ran[0]), ran[0]);
+            }
+            finally
+            {
+                File.Delete(published);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // A local file whose version resource reads "9,9,9,9", as native files write it, is older than 10.0.0.0.
+        [Fact]
+        public void Update_ByVersionReadsCommaSeparatedVersionsAsParts()
+        {
+            string published = Publish("");
+            File.Copy(typeof(frmUpdate).Assembly.Location, published, true);
+            string local = OldCopy(published, out string dir);
+            Encoding latin = Encoding.GetEncoding(28591);
+            Func<string, string> utf16 = s => latin.GetString(Encoding.Unicode.GetBytes(s));
+            File.WriteAllBytes(local, latin.GetBytes(latin.GetString(File.ReadAllBytes(published)).Replace(utf16("0.0.0.0"), utf16("9,9,9,9"))));
+            try
+            {
+                Update(dir, null, toc =>
+                {
+                    System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                    doc.LoadXml(toc);
+                    System.Xml.XmlElement file = (System.Xml.XmlElement)doc.SelectSingleNode("//file[@filename='" + Path.GetFileName(published) + "']");
+                    file.SetAttribute("overwriteby", "version");
+                    file.SetAttribute("version", "10.0.0.0");
+                    return doc.OuterXml;
+                });
+                Assert.Equal(File.ReadAllBytes(published), File.ReadAllBytes(local));
             }
             finally
             {
