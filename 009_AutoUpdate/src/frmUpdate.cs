@@ -455,7 +455,7 @@ namespace AutoUpdate
         {
             IsLoaded = true;
 
-            if (IsSetup) this.Text = "프로그램 설치 중...";
+            if (IsSetup) OnUiThread(() => this.Text = "프로그램 설치 중...");
 
             //화면이 표시된 후에 프로그램을 시작한다.
             string UpdateUrlSet = "";
@@ -498,6 +498,14 @@ namespace AutoUpdate
             Application.Exit();
         }
 
+        // The update runs on a worker thread: the window and its controls are changed on the thread that made them
+        // (once Application.Exit has closed the window, there is nothing left to change).
+        private void OnUiThread(MethodInvoker change)
+        {
+            if (!InvokeRequired) change();
+            else if (!IsDisposed) Invoke(change);
+        }
+
         // Update구동을 종료한다.
         private void tmrClose_Tick(object sender, System.EventArgs e)
         {
@@ -509,6 +517,8 @@ namespace AutoUpdate
         // 통신상태시 발생하는 이벤트 (현재는 다운로드시 진행상황을 프로그래스바에 보여주는 역할을 한다.)
         private void Net_StateChanged(string PathFile, DownloadState State, long FileSize, int readSize)
         {
+            if (InvokeRequired) { OnUiThread(() => Net_StateChanged(PathFile, State, FileSize, readSize)); return; }
+
             switch (State)
             {
                 case DownloadState.Started:
@@ -592,7 +602,7 @@ namespace AutoUpdate
             }
 
             //main폼에 메세지 창이 나타나므로 
-            tmrClose.Enabled = true;
+            OnUiThread(() => tmrClose.Enabled = true);
         }
 
         private string GetTocFromUrl(out string UpdateUrlIs)
@@ -788,17 +798,20 @@ namespace AutoUpdate
                 if (IsSelfUpdate) break; //업데이트 파일이 변경된 경우 pass
             }
 
-            labelTotalCnt.Text = totalCnt.ToString() + "개";
-            labelTotalData.Text = totalData.ToString("###,###") + "Bytes";
+            OnUiThread(delegate
+            {
+                labelTotalCnt.Text = totalCnt.ToString() + "개";
+                labelTotalData.Text = totalData.ToString("###,###") + "Bytes";
 
-            labelRemainCnt.Text = remainCnt.ToString() + "개";
-            labelRemainData.Text = remainData.ToString("###,###") + "Bytes";
+                labelRemainCnt.Text = remainCnt.ToString() + "개";
+                labelRemainData.Text = remainData.ToString("###,###") + "Bytes";
 
-            progressBar2.Properties.Minimum = 0;
-            progressBar2.Properties.Maximum = Convert.ToInt32(totalData);
-            progressBar2.Position = 0;
+                progressBar2.Properties.Minimum = 0;
+                progressBar2.Properties.Maximum = Convert.ToInt32(totalData);
+                progressBar2.Position = 0;
 
-            if (totalCnt > 0)  labelIntro.Visible = false;
+                if (totalCnt > 0)  labelIntro.Visible = false;
+            });
 
             /***********************/
             // 컴포넌트 파일을 다운로드하고 등록한다.
@@ -923,13 +936,18 @@ namespace AutoUpdate
 
                 try
                 {
-                    int align_X = this.Location.X;
-                    int align_Y = this.Location.Y;
-                    int getDialog_Height = this.dlg.Size.Height;
+                    DialogResult answer = DialogResult.Yes;
+                    OnUiThread(delegate
+                    {
+                        int align_X = this.Location.X;
+                        int align_Y = this.Location.Y;
+                        int getDialog_Height = this.dlg.Size.Height;
 
-                    this.dlg.Location = new Point(align_X, align_Y - getDialog_Height); 
+                        this.dlg.Location = new Point(align_X, align_Y - getDialog_Height); 
 
-                    if (!isConfirm && this.dlg.ShowDialog() != DialogResult.Yes) {
+                        if (!isConfirm) answer = this.dlg.ShowDialog();
+                    });
+                    if (answer != DialogResult.Yes) {
                         Application.Exit();
                         return;
                     }
@@ -990,7 +1008,7 @@ namespace AutoUpdate
                 /***********************/
                 try
                 {
-                    Opacity = 100;
+                    OnUiThread(() => Opacity = 100);
 
                     // 버전 비교 파일은 .Tmp 를 붙여 받은 후 옮긴다.
                     if (!IsSelfUpdate)
@@ -1008,7 +1026,7 @@ namespace AutoUpdate
                     if (totalCnt > remainCnt)
                     {
                         remainCnt++;
-                        labelRemainCnt.Text = remainCnt.ToString() + "개";
+                        OnUiThread(() => labelRemainCnt.Text = remainCnt.ToString() + "개");
                     }
 
                     if (!IsSelfUpdate)
@@ -1102,13 +1120,13 @@ namespace AutoUpdate
                 {
                     //파일생성을 기다린다.
                     Util.WaitForFileCreation(PathFile);
-                    lblMsg1.Text = lblMsg1.Text + "...";
+                    OnUiThread(() => lblMsg1.Text = lblMsg1.Text + "...");
                     PathFileToRun = PathFile;
                     return;
                 }
             }
 
-            progressBar2.Position = Convert.ToInt32(totalData);
+            OnUiThread(() => progressBar2.Position = Convert.ToInt32(totalData));
         }
 
         private void CreateDir(string path)

@@ -184,6 +184,28 @@ namespace zalvaNex.Tests.Programs
             }
         }
 
+        // The update's end, reached on the update's worker thread, closes the shown window by its close timer.
+        [Fact]
+        public void UpdateEnd_OnTheWorkerThread_ClosesTheWindow()
+        {
+            bool closed = false;
+            Ui.Run(() =>
+            {
+                frmUpdate form = new frmUpdate { MainPathFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".exe") };
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(frmUpdate).GetField("IsLoaded", flags).SetValue(form, true);
+                typeof(frmUpdate).GetField("showMessage", flags).SetValue(form, false);
+                System.Threading.Thread worker = new System.Threading.Thread(() => typeof(frmUpdate).GetMethod("ExecuteMainUnloadForm", flags).Invoke(form, new object[] { "" }));
+                typeof(frmUpdate).GetField("thread", flags).SetValue(form, worker);
+                form.Show();
+                worker.Start();
+                for (int i = 0; i < 100 && !form.IsDisposed && form.Visible; i++) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                closed = form.IsDisposed || !form.Visible;
+                form.Dispose();
+            });
+            Assert.True(closed, "the updater window is still open");
+        }
+
         [Fact]
         public void Updater_WithNothingNewer_EndsByItself()
         {
