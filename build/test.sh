@@ -5,6 +5,8 @@ source "$(dirname "$0")/env.sh"
 start_postgres
 build_all || { echo "0 passed, 1 failed"; exit 1; }
 start_display
+# Mono's file dialogs open on the desktop folder, and stop on a warning box where a new machine has none
+mkdir -p "$HOME/Desktop"
 trap 'kill ${DISPLAY_PIDS:-} 2>/dev/null || true' EXIT
 export ZALVANEX_DB=zalvanex_test
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
