@@ -284,7 +284,8 @@ namespace zalvaNex.Tests
         static void ClearLayout()
         {
             string dir = System.IO.Path.GetDirectoryName(new WindowLayoutDoc().GetLayouPath("RM002"));
-            System.IO.Directory.Delete(dir, true);
+            // its files, not the folder: a program that another test started and ended may still be writing there
+            foreach (string file in System.IO.Directory.GetFiles(dir)) System.IO.File.Delete(file);
         }
 
         [Fact]
