@@ -33,7 +33,7 @@ namespace zalvaNex.Manager
         /// focuses the field and returns false. Whitespace-only text counts as empty because of
         /// Trim.
         /// </summary>
-        private bool ValidateInput()
+        private bool ValidateInput(bool isNew)
         {
             if(clientNameEdit.Text.Trim().Equals(""))
             {
@@ -47,7 +47,7 @@ namespace zalvaNex.Manager
                 bool focus = clientNameEdit.Focus();
                 return false;
             }
-            else if (clientDBManagerDoc.ExistClientName(clientNameEdit.Text))
+            else if (isNew && clientDBManagerDoc.ExistClientName(clientNameEdit.Text))
             {
                 System.Windows.Forms.DialogResult result = XtraMessageBox.Show(LangDoc.GetLabelMember("회사명(으)로 등록된 회사정보가 있습니다. 다른 회사명으로 입력하세요."), this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
                 clientNameEdit.SelectAll();
@@ -102,7 +102,7 @@ namespace zalvaNex.Manager
                 bool focus = introduceNameEdit.Focus();
                 return false;
             }
-            else if (clientUserManagerDoc.ExistUserID(introduceNameEdit.Text))
+            else if (isNew && clientUserManagerDoc.ExistUserID(introduceNameEdit.Text))
             {
                 System.Windows.Forms.DialogResult result = XtraMessageBox.Show(LangDoc.GetLabelMember("담당자ID(으)로 등록된 담당자가 있습니다. 다른 담당자ID로 입력하세요."), this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
                 introduceNameEdit.SelectAll();
@@ -184,7 +184,7 @@ namespace zalvaNex.Manager
                 // Nothing is created unless every check in ValidateInput passes. A false result
                 // has already shown its message and moved focus, so the caller only needs the
                 // return value.
-                if (ValidateInput())
+                if (ValidateInput(true))
                 {
                     LoadFileContent();
 
@@ -236,9 +236,9 @@ namespace zalvaNex.Manager
             {
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
-                // Editing an existing client runs the same validation as creating one, including
-                // the ExistClientName and ExistUserID lookups.
-                if (ValidateInput())
+                // Editing an existing client runs the same validation as creating one, except the
+                // ExistClientName and ExistUserID lookups, which would find its own name and ID.
+                if (ValidateInput(false))
                 {
                     // Update takes no arguments. It relies on the change handlers below having
                     // copied each edit's text into clientDBManagerDoc.
