@@ -96,10 +96,11 @@ namespace zalvaNex.ImportExport
                 {
                     string str2 = System.Convert.ToString(row5["group_id"]);
                     OleDbCommand command7 = base.Command;
-                    // Unlike the earlier updates, this one names the client schema and matches on
-                    // group_id alone, so every plant's group with that id is marked.
-                    object[] objArray6 = new object[] { "update ", ClientDBDoc.ClientName, ".t_group set explain = '職割' where group_id=? and explain is null" };
+                    // Unlike the earlier updates, this one names the client schema. It matches on
+                    // the group's plant and group_id, so only the faulty group is marked.
+                    object[] objArray6 = new object[] { "update ", ClientDBDoc.ClientName, ".t_group set explain = '職割' where plant_id=? and group_id=? and explain is null" };
                     command7.CommandText = string.Concat(objArray6);
+                    command7.Parameters.AddWithValue("plant_id", row5["plant_id"]);
                     command7.Parameters.AddWithValue("group_id", str2);
                     base.ExecuteNonQuery();
                     command7.Parameters.Clear();
