@@ -345,6 +345,7 @@ namespace zalvaNex.Finance.Biz
 					  AND Designationoffer.Division <> 'G'
                        AND Designationoffer.JakjungAccountId = " + jakjungAccountId + @" 
                       ) table_designationoffer ON Designationoffer.DesignationofferId = table_designationoffer.DesignationofferId 
+                     WHERE Designationoffer.JakjungAccountId = " + jakjungAccountId + @" 
 
                     union ALL
 
