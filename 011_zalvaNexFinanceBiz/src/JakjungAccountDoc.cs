@@ -365,26 +365,6 @@ namespace zalvaNex.Finance.Biz
                      WHERE designationkind.category = 'worship' AND Designationoffer.division = 'O' 
                         and Designationoffer.jakjungAccountId = " + jakjungAccountId + @"
 
-                     GROUP BY Designationoffer.division, designationkind.Title, Designationoffer.Amount, Designationoffer.JakjungAccountId 
-
-                    union ALL
-
-                     SELECT Designationoffer.division as OfferType,
-                     		  designationkind.Title
-                     		  , Designationoffer.Amount
-                     		  , Designationoffer.JakjungAccountId 
-                             , '' as ParallelJoin
-                             , '' as Name
-                             , '' as Position
-                             ,0 as PeopleId 
-                             ,'' as Picture
-                             ,1 as Deleted
-                     FROM Designationoffer(NOLOCK) 
-                     LEFT OUTER JOIN refDesignationkind(NOLOCK) ON refDesignationkind.DesignationkindId = Designationoffer.DesignationkindId
-                     LEFT OUTER JOIN designationkind(NOLOCK) ON  designationkind.DesignationkindId = refDesignationkind.DesignationkindId
-                     WHERE designationkind.category = 'worship'  AND Designationoffer.division = 'O' 
-                        and Designationoffer.jakjungAccountId = " + jakjungAccountId + @"
-
                      GROUP BY Designationoffer.division, designationkind.Title, Designationoffer.Amount, Designationoffer.JakjungAccountId ";
                 // One parameter serves every @The_ClientName reference across all branches.
                 this.Command.Parameters.AddWithValue("@The_ClientName", zalvaNex.Common.Biz.ClientDBDoc.ClientName);
