@@ -87,7 +87,7 @@ WHERE ClientId = @ClientId  AND BudgetYear = @BudgetYear GROUP BY ClientId";
                 for (int i = 0; i < dataCount; i += 1)
                 {
                     totalColumn = totalColumn + ", SUM(ISNULL([" + stardDt.Month + @"], 0)) AS [" + stardDt.Year + stardDt.Month.ToString("00") + "]";
-                    columns = columns + ",[" + stardDt.Year + stardDt.Month.ToString("00") + "]";
+                    columns = columns + ", PayMount AS [" + stardDt.Year + stardDt.Month.ToString("00") + "]";
 
                     stardDt = stardDt.AddMonths(1);
                 }
