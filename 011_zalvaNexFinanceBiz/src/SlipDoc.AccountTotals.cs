@@ -39,7 +39,7 @@ namespace zalvaNex.Finance.Biz
 
                 string gwanInTableName = FuriKBNUtil.GetSiwake(ClientDBDoc.ClientName, zalvaNex.Common.Biz.Constants.ConstantValue.FK_RemarksKBN.FK_Nyuukin);
 
-                if (gwanInAll == true)
+                if (gwanInAll == false)
                 {
                     Command.CommandText = "select sum(大貸額) As 入金学校見込み借方残高 from 起票入力 left join " + gwanInTableName + " on 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.関於 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
@@ -68,7 +68,7 @@ namespace zalvaNex.Finance.Biz
                     }
                 }
 
-                if (gwanOutAll == true)
+                if (gwanOutAll == false)
                 {
                     Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " on 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
@@ -99,7 +99,7 @@ namespace zalvaNex.Finance.Biz
                 //差額
                 Sokoseki_Kesigaku = drKanjyoudate - crKanjyoudate;
 
-                if (gwanInAll == true)
+                if (gwanInAll == false)
                 {
                     Command.CommandText = "select sum(大貸額) As 入金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " ON  起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
@@ -126,7 +126,7 @@ namespace zalvaNex.Finance.Biz
                     }
                 }
 
-                if (gwanOutAll == true)
+                if (gwanOutAll == false)
                 {
                     Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
@@ -154,7 +154,7 @@ namespace zalvaNex.Finance.Biz
 
                 Kanjyou_Kesigak = drKanjyouPassDate - crKanjyouPassDate;
 
-                if (gwanInAll == true)
+                if (gwanInAll == false)
                 {
                     Command.CommandText = "select sum(大貸額) As 入金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= @StartDate and 立てる日Date <= @EndDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
@@ -183,7 +183,7 @@ namespace zalvaNex.Finance.Biz
                     }
                 }
 
-                if (gwanOutAll == true)
+                if (gwanOutAll == false)
                 {
                     Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= @StartDate and 立てる日Date <= @EndDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
