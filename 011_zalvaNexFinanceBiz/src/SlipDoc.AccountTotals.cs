@@ -41,7 +41,7 @@ namespace zalvaNex.Finance.Biz
 
                 if (gwanInAll == false)
                 {
-                    Command.CommandText = "select sum(大貸額) As 入金学校見込み借方残高 from 起票入力 left join " + gwanInTableName + " on 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.関於 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
+                    Command.CommandText = "select sum(大貸額) As 入金学校見込み借方残高 from 起票入力 left join " + gwanInTableName + " on 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.関於 IN (" + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + ") and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
@@ -70,7 +70,7 @@ namespace zalvaNex.Finance.Biz
 
                 if (gwanOutAll == false)
                 {
-                    Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " on 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
+                    Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " on 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 IN (" + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + ") and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
@@ -101,7 +101,7 @@ namespace zalvaNex.Finance.Biz
 
                 if (gwanInAll == false)
                 {
-                    Command.CommandText = "select sum(大貸額) As 入金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " ON  起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
+                    Command.CommandText = "select sum(大貸額) As 入金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " ON  起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 IN (" + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + ") and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
@@ -128,7 +128,7 @@ namespace zalvaNex.Finance.Biz
 
                 if (gwanOutAll == false)
                 {
-                    Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
+                    Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= '1900-01-01' and 立てる日Date < @StartDate and 起票入力.入金科目 IN (" + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + ") and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
@@ -156,7 +156,7 @@ namespace zalvaNex.Finance.Biz
 
                 if (gwanInAll == false)
                 {
-                    Command.CommandText = "select sum(大貸額) As 入金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= @StartDate and 立てる日Date <= @EndDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
+                    Command.CommandText = "select sum(大貸額) As 入金科目見込み借方残高 from 起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= @StartDate and 立てる日Date <= @EndDate and 起票入力.入金科目 IN (" + zalvaNex.Common.Biz.Utils.WrapQuot(gwanIn) + ") and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) AND (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
@@ -185,7 +185,7 @@ namespace zalvaNex.Finance.Biz
 
                 if (gwanOutAll == false)
                 {
-                    Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= @StartDate and 立てる日Date <= @EndDate and 起票入力.入金科目 = " + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + " and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
+                    Command.CommandText = "select sum(大借額) As 出金科目見込み借方残高 from  起票入力 left join " + gwanInTableName + " ON 起票入力.入金科目 = " + gwanInTableName + ".科目ID where 立てる日Date >= @StartDate and 立てる日Date <= @EndDate and 起票入力.入金科目 IN (" + zalvaNex.Common.Biz.Utils.WrapQuot(gwanOut) + ") and (" + gwanInTableName + ".ClientName IS NULL  OR " + gwanInTableName + ".ClientName=@ClientName ) And (起票入力.ClientName IS NULL  OR 起票入力.ClientName=@ClientName )";
                     Command.Parameters.Clear();
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_STARTDATE"), Utils.ToSmallDateTime(startDate));
                     Command.Parameters.AddWithValue(ResourceUtil.GetString("IDS_ENDDATE"), Utils.ToSmallDateTime(endDate));
