@@ -90,6 +90,7 @@ namespace zalvaNex.Finance.Biz
                            , "] where [DocTypeId] in(select [Id] from [DocType", Common.Biz.ClientDBDoc.ClientName
                            , "] where [IsCash]=1) and polymerize([DocDate]) between polymerize(?) and polymerize(?) and [IsSlip] =? and [OrgCode] = ?");
                this.Command.Parameters.Clear();
+               this.Command.Parameters.AddWithValue("@StartDate1", Utils.ToSmallDateTime(startDate));
                this.Command.Parameters.AddWithValue("@EndDate1", Utils.ToSmallDateTime(endDate));
                oSum1 = this.ExecuteScalar();
                if (oSum1 != null && oSum1 != System.DBNull.Value)
