@@ -134,8 +134,8 @@ and TrnsDate >= @startDate and TrnsDate <= @endDate";
                 else
                 {
                     // If no tblBookTerm row exists for this client and year, the ledger start
-                    // stays today. The lower bound then becomes today's date.
-                    DateTime dtBookStart = DateTime.Today;
+                    // stays the first day of budgetYear.
+                    DateTime dtBookStart = new DateTime(budgetYear, 1, 1);
                     DateTime dtBookEnd = DateTime.Today;
 
                     // 장부기준일이 있을 때에는 장부기준일로 부터 계산한다.
