@@ -147,21 +147,21 @@ namespace zalvaNex.Member.Biz
 
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk, [UserChecked] = @UserChecked WHERE [AttendGroupID] = @AttendGroupID AND [ChkDate] = @ChkDate AND [AttendCategory] = @AttendCategory AND [MemberID] = 0";
 					this.Command.Parameters.Clear();
-					this.Command.Parameters.AddWithValue("@AttendGroupID", memberID);
-					this.Command.Parameters.AddWithValue("@AttendCategory", Category);
-					this.Command.Parameters.AddWithValue("@ChkDate", yymmdd);
 					this.Command.Parameters.AddWithValue("@Chk", Chk);
 					this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
+					this.Command.Parameters.AddWithValue("@AttendGroupID", memberID);
+					this.Command.Parameters.AddWithValue("@ChkDate", yymmdd);
+					this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 					if (Convert.ToInt32(ExecuteScalar()) == 0)
 					{
 						this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk, [UserChecked] = @UserChecked WHERE [ChkDate] = @ChkDate AND [AttendGroupID] = @AttendGroupID AND [AttendCategory] = @AttendCategory";
 						this.Command.Parameters.Clear();
+						this.Command.Parameters.AddWithValue("@Chk", Chk);
+						this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
 						this.Command.Parameters.AddWithValue("@ChkDate", yymmdd);
 						this.Command.Parameters.AddWithValue("@AttendGroupID", memberID);
 						this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 						this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-						this.Command.Parameters.AddWithValue("@Chk", Chk);
-						this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
 						result = ExecuteNonQuery();
 					}
 				}
@@ -171,20 +171,20 @@ namespace zalvaNex.Member.Biz
 				// this step.
 				this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk WHERE [ChkDate] = @ChkDate AND [AttendGroupID] = @AttendGroupID AND [AttendCategory] = @AttendCategory AND [MemberID] = 0 AND [UserChecked] = 0";
 				this.Command.Parameters.Clear();
-				this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-				this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
-				this.Command.Parameters.AddWithValue("@AttendCategory", Category);
-				this.Command.Parameters.AddWithValue("@AttendGroupID", groupID);
 				this.Command.Parameters.AddWithValue("@Chk", Chk);
+				this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
+				this.Command.Parameters.AddWithValue("@AttendGroupID", groupID);
+				this.Command.Parameters.AddWithValue("@AttendCategory", Category);
+				this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 				if (Convert.ToInt32(ExecuteScalar()) == 0)
 				{
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk WHERE [ClientName] = @ClientName AND [ChkDate] = @ChkDate AND [AttendCategory] = @AttendCategory AND [MemberID] = 0 AND [UserChecked] = 0";
 					this.Command.Parameters.Clear();
+					this.Command.Parameters.AddWithValue("@Chk", Chk);
 					this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 					this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
 					this.Command.Parameters.AddWithValue("@AttendCategory", Category);
 					this.Command.Parameters.AddWithValue("@AttendGroupID", groupID);
-					this.Command.Parameters.AddWithValue("@Chk", Chk);
 					ExecuteNonQuery();
 				}
 
@@ -620,7 +620,7 @@ namespace zalvaNex.Member.Biz
 				// MemberID 0 marks group-level rows, so this lists the dates on which the group
 				// itself was recorded. Only two placeholders appear, but three parameters are
 				// added. With positional binding, the first two values go to the placeholders in
-				// order: Category, then ClientName.
+				// order: Category, then the group ID.
 				this.Command.CommandText = string.Format("SELECT [AttendChkID], [ChkDate] "
 				  + "FROM [MemberAttendChk] "
 				  + "WHERE [MemberID] = 0  "
@@ -628,8 +628,8 @@ namespace zalvaNex.Member.Biz
 				  + "AND [AttendGroupID] = @AttendGroupID "
 				  + "ORDER BY [ChkDate]");
 				this.Command.Parameters.AddWithValue("@AttendCategory", Category);
-				this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 				this.Command.Parameters.AddWithValue("@AttendGroupID", groupID);
+				this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 				dataSet = ExecuteDataSet();
 			}
 			catch (Exception err)
@@ -855,40 +855,40 @@ namespace zalvaNex.Member.Biz
 
 				this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk, [UserChecked] = @UserChecked WHERE [AttendGroupID] = @AttendGroupID AND [ChkDate] = @ChkDate AND [AttendCategory] = @AttendCategory AND [MemberID] = 0";
 				this.Command.Parameters.Clear();
-				this.Command.Parameters.AddWithValue("@AttendGroupID", memberId);
-				this.Command.Parameters.AddWithValue("@AttendCategory", category);
-				this.Command.Parameters.AddWithValue("@ChkDate", yymmdd);
 				this.Command.Parameters.AddWithValue("@Chk", Chk);
 				this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
+				this.Command.Parameters.AddWithValue("@AttendGroupID", memberId);
+				this.Command.Parameters.AddWithValue("@ChkDate", yymmdd);
+				this.Command.Parameters.AddWithValue("@AttendCategory", category);
 				if (Convert.ToInt32(ExecuteScalar()) == 0)
 				{
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk, [UserChecked] = @UserChecked WHERE [ChkDate] = @ChkDate AND [AttendGroupID] = @AttendGroupID AND [AttendCategory] = @AttendCategory";
 					this.Command.Parameters.Clear();
+					this.Command.Parameters.AddWithValue("@Chk", Chk);
+					this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
 					this.Command.Parameters.AddWithValue("@ChkDate", yymmdd);
 					this.Command.Parameters.AddWithValue("@AttendGroupID", memberId);
 					this.Command.Parameters.AddWithValue("@AttendCategory", category);
 					this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-					this.Command.Parameters.AddWithValue("@Chk", Chk);
-					this.Command.Parameters.AddWithValue("@UserChecked", UserChecked);
 					ExecuteNonQuery();
 				}
 
 				this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk WHERE [ChkDate] = @ChkDate AND [AttendGroupID] = @AttendGroupID AND [AttendCategory] = @AttendCategory AND [MemberID] = 0 AND [UserChecked] = 0";
 				this.Command.Parameters.Clear();
-				this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
-				this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
-				this.Command.Parameters.AddWithValue("@AttendCategory", category);
-				this.Command.Parameters.AddWithValue("@AttendGroupID", groupId);
 				this.Command.Parameters.AddWithValue("@Chk", Chk);
+				this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
+				this.Command.Parameters.AddWithValue("@AttendGroupID", groupId);
+				this.Command.Parameters.AddWithValue("@AttendCategory", category);
+				this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 				if (Convert.ToInt32(ExecuteScalar()) == 0)
 				{
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = @Chk WHERE [ClientName] = @ClientName AND [ChkDate] = @ChkDate AND [AttendCategory] = @AttendCategory AND [MemberID] = 0 AND [UserChecked] = 0";
 					this.Command.Parameters.Clear();
+					this.Command.Parameters.AddWithValue("@Chk", Chk);
 					this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 					this.Command.Parameters.AddWithValue("@ChkDate", cmprDate);
 					this.Command.Parameters.AddWithValue("@AttendCategory", category);
 					this.Command.Parameters.AddWithValue("@AttendGroupID", groupId);
-					this.Command.Parameters.AddWithValue("@Chk", Chk);
 					ExecuteNonQuery();
 				}
 
