@@ -172,11 +172,12 @@ namespace zalvaNex.Member.Biz
                         if (Convert.ToInt32(ExecuteScalar()) == 0)
                         {
                             //재적이 아닌경우 자동으로 삭제(False)
-                            Command.CommandText = "UPDATE tEduAttendChk SET Chk=False WHERE MemberID=@MemberID and EduID=@EduID";
+                            Command.CommandText = "UPDATE tEduAttendChk SET Chk=False WHERE MemberID=@MemberID and EduID=@EduID and ChkDate=@ChkDate";
                             Command.Parameters.Clear();
 
                             Command.Parameters.AddWithValue("@MemberID", memberID);
                             Command.Parameters.AddWithValue("@EduID", EduID);
+                            Command.Parameters.AddWithValue("@ChkDate", ChkDate);
 
                             ExecuteNonQuery();
                         }
