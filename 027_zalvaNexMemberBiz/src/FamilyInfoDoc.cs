@@ -548,8 +548,8 @@ namespace zalvaNex.Member.Biz
         }
 
         /// <summary>
-        /// Comma-joined ConcurrentAge values of every row of the household with FamilyGodChechk
-        /// 'N'. It is the same query as GetFamilyMembersAge.
+        /// Comma-joined names of every row of the household with FamilyGodChechk 'N', the rows
+        /// whose ages GetFamilyMembersAge joins.
         /// </summary>
         public string GetFamilyMembers(int familyInfoId)
         {
@@ -561,7 +561,7 @@ namespace zalvaNex.Member.Biz
 
                 InitSqlCommand();
 
-                Command.CommandText = "SELECT ConcurrentAge FROM Family ";
+                Command.CommandText = "SELECT Name FROM Family ";
                 Command.CommandText += "WHERE FamilyInfoID = @FamilyInfoID AND (FamilyGodChechk = 'N') ";
                 Command.Parameters.AddWithValue("@FamilyInfoID", familyInfoId);
 

@@ -351,7 +351,7 @@ namespace zalvaNex.Member.Biz
                 InitSqlCommand();
                 Command.CommandText = "UPDATE B003_Member SET Deleted = 1 ," +
                                         "DeletedComment = ?, Updatedt = getdate(), UpWorkerMemberID =? ,UpUserID = ? " +
-                                        "WHERE FamilyInfoID = " + FamilyInfoID + "";
+                                        "WHERE FamilyInfoID = " + familyInfoID + "";
                 Command.Parameters.AddWithValue("@DeletedComment", DeletedComment);
                 Command.Parameters.AddWithValue("@UpWorkerMemberID", UpWorkerMemberID);
                 Command.Parameters.AddWithValue("@UpUserID", UpUserID);
@@ -1135,7 +1135,7 @@ namespace zalvaNex.Member.Biz
                 OpenDB();
                 InitSqlCommand();
                 Command.CommandText = "SELECT Count(MemberID) AS COUNTS FROM B003_Member " +
-                                        "WHERE UPDATEDT > NOW() - INTERVAL 1 day";
+                                        "WHERE UPDATEDT > DATEADD(day, -1, GETDATE())";
                 ds = ExecuteDataSet();
             }
             catch (Exception e)

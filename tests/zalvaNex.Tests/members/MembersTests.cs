@@ -57,6 +57,32 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M1_TheMemberSummaryOfAHouseholdNamesItsMembers()
+        {
+            MemberDoc m = NewMember("구이름", "1980-01-01");
+            new FamilyInfoDoc().UpdateFamilyMembers(m.FamilyInfoID, m.MemberID);
+            Assert.Equal("구이름", db.Scalar("select familymembers from familyinfo where familyinfoid = @p0", m.FamilyInfoID));
+        }
+
+        [Fact]
+        public void M1_FamilyDeleteMarksTheMembersOfTheGivenHousehold()
+        {
+            MemberDoc gone = NewMember("삭가족", "1970-01-01");
+            MemberDoc other = NewMember("남가족", "1971-01-01");
+            other.DeletedComment = "이명";
+            other.DeleteFamily(gone.FamilyInfoID);
+            Assert.Equal(1, db.Scalar("select deleted from b003_member where memberid = @p0", gone.MemberID));
+            Assert.Equal(0, db.Scalar("select deleted from b003_member where memberid = @p0", other.MemberID));
+        }
+
+        [Fact]
+        public void M1_MembersUpdatedTodayAreCounted()
+        {
+            NewMember("오늘수정", "1975-01-01");
+            Assert.True(Convert.ToInt32(new MemberDoc().FIndyByUpdateFields().Tables[0].Rows[0]["COUNTS"]) >= 1);
+        }
+
+        [Fact]
         public void M1_AddressHistoryOfAHouseholdListsTheRowsOfThatHousehold()
         {
             FamilyInfoDoc family = new FamilyInfoDoc();
