@@ -216,9 +216,13 @@ public class VisitDoc : Base
                 "INNER JOIN dbo.Member M ON M.ClientName=V.ClientName AND M.WorkerMemberID=V.MemberID " +
                 "LEFT OUTER JOIN dbo.Position Pos ON Pos.ClientName=M.ClientName AND Pos.PosID=M.PosID " +
                 "WHERE V.ClientName=@ClientName AND V.Category != 'M'" +
+                (string.IsNullOrEmpty(startdt) ? "" : " AND V.Visitdt >= @StartDt") +
+                (string.IsNullOrEmpty(enddt) ? "" : " AND V.Visitdt <= @EndDt") +
                 " ORDER BY V.Visitdt DESC";
 
             Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
+            Command.Parameters.AddWithValue("@StartDt", startdt);
+            Command.Parameters.AddWithValue("@EndDt", enddt);
 
             ds = ExecuteDataSet();
         }
@@ -391,9 +395,11 @@ select  v.VisitID,  v.MemberID,  v.Visitor,  v.Category,  v.Visitdt,  v.Subject,
 	) as VisitorName
 from Visit as v
 where v.MemberID = {0}
+and v.ClientName = @ClientName
 and Deleted = 0
 order by v.Visitdt desc, v.Category, v.VisitID desc
 ", MemberID);
+            Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
 
             ds = ExecuteDataSet();
         }

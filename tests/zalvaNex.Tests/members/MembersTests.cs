@@ -149,6 +149,27 @@ namespace zalvaNex.Tests.Members
         }
 
         [Fact]
+        public void M4_VisitorsOfADateRangeAreTheVisitsOfThatRange()
+        {
+            MemberDoc m = NewMember("기간심방", "1957-05-05");
+            new VisitDoc { MemberID = m.MemberID, Visitor = "목사", Category = "A", Subject = "2001년", Visitdt = new DateTime(2001, 3, 1) }.Create();
+            new VisitDoc { MemberID = m.MemberID, Visitor = "목사", Category = "A", Subject = "2002년", Visitdt = new DateTime(2002, 3, 1) }.Create();
+            DataTable visits = new VisitDoc().Visitors("2001-01-01", "2001-12-31").Tables[0];
+            Assert.Contains(visits.Rows.Cast(), r => r["Subject"].ToString() == "2001년");
+            Assert.DoesNotContain(visits.Rows.Cast(), r => r["Subject"].ToString() == "2002년");
+        }
+
+        [Fact]
+        public void M4_VisitsOfAMemberAreThoseOfItsOwnChurch()
+        {
+            MemberDoc m = NewMember("교회심방", "1958-06-06");
+            VisitDoc v = new VisitDoc { MemberID = m.MemberID, Visitor = "목사", Category = "A", Subject = "우리" };
+            v.Create();
+            db.Execute("insert into visit (clientname, memberid, category, subject) values ('otherchurch', @p0, 'A', '남의')", m.MemberID);
+            Assert.Equal(1, v.FindByMemberID().Tables[0].Rows.Count);
+        }
+
+        [Fact]
         public void M6_SermonIsSavedForItsUser()
         {
             PreachDoc p = new PreachDoc();
