@@ -123,9 +123,9 @@ namespace zalvaNex.Finance.Biz
                 }
                 // Opening plus period spending, e.g. 200 before and 300 within gives 500.
                 valueEBB = IndicatorHelper.Plus(spendingBeginBalance, spendingEndBalance);
-                // Opening receipts minus all spending to endDate; e.g. 1000 minus 500 gives 500.
+                // Receipts minus spending, both to endDate; e.g. 1300 minus 500 gives 800.
                 // The result can be negative when spending exceeds those receipts.
-                total = IndicatorHelper.Minus(storageBeginBalance, valueEBB);
+                total = IndicatorHelper.Minus(valueSBB, valueEBB);
                 // No table is read here; the computed values come back as a single-row result so
                 // callers receive a DataSet like the other indicators.
                 Command.CommandText = "SELECT @STORAGEBEGIN AS STORAGEBEGIN,@STORAGEEND AS STORAGEEND,"+

@@ -38,7 +38,7 @@ namespace zalvaNex.Member.UI
             searchIncludeFamily = IntConstants.ReadValue(28300) != 0;
             eduDoc = new EduDoc();
             member2EduDoc = new Member2EduDoc();
-            windowMode = WindowMode.NormalMode;
+            windowMode = WindowMode.Default;
             activeGridView = GridView.BandedGrid;
             memberDoc = new MemberDoc();
             familyInfoDoc = new zalvaNex.Member.Biz.FamilyInfoDoc();

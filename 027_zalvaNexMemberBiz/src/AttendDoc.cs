@@ -311,8 +311,8 @@ namespace zalvaNex.Member.Biz
 				this.Command.CommandText = "DELETE * FROM [MemberAttendChk] WHERE [ChkDate] = #" + ChkDate.ToString("yyyyMMdd") + "# AND [Chk] = false AND [AttendCategory] = '" + SqlQuote(Category) + "' AND [AttendGroupID] = " +  groupID + " AND [MemberID] = 0";
 				int result = ExecuteNonQuery();
 
-				// Whatever group-level rows remain for this client, date, category and group are
-				// reset to unchecked instead of being deleted.
+				// Every row that remains for this client, date, category and group, the members'
+				// ticks included, is reset to unchecked instead of being deleted.
 				this.Command.CommandText = "UPDATE [MemberAttendChk] SET [Chk] = false WHERE [ClientName] = @ClientName AND [ChkDate] = @ChkDate AND [AttendCategory] = @AttendCategory AND [AttendGroupID] = @AttendGroupID";
 				this.Command.Parameters.Clear();
 				this.Command.Parameters.AddWithValue("@ClientName", ClientDBDoc.ClientName);
@@ -495,7 +495,7 @@ namespace zalvaNex.Member.Biz
 				// it holds the last row's ID, not the caller's value.
 				this.Command.CommandText = string.Format("SELECT [Member].[AttendGroupID], CASE WHEN [Member].[BirthMMdd] >= [MemberAttendGroup].[AgeMMdd1] THEN [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) - 1 ELSE [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) END AS Age, [MemberAttendGroup].[ChkRate], [Member].[MemberID] "
 					+ "FROM ([Member] INNER JOIN [MemberAttendGroup] ON [Member].[AttendGroupID] = [MemberAttendGroup].[AttendGroupID]) "
-					+ "WHERE [MemberAttendGroup].[GroupName] = '{0}{1}", SqlQuote(Category),
+					+ "WHERE [MemberAttendGroup].[GroupName] = '{0}{1}", SqlQuote(category),
 					"' AND [Member].[MemberStatus] <> N'가나안' AND [Member].[MemberStatus] <> N'가나안(비전트)'"
 					+ " AND NOT((NOT(CASE WHEN [Member].[BirthMMdd] >= [MemberAttendGroup].[AgeMMdd1] THEN [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) - 1 ELSE [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) END) IS NULL) AND [Member].[isMCF])"
 					+ " AND CASE WHEN [Member].[BirthMMdd] >= [MemberAttendGroup].[AgeMMdd1] THEN [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) - 1 ELSE [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) END IS NOT NULL");
@@ -509,7 +509,7 @@ namespace zalvaNex.Member.Biz
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [AttendGroupID] = " + attendGroupID
 						+ ", [ChkAge] = " + age
 						+ ", [ChkRate] = " + chkRate
-						+ " WHERE [AttendCategory] = '" + SqlQuote(Category)
+						+ " WHERE [AttendCategory] = '" + SqlQuote(category)
 						+ "' AND [MemberID] = " + memberId;
 					result = ExecuteNonQuery();
 				}
@@ -519,7 +519,7 @@ namespace zalvaNex.Member.Biz
 				this.Command.CommandText = "SELECT [Member].[MemberID], CASE WHEN [Member].[BirthMMdd] >= [MemberAttendGroup].[AgeMMdd1] THEN [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) - 1 ELSE [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) END AS Age "
 					+ "FROM (([Member] INNER JOIN [MemberAttendGroup] ON [Member].[AttendGroupID] = [MemberAttendGroup].[AttendGroupID]) "
 					+ "INNER JOIN [MemberAttendChk] ON [Member].[MemberID] = [MemberAttendChk].[MemberID]) "
-					+ "WHERE [MemberAttendChk].[AttendCategory] = '" + SqlQuote(Category)
+					+ "WHERE [MemberAttendChk].[AttendCategory] = '" + SqlQuote(category)
 					+ "' AND [MemberAttendChk].[ChkDate] = '" + cmprDate
 					+ "' AND [Member].[MemberStatus] <> N'가나안' AND [Member].[MemberStatus] <> N'가나안(비전트)'"
 					+ " AND NOT((NOT(CASE WHEN [Member].[BirthMMdd] >= [MemberAttendGroup].[AgeMMdd1] THEN [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) - 1 ELSE [MemberAttendGroup].[AgeValue1] - Year([Member].[BirthYYYY]) END) IS NULL) AND [Member].[isMCF])"
@@ -530,7 +530,7 @@ namespace zalvaNex.Member.Biz
 					int age = Convert.ToInt32(row["Age"]);
 					memberId = Convert.ToInt32(row["MemberID"]);
 					this.Command.CommandText = "UPDATE [MemberAttendChk] SET [ChkAge] = " + age
-						+ " WHERE [AttendCategory] = '" + SqlQuote(Category)
+						+ " WHERE [AttendCategory] = '" + SqlQuote(category)
 						+ "' AND [ChkDate] = '" + cmprDate
 						+ "' AND [MemberID] = " + memberId;
 					result = ExecuteNonQuery();

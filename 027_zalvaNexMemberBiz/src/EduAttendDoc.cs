@@ -448,7 +448,7 @@ where r.EduID=" + EduID + @" and r.ChkDate=c.CalendarDt
 and r.ChkDate in (select ChkDate from tEduAttendChk where EduID=" + EduID + @")
 order by EduAttendChkID desc
                   , Code asc
-                  , m.MemberName
+                  , MemberName
 ";
 
                 // The only bound parameter, used by t.ChkDate<=@ChkDate in the member half. The
@@ -683,6 +683,7 @@ update tEduAttendWeekRate
             if (dr.Table.Columns.Contains("Comment") && !dr.IsNull("Comment")) this.Comment = Convert.ToString(dr["Comment"]);
             if (dr.Table.Columns.Contains("ChkRate") && !dr.IsNull("ChkRate")) this.ChkRate = Convert.ToDouble(dr["ChkRate"]);
             if (dr.Table.Columns.Contains("ChkCnt") && !dr.IsNull("ChkCnt")) this.ChkCnt = Convert.ToInt32(dr["ChkCnt"]);
+            if (dr.Table.Columns.Contains("AllCnt") && !dr.IsNull("AllCnt")) this.AllCnt = Convert.ToInt32(dr["AllCnt"]);
             if (dr.Table.Columns.Contains("UserChecked") && !dr.IsNull("UserChecked")) this.UserChecked = Convert.ToBoolean(dr["UserChecked"]);
             if (dr.Table.Columns.Contains("BirthLunar") && !dr.IsNull("BirthLunar")) this.BirthLunar = Convert.ToString(dr["BirthLunar"]);
             if (dr.Table.Columns.Contains("BirthYear") && !dr.IsNull("BirthYear")) this.BirthYear = Convert.ToString(dr["BirthYear"]);
